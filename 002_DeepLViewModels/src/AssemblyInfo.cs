@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("DeepL.ViewModels.Tests")]
+
+namespace DeepL.ViewModels
+{
+    internal class AssemblyInfo
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace DeepL.ViewModels.Data
+{
+    /// <summary>
+    /// Which button closed a dialog.
+    /// </summary>
+    public enum DialogResult
+    {
+        Cancel,
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using DeepL.ViewModels.Framework;
+using DeepL.ViewModels.HiddenMenu;
+using DeepL.ViewModels.Helper;
+
+namespace DeepL.View.Root.Views.MainWindow;
+
+/// <summary>
+/// Shows the outdated-settings warning only when the hidden menu is available, so ordinary installs
+/// never see it.
+/// </summary>
+internal class SettingsVersionChecker : ISettingsVersionChecker
+{
+    private readonly IHiddenMenuAvailable hiddenMenuAvailable;
+    private readonly IDisplayMessageBox displayMessageBox;
+    public int ExpectedVersion => 2;
+
+    public SettingsVersionChecker(IHiddenMenuAvailable hiddenMenuAvailable, IDisplayMessageBox displayMessageBox)
+    {
+        this.hiddenMenuAvailable = hiddenMenuAvailable;
+        this.displayMessageBox = displayMessageBox;
+    }
+
+    /// <inheritdoc />
+    public void CheckVersionAndShowDialog(int version)
+    {
+        // Both conditions must hold; a version equal to or above ExpectedVersion (2) passes
+        // silently, e.g. version 1 warns, 2 does not.
+        if (this.hiddenMenuAvailable.IsHiddenMenuAvailable && version < this.ExpectedVersion)
+        {
+            this.displayMessageBox.ShowDialog("Outdated environment settings",
+                "Your current environment settings seem to be outdated. This can invoke issues running the app. Please consider getting the newest version.", new Tuple<string, Action, MessageBoxButtonStyle>[]
+                {
+                    new("OK", () => { }, MessageBoxButtonStyle.Primary)
+                });
+        }
+    }
+}

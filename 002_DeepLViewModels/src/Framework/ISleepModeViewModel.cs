@@ -1,0 +1,13 @@
+using System;
+using System.Reactive;
+
+namespace DeepL.ViewModels.Framework
+{
+    /// <summary>
+    /// Emits when the machine wakes from sleep.
+    /// </summary>
+    public interface ISleepModeViewModel
+    {
+        IObservable<Unit> ObserveWakeUp { get; }
+    }
+}

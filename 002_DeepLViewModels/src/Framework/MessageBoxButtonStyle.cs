@@ -1,0 +1,11 @@
+namespace DeepL.ViewModels.Framework
+{
+    /// <summary>
+    /// Visual weight of a message box button.
+    /// </summary>
+    public enum MessageBoxButtonStyle
+    {
+        Primary,
+        Secondary
+    }
+}

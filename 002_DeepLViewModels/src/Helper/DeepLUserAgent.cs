@@ -1,0 +1,22 @@
+using DeepL.Models.Domain.Helper;
+using DeepL.Models.Services.Helper;
+
+namespace DeepL.ViewModels.Helper
+{
+	internal class DeepLUserAgent : IDeepLUserAgentWithoutOS, IDeepLUserAgentWithOS
+	{
+		/// <summary>
+		/// For example, "{AppName}/{Version} ({OSVersion})". This is WithoutOS plus the OS version
+		/// in parentheses.
+		/// </summary>
+		public string WithOS => WithoutOS + " (" + appInfo.OSVersion + ")";
+		public string WithoutOS => $"{appInfo.AppName}/{appInfo.Version}";
+
+		public DeepLUserAgent(IAppInfo appInfo)
+		{
+			this.appInfo = appInfo;
+		}
+
+		private readonly IAppInfo appInfo;
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DeepL.ViewModels.Helper
+{
+    /// <summary>
+    /// Name and version of the app.
+    /// </summary>
+    public interface IAppInfoViewModel
+    {
+        string AppName { get; }
+
+        Version Version { get; }
+    }
+}

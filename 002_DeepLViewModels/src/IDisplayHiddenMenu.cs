@@ -1,0 +1,10 @@
+namespace DeepL.ViewModels
+{
+    /// <summary>
+    /// Shows a menu that is hidden by default.
+    /// </summary>
+    public interface IDisplayHiddenMenu
+    {
+        void Show();
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Input;
+
+namespace DeepL.ViewModels
+{
+    /// <summary>
+    /// Tray icon contract, with a click command and a way to stop.
+    /// </summary>
+    public interface ITrayIconViewModel
+    {
+        void Stop();
+
+        ICommand IconClick { get; }
+    }
+}

@@ -1,0 +1,10 @@
+using DeepL.Models.Domain.Messages;
+
+namespace DeepL.ViewModels;
+
+/// <summary>
+/// Base type for messages raised by view models.
+/// </summary>
+public abstract class ViewModelMessage : Message
+{
+}

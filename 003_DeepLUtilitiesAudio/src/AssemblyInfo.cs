@@ -1,0 +1,5 @@
+namespace DeepL.Utilities.Audio;
+
+internal class AssemblyInfo
+{
+}

@@ -1,0 +1,156 @@
+#pragma warning disable 8669
+
+using System.Collections.Concurrent;
+using ZalbeTec.DIE;
+using ZalbeTec.SourceGeneratorUtility;
+
+namespace DeepL.DI;
+
+using ZalbeTec.ResXToViewModelGenerator;
+using System;
+using System.IO;
+using System.IO.Pipes;
+using System.Threading;
+using DeepL.DI.Factories;
+using DeepL.Models.App;
+using DeepL.Models.Configuration;
+using DeepL.Models.Cryptography;
+using DeepL.Models.FeatureGates;
+using DeepL.Models.NativeMessaging;
+using DeepL.Models.Oidc;
+using DeepL.Models.Oidc.Api;
+using DeepL.Models.OptionsHandling;
+using DeepL.Models.Routing;
+using DeepL.Models.Session;
+using DeepL.Persistence.DeveloperOptions;
+using DeepL.Persistence.FeatureGates;
+using DeepL.Persistence.Option.Handling;
+using DeepL.Properties;
+using DeepL.Utilities;
+using DeepL.Utilities.BrExt;
+using DeepL.Utilities.Culture;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.Ipc;
+using DeepL.Utilities.Logging;
+using DeepL.Utilities.Performance;
+using DeepL.Utilities.Program;
+using DeepL.Utilities.Scheduling;
+using DeepL.Utilities.Security;
+using DeepL.Utilities.Statsig;
+using DeepL.Utilities.UiTest;
+using DeepL.Utilities.WindowsToast;
+using DeepL.ViewModels.App;
+using DeepL.ViewModels.B2B.BlockUsage;
+using DeepL.ViewModels.Clipboard;
+using DeepL.ViewModels.ContextualPopup;
+using DeepL.ViewModels.Dialogs;
+using DeepL.ViewModels.HiddenMenu.Display;
+using DeepL.ViewModels.Localization;
+using DeepL.ViewModels.MainWindow;
+using DeepL.ViewModels.MainWindow.Display;
+using DeepL.ViewModels.Notifications;
+using DeepL.ViewModels.OnboardingWizard.Display;
+using DeepL.ViewModels.Oidc;
+using DeepL.ViewModels.Oidc.Error;
+using DeepL.ViewModels.Performance;
+using DeepL.ViewModels.SleepMode;
+using DeepL.ViewModels.Statistics;
+using DeepL.ViewModels.Theming;
+using DeepL.ViewModels.Theming.Colors;
+using DeepL.ViewModels.Theming.Display;
+using DeepL.ViewModels.Theming.Icons;
+using DeepL.ViewModels.TranslationHistory;
+using DeepL.ViewModels.Translator;
+using DeepL.ViewModels.UiTest;
+using DeepL.ViewModels.Write;
+using DeepL.Views;
+using DeepL.Views.B2B;
+using DeepL.Views.Browser;
+using DeepL.Views.Browser.Initialization;
+using DeepL.Views.Browser.MessageHandler;
+using DeepL.Views.ContextualPopup;
+using DeepL.Views.Dialogs;
+using DeepL.Views.Helper;
+using DeepL.Views.Installer;
+using DeepL.Views.Localization;
+using DeepL.Views.MainWindow;
+using DeepL.Views.Oidc;
+using DeepL.Views.Preferences;
+using DeepL.Views.Scheduling;
+using DeepL.Views.SleepMode;
+using ZalbeTec.DIE.Configuration.Attributes;
+using DeepL.Utilities.Integrity;
+using DeepL.ViewModels.Settings;
+using ZeroInstall.Client;
+
+// DIE generates this container from these attributes. Types listed in InitializedInstances are
+// created and initialized when the container is built, not on first request, so their background
+// listeners and observers run from launch.
+[ContainerInstanceImplementationAggregation(typeof(CurrentTextsViewModel))]
+[ConstructorChoice(typeof(ProcessInfo), typeof(Int32))]
+[ConstructorChoice(typeof(TimeSpan))]
+[ConstructorChoice(
+    typeof(NativeMessagingCommunication),
+    typeof(IHaveBackgroundScheduler),
+    typeof(
+        Func<NamedPipeServerStream, CancellationToken, INativeMessagingHostMessageReceiver, INativeMessagingConnection
+        >
+    ),
+    typeof(ILogger)
+)]
+[ConstructorChoice(typeof(DamagedStoreDiagnosis), typeof(ILogger))]
+// Logger need to shared instance as it may be provided to services running in threads that have shorter lifetimes than the container,
+// e.g. when long-running async calls are triggered, but closing the application.
+// If the threads will be disposed afterwards, this will use a disposed container leading to runtime exceptions. 
+[ImplementationChoice(typeof(ILogger), typeof(Logger))] 
+// Same reason as for logger.
+[ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))] 
+[CreateFunction(typeof(App), "CreateApp")]
+[CreateFunction(typeof(IAppRemovalContext), "CreateAppRemovalContext")]
+[CreateFunction(typeof(IInstallationSourceManager), "CreateInstallationSourceManager")]
+[InitializedInstances(
+    typeof(InitializeLoginTrigger),
+    typeof(CefLibraryLoader),
+    typeof(OpenTelemetryPerformanceTransactionManager),
+    typeof(CultureInfoSettingsViewModel),
+    typeof(FeatureGatesManager),
+    typeof(WakeUpObserver),
+    typeof(BlockUsageListener),
+    typeof(TranslatorShortcutObserver),
+    typeof(RewriteShortcutObserver),
+    typeof(DocTransShortcutObserver),
+    typeof(SystemNotificationsListener),
+    typeof(OidcNotifier),
+    typeof(MainWindowHideAssistantTrigger),
+    typeof(NativeMessagingCommunication),
+    typeof(NativeMessagingConnectionListener)
+)]
+partial class Container
+{
+    // Wrappers for Settings overloaded methods
+    private ISentryLoggerConfig DIE_Factory_ISentryLoggerConfig(SentryLoggerConfigFactory factory) => factory.Create();
+    /// <summary>
+    /// ISettings is whatever IGetSettings.Get returns when DIE resolves it, so consumers depend on
+    /// ISettings rather than on the getter.
+    /// </summary>
+    private ISettings DIE_Factory_ISettings(IGetSettings getSettings) => getSettings.Get();
+
+    /// <summary>
+    /// This supplies the string `name` constructor parameter of IpcPipeConfig, which DIE cannot
+    /// resolve from a registration. The other parameters are still injected normally.
+    /// </summary>
+    [UserDefinedConstructorParametersInjection(
+        typeof(IpcPipeConfig)
+    )]
+    private void DIE_ConstrParams_ZeroInstallInstaller(out string name, IProgram program)
+    {
+        // The pipe name is the application instance id, so the pipe is bound to that instance id
+        // rather than to a fixed shared name.
+        name = program.ApplicationInstanceId;
+    }
+    /// <summary>
+    /// The client comes from ZeroInstallClient.Detect instead of a constructor, so the container
+    /// never builds it directly.
+    /// </summary>
+    private IZeroInstallClient DIE_Factory_IZeroInstallClient() => ZeroInstallClient.Detect;
+}

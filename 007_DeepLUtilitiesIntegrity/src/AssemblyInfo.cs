@@ -1,0 +1,5 @@
+namespace DeepL.Utilities.Integrity;
+
+class AssemblyInfo
+{
+}

@@ -1,0 +1,901 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class jaTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+				/// <summary>
+				/// Each backing field is the property name plus a trailing 0, so
+				/// _translationHistory_optIn_description_line10 belongs to
+				/// translationHistory_optIn_description_line1, not to a tenth line. Keep this
+				/// suffix when adding texts so the field and property pairs stay matched.
+				/// </summary>
+				private string _speech_documents_onboarding_close0;
+				private string _speech_documents_openFile0;
+				private string _speech_documents_options0;
+				private string _speech_documents_removePendingFile0;
+				private string _speech_documents_retryFile0;
+				private string _speech_involuntary_logout_close_banner0;
+				private string _speech_menuBar_appMenu0;
+				private string _speech_promotion_banner_close_button0;
+				private string _speech_titlebar_accountinitials_button0;
+				private string _suggestedLanguages0;
+				private string _survey_desktop_baloon_button0;
+				private string _survey_desktop_baloon_description0;
+				private string _tabPromotion_dataSecurity0;
+				private string _tabPromotion_freeVersion0;
+				private string _tabPromotion_useFreeTranslator0;
+				private string _tabPromotion_useWrite0;
+				private string _terrabytes_abbreviation0;
+				private string _timespan_day_more0;
+				private string _timespan_day_one0;
+				private string _timespan_hour_more0;
+				private string _timespan_hour_one0;
+				private string _timespan_justNow0;
+				private string _timespan_minute_more0;
+				private string _timespan_minute_one0;
+				private string _timespan_week_more0;
+				private string _timespan_week_one0;
+				private string _titlebar_badge_tooltip_free_bold0;
+				private string _titlebar_badge_tooltip_free_default0;
+				private string _titlebar_badge_tooltip_pro0;
+				private string _translationHistory_activate0;
+				private string _translationHistory_clear0;
+				private string _translationHistory_clear_question0;
+				private string _translationHistory_disabled_title0;
+				private string _translationHistory_empty_description0;
+				private string _translationHistory_empty_title0;
+				private string _translationHistory_entry_text_length0;
+				private string _translationHistory_footer_short0;
+				private string _translationHistory_footer_tooltip0;
+				private string _translationHistory_footer_try0;
+				private string _translationHistory_into0;
+				private string _translationHistory_optIn_description_line10;
+				private string _translationHistory_optIn_description_line1_bold0;
+				private string _translationHistory_optIn_description_line20;
+				private string _translationHistory_optIn_description_line2_bold0;
+				private string _translationHistory_optIn_description_line30;
+				private string _translationHistory_optIn_description_line3_bold0;
+				private string _translationHistory_optIn_disable0;
+				private string _translationHistory_optIn_enable0;
+				private string _translationHistory_optIn_knowMore0;
+				private string _translationHistory_optIn_question0;
+				private string _translationHistory_optIn_title0;
+				private string _try_deepl_pro0;
+				private string _try_deepl_pro_button_text0;
+				private string _try_pro_short0;
+				private string _try_deepl_pro_short0;
+				private string _try_pro_for_free0;
+				private string _try_pro_for_free_short0;
+				private string _upgrade_to_translate_larger_files0;
+				private string _username0;
+				private string _webview_button_copy0;
+				private string _windows_admin0;
+				private string _windows_languageSettings0;
+			
+				/// <summary>
+				/// Every property below follows one pattern: the getter returns the field, and the
+				/// setter writes and notifies only when the value differs. Adding a text means
+				/// adding a field, a property with the same guard, and the nameof event, all three
+				/// together.
+				/// </summary>
+				public string speech_documents_onboarding_close
+				{
+				    get => _speech_documents_onboarding_close0;
+				    // Setting null over a non-null text counts as a change and raises the event,
+				    // so bound views must tolerate a null value. Setting null while the field is
+				    // already null raises nothing.
+				    set
+				    {
+				        // String != compares by value, ordinal and case-sensitive, not by
+				        // reference. Assigning equal text from a different string instance
+				        // therefore raises no event. Text that differs only in case or in Unicode
+				        // normalization form counts as a change.
+				        if (_speech_documents_onboarding_close0 != value)
+				        {
+				            // The field is stored before the event is raised, so a handler that
+				            // reads the property back during the notification gets the new text.
+				            // Raising the event first would let bound views re-read and keep the
+				            // old value.
+				            _speech_documents_onboarding_close0 = value;
+				            // The null-conditional invoke skips notification when nothing is
+				            // subscribed, so the setter works before any view binds. Handlers run
+				            // synchronously on the setter's thread, in subscription order. An
+				            // exception in a handler leaves the field already updated, and later
+				            // handlers are not called.
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// Same pattern as above. Equal text raises no event, and a change stores the text
+				/// first and then notifies.
+				/// </summary>
+				public string speech_documents_openFile
+				{
+				    get => _speech_documents_openFile0;
+				    set
+				    {
+				        if (_speech_documents_openFile0 != value)
+				        {
+				            _speech_documents_openFile0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_openFile)));
+				        }
+				    }
+				}
+				public string speech_documents_options
+				{
+				    get => _speech_documents_options0;
+				    set
+				    {
+				        if (_speech_documents_options0 != value)
+				        {
+				            _speech_documents_options0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_options)));
+				        }
+				    }
+				}
+				public string speech_documents_removePendingFile
+				{
+				    get => _speech_documents_removePendingFile0;
+				    set
+				    {
+				        if (_speech_documents_removePendingFile0 != value)
+				        {
+				            _speech_documents_removePendingFile0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
+				        }
+				    }
+				}
+				public string speech_documents_retryFile
+				{
+				    get => _speech_documents_retryFile0;
+				    set
+				    {
+				        if (_speech_documents_retryFile0 != value)
+				        {
+				            _speech_documents_retryFile0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
+				        }
+				    }
+				}
+				public string speech_involuntary_logout_close_banner
+				{
+				    get => _speech_involuntary_logout_close_banner0;
+				    set
+				    {
+				        if (_speech_involuntary_logout_close_banner0 != value)
+				        {
+				            _speech_involuntary_logout_close_banner0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
+				        }
+				    }
+				}
+				public string speech_menuBar_appMenu
+				{
+				    get => _speech_menuBar_appMenu0;
+				    set
+				    {
+				        if (_speech_menuBar_appMenu0 != value)
+				        {
+				            _speech_menuBar_appMenu0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
+				        }
+				    }
+				}
+				public string speech_promotion_banner_close_button
+				{
+				    get => _speech_promotion_banner_close_button0;
+				    set
+				    {
+				        if (_speech_promotion_banner_close_button0 != value)
+				        {
+				            _speech_promotion_banner_close_button0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
+				        }
+				    }
+				}
+				public string speech_titlebar_accountinitials_button
+				{
+				    get => _speech_titlebar_accountinitials_button0;
+				    set
+				    {
+				        if (_speech_titlebar_accountinitials_button0 != value)
+				        {
+				            _speech_titlebar_accountinitials_button0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// suggestedLanguages holds a single string like the other texts. Nothing here
+				/// splits it into a list, so any further handling is left to the caller.
+				/// </summary>
+				public string suggestedLanguages
+				{
+				    get => _suggestedLanguages0;
+				    set
+				    {
+				        if (_suggestedLanguages0 != value)
+				        {
+				            _suggestedLanguages0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(suggestedLanguages)));
+				        }
+				    }
+				}
+				public string survey_desktop_baloon_button
+				{
+				    get => _survey_desktop_baloon_button0;
+				    set
+				    {
+				        if (_survey_desktop_baloon_button0 != value)
+				        {
+				            _survey_desktop_baloon_button0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
+				        }
+				    }
+				}
+				public string survey_desktop_baloon_description
+				{
+				    get => _survey_desktop_baloon_description0;
+				    set
+				    {
+				        if (_survey_desktop_baloon_description0 != value)
+				        {
+				            _survey_desktop_baloon_description0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
+				        }
+				    }
+				}
+				public string tabPromotion_dataSecurity
+				{
+				    get => _tabPromotion_dataSecurity0;
+				    set
+				    {
+				        if (_tabPromotion_dataSecurity0 != value)
+				        {
+				            _tabPromotion_dataSecurity0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
+				        }
+				    }
+				}
+				public string tabPromotion_freeVersion
+				{
+				    get => _tabPromotion_freeVersion0;
+				    set
+				    {
+				        if (_tabPromotion_freeVersion0 != value)
+				        {
+				            _tabPromotion_freeVersion0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
+				        }
+				    }
+				}
+				public string tabPromotion_useFreeTranslator
+				{
+				    get => _tabPromotion_useFreeTranslator0;
+				    set
+				    {
+				        if (_tabPromotion_useFreeTranslator0 != value)
+				        {
+				            _tabPromotion_useFreeTranslator0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
+				        }
+				    }
+				}
+				public string tabPromotion_useWrite
+				{
+				    get => _tabPromotion_useWrite0;
+				    set
+				    {
+				        if (_tabPromotion_useWrite0 != value)
+				        {
+				            _tabPromotion_useWrite0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
+				        }
+				    }
+				}
+				public string terrabytes_abbreviation
+				{
+				    get => _terrabytes_abbreviation0;
+				    set
+				    {
+				        if (_terrabytes_abbreviation0 != value)
+				        {
+				            _terrabytes_abbreviation0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// The day, hour, minute and week texts come in _one and _more pairs, and each is
+				/// stored and notified on its own. Changing only one text of a pair leaves the
+				/// other as it was, so update both together when replacing a language set.
+				/// </summary>
+				public string timespan_day_more
+				{
+				    get => _timespan_day_more0;
+				    set
+				    {
+				        if (_timespan_day_more0 != value)
+				        {
+				            _timespan_day_more0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_more)));
+				        }
+				    }
+				}
+				public string timespan_day_one
+				{
+				    get => _timespan_day_one0;
+				    set
+				    {
+				        if (_timespan_day_one0 != value)
+				        {
+				            _timespan_day_one0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_one)));
+				        }
+				    }
+				}
+				public string timespan_hour_more
+				{
+				    get => _timespan_hour_more0;
+				    set
+				    {
+				        if (_timespan_hour_more0 != value)
+				        {
+				            _timespan_hour_more0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_more)));
+				        }
+				    }
+				}
+				public string timespan_hour_one
+				{
+				    get => _timespan_hour_one0;
+				    set
+				    {
+				        if (_timespan_hour_one0 != value)
+				        {
+				            _timespan_hour_one0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_one)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// timespan_justNow has no _one or _more partner, unlike the other time-span texts.
+				/// </summary>
+				public string timespan_justNow
+				{
+				    get => _timespan_justNow0;
+				    set
+				    {
+				        if (_timespan_justNow0 != value)
+				        {
+				            _timespan_justNow0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_justNow)));
+				        }
+				    }
+				}
+				public string timespan_minute_more
+				{
+				    get => _timespan_minute_more0;
+				    set
+				    {
+				        if (_timespan_minute_more0 != value)
+				        {
+				            _timespan_minute_more0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_more)));
+				        }
+				    }
+				}
+				public string timespan_minute_one
+				{
+				    get => _timespan_minute_one0;
+				    set
+				    {
+				        if (_timespan_minute_one0 != value)
+				        {
+				            _timespan_minute_one0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_one)));
+				        }
+				    }
+				}
+				public string timespan_week_more
+				{
+				    get => _timespan_week_more0;
+				    set
+				    {
+				        if (_timespan_week_more0 != value)
+				        {
+				            _timespan_week_more0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_more)));
+				        }
+				    }
+				}
+				public string timespan_week_one
+				{
+				    get => _timespan_week_one0;
+				    set
+				    {
+				        if (_timespan_week_one0 != value)
+				        {
+				            _timespan_week_one0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_one)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// The free badge tooltip is split into _bold and _default parts that notify
+				/// separately, so a view composing the two may briefly show one new part with one
+				/// old part while texts are applied.
+				/// </summary>
+				public string titlebar_badge_tooltip_free_bold
+				{
+				    get => _titlebar_badge_tooltip_free_bold0;
+				    set
+				    {
+				        if (_titlebar_badge_tooltip_free_bold0 != value)
+				        {
+				            _titlebar_badge_tooltip_free_bold0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
+				        }
+				    }
+				}
+				public string titlebar_badge_tooltip_free_default
+				{
+				    get => _titlebar_badge_tooltip_free_default0;
+				    set
+				    {
+				        if (_titlebar_badge_tooltip_free_default0 != value)
+				        {
+				            _titlebar_badge_tooltip_free_default0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
+				        }
+				    }
+				}
+				public string titlebar_badge_tooltip_pro
+				{
+				    get => _titlebar_badge_tooltip_pro0;
+				    set
+				    {
+				        if (_titlebar_badge_tooltip_pro0 != value)
+				        {
+				            _titlebar_badge_tooltip_pro0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
+				        }
+				    }
+				}
+				public string translationHistory_activate
+				{
+				    get => _translationHistory_activate0;
+				    set
+				    {
+				        if (_translationHistory_activate0 != value)
+				        {
+				            _translationHistory_activate0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_activate)));
+				        }
+				    }
+				}
+				public string translationHistory_clear
+				{
+				    get => _translationHistory_clear0;
+				    set
+				    {
+				        if (_translationHistory_clear0 != value)
+				        {
+				            _translationHistory_clear0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// translationHistory_clear_question is stored apart from translationHistory_clear,
+				/// so the two can be changed and notified independently.
+				/// </summary>
+				public string translationHistory_clear_question
+				{
+				    get => _translationHistory_clear_question0;
+				    set
+				    {
+				        if (_translationHistory_clear_question0 != value)
+				        {
+				            _translationHistory_clear_question0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// disabled_title, empty_title and empty_description are separate texts. Which of
+				/// them a view shows is decided by the caller, not by this class.
+				/// </summary>
+				public string translationHistory_disabled_title
+				{
+				    get => _translationHistory_disabled_title0;
+				    set
+				    {
+				        if (_translationHistory_disabled_title0 != value)
+				        {
+				            _translationHistory_disabled_title0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
+				        }
+				    }
+				}
+				public string translationHistory_empty_description
+				{
+				    get => _translationHistory_empty_description0;
+				    set
+				    {
+				        if (_translationHistory_empty_description0 != value)
+				        {
+				            _translationHistory_empty_description0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
+				        }
+				    }
+				}
+				public string translationHistory_empty_title
+				{
+				    get => _translationHistory_empty_title0;
+				    set
+				    {
+				        if (_translationHistory_empty_title0 != value)
+				        {
+				            _translationHistory_empty_title0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
+				        }
+				    }
+				}
+				public string translationHistory_entry_text_length
+				{
+				    get => _translationHistory_entry_text_length0;
+				    set
+				    {
+				        if (_translationHistory_entry_text_length0 != value)
+				        {
+				            _translationHistory_entry_text_length0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
+				        }
+				    }
+				}
+				public string translationHistory_footer_short
+				{
+				    get => _translationHistory_footer_short0;
+				    set
+				    {
+				        if (_translationHistory_footer_short0 != value)
+				        {
+				            _translationHistory_footer_short0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
+				        }
+				    }
+				}
+				public string translationHistory_footer_tooltip
+				{
+				    get => _translationHistory_footer_tooltip0;
+				    set
+				    {
+				        if (_translationHistory_footer_tooltip0 != value)
+				        {
+				            _translationHistory_footer_tooltip0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
+				        }
+				    }
+				}
+				public string translationHistory_footer_try
+				{
+				    get => _translationHistory_footer_try0;
+				    set
+				    {
+				        if (_translationHistory_footer_try0 != value)
+				        {
+				            _translationHistory_footer_try0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
+				        }
+				    }
+				}
+				public string translationHistory_into
+				{
+				    get => _translationHistory_into0;
+				    set
+				    {
+				        if (_translationHistory_into0 != value)
+				        {
+				            _translationHistory_into0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_into)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// The opt-in description has three lines, each split into a plain part and a _bold
+				/// part stored in separate properties. Each part notifies on its own, so a view
+				/// composing a line from both parts may briefly show a new plain part beside an old
+				/// bold part while a set of texts is applied.
+				/// </summary>
+				public string translationHistory_optIn_description_line1
+				{
+				    get => _translationHistory_optIn_description_line10;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line10 != value)
+				        {
+				            _translationHistory_optIn_description_line10 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_description_line1_bold
+				{
+				    get => _translationHistory_optIn_description_line1_bold0;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line1_bold0 != value)
+				        {
+				            _translationHistory_optIn_description_line1_bold0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_description_line2
+				{
+				    get => _translationHistory_optIn_description_line20;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line20 != value)
+				        {
+				            _translationHistory_optIn_description_line20 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_description_line2_bold
+				{
+				    get => _translationHistory_optIn_description_line2_bold0;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line2_bold0 != value)
+				        {
+				            _translationHistory_optIn_description_line2_bold0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_description_line3
+				{
+				    get => _translationHistory_optIn_description_line30;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line30 != value)
+				        {
+				            _translationHistory_optIn_description_line30 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_description_line3_bold
+				{
+				    get => _translationHistory_optIn_description_line3_bold0;
+				    set
+				    {
+				        if (_translationHistory_optIn_description_line3_bold0 != value)
+				        {
+				            _translationHistory_optIn_description_line3_bold0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_disable
+				{
+				    get => _translationHistory_optIn_disable0;
+				    set
+				    {
+				        if (_translationHistory_optIn_disable0 != value)
+				        {
+				            _translationHistory_optIn_disable0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_enable
+				{
+				    get => _translationHistory_optIn_enable0;
+				    set
+				    {
+				        if (_translationHistory_optIn_enable0 != value)
+				        {
+				            _translationHistory_optIn_enable0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_knowMore
+				{
+				    get => _translationHistory_optIn_knowMore0;
+				    set
+				    {
+				        if (_translationHistory_optIn_knowMore0 != value)
+				        {
+				            _translationHistory_optIn_knowMore0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_question
+				{
+				    get => _translationHistory_optIn_question0;
+				    set
+				    {
+				        if (_translationHistory_optIn_question0 != value)
+				        {
+				            _translationHistory_optIn_question0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
+				        }
+				    }
+				}
+				public string translationHistory_optIn_title
+				{
+				    get => _translationHistory_optIn_title0;
+				    set
+				    {
+				        if (_translationHistory_optIn_title0 != value)
+				        {
+				            _translationHistory_optIn_title0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
+				        }
+				    }
+				}
+				public string try_deepl_pro
+				{
+				    get => _try_deepl_pro0;
+				    set
+				    {
+				        if (_try_deepl_pro0 != value)
+				        {
+				            _try_deepl_pro0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro)));
+				        }
+				    }
+				}
+				public string try_deepl_pro_button_text
+				{
+				    get => _try_deepl_pro_button_text0;
+				    set
+				    {
+				        if (_try_deepl_pro_button_text0 != value)
+				        {
+				            _try_deepl_pro_button_text0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// try_pro_short and try_deepl_pro_short are separate texts with separate fields.
+				/// Setting one never changes or notifies the other.
+				/// </summary>
+				public string try_pro_short
+				{
+				    get => _try_pro_short0;
+				    set
+				    {
+				        if (_try_pro_short0 != value)
+				        {
+				            _try_pro_short0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_short)));
+				        }
+				    }
+				}
+				public string try_deepl_pro_short
+				{
+				    get => _try_deepl_pro_short0;
+				    set
+				    {
+				        if (_try_deepl_pro_short0 != value)
+				        {
+				            _try_deepl_pro_short0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// try_pro_for_free and try_pro_for_free_short are independent. A view that
+				/// switches between long and short forms must bind to both if it should update when
+				/// either changes.
+				/// </summary>
+				public string try_pro_for_free
+				{
+				    get => _try_pro_for_free0;
+				    set
+				    {
+				        if (_try_pro_for_free0 != value)
+				        {
+				            _try_pro_for_free0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free)));
+				        }
+				    }
+				}
+				public string try_pro_for_free_short
+				{
+				    get => _try_pro_for_free_short0;
+				    set
+				    {
+				        if (_try_pro_for_free_short0 != value)
+				        {
+				            _try_pro_for_free_short0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
+				        }
+				    }
+				}
+				public string upgrade_to_translate_larger_files
+				{
+				    get => _upgrade_to_translate_larger_files0;
+				    set
+				    {
+				        if (_upgrade_to_translate_larger_files0 != value)
+				        {
+				            _upgrade_to_translate_larger_files0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
+				        }
+				    }
+				}
+				/// <summary>
+				/// username is an interface text like the others here and is stored and notified
+				/// the same way. Nothing in this class fills it from account data.
+				/// </summary>
+				public string username
+				{
+				    get => _username0;
+				    set
+				    {
+				        if (_username0 != value)
+				        {
+				            _username0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(username)));
+				        }
+				    }
+				}
+				public string webview_button_copy
+				{
+				    get => _webview_button_copy0;
+				    set
+				    {
+				        if (_webview_button_copy0 != value)
+				        {
+				            _webview_button_copy0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(webview_button_copy)));
+				        }
+				    }
+				}
+				public string windows_admin
+				{
+				    get => _windows_admin0;
+				    set
+				    {
+				        if (_windows_admin0 != value)
+				        {
+				            _windows_admin0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_admin)));
+				        }
+				    }
+				}
+				public string windows_languageSettings
+				{
+				    get => _windows_languageSettings0;
+				    set
+				    {
+				        if (_windows_languageSettings0 != value)
+				        {
+				            _windows_languageSettings0 = value;
+				            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_languageSettings)));
+				        }
+				    }
+				}
+			
+            /// <summary>
+            /// Returns this same instance, not a copy, so any text written through the settable
+            /// view changes what readers of this object see and raises PropertyChanged here.
+            /// Callers that hold both references are looking at one object.
+            /// </summary>
+            public ISettableTextsViewModel AsSettable() => this;
+        }
+    }
+}

@@ -1,0 +1,941 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+	private partial class koTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+	    	/// <summary>
+	    	/// Each text property follows the same rule: the getter returns the stored text, and
+	    	/// the setter stores a differing value and then raises PropertyChanged with this
+	    	/// property's name. A language switch is therefore one assignment per property, with
+	    	/// each change reaching bound views on its own.
+	    	/// </summary>
+	    	public string favorites_free_user_hint_title
+	        {
+	            // The getter never raises an event, so reading a text during a change notification
+	            // cannot trigger another one.
+	            get => _favorites_free_user_hint_title0;
+	            set
+	        	{
+	            	// The guard uses string equality, which compares contents in order, not
+	            	// references. Assigning text that equals what is stored raises no event, so
+	            	// rebinding the same language causes no redundant refreshes. Null equals null,
+	            	// but null and an empty string differ, so switching between them does notify.
+	            	if (_favorites_free_user_hint_title0 != value)
+	            	{
+	                	// The field is written before the event is raised. A handler that reads
+	                	// the property back during the callback sees the new text; swapping these
+	                	// two lines would show listeners the old value.
+	                	_favorites_free_user_hint_title0 = value;
+	                	// The event is raised synchronously on the setter's thread. If a handler
+	                	// throws, the exception reaches the caller of the setter, and the field
+	                	// keeps the new value even though later handlers were not called.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_free_user_hint_title)));
+	            	}
+	        	}
+	    	}
+	    	public string favorites_nothingSaved
+	        {
+	            get => _favorites_nothingSaved0;
+	            set
+	        	{
+	            	if (_favorites_nothingSaved0 != value)
+	            	{
+	                	_favorites_nothingSaved0 = value;
+	                	// With no subscribers the event is null, and the null-conditional call
+	                	// skips raising it. Texts can be set before any view has bound.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_nothingSaved)));
+	            	}
+	        	}
+	    	}
+	    	public string favorites_nothingSaved_description
+	        {
+	            get => _favorites_nothingSaved_description0;
+	            set
+	        	{
+	            	if (_favorites_nothingSaved_description0 != value)
+	            	{
+	                	_favorites_nothingSaved_description0 = value;
+	                	// nameof ties the reported name to the property identifier. If the
+	                	// property is renamed, the event name changes with it, and bindings that
+	                	// use the old name stop updating.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_nothingSaved_description)));
+	            	}
+	        	}
+	    	}
+	    	public string favorites_promote
+	        {
+	            get => _favorites_promote0;
+	            set
+	        	{
+	            	if (_favorites_promote0 != value)
+	            	{
+	                	_favorites_promote0 = value;
+	                	// The event's sender is this instance. Listeners that handle several
+	                	// language objects can tell which one changed.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_promote)));
+	            	}
+	        	}
+	    	}
+	    	public string favorites_promote_description
+	        {
+	            get => _favorites_promote_description0;
+	            set
+	        	{
+	            	if (_favorites_promote_description0 != value)
+	            	{
+	                	_favorites_promote_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_promote_description)));
+	            	}
+	        	}
+	    	}
+	    	public string FeatureIntroduction_FloatingIcon_ClickToTranslate
+	        {
+	            get => _FeatureIntroduction_FloatingIcon_ClickToTranslate0;
+	            set
+	        	{
+	            	if (_FeatureIntroduction_FloatingIcon_ClickToTranslate0 != value)
+	            	{
+	                	_FeatureIntroduction_FloatingIcon_ClickToTranslate0 = value;
+	                	// Each event carries exactly one property name, never an empty name or
+	                	// null for "all properties". Updating many texts raises one event per text
+	                	// whose value actually differs.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FeatureIntroduction_FloatingIcon_ClickToTranslate)));
+	            	}
+	        	}
+	    	}
+	    	public string FeatureIntroduction_FloatingIcon_GettingStarted
+	        {
+	            get => _FeatureIntroduction_FloatingIcon_GettingStarted0;
+	            set
+	        	{
+	            	if (_FeatureIntroduction_FloatingIcon_GettingStarted0 != value)
+	            	{
+	                	_FeatureIntroduction_FloatingIcon_GettingStarted0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FeatureIntroduction_FloatingIcon_GettingStarted)));
+	            	}
+	        	}
+	    	}
+	    	public string FeatureIntroduction_FloatingIcon_SelectText
+	        {
+	            get => _FeatureIntroduction_FloatingIcon_SelectText0;
+	            set
+	        	{
+	            	if (_FeatureIntroduction_FloatingIcon_SelectText0 != value)
+	            	{
+	                	_FeatureIntroduction_FloatingIcon_SelectText0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FeatureIntroduction_FloatingIcon_SelectText)));
+	            	}
+	        	}
+	    	}
+	    	public string FeatureIntroduction_FloatingIcon_SettingsDescription
+	        {
+	            get => _FeatureIntroduction_FloatingIcon_SettingsDescription0;
+	            set
+	        	{
+	            	if (_FeatureIntroduction_FloatingIcon_SettingsDescription0 != value)
+	            	{
+	                	_FeatureIntroduction_FloatingIcon_SettingsDescription0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FeatureIntroduction_FloatingIcon_SettingsDescription)));
+	            	}
+	        	}
+	    	}
+	    	public string FeatureIntroduction_FloatingIcon_Translate
+	        {
+	            get => _FeatureIntroduction_FloatingIcon_Translate0;
+	            set
+	        	{
+	            	if (_FeatureIntroduction_FloatingIcon_Translate0 != value)
+	            	{
+	                	_FeatureIntroduction_FloatingIcon_Translate0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FeatureIntroduction_FloatingIcon_Translate)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_description_line1
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_description_line10 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_description_line10 = value;
+	                	// The backing field's name differs from the property name. The event must
+	                	// carry the property name, because that is what bindings listen for.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_description_line1_click
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_description_line1_click0;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_description_line1_click0 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_description_line1_click0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_description_line1_click)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_description_line2
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_description_line20 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_description_line2_select
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_description_line2_select0;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_description_line2_select0 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_description_line2_select0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_description_line2_select)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_description_top
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_description_top0;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_description_top0 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_description_top0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_description_top)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_item
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_item0;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_item0 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_dictionaryAndAlternatives_title
+	        {
+	            get => _featuresModal_dictionaryAndAlternatives_title0;
+	            set
+	        	{
+	            	if (_featuresModal_dictionaryAndAlternatives_title0 != value)
+	            	{
+	                	_featuresModal_dictionaryAndAlternatives_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_dictionaryAndAlternatives_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description
+	        {
+	            get => _featuresModal_document_bulkTranslate_description0;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description0 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description_bottom
+	        {
+	            get => _featuresModal_document_bulkTranslate_description_bottom0;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description_bottom0 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description_bottom0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description_bottom)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description_bottom_link
+	        {
+	            get => _featuresModal_document_bulkTranslate_description_bottom_link0;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description_bottom_link0 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description_bottom_link0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description_bottom_link)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description_line1
+	        {
+	            get => _featuresModal_document_bulkTranslate_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description_line10 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description_line2
+	        {
+	            get => _featuresModal_document_bulkTranslate_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description_line20 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_bulkTranslate_description_line3
+	        {
+	            get => _featuresModal_document_bulkTranslate_description_line30;
+	            set
+	        	{
+	            	if (_featuresModal_document_bulkTranslate_description_line30 != value)
+	            	{
+	                	_featuresModal_document_bulkTranslate_description_line30 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_bulkTranslate_description_line3)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_description
+	        {
+	            get => _featuresModal_document_description0;
+	            set
+	        	{
+	            	if (_featuresModal_document_description0 != value)
+	            	{
+	                	_featuresModal_document_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_description)));
+	            	}
+	        	}
+	    	}
+	    	/// <summary>
+	    	/// Any string, including null, is accepted without checks. Whatever is assigned is what
+	    	/// bound views display.
+	    	/// </summary>
+	    	public string featuresModal_document_description_extensions
+	        {
+	            get => _featuresModal_document_description_extensions0;
+	            set
+	        	{
+	            	if (_featuresModal_document_description_extensions0 != value)
+	            	{
+	                	_featuresModal_document_description_extensions0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_description_extensions)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_description_line1
+	        {
+	            get => _featuresModal_document_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_document_description_line10 != value)
+	            	{
+	                	_featuresModal_document_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_description_line2
+	        {
+	            get => _featuresModal_document_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_document_description_line20 != value)
+	            	{
+	                	_featuresModal_document_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_description_line3
+	        {
+	            get => _featuresModal_document_description_line30;
+	            set
+	        	{
+	            	if (_featuresModal_document_description_line30 != value)
+	            	{
+	                	_featuresModal_document_description_line30 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_description_line3)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_item
+	        {
+	            get => _featuresModal_document_item0;
+	            set
+	        	{
+	            	if (_featuresModal_document_item0 != value)
+	            	{
+	                	_featuresModal_document_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_promotion
+	        {
+	            get => _featuresModal_document_promotion0;
+	            set
+	        	{
+	            	if (_featuresModal_document_promotion0 != value)
+	            	{
+	                	_featuresModal_document_promotion0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_promotion)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_document_title
+	        {
+	            get => _featuresModal_document_title0;
+	            set
+	        	{
+	            	if (_featuresModal_document_title0 != value)
+	            	{
+	                	_featuresModal_document_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_document_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_automaticMode
+	        {
+	            get => _featuresModal_formality_automaticMode0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_automaticMode0 != value)
+	            	{
+	                	_featuresModal_formality_automaticMode0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_automaticMode)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_description
+	        {
+	            get => _featuresModal_formality_description0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_description0 != value)
+	            	{
+	                	_featuresModal_formality_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_description)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_formal
+	        {
+	            get => _featuresModal_formality_formal0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_formal0 != value)
+	            	{
+	                	_featuresModal_formality_formal0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_formal)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_informal
+	        {
+	            get => _featuresModal_formality_informal0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_informal0 != value)
+	            	{
+	                	_featuresModal_formality_informal0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_informal)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_item
+	        {
+	            get => _featuresModal_formality_item0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_item0 != value)
+	            	{
+	                	_featuresModal_formality_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_promotion
+	        {
+	            get => _featuresModal_formality_promotion0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_promotion0 != value)
+	            	{
+	                	_featuresModal_formality_promotion0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_promotion)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_proUser
+	        {
+	            get => _featuresModal_formality_proUser0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_proUser0 != value)
+	            	{
+	                	_featuresModal_formality_proUser0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_proUser)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_supportedLanguages
+	        {
+	            get => _featuresModal_formality_supportedLanguages0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_supportedLanguages0 != value)
+	            	{
+	                	_featuresModal_formality_supportedLanguages0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_supportedLanguages)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_formality_title
+	        {
+	            get => _featuresModal_formality_title0;
+	            set
+	        	{
+	            	if (_featuresModal_formality_title0 != value)
+	            	{
+	                	_featuresModal_formality_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_formality_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_description
+	        {
+	            get => _featuresModal_glossary2_description0;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description0 != value)
+	            	{
+	                	_featuresModal_glossary2_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_description_line1
+	        {
+	            get => _featuresModal_glossary2_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description_line10 != value)
+	            	{
+	                	_featuresModal_glossary2_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_description_line2
+	        {
+	            get => _featuresModal_glossary2_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description_line20 != value)
+	            	{
+	                	_featuresModal_glossary2_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_description_line3
+	        {
+	            get => _featuresModal_glossary2_description_line30;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description_line30 != value)
+	            	{
+	                	_featuresModal_glossary2_description_line30 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description_line3)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_description_line4
+	        {
+	            get => _featuresModal_glossary2_description_line40;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description_line40 != value)
+	            	{
+	                	_featuresModal_glossary2_description_line40 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description_line4)));
+	            	}
+	        	}
+	    	}
+	    	/// <summary>
+	    	/// Like every other text, this one is plain data. Assigning it changes only the stored
+	    	/// string and raises only its own change event.
+	    	/// </summary>
+	    	public string featuresModal_glossary2_description_line4_link
+	        {
+	            get => _featuresModal_glossary2_description_line4_link0;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_description_line4_link0 != value)
+	            	{
+	                	_featuresModal_glossary2_description_line4_link0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_description_line4_link)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_item
+	        {
+	            get => _featuresModal_glossary2_item0;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_item0 != value)
+	            	{
+	                	_featuresModal_glossary2_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_promotion
+	        {
+	            get => _featuresModal_glossary2_promotion0;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_promotion0 != value)
+	            	{
+	                	_featuresModal_glossary2_promotion0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_promotion)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_glossary2_title
+	        {
+	            get => _featuresModal_glossary2_title0;
+	            set
+	        	{
+	            	if (_featuresModal_glossary2_title0 != value)
+	            	{
+	                	_featuresModal_glossary2_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_glossary2_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_description_line1
+	        {
+	            get => _featuresModal_insert_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_insert_description_line10 != value)
+	            	{
+	                	_featuresModal_insert_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_description_line1_instantInsert
+	        {
+	            get => _featuresModal_insert_description_line1_instantInsert0;
+	            set
+	        	{
+	            	if (_featuresModal_insert_description_line1_instantInsert0 != value)
+	            	{
+	                	_featuresModal_insert_description_line1_instantInsert0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_description_line1_instantInsert)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_description_line2
+	        {
+	            get => _featuresModal_insert_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_insert_description_line20 != value)
+	            	{
+	                	_featuresModal_insert_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_description_top
+	        {
+	            get => _featuresModal_insert_description_top0;
+	            set
+	        	{
+	            	if (_featuresModal_insert_description_top0 != value)
+	            	{
+	                	_featuresModal_insert_description_top0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_description_top)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_item
+	        {
+	            get => _featuresModal_insert_item0;
+	            set
+	        	{
+	            	if (_featuresModal_insert_item0 != value)
+	            	{
+	                	_featuresModal_insert_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_insert_title
+	        {
+	            get => _featuresModal_insert_title0;
+	            set
+	        	{
+	            	if (_featuresModal_insert_title0 != value)
+	            	{
+	                	_featuresModal_insert_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_insert_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_line1
+	        {
+	            get => _featuresModal_instantReplace_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_line10 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_line2
+	        {
+	            get => _featuresModal_instantReplace_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_line20 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_line3
+	        {
+	            get => _featuresModal_instantReplace_description_line30;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_line30 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_line30 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_line3)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_line4
+	        {
+	            get => _featuresModal_instantReplace_description_line40;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_line40 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_line40 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_line4)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_top1
+	        {
+	            get => _featuresModal_instantReplace_description_top10;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_top10 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_top10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_top1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_description_top2
+	        {
+	            get => _featuresModal_instantReplace_description_top20;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_description_top20 != value)
+	            	{
+	                	_featuresModal_instantReplace_description_top20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_description_top2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_item
+	        {
+	            get => _featuresModal_instantReplace_item0;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_item0 != value)
+	            	{
+	                	_featuresModal_instantReplace_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_instantReplace_title
+	        {
+	            get => _featuresModal_instantReplace_title0;
+	            set
+	        	{
+	            	if (_featuresModal_instantReplace_title0 != value)
+	            	{
+	                	_featuresModal_instantReplace_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_instantReplace_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_makeItYours_description
+	        {
+	            get => _featuresModal_makeItYours_description0;
+	            set
+	        	{
+	            	if (_featuresModal_makeItYours_description0 != value)
+	            	{
+	                	_featuresModal_makeItYours_description0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_makeItYours_description)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_makeItYours_title
+	        {
+	            get => _featuresModal_makeItYours_title0;
+	            set
+	        	{
+	            	if (_featuresModal_makeItYours_title0 != value)
+	            	{
+	                	_featuresModal_makeItYours_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_makeItYours_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_needMore
+	        {
+	            get => _featuresModal_needMore0;
+	            set
+	        	{
+	            	if (_featuresModal_needMore0 != value)
+	            	{
+	                	_featuresModal_needMore0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_needMore)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_description_line1
+	        {
+	            get => _featuresModal_screenCapture_description_line10;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_description_line10 != value)
+	            	{
+	                	_featuresModal_screenCapture_description_line10 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_description_line1)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_description_line1_screenCapture
+	        {
+	            get => _featuresModal_screenCapture_description_line1_screenCapture0;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_description_line1_screenCapture0 != value)
+	            	{
+	                	_featuresModal_screenCapture_description_line1_screenCapture0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_description_line1_screenCapture)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_description_line2
+	        {
+	            get => _featuresModal_screenCapture_description_line20;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_description_line20 != value)
+	            	{
+	                	_featuresModal_screenCapture_description_line20 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_description_line2)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_description_line3
+	        {
+	            get => _featuresModal_screenCapture_description_line30;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_description_line30 != value)
+	            	{
+	                	_featuresModal_screenCapture_description_line30 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_description_line3)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_description_top
+	        {
+	            get => _featuresModal_screenCapture_description_top0;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_description_top0 != value)
+	            	{
+	                	_featuresModal_screenCapture_description_top0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_description_top)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_item
+	        {
+	            get => _featuresModal_screenCapture_item0;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_item0 != value)
+	            	{
+	                	_featuresModal_screenCapture_item0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_item)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_screenCapture_title
+	        {
+	            get => _featuresModal_screenCapture_title0;
+	            set
+	        	{
+	            	if (_featuresModal_screenCapture_title0 != value)
+	            	{
+	                	_featuresModal_screenCapture_title0 = value;
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_screenCapture_title)));
+	            	}
+	        	}
+	    	}
+	    	public string featuresModal_shortcut_description_docTransHint
+	        {
+	            get => _featuresModal_shortcut_description_docTransHint0;
+	            set
+	        	{
+	            	if (_featuresModal_shortcut_description_docTransHint0 != value)
+	            	{
+	                	_featuresModal_shortcut_description_docTransHint0 = value;
+	                	// This is the last text in the set. Any new text needs the same compare,
+	                	// store, then notify order so that live language updates keep working for
+	                	// it.
+	                	PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_docTransHint)));
+	            	}
+	        	}
+	    	}
+		}
+    }
+}

@@ -1,0 +1,1200 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class koTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Every property in this class follows one pattern: the getter returns its own backing
+            /// field, and the setter raises PropertyChanged only when the new value differs from
+            /// the stored one. Setting the same text again does nothing, so bound views are not
+            /// redrawn for a no-op assignment.
+            /// </summary>
+            public string featuresModal_shortcut_description_docTransHint_bold
+            {
+                // The getter has no fallback. Whatever was last assigned, including null, is what
+                // bindings read.
+                get => _featuresModal_shortcut_description_docTransHint_bold0;
+                set
+                {
+                    // The != operator on string compares content, not references. A different
+                    // string instance holding the same characters counts as unchanged and raises
+                    // no event. Null compared with null is also unchanged, while null compared
+                    // with any text, even an empty one, counts as a change.
+                    if (_featuresModal_shortcut_description_docTransHint_bold0 != value)
+                    {
+                        // The field is written before the event is raised. Handlers that read the
+                        // property back inside their callback then see the new text, not the old
+                        // one.
+                        _featuresModal_shortcut_description_docTransHint_bold0 = value;
+                        // The null-conditional invoke reads the delegate once. With no subscribers
+                        // nothing is raised, and a handler that unsubscribes concurrently cannot
+                        // cause a null dereference here. nameof keeps the reported name tied to
+                        // the property, so renaming one without the other fails to compile instead
+                        // of silently breaking bindings.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_docTransHint_bold)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Setting this, line2 or line3 notifies only its own property. A view that joins the
+            /// lines into one block must listen to each name separately.
+            /// </summary>
+            public string featuresModal_shortcut_description_line1
+            {
+                get => _featuresModal_shortcut_description_line10;
+                set
+                {
+                    if (_featuresModal_shortcut_description_line10 != value)
+                    {
+                        _featuresModal_shortcut_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line1)));
+                    }
+                }
+            }
+
+            public string featuresModal_shortcut_description_line2
+            {
+                get => _featuresModal_shortcut_description_line20;
+                set
+                {
+                    if (_featuresModal_shortcut_description_line20 != value)
+                    {
+                        _featuresModal_shortcut_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line2)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is a separate key from featuresModal_shortcut_description_line2 with its own
+            /// field and its own notification. Changing one never updates the other.
+            /// </summary>
+            public string featuresModal_shortcut_description_line2_translate
+            {
+                get => _featuresModal_shortcut_description_line2_translate0;
+                set
+                {
+                    if (_featuresModal_shortcut_description_line2_translate0 != value)
+                    {
+                        _featuresModal_shortcut_description_line2_translate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line2_translate)));
+                    }
+                }
+            }
+
+            public string featuresModal_shortcut_description_line3
+            {
+                get => _featuresModal_shortcut_description_line30;
+                set
+                {
+                    if (_featuresModal_shortcut_description_line30 != value)
+                    {
+                        _featuresModal_shortcut_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line3)));
+                    }
+                }
+            }
+
+            public string featuresModal_shortcut_description_top
+            {
+                get => _featuresModal_shortcut_description_top0;
+                set
+                {
+                    if (_featuresModal_shortcut_description_top0 != value)
+                    {
+                        _featuresModal_shortcut_description_top0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_top)));
+                    }
+                }
+            }
+
+            public string featuresModal_shortcut_item
+            {
+                get => _featuresModal_shortcut_item0;
+                set
+                {
+                    if (_featuresModal_shortcut_item0 != value)
+                    {
+                        _featuresModal_shortcut_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_item)));
+                    }
+                }
+            }
+
+            public string featuresModal_shortcut_title
+            {
+                get => _featuresModal_shortcut_title0;
+                set
+                {
+                    if (_featuresModal_shortcut_title0 != value)
+                    {
+                        _featuresModal_shortcut_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_title)));
+                    }
+                }
+            }
+
+            public string featuresModal_sidebar_title
+            {
+                get => _featuresModal_sidebar_title0;
+                set
+                {
+                    if (_featuresModal_sidebar_title0 != value)
+                    {
+                        _featuresModal_sidebar_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_sidebar_title)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_description
+            {
+                get => _featuresModal_write_description0;
+                set
+                {
+                    if (_featuresModal_write_description0 != value)
+                    {
+                        _featuresModal_write_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_description)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_subdescription1
+            {
+                get => _featuresModal_write_subdescription10;
+                set
+                {
+                    if (_featuresModal_write_subdescription10 != value)
+                    {
+                        _featuresModal_write_subdescription10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subdescription1)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_subdescription2
+            {
+                get => _featuresModal_write_subdescription20;
+                set
+                {
+                    if (_featuresModal_write_subdescription20 != value)
+                    {
+                        _featuresModal_write_subdescription20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subdescription2)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_subtitle1
+            {
+                get => _featuresModal_write_subtitle10;
+                set
+                {
+                    if (_featuresModal_write_subtitle10 != value)
+                    {
+                        _featuresModal_write_subtitle10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subtitle1)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_subtitle2
+            {
+                get => _featuresModal_write_subtitle20;
+                set
+                {
+                    if (_featuresModal_write_subtitle20 != value)
+                    {
+                        _featuresModal_write_subtitle20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subtitle2)));
+                    }
+                }
+            }
+
+            public string featuresModal_write_title
+            {
+                get => _featuresModal_write_title0;
+                set
+                {
+                    if (_featuresModal_write_title0 != value)
+                    {
+                        _featuresModal_write_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The value is independent of featuresModal_write_title and the subtitles. Each keeps
+            /// its own field, so a view combining them must listen to every name it uses.
+            /// </summary>
+            public string featuresModal_write_tryDeepLWrite
+            {
+                get => _featuresModal_write_tryDeepLWrite0;
+                set
+                {
+                    if (_featuresModal_write_tryDeepLWrite0 != value)
+                    {
+                        _featuresModal_write_tryDeepLWrite0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_tryDeepLWrite)));
+                    }
+                }
+            }
+
+            public string feedback_account
+            {
+                get => _feedback_account0;
+                set
+                {
+                    if (_feedback_account0 != value)
+                    {
+                        _feedback_account0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_account)));
+                    }
+                }
+            }
+
+            public string feedback_bug
+            {
+                get => _feedback_bug0;
+                set
+                {
+                    if (_feedback_bug0 != value)
+                    {
+                        _feedback_bug0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug)));
+                    }
+                }
+            }
+
+            public string feedback_bug_message_header
+            {
+                get => _feedback_bug_message_header0;
+                set
+                {
+                    if (_feedback_bug_message_header0 != value)
+                    {
+                        _feedback_bug_message_header0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_header)));
+                    }
+                }
+            }
+
+            public string feedback_bug_message_line1
+            {
+                get => _feedback_bug_message_line10;
+                set
+                {
+                    if (_feedback_bug_message_line10 != value)
+                    {
+                        _feedback_bug_message_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_line1)));
+                    }
+                }
+            }
+
+            public string feedback_bug_message_line2
+            {
+                get => _feedback_bug_message_line20;
+                set
+                {
+                    if (_feedback_bug_message_line20 != value)
+                    {
+                        _feedback_bug_message_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_line2)));
+                    }
+                }
+            }
+
+            public string feedback_compliment
+            {
+                get => _feedback_compliment0;
+                set
+                {
+                    if (_feedback_compliment0 != value)
+                    {
+                        _feedback_compliment0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_compliment)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The feedback validation texts (this one, feedback_message_required,
+            /// feedback_select_topic_required and feedback_suggestion_message_required) are
+            /// separate properties. Replacing one leaves the others and their bindings untouched.
+            /// </summary>
+            public string feedback_compliment_message_required
+            {
+                get => _feedback_compliment_message_required0;
+                set
+                {
+                    if (_feedback_compliment_message_required0 != value)
+                    {
+                        _feedback_compliment_message_required0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_compliment_message_required)));
+                    }
+                }
+            }
+
+            public string feedback_consent
+            {
+                get => _feedback_consent0;
+                set
+                {
+                    if (_feedback_consent0 != value)
+                    {
+                        _feedback_consent0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_consent)));
+                    }
+                }
+            }
+
+            public string feedback_consent_tooltip
+            {
+                get => _feedback_consent_tooltip0;
+                set
+                {
+                    if (_feedback_consent_tooltip0 != value)
+                    {
+                        _feedback_consent_tooltip0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_consent_tooltip)));
+                    }
+                }
+            }
+
+            public string feedback_message_required
+            {
+                get => _feedback_message_required0;
+                set
+                {
+                    if (_feedback_message_required0 != value)
+                    {
+                        _feedback_message_required0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_message_required)));
+                    }
+                }
+            }
+
+            public string feedback_select_topic_required
+            {
+                get => _feedback_select_topic_required0;
+                set
+                {
+                    if (_feedback_select_topic_required0 != value)
+                    {
+                        _feedback_select_topic_required0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_select_topic_required)));
+                    }
+                }
+            }
+
+            public string feedback_send
+            {
+                get => _feedback_send0;
+                set
+                {
+                    if (_feedback_send0 != value)
+                    {
+                        _feedback_send0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_send)));
+                    }
+                }
+            }
+
+            public string feedback_submit
+            {
+                get => _feedback_submit0;
+                set
+                {
+                    if (_feedback_submit0 != value)
+                    {
+                        _feedback_submit0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_submit)));
+                    }
+                }
+            }
+
+            public string feedback_suggestion
+            {
+                get => _feedback_suggestion0;
+                set
+                {
+                    if (_feedback_suggestion0 != value)
+                    {
+                        _feedback_suggestion0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_suggestion)));
+                    }
+                }
+            }
+
+            public string feedback_suggestion_message_required
+            {
+                get => _feedback_suggestion_message_required0;
+                set
+                {
+                    if (_feedback_suggestion_message_required0 != value)
+                    {
+                        _feedback_suggestion_message_required0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_suggestion_message_required)));
+                    }
+                }
+            }
+
+            public string feedback_thankYou
+            {
+                get => _feedback_thankYou0;
+                set
+                {
+                    if (_feedback_thankYou0 != value)
+                    {
+                        _feedback_thankYou0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_thankYou)));
+                    }
+                }
+            }
+
+            public string feedback_title
+            {
+                get => _feedback_title0;
+                set
+                {
+                    if (_feedback_title0 != value)
+                    {
+                        _feedback_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_title)));
+                    }
+                }
+            }
+
+            public string feedback_topic_question
+            {
+                get => _feedback_topic_question0;
+                set
+                {
+                    if (_feedback_topic_question0 != value)
+                    {
+                        _feedback_topic_question0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_topic_question)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Each formality label is stored and notified on its own. Switching between formality
+            /// options in the interface does not pass through here; only assigning new text to a
+            /// label does.
+            /// </summary>
+            public string formality_automatic
+            {
+                get => _formality_automatic0;
+                set
+                {
+                    if (_formality_automatic0 != value)
+                    {
+                        _formality_automatic0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_automatic)));
+                    }
+                }
+            }
+
+            public string formality_formal
+            {
+                get => _formality_formal0;
+                set
+                {
+                    if (_formality_formal0 != value)
+                    {
+                        _formality_formal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formal)));
+                    }
+                }
+            }
+
+            public string formality_formal_tone
+            {
+                get => _formality_formal_tone0;
+                set
+                {
+                    if (_formality_formal_tone0 != value)
+                    {
+                        _formality_formal_tone0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formal_tone)));
+                    }
+                }
+            }
+
+            public string formality_formalInformal
+            {
+                get => _formality_formalInformal0;
+                set
+                {
+                    if (_formality_formalInformal0 != value)
+                    {
+                        _formality_formalInformal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formalInformal)));
+                    }
+                }
+            }
+
+            public string formality_informal
+            {
+                get => _formality_informal0;
+                set
+                {
+                    if (_formality_informal0 != value)
+                    {
+                        _formality_informal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_informal)));
+                    }
+                }
+            }
+
+            public string formality_informal_tone
+            {
+                get => _formality_informal_tone0;
+                set
+                {
+                    if (_formality_informal_tone0 != value)
+                    {
+                        _formality_informal_tone0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_informal_tone)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Like every other text here, this is plain stored text. The setter does no formatting
+            /// or validation of its content.
+            /// </summary>
+            public string formality_koreanJapaneseWarning
+            {
+                get => _formality_koreanJapaneseWarning0;
+                set
+                {
+                    if (_formality_koreanJapaneseWarning0 != value)
+                    {
+                        _formality_koreanJapaneseWarning0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_koreanJapaneseWarning)));
+                    }
+                }
+            }
+
+            public string formality_plain
+            {
+                get => _formality_plain0;
+                set
+                {
+                    if (_formality_plain0 != value)
+                    {
+                        _formality_plain0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_plain)));
+                    }
+                }
+            }
+
+            public string formality_polite
+            {
+                get => _formality_polite0;
+                set
+                {
+                    if (_formality_polite0 != value)
+                    {
+                        _formality_polite0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_polite)));
+                    }
+                }
+            }
+
+            public string formality_politePlain
+            {
+                get => _formality_politePlain0;
+                set
+                {
+                    if (_formality_politePlain0 != value)
+                    {
+                        _formality_politePlain0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_politePlain)));
+                    }
+                }
+            }
+
+            public string free_version_footer_text
+            {
+                get => _free_version_footer_text0;
+                set
+                {
+                    if (_free_version_footer_text0 != value)
+                    {
+                        _free_version_footer_text0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(free_version_footer_text)));
+                    }
+                }
+            }
+
+            public string generalPreferences_checkForUpdate_button
+            {
+                get => _generalPreferences_checkForUpdate_button0;
+                set
+                {
+                    if (_generalPreferences_checkForUpdate_button0 != value)
+                    {
+                        _generalPreferences_checkForUpdate_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(generalPreferences_checkForUpdate_button)));
+                    }
+                }
+            }
+
+            public string generalPreferences_checkForUpdate_noUpdatesAvailable
+            {
+                get => _generalPreferences_checkForUpdate_noUpdatesAvailable0;
+                set
+                {
+                    if (_generalPreferences_checkForUpdate_noUpdatesAvailable0 != value)
+                    {
+                        _generalPreferences_checkForUpdate_noUpdatesAvailable0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(generalPreferences_checkForUpdate_noUpdatesAvailable)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is stored as a plain string like the others. Any number placed before it is
+            /// composed by the caller, not by this property.
+            /// </summary>
+            public string gigabytes_abbreviation
+            {
+                get => _gigabytes_abbreviation0;
+                set
+                {
+                    if (_gigabytes_abbreviation0 != value)
+                    {
+                        _gigabytes_abbreviation0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(gigabytes_abbreviation)));
+                    }
+                }
+            }
+
+            public string imageTranslation_captureScreen_button
+            {
+                get => _imageTranslation_captureScreen_button0;
+                set
+                {
+                    if (_imageTranslation_captureScreen_button0 != value)
+                    {
+                        _imageTranslation_captureScreen_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_captureScreen_button)));
+                    }
+                }
+            }
+
+            public string imageTranslation_captureScreen_howItWorks
+            {
+                get => _imageTranslation_captureScreen_howItWorks0;
+                set
+                {
+                    if (_imageTranslation_captureScreen_howItWorks0 != value)
+                    {
+                        _imageTranslation_captureScreen_howItWorks0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_captureScreen_howItWorks)));
+                    }
+                }
+            }
+
+            public string imageTranslation_error_description
+            {
+                get => _imageTranslation_error_description0;
+                set
+                {
+                    if (_imageTranslation_error_description0 != value)
+                    {
+                        _imageTranslation_error_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_description)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The bold part and the plain description are separate properties. A view showing both
+            /// must bind to each, because changing one raises a notification only for its own name.
+            /// </summary>
+            public string imageTranslation_error_description_bold
+            {
+                get => _imageTranslation_error_description_bold0;
+                set
+                {
+                    if (_imageTranslation_error_description_bold0 != value)
+                    {
+                        _imageTranslation_error_description_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_description_bold)));
+                    }
+                }
+            }
+
+            public string imageTranslation_error_title
+            {
+                get => _imageTranslation_error_title0;
+                set
+                {
+                    if (_imageTranslation_error_title0 != value)
+                    {
+                        _imageTranslation_error_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_title)));
+                    }
+                }
+            }
+
+            public string imageTranslation_header
+            {
+                get => _imageTranslation_header0;
+                set
+                {
+                    if (_imageTranslation_header0 != value)
+                    {
+                        _imageTranslation_header0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_header)));
+                    }
+                }
+            }
+
+            public string imageTranslation_initError
+            {
+                get => _imageTranslation_initError0;
+                set
+                {
+                    if (_imageTranslation_initError0 != value)
+                    {
+                        _imageTranslation_initError0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_initError)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This follows the same split as imageTranslation_error_description_bold: the bold
+            /// fragment has its own field and its own change event, independent of
+            /// imageTranslation_initError.
+            /// </summary>
+            public string imageTranslation_initError_bold
+            {
+                get => _imageTranslation_initError_bold0;
+                set
+                {
+                    if (_imageTranslation_initError_bold0 != value)
+                    {
+                        _imageTranslation_initError_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_initError_bold)));
+                    }
+                }
+            }
+
+            public string imageTranslation_nudge_shortcutActivation
+            {
+                get => _imageTranslation_nudge_shortcutActivation0;
+                set
+                {
+                    if (_imageTranslation_nudge_shortcutActivation0 != value)
+                    {
+                        _imageTranslation_nudge_shortcutActivation0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_shortcutActivation)));
+                    }
+                }
+            }
+
+            public string imageTranslation_nudge_shortcutActivation_settings
+            {
+                get => _imageTranslation_nudge_shortcutActivation_settings0;
+                set
+                {
+                    if (_imageTranslation_nudge_shortcutActivation_settings0 != value)
+                    {
+                        _imageTranslation_nudge_shortcutActivation_settings0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_shortcutActivation_settings)));
+                    }
+                }
+            }
+
+            public string imageTranslation_nudge_title
+            {
+                get => _imageTranslation_nudge_title0;
+                set
+                {
+                    if (_imageTranslation_nudge_title0 != value)
+                    {
+                        _imageTranslation_nudge_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_title)));
+                    }
+                }
+            }
+
+            public string imageTranslation_tabTitle
+            {
+                get => _imageTranslation_tabTitle0;
+                set
+                {
+                    if (_imageTranslation_tabTitle0 != value)
+                    {
+                        _imageTranslation_tabTitle0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_tabTitle)));
+                    }
+                }
+            }
+
+            public string imageTranslation_translatingProcess
+            {
+                get => _imageTranslation_translatingProcess0;
+                set
+                {
+                    if (_imageTranslation_translatingProcess0 != value)
+                    {
+                        _imageTranslation_translatingProcess0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_translatingProcess)));
+                    }
+                }
+            }
+
+            public string imageTranslation_uploadButton
+            {
+                get => _imageTranslation_uploadButton0;
+                set
+                {
+                    if (_imageTranslation_uploadButton0 != value)
+                    {
+                        _imageTranslation_uploadButton0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_uploadButton)));
+                    }
+                }
+            }
+
+            public string inactive_subscription_check
+            {
+                get => _inactive_subscription_check0;
+                set
+                {
+                    if (_inactive_subscription_check0 != value)
+                    {
+                        _inactive_subscription_check0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactive_subscription_check)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This and inactiveSubscription_description are distinct keys with distinct fields
+            /// that differ only in spelling. Assigning one does not change or notify the other, so
+            /// a binding must name the exact property it shows.
+            /// </summary>
+            public string inactive_subscription_description
+            {
+                get => _inactive_subscription_description0;
+                set
+                {
+                    if (_inactive_subscription_description0 != value)
+                    {
+                        _inactive_subscription_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactive_subscription_description)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is kept apart from inactive_subscription_description. Each raises
+            /// PropertyChanged with its own name only.
+            /// </summary>
+            public string inactiveSubscription_description
+            {
+                get => _inactiveSubscription_description0;
+                set
+                {
+                    if (_inactiveSubscription_description0 != value)
+                    {
+                        _inactiveSubscription_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_description)));
+                    }
+                }
+            }
+
+            public string inactiveSubscription_description_bold
+            {
+                get => _inactiveSubscription_description_bold0;
+                set
+                {
+                    if (_inactiveSubscription_description_bold0 != value)
+                    {
+                        _inactiveSubscription_description_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_description_bold)));
+                    }
+                }
+            }
+
+            public string inactiveSubscription_renewSubscription
+            {
+                get => _inactiveSubscription_renewSubscription0;
+                set
+                {
+                    if (_inactiveSubscription_renewSubscription0 != value)
+                    {
+                        _inactiveSubscription_renewSubscription0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_renewSubscription)));
+                    }
+                }
+            }
+
+            public string inactiveSubscription_title
+            {
+                get => _inactiveSubscription_title0;
+                set
+                {
+                    if (_inactiveSubscription_title0 != value)
+                    {
+                        _inactiveSubscription_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Only the text is held here. The range check itself and any values placed into the
+            /// message are handled by the caller.
+            /// </summary>
+            public string inputValidation_numberRangeError
+            {
+                get => _inputValidation_numberRangeError0;
+                set
+                {
+                    if (_inputValidation_numberRangeError0 != value)
+                    {
+                        _inputValidation_numberRangeError0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inputValidation_numberRangeError)));
+                    }
+                }
+            }
+
+            public string inputValidation_textEmptyError
+            {
+                get => _inputValidation_textEmptyError0;
+                set
+                {
+                    if (_inputValidation_textEmptyError0 != value)
+                    {
+                        _inputValidation_textEmptyError0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inputValidation_textEmptyError)));
+                    }
+                }
+            }
+
+            public string install_voice_button
+            {
+                get => _install_voice_button0;
+                set
+                {
+                    if (_install_voice_button0 != value)
+                    {
+                        _install_voice_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_button)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Each assignment of a different string raises one notification. A caller that updates
+            /// progress text often causes one view refresh per distinct value, while repeating the
+            /// same text causes none.
+            /// </summary>
+            public string install_voice_button_progress
+            {
+                get => _install_voice_button_progress0;
+                set
+                {
+                    if (_install_voice_button_progress0 != value)
+                    {
+                        _install_voice_button_progress0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_button_progress)));
+                    }
+                }
+            }
+
+            public string install_voice_description_header
+            {
+                get => _install_voice_description_header0;
+                set
+                {
+                    if (_install_voice_description_header0 != value)
+                    {
+                        _install_voice_description_header0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_header)));
+                    }
+                }
+            }
+
+            public string install_voice_description_option1
+            {
+                get => _install_voice_description_option10;
+                set
+                {
+                    if (_install_voice_description_option10 != value)
+                    {
+                        _install_voice_description_option10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option1)));
+                    }
+                }
+            }
+
+            public string install_voice_description_option2
+            {
+                get => _install_voice_description_option20;
+                set
+                {
+                    if (_install_voice_description_option20 != value)
+                    {
+                        _install_voice_description_option20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option2)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This short form is separate from install_voice_description_option2, so views showing
+            /// the short and long forms update independently.
+            /// </summary>
+            public string install_voice_description_option2_short
+            {
+                get => _install_voice_description_option2_short0;
+                set
+                {
+                    if (_install_voice_description_option2_short0 != value)
+                    {
+                        _install_voice_description_option2_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option2_short)));
+                    }
+                }
+            }
+
+            public string install_voice_description_restart
+            {
+                get => _install_voice_description_restart0;
+                set
+                {
+                    if (_install_voice_description_restart0 != value)
+                    {
+                        _install_voice_description_restart0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_restart)));
+                    }
+                }
+            }
+
+            public string install_voice_description_small
+            {
+                get => _install_voice_description_small0;
+                set
+                {
+                    if (_install_voice_description_small0 != value)
+                    {
+                        _install_voice_description_small0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_small)));
+                    }
+                }
+            }
+
+            public string install_voice_error
+            {
+                get => _install_voice_error0;
+                set
+                {
+                    if (_install_voice_error0 != value)
+                    {
+                        _install_voice_error0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_error)));
+                    }
+                }
+            }
+
+            public string install_voice_notAvailable
+            {
+                get => _install_voice_notAvailable0;
+                set
+                {
+                    if (_install_voice_notAvailable0 != value)
+                    {
+                        _install_voice_notAvailable0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable)));
+                    }
+                }
+            }
+
+            public string install_voice_notAvailable_more
+            {
+                get => _install_voice_notAvailable_more0;
+                set
+                {
+                    if (_install_voice_notAvailable_more0 != value)
+                    {
+                        _install_voice_notAvailable_more0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable_more)));
+                    }
+                }
+            }
+
+            public string install_voice_notAvailable_title
+            {
+                get => _install_voice_notAvailable_title0;
+                set
+                {
+                    if (_install_voice_notAvailable_title0 != value)
+                    {
+                        _install_voice_notAvailable_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable_title)));
+                    }
+                }
+            }
+
+            public string install_voice_restartAsAdmin
+            {
+                get => _install_voice_restartAsAdmin0;
+                set
+                {
+                    if (_install_voice_restartAsAdmin0 != value)
+                    {
+                        _install_voice_restartAsAdmin0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_restartAsAdmin)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The long and short titles are separate properties. Updating one leaves the other's
+            /// bound views unchanged.
+            /// </summary>
+            public string install_voice_title_long
+            {
+                get => _install_voice_title_long0;
+                set
+                {
+                    if (_install_voice_title_long0 != value)
+                    {
+                        _install_voice_title_long0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_title_long)));
+                    }
+                }
+            }
+
+            public string install_voice_title_short
+            {
+                get => _install_voice_title_short0;
+                set
+                {
+                    if (_install_voice_title_short0 != value)
+                    {
+                        _install_voice_title_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_title_short)));
+                    }
+                }
+            }
+        }
+    }
+}

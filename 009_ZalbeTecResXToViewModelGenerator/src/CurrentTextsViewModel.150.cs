@@ -1,0 +1,957 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class plTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Every property below follows one rule: the getter returns the stored text, and the
+            /// setter stores a new text and raises PropertyChanged only when the text actually
+            /// differs. Assigning the same text again is a no-op, so bindings are not refreshed
+            /// without need.
+            /// </summary>
+            public string favorites_free_user_hint_title 
+            {
+                // The getter performs no fallback, so it may return null if nothing was ever
+                // assigned. Bound views must tolerate null or an empty text.
+                get => _favorites_free_user_hint_title0; 
+                set
+                {
+                    // String != compares characters, not references. A reload that builds a new
+                    // but equal string therefore raises no event. A null value differs from any
+                    // non-null text, so setting null after a text, or a text after null, both
+                    // store and notify.
+                    if (_favorites_free_user_hint_title0 != value) 
+                    {
+                        _favorites_free_user_hint_title0 = value;
+                        // The name passed here must match the property name exactly, character for
+                        // character. Bindings look the property up by this string, so a renamed
+                        // property with a stale string would update silently without refreshing
+                        // the interface.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("favorites_free_user_hint_title"));
+                    }
+                }
+            }
+            public string favorites_nothingSaved 
+            {
+                get => _favorites_nothingSaved0; 
+                set
+                {
+                    if (_favorites_nothingSaved0 != value) 
+                    {
+                        _favorites_nothingSaved0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("favorites_nothingSaved"));
+                    }
+                }
+            }
+            public string favorites_nothingSaved_description 
+            {
+                get => _favorites_nothingSaved_description0; 
+                set
+                {
+                    if (_favorites_nothingSaved_description0 != value) 
+                    {
+                        _favorites_nothingSaved_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("favorites_nothingSaved_description"));
+                    }
+                }
+            }
+            public string favorites_promote 
+            {
+                get => _favorites_promote0; 
+                set
+                {
+                    if (_favorites_promote0 != value) 
+                    {
+                        _favorites_promote0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("favorites_promote"));
+                    }
+                }
+            }
+            public string favorites_promote_description 
+            {
+                get => _favorites_promote_description0; 
+                set
+                {
+                    if (_favorites_promote_description0 != value) 
+                    {
+                        _favorites_promote_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("favorites_promote_description"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The FeatureIntroduction_ properties start with a capital letter, unlike the others.
+            /// Binding paths are case-sensitive, so they must be written exactly as declared here.
+            /// </summary>
+            public string FeatureIntroduction_FloatingIcon_ClickToTranslate 
+            {
+                get => _FeatureIntroduction_FloatingIcon_ClickToTranslate0; 
+                set
+                {
+                    if (_FeatureIntroduction_FloatingIcon_ClickToTranslate0 != value) 
+                    {
+                        _FeatureIntroduction_FloatingIcon_ClickToTranslate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("FeatureIntroduction_FloatingIcon_ClickToTranslate"));
+                    }
+                }
+            }
+            public string FeatureIntroduction_FloatingIcon_GettingStarted 
+            {
+                get => _FeatureIntroduction_FloatingIcon_GettingStarted0; 
+                set
+                {
+                    if (_FeatureIntroduction_FloatingIcon_GettingStarted0 != value) 
+                    {
+                        _FeatureIntroduction_FloatingIcon_GettingStarted0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("FeatureIntroduction_FloatingIcon_GettingStarted"));
+                    }
+                }
+            }
+            public string FeatureIntroduction_FloatingIcon_SelectText 
+            {
+                get => _FeatureIntroduction_FloatingIcon_SelectText0; 
+                set
+                {
+                    if (_FeatureIntroduction_FloatingIcon_SelectText0 != value) 
+                    {
+                        _FeatureIntroduction_FloatingIcon_SelectText0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("FeatureIntroduction_FloatingIcon_SelectText"));
+                    }
+                }
+            }
+            public string FeatureIntroduction_FloatingIcon_SettingsDescription 
+            {
+                get => _FeatureIntroduction_FloatingIcon_SettingsDescription0; 
+                set
+                {
+                    if (_FeatureIntroduction_FloatingIcon_SettingsDescription0 != value) 
+                    {
+                        _FeatureIntroduction_FloatingIcon_SettingsDescription0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("FeatureIntroduction_FloatingIcon_SettingsDescription"));
+                    }
+                }
+            }
+            public string FeatureIntroduction_FloatingIcon_Translate 
+            {
+                get => _FeatureIntroduction_FloatingIcon_Translate0; 
+                set
+                {
+                    if (_FeatureIntroduction_FloatingIcon_Translate0 != value) 
+                    {
+                        _FeatureIntroduction_FloatingIcon_Translate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("FeatureIntroduction_FloatingIcon_Translate"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The properties for one dialog section are split into parts such as _top, _line1,
+            /// _line2 and suffixes like _click or _select. A view composing a paragraph must bind
+            /// each part separately. Each part notifies only for itself, so a change to one part
+            /// refreshes only that part.
+            /// </summary>
+            public string featuresModal_dictionaryAndAlternatives_description_line1 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_description_line10; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_description_line10 != value) 
+                    {
+                        // The backing field name ends in 0 after line1, which gives line10. This
+                        // is the property name plus the suffix 0, not a tenth line. The same
+                        // pattern holds for every _lineN field.
+                        _featuresModal_dictionaryAndAlternatives_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_description_line1"));
+                    }
+                }
+            }
+            /// <summary>
+            /// This text sits beside featuresModal_dictionaryAndAlternatives_description_line1. The
+            /// _click suffix lets the view style that fragment differently within the line, and
+            /// both must be set for the line to read completely.
+            /// </summary>
+            public string featuresModal_dictionaryAndAlternatives_description_line1_click 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_description_line1_click0; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_description_line1_click0 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_description_line1_click0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_description_line1_click"));
+                    }
+                }
+            }
+            public string featuresModal_dictionaryAndAlternatives_description_line2 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_description_line20; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_description_line20 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_dictionaryAndAlternatives_description_line2_select 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_description_line2_select0; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_description_line2_select0 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_description_line2_select0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_description_line2_select"));
+                    }
+                }
+            }
+            public string featuresModal_dictionaryAndAlternatives_description_top 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_description_top0; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_description_top0 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_description_top0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_description_top"));
+                    }
+                }
+            }
+            public string featuresModal_dictionaryAndAlternatives_item 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_item0; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_item0 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_item"));
+                    }
+                }
+            }
+            public string featuresModal_dictionaryAndAlternatives_title 
+            {
+                get => _featuresModal_dictionaryAndAlternatives_title0; 
+                set
+                {
+                    if (_featuresModal_dictionaryAndAlternatives_title0 != value) 
+                    {
+                        _featuresModal_dictionaryAndAlternatives_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_dictionaryAndAlternatives_title"));
+                    }
+                }
+            }
+            public string featuresModal_document_bulkTranslate_description 
+            {
+                get => _featuresModal_document_bulkTranslate_description0; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description0 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description"));
+                    }
+                }
+            }
+            public string featuresModal_document_bulkTranslate_description_bottom 
+            {
+                get => _featuresModal_document_bulkTranslate_description_bottom0; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description_bottom0 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description_bottom0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description_bottom"));
+                    }
+                }
+            }
+            /// <summary>
+            /// This _link part is a separate property so the view can render it apart from
+            /// featuresModal_document_bulkTranslate_description_bottom. Changing one does not
+            /// notify the other.
+            /// </summary>
+            public string featuresModal_document_bulkTranslate_description_bottom_link 
+            {
+                get => _featuresModal_document_bulkTranslate_description_bottom_link0; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description_bottom_link0 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description_bottom_link0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description_bottom_link"));
+                    }
+                }
+            }
+            public string featuresModal_document_bulkTranslate_description_line1 
+            {
+                get => _featuresModal_document_bulkTranslate_description_line10; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description_line10 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_document_bulkTranslate_description_line2 
+            {
+                get => _featuresModal_document_bulkTranslate_description_line20; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description_line20 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_document_bulkTranslate_description_line3 
+            {
+                get => _featuresModal_document_bulkTranslate_description_line30; 
+                set
+                {
+                    if (_featuresModal_document_bulkTranslate_description_line30 != value) 
+                    {
+                        _featuresModal_document_bulkTranslate_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_bulkTranslate_description_line3"));
+                    }
+                }
+            }
+            public string featuresModal_document_description 
+            {
+                get => _featuresModal_document_description0; 
+                set
+                {
+                    if (_featuresModal_document_description0 != value) 
+                    {
+                        _featuresModal_document_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_description"));
+                    }
+                }
+            }
+            public string featuresModal_document_description_extensions 
+            {
+                get => _featuresModal_document_description_extensions0; 
+                set
+                {
+                    if (_featuresModal_document_description_extensions0 != value) 
+                    {
+                        _featuresModal_document_description_extensions0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_description_extensions"));
+                    }
+                }
+            }
+            public string featuresModal_document_description_line1 
+            {
+                get => _featuresModal_document_description_line10; 
+                set
+                {
+                    if (_featuresModal_document_description_line10 != value) 
+                    {
+                        _featuresModal_document_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_document_description_line2 
+            {
+                get => _featuresModal_document_description_line20; 
+                set
+                {
+                    if (_featuresModal_document_description_line20 != value) 
+                    {
+                        _featuresModal_document_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_document_description_line3 
+            {
+                get => _featuresModal_document_description_line30; 
+                set
+                {
+                    if (_featuresModal_document_description_line30 != value) 
+                    {
+                        _featuresModal_document_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_description_line3"));
+                    }
+                }
+            }
+            public string featuresModal_document_item 
+            {
+                get => _featuresModal_document_item0; 
+                set
+                {
+                    if (_featuresModal_document_item0 != value) 
+                    {
+                        _featuresModal_document_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_item"));
+                    }
+                }
+            }
+            public string featuresModal_document_promotion 
+            {
+                get => _featuresModal_document_promotion0; 
+                set
+                {
+                    if (_featuresModal_document_promotion0 != value) 
+                    {
+                        _featuresModal_document_promotion0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_promotion"));
+                    }
+                }
+            }
+            public string featuresModal_document_title 
+            {
+                get => _featuresModal_document_title0; 
+                set
+                {
+                    if (_featuresModal_document_title0 != value) 
+                    {
+                        _featuresModal_document_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_document_title"));
+                    }
+                }
+            }
+            public string featuresModal_formality_automaticMode 
+            {
+                get => _featuresModal_formality_automaticMode0; 
+                set
+                {
+                    if (_featuresModal_formality_automaticMode0 != value) 
+                    {
+                        _featuresModal_formality_automaticMode0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_automaticMode"));
+                    }
+                }
+            }
+            public string featuresModal_formality_description 
+            {
+                get => _featuresModal_formality_description0; 
+                set
+                {
+                    if (_featuresModal_formality_description0 != value) 
+                    {
+                        _featuresModal_formality_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_description"));
+                    }
+                }
+            }
+            public string featuresModal_formality_formal 
+            {
+                get => _featuresModal_formality_formal0; 
+                set
+                {
+                    if (_featuresModal_formality_formal0 != value) 
+                    {
+                        _featuresModal_formality_formal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_formal"));
+                    }
+                }
+            }
+            public string featuresModal_formality_informal 
+            {
+                get => _featuresModal_formality_informal0; 
+                set
+                {
+                    if (_featuresModal_formality_informal0 != value) 
+                    {
+                        _featuresModal_formality_informal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_informal"));
+                    }
+                }
+            }
+            public string featuresModal_formality_item 
+            {
+                get => _featuresModal_formality_item0; 
+                set
+                {
+                    if (_featuresModal_formality_item0 != value) 
+                    {
+                        _featuresModal_formality_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_item"));
+                    }
+                }
+            }
+            public string featuresModal_formality_promotion 
+            {
+                get => _featuresModal_formality_promotion0; 
+                set
+                {
+                    if (_featuresModal_formality_promotion0 != value) 
+                    {
+                        _featuresModal_formality_promotion0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_promotion"));
+                    }
+                }
+            }
+            public string featuresModal_formality_proUser 
+            {
+                get => _featuresModal_formality_proUser0; 
+                set
+                {
+                    if (_featuresModal_formality_proUser0 != value) 
+                    {
+                        _featuresModal_formality_proUser0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_proUser"));
+                    }
+                }
+            }
+            public string featuresModal_formality_supportedLanguages 
+            {
+                get => _featuresModal_formality_supportedLanguages0; 
+                set
+                {
+                    if (_featuresModal_formality_supportedLanguages0 != value) 
+                    {
+                        _featuresModal_formality_supportedLanguages0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_supportedLanguages"));
+                    }
+                }
+            }
+            public string featuresModal_formality_title 
+            {
+                get => _featuresModal_formality_title0; 
+                set
+                {
+                    if (_featuresModal_formality_title0 != value) 
+                    {
+                        _featuresModal_formality_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_formality_title"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The trailing 2 belongs to the key name itself. Binding paths must include it, for
+            /// example featuresModal_glossary2_title, not featuresModal_glossary_title.
+            /// </summary>
+            public string featuresModal_glossary2_description 
+            {
+                get => _featuresModal_glossary2_description0; 
+                set
+                {
+                    if (_featuresModal_glossary2_description0 != value) 
+                    {
+                        _featuresModal_glossary2_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_description_line1 
+            {
+                get => _featuresModal_glossary2_description_line10; 
+                set
+                {
+                    if (_featuresModal_glossary2_description_line10 != value) 
+                    {
+                        _featuresModal_glossary2_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_description_line2 
+            {
+                get => _featuresModal_glossary2_description_line20; 
+                set
+                {
+                    if (_featuresModal_glossary2_description_line20 != value) 
+                    {
+                        _featuresModal_glossary2_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_description_line3 
+            {
+                get => _featuresModal_glossary2_description_line30; 
+                set
+                {
+                    if (_featuresModal_glossary2_description_line30 != value) 
+                    {
+                        _featuresModal_glossary2_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description_line3"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_description_line4 
+            {
+                get => _featuresModal_glossary2_description_line40; 
+                set
+                {
+                    if (_featuresModal_glossary2_description_line40 != value) 
+                    {
+                        _featuresModal_glossary2_description_line40 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description_line4"));
+                    }
+                }
+            }
+            /// <summary>
+            /// Kept separate from featuresModal_glossary2_description_line4 for the same reason as
+            /// the other _link parts: the view renders it on its own, and each raises its own
+            /// notification.
+            /// </summary>
+            public string featuresModal_glossary2_description_line4_link 
+            {
+                get => _featuresModal_glossary2_description_line4_link0; 
+                set
+                {
+                    if (_featuresModal_glossary2_description_line4_link0 != value) 
+                    {
+                        _featuresModal_glossary2_description_line4_link0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_description_line4_link"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_item 
+            {
+                get => _featuresModal_glossary2_item0; 
+                set
+                {
+                    if (_featuresModal_glossary2_item0 != value) 
+                    {
+                        _featuresModal_glossary2_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_item"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_promotion 
+            {
+                get => _featuresModal_glossary2_promotion0; 
+                set
+                {
+                    if (_featuresModal_glossary2_promotion0 != value) 
+                    {
+                        _featuresModal_glossary2_promotion0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_promotion"));
+                    }
+                }
+            }
+            public string featuresModal_glossary2_title 
+            {
+                get => _featuresModal_glossary2_title0; 
+                set
+                {
+                    if (_featuresModal_glossary2_title0 != value) 
+                    {
+                        _featuresModal_glossary2_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_glossary2_title"));
+                    }
+                }
+            }
+            public string featuresModal_insert_description_line1 
+            {
+                get => _featuresModal_insert_description_line10; 
+                set
+                {
+                    if (_featuresModal_insert_description_line10 != value) 
+                    {
+                        _featuresModal_insert_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_insert_description_line1_instantInsert 
+            {
+                get => _featuresModal_insert_description_line1_instantInsert0; 
+                set
+                {
+                    if (_featuresModal_insert_description_line1_instantInsert0 != value) 
+                    {
+                        _featuresModal_insert_description_line1_instantInsert0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_description_line1_instantInsert"));
+                    }
+                }
+            }
+            public string featuresModal_insert_description_line2 
+            {
+                get => _featuresModal_insert_description_line20; 
+                set
+                {
+                    if (_featuresModal_insert_description_line20 != value) 
+                    {
+                        _featuresModal_insert_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_insert_description_top 
+            {
+                get => _featuresModal_insert_description_top0; 
+                set
+                {
+                    if (_featuresModal_insert_description_top0 != value) 
+                    {
+                        _featuresModal_insert_description_top0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_description_top"));
+                    }
+                }
+            }
+            public string featuresModal_insert_item 
+            {
+                get => _featuresModal_insert_item0; 
+                set
+                {
+                    if (_featuresModal_insert_item0 != value) 
+                    {
+                        _featuresModal_insert_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_item"));
+                    }
+                }
+            }
+            public string featuresModal_insert_title 
+            {
+                get => _featuresModal_insert_title0; 
+                set
+                {
+                    if (_featuresModal_insert_title0 != value) 
+                    {
+                        _featuresModal_insert_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_insert_title"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_description_line1 
+            {
+                get => _featuresModal_instantReplace_description_line10; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_line10 != value) 
+                    {
+                        _featuresModal_instantReplace_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_description_line2 
+            {
+                get => _featuresModal_instantReplace_description_line20; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_line20 != value) 
+                    {
+                        _featuresModal_instantReplace_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_description_line3 
+            {
+                get => _featuresModal_instantReplace_description_line30; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_line30 != value) 
+                    {
+                        _featuresModal_instantReplace_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_line3"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_description_line4 
+            {
+                get => _featuresModal_instantReplace_description_line40; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_line40 != value) 
+                    {
+                        _featuresModal_instantReplace_description_line40 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_line4"));
+                    }
+                }
+            }
+            /// <summary>
+            /// This section has two top texts, _top1 and _top2, where the other sections have a
+            /// single _top. Views bind both names and must not expect a plain _top property for
+            /// this section.
+            /// </summary>
+            public string featuresModal_instantReplace_description_top1 
+            {
+                get => _featuresModal_instantReplace_description_top10; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_top10 != value) 
+                    {
+                        _featuresModal_instantReplace_description_top10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_top1"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_description_top2 
+            {
+                get => _featuresModal_instantReplace_description_top20; 
+                set
+                {
+                    if (_featuresModal_instantReplace_description_top20 != value) 
+                    {
+                        _featuresModal_instantReplace_description_top20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_description_top2"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_item 
+            {
+                get => _featuresModal_instantReplace_item0; 
+                set
+                {
+                    if (_featuresModal_instantReplace_item0 != value) 
+                    {
+                        _featuresModal_instantReplace_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_item"));
+                    }
+                }
+            }
+            public string featuresModal_instantReplace_title 
+            {
+                get => _featuresModal_instantReplace_title0; 
+                set
+                {
+                    if (_featuresModal_instantReplace_title0 != value) 
+                    {
+                        _featuresModal_instantReplace_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_instantReplace_title"));
+                    }
+                }
+            }
+            public string featuresModal_makeItYours_description 
+            {
+                get => _featuresModal_makeItYours_description0; 
+                set
+                {
+                    if (_featuresModal_makeItYours_description0 != value) 
+                    {
+                        _featuresModal_makeItYours_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_makeItYours_description"));
+                    }
+                }
+            }
+            public string featuresModal_makeItYours_title 
+            {
+                get => _featuresModal_makeItYours_title0; 
+                set
+                {
+                    if (_featuresModal_makeItYours_title0 != value) 
+                    {
+                        _featuresModal_makeItYours_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_makeItYours_title"));
+                    }
+                }
+            }
+            public string featuresModal_needMore 
+            {
+                get => _featuresModal_needMore0; 
+                set
+                {
+                    if (_featuresModal_needMore0 != value) 
+                    {
+                        _featuresModal_needMore0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_needMore"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_description_line1 
+            {
+                get => _featuresModal_screenCapture_description_line10; 
+                set
+                {
+                    if (_featuresModal_screenCapture_description_line10 != value) 
+                    {
+                        _featuresModal_screenCapture_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_description_line1"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_description_line1_screenCapture 
+            {
+                get => _featuresModal_screenCapture_description_line1_screenCapture0; 
+                set
+                {
+                    if (_featuresModal_screenCapture_description_line1_screenCapture0 != value) 
+                    {
+                        _featuresModal_screenCapture_description_line1_screenCapture0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_description_line1_screenCapture"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_description_line2 
+            {
+                get => _featuresModal_screenCapture_description_line20; 
+                set
+                {
+                    if (_featuresModal_screenCapture_description_line20 != value) 
+                    {
+                        _featuresModal_screenCapture_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_description_line2"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_description_line3 
+            {
+                get => _featuresModal_screenCapture_description_line30; 
+                set
+                {
+                    if (_featuresModal_screenCapture_description_line30 != value) 
+                    {
+                        _featuresModal_screenCapture_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_description_line3"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_description_top 
+            {
+                get => _featuresModal_screenCapture_description_top0; 
+                set
+                {
+                    if (_featuresModal_screenCapture_description_top0 != value) 
+                    {
+                        _featuresModal_screenCapture_description_top0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_description_top"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_item 
+            {
+                get => _featuresModal_screenCapture_item0; 
+                set
+                {
+                    if (_featuresModal_screenCapture_item0 != value) 
+                    {
+                        _featuresModal_screenCapture_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_item"));
+                    }
+                }
+            }
+            public string featuresModal_screenCapture_title 
+            {
+                get => _featuresModal_screenCapture_title0; 
+                set
+                {
+                    if (_featuresModal_screenCapture_title0 != value) 
+                    {
+                        _featuresModal_screenCapture_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_screenCapture_title"));
+                    }
+                }
+            }
+            /// <summary>
+            /// This is the last text in this set. When adding a key, add the property, its backing
+            /// field and its event name together, keeping the name string identical to the property
+            /// name.
+            /// </summary>
+            public string featuresModal_shortcut_description_docTransHint 
+            {
+                get => _featuresModal_shortcut_description_docTransHint0; 
+                set
+                {
+                    if (_featuresModal_shortcut_description_docTransHint0 != value) 
+                    {
+                        _featuresModal_shortcut_description_docTransHint0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("featuresModal_shortcut_description_docTransHint"));
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,898 @@
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel
+    {
+        private partial class plTextsViewModel
+        {
+            /// <summary>
+            /// Every text below follows this same pattern: the getter returns the field, and the
+            /// setter stores the value and notifies only when the text actually changes. An edit to
+            /// one copy of the pattern should be repeated in all of them, or some texts will behave
+            /// differently from the rest.
+            /// </summary>
+            public string speech_documents_onboarding_close
+            {
+                // Returns whatever was last stored, including null if the text was never set or
+                // was set to null; callers that build strings from it must allow for that.
+                get => _speech_documents_onboarding_close0;
+                set
+                {
+                    // string != compares contents, not references, so setting an equal text built
+                    // elsewhere raises no event. Null and an empty string count as different, so
+                    // switching between them does notify. Setting null when the field is already
+                    // null does nothing.
+                    if (_speech_documents_onboarding_close0 != value)
+                    {
+                        // The field is written before the event is raised, so a handler that reads
+                        // the property back inside the callback already gets the new text.
+                        _speech_documents_onboarding_close0 = value;
+                        // The ?. reads the delegate once, so when nobody listens nothing is raised
+                        // and no event arguments are allocated. nameof ties the reported name to
+                        // the property, so a rename keeps bindings that listen for this name in
+                        // step.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Same rule as the other texts: an equal value is ignored and a different one is
+            /// stored and then announced under this property's name.
+            /// </summary>
+            public string speech_documents_openFile
+            {
+                get => _speech_documents_openFile0;
+                set
+                {
+                    if (_speech_documents_openFile0 != value)
+                    {
+                        _speech_documents_openFile0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_openFile)));
+                    }
+                }
+            }
+
+            public string speech_documents_options
+            {
+                get => _speech_documents_options0;
+                set
+                {
+                    if (_speech_documents_options0 != value)
+                    {
+                        _speech_documents_options0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_options)));
+                    }
+                }
+            }
+
+            public string speech_documents_removePendingFile
+            {
+                get => _speech_documents_removePendingFile0;
+                set
+                {
+                    if (_speech_documents_removePendingFile0 != value)
+                    {
+                        _speech_documents_removePendingFile0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
+                    }
+                }
+            }
+
+            public string speech_documents_retryFile
+            {
+                get => _speech_documents_retryFile0;
+                set
+                {
+                    if (_speech_documents_retryFile0 != value)
+                    {
+                        _speech_documents_retryFile0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
+                    }
+                }
+            }
+
+            public string speech_involuntary_logout_close_banner
+            {
+                get => _speech_involuntary_logout_close_banner0;
+                set
+                {
+                    if (_speech_involuntary_logout_close_banner0 != value)
+                    {
+                        _speech_involuntary_logout_close_banner0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
+                    }
+                }
+            }
+
+            public string speech_menuBar_appMenu
+            {
+                get => _speech_menuBar_appMenu0;
+                set
+                {
+                    if (_speech_menuBar_appMenu0 != value)
+                    {
+                        _speech_menuBar_appMenu0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
+                    }
+                }
+            }
+
+            public string speech_promotion_banner_close_button
+            {
+                get => _speech_promotion_banner_close_button0;
+                set
+                {
+                    if (_speech_promotion_banner_close_button0 != value)
+                    {
+                        _speech_promotion_banner_close_button0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
+                    }
+                }
+            }
+
+            public string speech_titlebar_accountinitials_button
+            {
+                get => _speech_titlebar_accountinitials_button0;
+                set
+                {
+                    if (_speech_titlebar_accountinitials_button0 != value)
+                    {
+                        _speech_titlebar_accountinitials_button0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Plain string like the rest; nothing here splits or checks the contents, so any list
+            /// format is up to whoever sets and reads it.
+            /// </summary>
+            public string suggestedLanguages
+            {
+                get => _suggestedLanguages0;
+                set
+                {
+                    if (_suggestedLanguages0 != value)
+                    {
+                        _suggestedLanguages0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(suggestedLanguages)));
+                    }
+                }
+            }
+
+            public string survey_desktop_baloon_button
+            {
+                get => _survey_desktop_baloon_button0;
+                set
+                {
+                    if (_survey_desktop_baloon_button0 != value)
+                    {
+                        _survey_desktop_baloon_button0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
+                    }
+                }
+            }
+
+            public string survey_desktop_baloon_description
+            {
+                get => _survey_desktop_baloon_description0;
+                set
+                {
+                    if (_survey_desktop_baloon_description0 != value)
+                    {
+                        _survey_desktop_baloon_description0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
+                    }
+                }
+            }
+
+            public string tabPromotion_dataSecurity
+            {
+                get => _tabPromotion_dataSecurity0;
+                set
+                {
+                    if (_tabPromotion_dataSecurity0 != value)
+                    {
+                        _tabPromotion_dataSecurity0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
+                    }
+                }
+            }
+
+            public string tabPromotion_freeVersion
+            {
+                get => _tabPromotion_freeVersion0;
+                set
+                {
+                    if (_tabPromotion_freeVersion0 != value)
+                    {
+                        _tabPromotion_freeVersion0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
+                    }
+                }
+            }
+
+            public string tabPromotion_useFreeTranslator
+            {
+                get => _tabPromotion_useFreeTranslator0;
+                set
+                {
+                    if (_tabPromotion_useFreeTranslator0 != value)
+                    {
+                        _tabPromotion_useFreeTranslator0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
+                    }
+                }
+            }
+
+            public string tabPromotion_useWrite
+            {
+                get => _tabPromotion_useWrite0;
+                set
+                {
+                    if (_tabPromotion_useWrite0 != value)
+                    {
+                        _tabPromotion_useWrite0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The property name is kept exactly as spelled, since bindings and the settable view
+            /// find it by this name.
+            /// </summary>
+            public string terrabytes_abbreviation
+            {
+                get => _terrabytes_abbreviation0;
+                set
+                {
+                    if (_terrabytes_abbreviation0 != value)
+                    {
+                        _terrabytes_abbreviation0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The day, hour, minute and week texts come in pairs, one ending in _one and one in
+            /// _more. Each has its own field and event, so replacing one form leaves the other form
+            /// unchanged.
+            /// </summary>
+            public string timespan_day_more
+            {
+                get => _timespan_day_more0;
+                set
+                {
+                    if (_timespan_day_more0 != value)
+                    {
+                        _timespan_day_more0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_day_more)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Setting only this singular form does not touch timespan_day_more; a language change
+            /// should set both.
+            /// </summary>
+            public string timespan_day_one
+            {
+                get => _timespan_day_one0;
+                set
+                {
+                    if (_timespan_day_one0 != value)
+                    {
+                        _timespan_day_one0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_day_one)));
+                    }
+                }
+            }
+
+            public string timespan_hour_more
+            {
+                get => _timespan_hour_more0;
+                set
+                {
+                    if (_timespan_hour_more0 != value)
+                    {
+                        _timespan_hour_more0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_hour_more)));
+                    }
+                }
+            }
+
+            public string timespan_hour_one
+            {
+                get => _timespan_hour_one0;
+                set
+                {
+                    if (_timespan_hour_one0 != value)
+                    {
+                        _timespan_hour_one0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_hour_one)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Stands apart from the paired texts and has no singular or plural partner.
+            /// </summary>
+            public string timespan_justNow
+            {
+                get => _timespan_justNow0;
+                set
+                {
+                    if (_timespan_justNow0 != value)
+                    {
+                        _timespan_justNow0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_justNow)));
+                    }
+                }
+            }
+
+            public string timespan_minute_more
+            {
+                get => _timespan_minute_more0;
+                set
+                {
+                    if (_timespan_minute_more0 != value)
+                    {
+                        _timespan_minute_more0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_minute_more)));
+                    }
+                }
+            }
+
+            public string timespan_minute_one
+            {
+                get => _timespan_minute_one0;
+                set
+                {
+                    if (_timespan_minute_one0 != value)
+                    {
+                        _timespan_minute_one0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_minute_one)));
+                    }
+                }
+            }
+
+            public string timespan_week_more
+            {
+                get => _timespan_week_more0;
+                set
+                {
+                    if (_timespan_week_more0 != value)
+                    {
+                        _timespan_week_more0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_week_more)));
+                    }
+                }
+            }
+
+            public string timespan_week_one
+            {
+                get => _timespan_week_one0;
+                set
+                {
+                    if (_timespan_week_one0 != value)
+                    {
+                        _timespan_week_one0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_week_one)));
+                    }
+                }
+            }
+
+            public string titlebar_badge_tooltip_free_bold
+            {
+                get => _titlebar_badge_tooltip_free_bold0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_bold0 != value)
+                    {
+                        _titlebar_badge_tooltip_free_bold0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
+                    }
+                }
+            }
+
+            public string titlebar_badge_tooltip_free_default
+            {
+                get => _titlebar_badge_tooltip_free_default0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_default0 != value)
+                    {
+                        _titlebar_badge_tooltip_free_default0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
+                    }
+                }
+            }
+
+            public string titlebar_badge_tooltip_pro
+            {
+                get => _titlebar_badge_tooltip_pro0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_pro0 != value)
+                    {
+                        _titlebar_badge_tooltip_pro0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
+                    }
+                }
+            }
+
+            public string translationHistory_activate
+            {
+                get => _translationHistory_activate0;
+                set
+                {
+                    if (_translationHistory_activate0 != value)
+                    {
+                        _translationHistory_activate0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_activate)));
+                    }
+                }
+            }
+
+            public string translationHistory_clear
+            {
+                get => _translationHistory_clear0;
+                set
+                {
+                    if (_translationHistory_clear0 != value)
+                    {
+                        _translationHistory_clear0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_clear)));
+                    }
+                }
+            }
+
+            public string translationHistory_clear_question
+            {
+                get => _translationHistory_clear_question0;
+                set
+                {
+                    if (_translationHistory_clear_question0 != value)
+                    {
+                        _translationHistory_clear_question0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
+                    }
+                }
+            }
+
+            public string translationHistory_disabled_title
+            {
+                get => _translationHistory_disabled_title0;
+                set
+                {
+                    if (_translationHistory_disabled_title0 != value)
+                    {
+                        _translationHistory_disabled_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
+                    }
+                }
+            }
+
+            public string translationHistory_empty_description
+            {
+                get => _translationHistory_empty_description0;
+                set
+                {
+                    if (_translationHistory_empty_description0 != value)
+                    {
+                        _translationHistory_empty_description0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
+                    }
+                }
+            }
+
+            public string translationHistory_empty_title
+            {
+                get => _translationHistory_empty_title0;
+                set
+                {
+                    if (_translationHistory_empty_title0 != value)
+                    {
+                        _translationHistory_empty_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Only holds the text; any numbers the displayed text needs are filled in elsewhere,
+            /// and the setter neither checks nor formats them.
+            /// </summary>
+            public string translationHistory_entry_text_length
+            {
+                get => _translationHistory_entry_text_length0;
+                set
+                {
+                    if (_translationHistory_entry_text_length0 != value)
+                    {
+                        _translationHistory_entry_text_length0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
+                    }
+                }
+            }
+
+            public string translationHistory_footer_short
+            {
+                get => _translationHistory_footer_short0;
+                set
+                {
+                    if (_translationHistory_footer_short0 != value)
+                    {
+                        _translationHistory_footer_short0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
+                    }
+                }
+            }
+
+            public string translationHistory_footer_tooltip
+            {
+                get => _translationHistory_footer_tooltip0;
+                set
+                {
+                    if (_translationHistory_footer_tooltip0 != value)
+                    {
+                        _translationHistory_footer_tooltip0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
+                    }
+                }
+            }
+
+            public string translationHistory_footer_try
+            {
+                get => _translationHistory_footer_try0;
+                set
+                {
+                    if (_translationHistory_footer_try0 != value)
+                    {
+                        _translationHistory_footer_try0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
+                    }
+                }
+            }
+
+            public string translationHistory_into
+            {
+                get => _translationHistory_into0;
+                set
+                {
+                    if (_translationHistory_into0 != value)
+                    {
+                        _translationHistory_into0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_into)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line1
+            {
+                // The backing field is the property name plus the suffix 0 used by every field
+                // here, so "_translationHistory_optIn_description_line10" means line1 with that
+                // suffix, not line 10. Renaming the property means renaming its field the same
+                // way.
+                get => _translationHistory_optIn_description_line10;
+                set
+                {
+                    if (_translationHistory_optIn_description_line10 != value)
+                    {
+                        _translationHistory_optIn_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line1_bold
+            {
+                // The bold part of line 1 is its own property with its own field and event, so
+                // changing the plain part never notifies listeners bound to the bold part, and the
+                // other way round.
+                get => _translationHistory_optIn_description_line1_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line1_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line1_bold0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line2
+            {
+                // As with line 1, the trailing 0 is the shared field suffix, so this field belongs
+                // to line2.
+                get => _translationHistory_optIn_description_line20;
+                set
+                {
+                    if (_translationHistory_optIn_description_line20 != value)
+                    {
+                        _translationHistory_optIn_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line2_bold
+            {
+                get => _translationHistory_optIn_description_line2_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line2_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line2_bold0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line3
+            {
+                // As with lines 1 and 2, the trailing 0 is the shared field suffix, so this field
+                // belongs to line3.
+                get => _translationHistory_optIn_description_line30;
+                set
+                {
+                    if (_translationHistory_optIn_description_line30 != value)
+                    {
+                        _translationHistory_optIn_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_description_line3_bold
+            {
+                get => _translationHistory_optIn_description_line3_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line3_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line3_bold0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_disable
+            {
+                get => _translationHistory_optIn_disable0;
+                set
+                {
+                    if (_translationHistory_optIn_disable0 != value)
+                    {
+                        _translationHistory_optIn_disable0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_enable
+            {
+                get => _translationHistory_optIn_enable0;
+                set
+                {
+                    if (_translationHistory_optIn_enable0 != value)
+                    {
+                        _translationHistory_optIn_enable0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_knowMore
+            {
+                get => _translationHistory_optIn_knowMore0;
+                set
+                {
+                    if (_translationHistory_optIn_knowMore0 != value)
+                    {
+                        _translationHistory_optIn_knowMore0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_question
+            {
+                get => _translationHistory_optIn_question0;
+                set
+                {
+                    if (_translationHistory_optIn_question0 != value)
+                    {
+                        _translationHistory_optIn_question0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
+                    }
+                }
+            }
+
+            public string translationHistory_optIn_title
+            {
+                get => _translationHistory_optIn_title0;
+                set
+                {
+                    if (_translationHistory_optIn_title0 != value)
+                    {
+                        _translationHistory_optIn_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Separate property from try_deepl_pro_button_text and the short forms further down;
+            /// each is stored and announced on its own, so views bound to one are not refreshed
+            /// when another changes.
+            /// </summary>
+            public string try_deepl_pro
+            {
+                get => _try_deepl_pro0;
+                set
+                {
+                    if (_try_deepl_pro0 != value)
+                    {
+                        _try_deepl_pro0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro)));
+                    }
+                }
+            }
+
+            public string try_deepl_pro_button_text
+            {
+                get => _try_deepl_pro_button_text0;
+                set
+                {
+                    if (_try_deepl_pro_button_text0 != value)
+                    {
+                        _try_deepl_pro_button_text0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// try_pro_short and try_deepl_pro_short are distinct texts with distinct fields;
+            /// setting one never updates the other.
+            /// </summary>
+            public string try_pro_short
+            {
+                get => _try_pro_short0;
+                set
+                {
+                    if (_try_pro_short0 != value)
+                    {
+                        _try_pro_short0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_short)));
+                    }
+                }
+            }
+
+            public string try_deepl_pro_short
+            {
+                get => _try_deepl_pro_short0;
+                set
+                {
+                    if (_try_deepl_pro_short0 != value)
+                    {
+                        _try_deepl_pro_short0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
+                    }
+                }
+            }
+
+            public string try_pro_for_free
+            {
+                get => _try_pro_for_free0;
+                set
+                {
+                    if (_try_pro_for_free0 != value)
+                    {
+                        _try_pro_for_free0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_for_free)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The long and short forms of this text are independent; keep both in step when
+            /// replacing a language.
+            /// </summary>
+            public string try_pro_for_free_short
+            {
+                get => _try_pro_for_free_short0;
+                set
+                {
+                    if (_try_pro_for_free_short0 != value)
+                    {
+                        _try_pro_for_free_short0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
+                    }
+                }
+            }
+
+            public string upgrade_to_translate_larger_files
+            {
+                get => _upgrade_to_translate_larger_files0;
+                set
+                {
+                    if (_upgrade_to_translate_larger_files0 != value)
+                    {
+                        _upgrade_to_translate_larger_files0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Treated the same as the fixed texts: stored as given and announced only when it
+            /// differs from the current value.
+            /// </summary>
+            public string username
+            {
+                get => _username0;
+                set
+                {
+                    if (_username0 != value)
+                    {
+                        _username0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(username)));
+                    }
+                }
+            }
+
+            public string webview_button_copy
+            {
+                get => _webview_button_copy0;
+                set
+                {
+                    if (_webview_button_copy0 != value)
+                    {
+                        _webview_button_copy0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(webview_button_copy)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Like every text here, no checking is done on the value; empty, null or very long
+            /// strings are stored as they are.
+            /// </summary>
+            public string windows_admin
+            {
+                get => _windows_admin0;
+                set
+                {
+                    if (_windows_admin0 != value)
+                    {
+                        _windows_admin0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(windows_admin)));
+                    }
+                }
+            }
+
+            public string windows_languageSettings
+            {
+                get => _windows_languageSettings0;
+                set
+                {
+                    if (_windows_languageSettings0 != value)
+                    {
+                        _windows_languageSettings0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(nameof(windows_languageSettings)));
+                    }
+                }
+            }
+            /// <summary>
+            /// Returns this same instance rather than a copy, so any text set through the settable
+            /// view lands in these fields and raises this object's PropertyChanged events; a caller
+            /// holding either reference sees the same values.
+            /// </summary>
+            public ISettableTextsViewModel AsSettable() => this;
+        }
+    }
+}

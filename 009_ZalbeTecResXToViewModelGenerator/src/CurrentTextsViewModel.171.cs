@@ -1,0 +1,704 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+
+#nullable enable
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class pt_BRTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Every property below follows one pattern: the getter returns its backing field, and
+            /// the setter stores the new text and then raises PropertyChanged with the property's
+            /// own name. Because the displayed language switches at runtime, bindings only refresh
+            /// through that event. A new text property must copy all three setter steps, or the
+            /// interface keeps showing the old string.
+            /// </summary>
+            public string speech_documents_onboarding_close
+            {
+                get => _speech_documents_onboarding_close0;
+                set
+                {
+                    // String == compares contents ordinally, not references. Assigning an equal
+                    // string, even a separate instance, returns here without raising an event, so
+                    // repeated language loads cost no binding refreshes. A change in case alone
+                    // does count as a change. Null is compared like any other value, so setting
+                    // null over null raises nothing.
+                    if (_speech_documents_onboarding_close0 == value) return;
+                    // The field is written before the event is raised, so a handler that reads the
+                    // property back inside PropertyChanged already sees the new text. Swapping
+                    // these two lines would hand bindings the stale value.
+                    _speech_documents_onboarding_close0 = value;
+                    // The ?. operator reads the delegate once. With no subscribers nothing is
+                    // raised and nothing fails, and a handler removed between the check and the
+                    // call cannot cause a null dereference. nameof ties the event name to the
+                    // property, so a rename keeps them matched. A hand-typed string would silently
+                    // stop refreshing bindings for that property. Handlers run synchronously on
+                    // the thread that called the setter.
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
+                }
+            }
+            public string speech_documents_openFile
+            {
+                get => _speech_documents_openFile0;
+                set
+                {
+                    if (_speech_documents_openFile0 == value) return;
+                    _speech_documents_openFile0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_openFile)));
+                }
+            }
+            public string speech_documents_options
+            {
+                get => _speech_documents_options0;
+                set
+                {
+                    if (_speech_documents_options0 == value) return;
+                    _speech_documents_options0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_options)));
+                }
+            }
+            public string speech_documents_removePendingFile
+            {
+                get => _speech_documents_removePendingFile0;
+                set
+                {
+                    if (_speech_documents_removePendingFile0 == value) return;
+                    _speech_documents_removePendingFile0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
+                }
+            }
+            public string speech_documents_retryFile
+            {
+                get => _speech_documents_retryFile0;
+                set
+                {
+                    if (_speech_documents_retryFile0 == value) return;
+                    _speech_documents_retryFile0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
+                }
+            }
+            public string speech_involuntary_logout_close_banner
+            {
+                get => _speech_involuntary_logout_close_banner0;
+                set
+                {
+                    if (_speech_involuntary_logout_close_banner0 == value) return;
+                    _speech_involuntary_logout_close_banner0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
+                }
+            }
+            public string speech_menuBar_appMenu
+            {
+                get => _speech_menuBar_appMenu0;
+                set
+                {
+                    if (_speech_menuBar_appMenu0 == value) return;
+                    _speech_menuBar_appMenu0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
+                }
+            }
+            public string speech_promotion_banner_close_button
+            {
+                get => _speech_promotion_banner_close_button0;
+                set
+                {
+                    if (_speech_promotion_banner_close_button0 == value) return;
+                    _speech_promotion_banner_close_button0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
+                }
+            }
+            public string speech_titlebar_accountinitials_button
+            {
+                get => _speech_titlebar_accountinitials_button0;
+                set
+                {
+                    if (_speech_titlebar_accountinitials_button0 == value) return;
+                    _speech_titlebar_accountinitials_button0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
+                }
+            }
+            public string suggestedLanguages
+            {
+                get => _suggestedLanguages0;
+                set
+                {
+                    if (_suggestedLanguages0 == value) return;
+                    _suggestedLanguages0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(suggestedLanguages)));
+                }
+            }
+            public string survey_desktop_baloon_button
+            {
+                get => _survey_desktop_baloon_button0;
+                set
+                {
+                    if (_survey_desktop_baloon_button0 == value) return;
+                    _survey_desktop_baloon_button0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
+                }
+            }
+            public string survey_desktop_baloon_description
+            {
+                get => _survey_desktop_baloon_description0;
+                set
+                {
+                    if (_survey_desktop_baloon_description0 == value) return;
+                    _survey_desktop_baloon_description0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
+                }
+            }
+            public string tabPromotion_dataSecurity
+            {
+                get => _tabPromotion_dataSecurity0;
+                set
+                {
+                    if (_tabPromotion_dataSecurity0 == value) return;
+                    _tabPromotion_dataSecurity0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
+                }
+            }
+            public string tabPromotion_freeVersion
+            {
+                get => _tabPromotion_freeVersion0;
+                set
+                {
+                    if (_tabPromotion_freeVersion0 == value) return;
+                    _tabPromotion_freeVersion0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
+                }
+            }
+            public string tabPromotion_useFreeTranslator
+            {
+                get => _tabPromotion_useFreeTranslator0;
+                set
+                {
+                    if (_tabPromotion_useFreeTranslator0 == value) return;
+                    _tabPromotion_useFreeTranslator0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
+                }
+            }
+            public string tabPromotion_useWrite
+            {
+                get => _tabPromotion_useWrite0;
+                set
+                {
+                    if (_tabPromotion_useWrite0 == value) return;
+                    _tabPromotion_useWrite0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
+                }
+            }
+            public string terrabytes_abbreviation
+            {
+                get => _terrabytes_abbreviation0;
+                set
+                {
+                    if (_terrabytes_abbreviation0 == value) return;
+                    _terrabytes_abbreviation0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
+                }
+            }
+            /// <summary>
+            /// The _one and _more forms of each time unit are separate properties with separate
+            /// notifications. Changing one does not refresh bindings to the other, so both must be
+            /// set when a language is loaded.
+            /// </summary>
+            public string timespan_day_more
+            {
+                get => _timespan_day_more0;
+                set
+                {
+                    if (_timespan_day_more0 == value) return;
+                    _timespan_day_more0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_more)));
+                }
+            }
+            public string timespan_day_one
+            {
+                get => _timespan_day_one0;
+                set
+                {
+                    if (_timespan_day_one0 == value) return;
+                    _timespan_day_one0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_one)));
+                }
+            }
+            public string timespan_hour_more
+            {
+                get => _timespan_hour_more0;
+                set
+                {
+                    if (_timespan_hour_more0 == value) return;
+                    _timespan_hour_more0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_more)));
+                }
+            }
+            public string timespan_hour_one
+            {
+                get => _timespan_hour_one0;
+                set
+                {
+                    if (_timespan_hour_one0 == value) return;
+                    _timespan_hour_one0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_one)));
+                }
+            }
+            /// <summary>
+            /// timespan_justNow stands alone and has no _one/_more pair, unlike the minute, hour,
+            /// day and week texts.
+            /// </summary>
+            public string timespan_justNow
+            {
+                get => _timespan_justNow0;
+                set
+                {
+                    if (_timespan_justNow0 == value) return;
+                    _timespan_justNow0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_justNow)));
+                }
+            }
+            public string timespan_minute_more
+            {
+                get => _timespan_minute_more0;
+                set
+                {
+                    if (_timespan_minute_more0 == value) return;
+                    _timespan_minute_more0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_more)));
+                }
+            }
+            public string timespan_minute_one
+            {
+                get => _timespan_minute_one0;
+                set
+                {
+                    if (_timespan_minute_one0 == value) return;
+                    _timespan_minute_one0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_one)));
+                }
+            }
+            public string timespan_week_more
+            {
+                get => _timespan_week_more0;
+                set
+                {
+                    if (_timespan_week_more0 == value) return;
+                    _timespan_week_more0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_more)));
+                }
+            }
+            public string timespan_week_one
+            {
+                get => _timespan_week_one0;
+                set
+                {
+                    if (_timespan_week_one0 == value) return;
+                    _timespan_week_one0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_one)));
+                }
+            }
+            /// <summary>
+            /// The _bold and _default tooltip texts are independent properties. Each raises its own
+            /// event, so a view showing both parts receives two separate notifications when both
+            /// change.
+            /// </summary>
+            public string titlebar_badge_tooltip_free_bold
+            {
+                get => _titlebar_badge_tooltip_free_bold0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_bold0 == value) return;
+                    _titlebar_badge_tooltip_free_bold0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
+                }
+            }
+            public string titlebar_badge_tooltip_free_default
+            {
+                get => _titlebar_badge_tooltip_free_default0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_default0 == value) return;
+                    _titlebar_badge_tooltip_free_default0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
+                }
+            }
+            public string titlebar_badge_tooltip_pro
+            {
+                get => _titlebar_badge_tooltip_pro0;
+                set
+                {
+                    if (_titlebar_badge_tooltip_pro0 == value) return;
+                    _titlebar_badge_tooltip_pro0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
+                }
+            }
+            public string translationHistory_activate
+            {
+                get => _translationHistory_activate0;
+                set
+                {
+                    if (_translationHistory_activate0 == value) return;
+                    _translationHistory_activate0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_activate)));
+                }
+            }
+            public string translationHistory_clear
+            {
+                get => _translationHistory_clear0;
+                set
+                {
+                    if (_translationHistory_clear0 == value) return;
+                    _translationHistory_clear0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear)));
+                }
+            }
+            public string translationHistory_clear_question
+            {
+                get => _translationHistory_clear_question0;
+                set
+                {
+                    if (_translationHistory_clear_question0 == value) return;
+                    _translationHistory_clear_question0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
+                }
+            }
+            public string translationHistory_disabled_title
+            {
+                get => _translationHistory_disabled_title0;
+                set
+                {
+                    if (_translationHistory_disabled_title0 == value) return;
+                    _translationHistory_disabled_title0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
+                }
+            }
+            public string translationHistory_empty_description
+            {
+                get => _translationHistory_empty_description0;
+                set
+                {
+                    if (_translationHistory_empty_description0 == value) return;
+                    _translationHistory_empty_description0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
+                }
+            }
+            public string translationHistory_empty_title
+            {
+                get => _translationHistory_empty_title0;
+                set
+                {
+                    if (_translationHistory_empty_title0 == value) return;
+                    _translationHistory_empty_title0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
+                }
+            }
+            public string translationHistory_entry_text_length
+            {
+                get => _translationHistory_entry_text_length0;
+                set
+                {
+                    if (_translationHistory_entry_text_length0 == value) return;
+                    _translationHistory_entry_text_length0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
+                }
+            }
+            public string translationHistory_footer_short
+            {
+                get => _translationHistory_footer_short0;
+                set
+                {
+                    if (_translationHistory_footer_short0 == value) return;
+                    _translationHistory_footer_short0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
+                }
+            }
+            public string translationHistory_footer_tooltip
+            {
+                get => _translationHistory_footer_tooltip0;
+                set
+                {
+                    if (_translationHistory_footer_tooltip0 == value) return;
+                    _translationHistory_footer_tooltip0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
+                }
+            }
+            public string translationHistory_footer_try
+            {
+                get => _translationHistory_footer_try0;
+                set
+                {
+                    if (_translationHistory_footer_try0 == value) return;
+                    _translationHistory_footer_try0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
+                }
+            }
+            public string translationHistory_into
+            {
+                get => _translationHistory_into0;
+                set
+                {
+                    if (_translationHistory_into0 == value) return;
+                    _translationHistory_into0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_into)));
+                }
+            }
+            /// <summary>
+            /// Each backing field is named after its property with a 0 appended. For
+            /// translationHistory_optIn_description_line1 that gives
+            /// _translationHistory_optIn_description_line10, which is line 1 plus the suffix, not a
+            /// tenth line. Keep the suffix rule when adding fields, or the property and field names
+            /// stop lining up.
+            /// </summary>
+            public string translationHistory_optIn_description_line1
+            {
+                get => _translationHistory_optIn_description_line10;
+                set
+                {
+                    if (_translationHistory_optIn_description_line10 == value) return;
+                    _translationHistory_optIn_description_line10 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
+                }
+            }
+            /// <summary>
+            /// Each line of the opt-in description has a plain part and a _bold part stored in
+            /// separate properties. Updating one part notifies only bindings to that part.
+            /// </summary>
+            public string translationHistory_optIn_description_line1_bold
+            {
+                get => _translationHistory_optIn_description_line1_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line1_bold0 == value) return;
+                    _translationHistory_optIn_description_line1_bold0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
+                }
+            }
+            /// <summary>
+            /// Same suffix rule: _translationHistory_optIn_description_line20 is the field for line
+            /// 2.
+            /// </summary>
+            public string translationHistory_optIn_description_line2
+            {
+                get => _translationHistory_optIn_description_line20;
+                set
+                {
+                    if (_translationHistory_optIn_description_line20 == value) return;
+                    _translationHistory_optIn_description_line20 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
+                }
+            }
+            public string translationHistory_optIn_description_line2_bold
+            {
+                get => _translationHistory_optIn_description_line2_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line2_bold0 == value) return;
+                    _translationHistory_optIn_description_line2_bold0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
+                }
+            }
+            /// <summary>
+            /// Same suffix rule: _translationHistory_optIn_description_line30 is the field for line
+            /// 3.
+            /// </summary>
+            public string translationHistory_optIn_description_line3
+            {
+                get => _translationHistory_optIn_description_line30;
+                set
+                {
+                    if (_translationHistory_optIn_description_line30 == value) return;
+                    _translationHistory_optIn_description_line30 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
+                }
+            }
+            public string translationHistory_optIn_description_line3_bold
+            {
+                get => _translationHistory_optIn_description_line3_bold0;
+                set
+                {
+                    if (_translationHistory_optIn_description_line3_bold0 == value) return;
+                    _translationHistory_optIn_description_line3_bold0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
+                }
+            }
+            public string translationHistory_optIn_disable
+            {
+                get => _translationHistory_optIn_disable0;
+                set
+                {
+                    if (_translationHistory_optIn_disable0 == value) return;
+                    _translationHistory_optIn_disable0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
+                }
+            }
+            public string translationHistory_optIn_enable
+            {
+                get => _translationHistory_optIn_enable0;
+                set
+                {
+                    if (_translationHistory_optIn_enable0 == value) return;
+                    _translationHistory_optIn_enable0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
+                }
+            }
+            public string translationHistory_optIn_knowMore
+            {
+                get => _translationHistory_optIn_knowMore0;
+                set
+                {
+                    if (_translationHistory_optIn_knowMore0 == value) return;
+                    _translationHistory_optIn_knowMore0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
+                }
+            }
+            public string translationHistory_optIn_question
+            {
+                get => _translationHistory_optIn_question0;
+                set
+                {
+                    if (_translationHistory_optIn_question0 == value) return;
+                    _translationHistory_optIn_question0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
+                }
+            }
+            public string translationHistory_optIn_title
+            {
+                get => _translationHistory_optIn_title0;
+                set
+                {
+                    if (_translationHistory_optIn_title0 == value) return;
+                    _translationHistory_optIn_title0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
+                }
+            }
+            public string try_deepl_pro
+            {
+                get => _try_deepl_pro0;
+                set
+                {
+                    if (_try_deepl_pro0 == value) return;
+                    _try_deepl_pro0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro)));
+                }
+            }
+            public string try_deepl_pro_button_text
+            {
+                get => _try_deepl_pro_button_text0;
+                set
+                {
+                    if (_try_deepl_pro_button_text0 == value) return;
+                    _try_deepl_pro_button_text0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
+                }
+            }
+            /// <summary>
+            /// try_pro_short and try_deepl_pro_short are distinct properties with distinct fields,
+            /// despite the similar names. Setting one never changes or notifies the other.
+            /// </summary>
+            public string try_pro_short
+            {
+                get => _try_pro_short0;
+                set
+                {
+                    if (_try_pro_short0 == value) return;
+                    _try_pro_short0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_short)));
+                }
+            }
+            public string try_deepl_pro_short
+            {
+                get => _try_deepl_pro_short0;
+                set
+                {
+                    if (_try_deepl_pro_short0 == value) return;
+                    _try_deepl_pro_short0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
+                }
+            }
+            public string try_pro_for_free
+            {
+                get => _try_pro_for_free0;
+                set
+                {
+                    if (_try_pro_for_free0 == value) return;
+                    _try_pro_for_free0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free)));
+                }
+            }
+            public string try_pro_for_free_short
+            {
+                get => _try_pro_for_free_short0;
+                set
+                {
+                    if (_try_pro_for_free_short0 == value) return;
+                    _try_pro_for_free_short0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
+                }
+            }
+            public string upgrade_to_translate_larger_files
+            {
+                get => _upgrade_to_translate_larger_files0;
+                set
+                {
+                    if (_upgrade_to_translate_larger_files0 == value) return;
+                    _upgrade_to_translate_larger_files0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
+                }
+            }
+            /// <summary>
+            /// This is a text property like the rest. Its setter follows the same compare, store,
+            /// notify sequence.
+            /// </summary>
+            public string username
+            {
+                get => _username0;
+                set
+                {
+                    if (_username0 == value) return;
+                    _username0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(username)));
+                }
+            }
+            public string webview_button_copy
+            {
+                get => _webview_button_copy0;
+                set
+                {
+                    if (_webview_button_copy0 == value) return;
+                    _webview_button_copy0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(webview_button_copy)));
+                }
+            }
+            public string windows_admin
+            {
+                get => _windows_admin0;
+                set
+                {
+                    if (_windows_admin0 == value) return;
+                    _windows_admin0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_admin)));
+                }
+            }
+            public string windows_languageSettings
+            {
+                get => _windows_languageSettings0;
+                set
+                {
+                    if (_windows_languageSettings0 == value) return;
+                    _windows_languageSettings0 = value;
+                    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_languageSettings)));
+                }
+            }
+            
+            /// <summary>
+            /// AsSettable returns this same instance, not a copy. Setting texts through
+            /// ISettableTextsViewModel therefore raises PropertyChanged on the object the interface
+            /// is bound to, and the new language appears without rebinding. Because the whole class
+            /// is private and nested, callers can reach the setters only through this interface.
+            /// </summary>
+            public ISettableTextsViewModel AsSettable() => this;
+        }
+    }
+}

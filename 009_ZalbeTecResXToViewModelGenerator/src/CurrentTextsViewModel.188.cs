@@ -1,0 +1,1347 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel: ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class ruTextsViewModel: ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Every text starts as null until something assigns it, so a bound screen reads null
+            /// for any text not yet set.
+            /// </summary>
+            private string _instant_viewer_copy_success0;
+            public string instant_viewer_copy_success
+            {
+                // The getter only reads the field, so reading a text never raises PropertyChanged.
+                get => _instant_viewer_copy_success0;
+                set
+                {
+                    // String != compares contents, not references, so assigning an equal string
+                    // built elsewhere raises no event. Null also works here: null to null is
+                    // skipped, while null to text or text to null raises the event.
+                    if (_instant_viewer_copy_success0 != value)
+                    {
+                        // The field is written before the event is raised, so a handler that reads
+                        // the property back gets the new text.
+                        _instant_viewer_copy_success0 = value;
+                        // The ?. operator reads the delegate once, so with no subscribers nothing
+                        // is raised and no NullReferenceException occurs. nameof keeps the event's
+                        // name in step with the property if it is renamed, which bindings rely on
+                        // to match the change.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_copy_success)));
+                    }
+                }
+            }
+            private string _instant_viewer_description0;
+            public string instant_viewer_description
+            {
+                get => _instant_viewer_description0;
+                set
+                {
+                    if (_instant_viewer_description0 != value)
+                    {
+                        _instant_viewer_description0 = value;
+                        // The same order applies here: compare, store, then notify. Swapping the
+                        // last two steps would let handlers see the old description.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_description)));
+                    }
+                }
+            }
+            private string _instant_viewer_insert0;
+            public string instant_viewer_insert
+            {
+                get => _instant_viewer_insert0;
+                set
+                {
+                    if (_instant_viewer_insert0 != value)
+                    {
+                        _instant_viewer_insert0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_insert)));
+                    }
+                }
+            }
+            private string _instant_viewer_insert_failed0;
+            public string instant_viewer_insert_failed
+            {
+                get => _instant_viewer_insert_failed0;
+                set
+                {
+                    if (_instant_viewer_insert_failed0 != value)
+                    {
+                        _instant_viewer_insert_failed0 = value;
+                        // The event is raised on whatever thread calls the setter. Bound screens
+                        // that need their own thread depend on callers setting texts there.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_insert_failed)));
+                    }
+                }
+            }
+            private string _instant_viewer_onboarding_change_settings0;
+            public string instant_viewer_onboarding_change_settings
+            {
+                get => _instant_viewer_onboarding_change_settings0;
+                set
+                {
+                    if (_instant_viewer_onboarding_change_settings0 != value)
+                    {
+                        _instant_viewer_onboarding_change_settings0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_onboarding_change_settings)));
+                    }
+                }
+            }
+            private string _instant_viewer_onboarding_change_settings_description0;
+            public string instant_viewer_onboarding_change_settings_description
+            {
+                get => _instant_viewer_onboarding_change_settings_description0;
+                set
+                {
+                    if (_instant_viewer_onboarding_change_settings_description0 != value)
+                    {
+                        _instant_viewer_onboarding_change_settings_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_onboarding_change_settings_description)));
+                    }
+                }
+            }
+            private string _instant_viewer_onboarding_description0;
+            public string instant_viewer_onboarding_description
+            {
+                get => _instant_viewer_onboarding_description0;
+                set
+                {
+                    if (_instant_viewer_onboarding_description0 != value)
+                    {
+                        _instant_viewer_onboarding_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_onboarding_description)));
+                    }
+                }
+            }
+            private string _instant_viewer_onboarding_example0;
+            public string instant_viewer_onboarding_example
+            {
+                get => _instant_viewer_onboarding_example0;
+                set
+                {
+                    if (_instant_viewer_onboarding_example0 != value)
+                    {
+                        _instant_viewer_onboarding_example0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_onboarding_example)));
+                    }
+                }
+            }
+            private string _instant_viewer_tooltip0;
+            public string instant_viewer_tooltip
+            {
+                get => _instant_viewer_tooltip0;
+                set
+                {
+                    if (_instant_viewer_tooltip0 != value)
+                    {
+                        _instant_viewer_tooltip0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_tooltip)));
+                    }
+                }
+            }
+            private string _instant_viewer_translate_error0;
+            public string instant_viewer_translate_error
+            {
+                get => _instant_viewer_translate_error0;
+                set
+                {
+                    if (_instant_viewer_translate_error0 != value)
+                    {
+                        _instant_viewer_translate_error0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_translate_error)));
+                    }
+                }
+            }
+            private string _instant_viewer_translate_limit0;
+            /// <summary>
+            /// instant_viewer_translate_limit and instant_viewer_translate_limit_free are separate
+            /// properties with separate events. Changing one never notifies bindings of the other.
+            /// </summary>
+            public string instant_viewer_translate_limit
+            {
+                get => _instant_viewer_translate_limit0;
+                set
+                {
+                    if (_instant_viewer_translate_limit0 != value)
+                    {
+                        _instant_viewer_translate_limit0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_translate_limit)));
+                    }
+                }
+            }
+            private string _instant_viewer_translate_limit_free0;
+            public string instant_viewer_translate_limit_free
+            {
+                get => _instant_viewer_translate_limit_free0;
+                set
+                {
+                    if (_instant_viewer_translate_limit_free0 != value)
+                    {
+                        _instant_viewer_translate_limit_free0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(instant_viewer_translate_limit_free)));
+                    }
+                }
+            }
+            private string _key_ctrl0;
+            /// <summary>
+            /// The key_ texts are plain strings like the rest. This class does not tie them to any
+            /// key codes, so changing one only changes what is displayed.
+            /// </summary>
+            public string key_ctrl
+            {
+                get => _key_ctrl0;
+                set
+                {
+                    if (_key_ctrl0 != value)
+                    {
+                        _key_ctrl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(key_ctrl)));
+                    }
+                }
+            }
+            private string _key_alt0;
+            public string key_alt
+            {
+                get => _key_alt0;
+                set
+                {
+                    if (_key_alt0 != value)
+                    {
+                        _key_alt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(key_alt)));
+                    }
+                }
+            }
+            private string _key_shift0;
+            public string key_shift
+            {
+                get => _key_shift0;
+                set
+                {
+                    if (_key_shift0 != value)
+                    {
+                        _key_shift0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(key_shift)));
+                    }
+                }
+            }
+            private string _key_win0;
+            public string key_win
+            {
+                get => _key_win0;
+                set
+                {
+                    if (_key_win0 != value)
+                    {
+                        _key_win0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(key_win)));
+                    }
+                }
+            }
+            private string _kilobytes_abbreviation0;
+            /// <summary>
+            /// kilobytes_abbreviation holds only the unit label. No size is computed in this class.
+            /// </summary>
+            public string kilobytes_abbreviation
+            {
+                get => _kilobytes_abbreviation0;
+                set
+                {
+                    if (_kilobytes_abbreviation0 != value)
+                    {
+                        _kilobytes_abbreviation0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(kilobytes_abbreviation)));
+                    }
+                }
+            }
+            private string _language_name_ace0;
+            /// <summary>
+            /// Each language_name_ property has its own backing field and event name. Adding a
+            /// language means adding another block with the same three parts kept in step.
+            /// </summary>
+            public string language_name_ace
+            {
+                get => _language_name_ace0;
+                set
+                {
+                    if (_language_name_ace0 != value)
+                    {
+                        _language_name_ace0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ace)));
+                    }
+                }
+            }
+            private string _language_name_af0;
+            public string language_name_af
+            {
+                get => _language_name_af0;
+                set
+                {
+                    if (_language_name_af0 != value)
+                    {
+                        _language_name_af0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_af)));
+                    }
+                }
+            }
+            private string _language_name_am0;
+            public string language_name_am
+            {
+                get => _language_name_am0;
+                set
+                {
+                    if (_language_name_am0 != value)
+                    {
+                        _language_name_am0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_am)));
+                    }
+                }
+            }
+            private string _language_name_an0;
+            public string language_name_an
+            {
+                get => _language_name_an0;
+                set
+                {
+                    if (_language_name_an0 != value)
+                    {
+                        _language_name_an0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_an)));
+                    }
+                }
+            }
+            private string _language_name_ar0;
+            public string language_name_ar
+            {
+                get => _language_name_ar0;
+                set
+                {
+                    if (_language_name_ar0 != value)
+                    {
+                        _language_name_ar0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ar)));
+                    }
+                }
+            }
+            private string _language_name_as0;
+            public string language_name_as
+            {
+                get => _language_name_as0;
+                set
+                {
+                    if (_language_name_as0 != value)
+                    {
+                        _language_name_as0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_as)));
+                    }
+                }
+            }
+            private string _language_name_ay0;
+            public string language_name_ay
+            {
+                get => _language_name_ay0;
+                set
+                {
+                    if (_language_name_ay0 != value)
+                    {
+                        _language_name_ay0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ay)));
+                    }
+                }
+            }
+            private string _language_name_az0;
+            public string language_name_az
+            {
+                get => _language_name_az0;
+                set
+                {
+                    if (_language_name_az0 != value)
+                    {
+                        _language_name_az0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_az)));
+                    }
+                }
+            }
+            private string _language_name_ba0;
+            public string language_name_ba
+            {
+                get => _language_name_ba0;
+                set
+                {
+                    if (_language_name_ba0 != value)
+                    {
+                        _language_name_ba0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ba)));
+                    }
+                }
+            }
+            private string _language_name_be0;
+            public string language_name_be
+            {
+                get => _language_name_be0;
+                set
+                {
+                    if (_language_name_be0 != value)
+                    {
+                        _language_name_be0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_be)));
+                    }
+                }
+            }
+            private string _language_name_bg0;
+            public string language_name_bg
+            {
+                get => _language_name_bg0;
+                set
+                {
+                    if (_language_name_bg0 != value)
+                    {
+                        _language_name_bg0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bg)));
+                    }
+                }
+            }
+            private string _language_name_bho0;
+            public string language_name_bho
+            {
+                get => _language_name_bho0;
+                set
+                {
+                    if (_language_name_bho0 != value)
+                    {
+                        _language_name_bho0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bho)));
+                    }
+                }
+            }
+            private string _language_name_bm0;
+            public string language_name_bm
+            {
+                get => _language_name_bm0;
+                set
+                {
+                    if (_language_name_bm0 != value)
+                    {
+                        _language_name_bm0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bm)));
+                    }
+                }
+            }
+            private string _language_name_bn0;
+            public string language_name_bn
+            {
+                get => _language_name_bn0;
+                set
+                {
+                    if (_language_name_bn0 != value)
+                    {
+                        _language_name_bn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bn)));
+                    }
+                }
+            }
+            private string _language_name_bo0;
+            public string language_name_bo
+            {
+                get => _language_name_bo0;
+                set
+                {
+                    if (_language_name_bo0 != value)
+                    {
+                        _language_name_bo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bo)));
+                    }
+                }
+            }
+            private string _language_name_br0;
+            public string language_name_br
+            {
+                get => _language_name_br0;
+                set
+                {
+                    if (_language_name_br0 != value)
+                    {
+                        _language_name_br0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_br)));
+                    }
+                }
+            }
+            private string _language_name_bs0;
+            public string language_name_bs
+            {
+                get => _language_name_bs0;
+                set
+                {
+                    if (_language_name_bs0 != value)
+                    {
+                        _language_name_bs0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_bs)));
+                    }
+                }
+            }
+            private string _language_name_ca0;
+            public string language_name_ca
+            {
+                get => _language_name_ca0;
+                set
+                {
+                    if (_language_name_ca0 != value)
+                    {
+                        _language_name_ca0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ca)));
+                    }
+                }
+            }
+            private string _language_name_ceb0;
+            public string language_name_ceb
+            {
+                get => _language_name_ceb0;
+                set
+                {
+                    if (_language_name_ceb0 != value)
+                    {
+                        _language_name_ceb0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ceb)));
+                    }
+                }
+            }
+            private string _language_name_ckb0;
+            public string language_name_ckb
+            {
+                get => _language_name_ckb0;
+                set
+                {
+                    if (_language_name_ckb0 != value)
+                    {
+                        _language_name_ckb0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ckb)));
+                    }
+                }
+            }
+            private string _language_name_cs0;
+            public string language_name_cs
+            {
+                get => _language_name_cs0;
+                set
+                {
+                    if (_language_name_cs0 != value)
+                    {
+                        _language_name_cs0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_cs)));
+                    }
+                }
+            }
+            private string _language_name_cv0;
+            public string language_name_cv
+            {
+                get => _language_name_cv0;
+                set
+                {
+                    if (_language_name_cv0 != value)
+                    {
+                        _language_name_cv0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_cv)));
+                    }
+                }
+            }
+            private string _language_name_cy0;
+            public string language_name_cy
+            {
+                get => _language_name_cy0;
+                set
+                {
+                    if (_language_name_cy0 != value)
+                    {
+                        _language_name_cy0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_cy)));
+                    }
+                }
+            }
+            private string _language_name_da0;
+            public string language_name_da
+            {
+                get => _language_name_da0;
+                set
+                {
+                    if (_language_name_da0 != value)
+                    {
+                        _language_name_da0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_da)));
+                    }
+                }
+            }
+            private string _language_name_de0;
+            public string language_name_de
+            {
+                get => _language_name_de0;
+                set
+                {
+                    if (_language_name_de0 != value)
+                    {
+                        _language_name_de0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_de)));
+                    }
+                }
+            }
+            private string _language_name_din0;
+            public string language_name_din
+            {
+                get => _language_name_din0;
+                set
+                {
+                    if (_language_name_din0 != value)
+                    {
+                        _language_name_din0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_din)));
+                    }
+                }
+            }
+            private string _language_name_ee0;
+            public string language_name_ee
+            {
+                get => _language_name_ee0;
+                set
+                {
+                    if (_language_name_ee0 != value)
+                    {
+                        _language_name_ee0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ee)));
+                    }
+                }
+            }
+            private string _language_name_el0;
+            public string language_name_el
+            {
+                get => _language_name_el0;
+                set
+                {
+                    if (_language_name_el0 != value)
+                    {
+                        _language_name_el0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_el)));
+                    }
+                }
+            }
+            private string _language_name_en0;
+            public string language_name_en
+            {
+                get => _language_name_en0;
+                set
+                {
+                    if (_language_name_en0 != value)
+                    {
+                        _language_name_en0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_en)));
+                    }
+                }
+            }
+            private string _language_name_en_gb0;
+            /// <summary>
+            /// en_gb and en_us are independent of en. Setting language_name_en leaves both region
+            /// variants and their bindings untouched.
+            /// </summary>
+            public string language_name_en_gb
+            {
+                get => _language_name_en_gb0;
+                set
+                {
+                    if (_language_name_en_gb0 != value)
+                    {
+                        _language_name_en_gb0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_en_gb)));
+                    }
+                }
+            }
+            private string _language_name_en_us0;
+            public string language_name_en_us
+            {
+                get => _language_name_en_us0;
+                set
+                {
+                    if (_language_name_en_us0 != value)
+                    {
+                        _language_name_en_us0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_en_us)));
+                    }
+                }
+            }
+            private string _language_name_eo0;
+            public string language_name_eo
+            {
+                get => _language_name_eo0;
+                set
+                {
+                    if (_language_name_eo0 != value)
+                    {
+                        _language_name_eo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_eo)));
+                    }
+                }
+            }
+            private string _language_name_es0;
+            public string language_name_es
+            {
+                get => _language_name_es0;
+                set
+                {
+                    if (_language_name_es0 != value)
+                    {
+                        _language_name_es0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_es)));
+                    }
+                }
+            }
+            /// <summary>
+            /// The backing field is the property name with a trailing 0 appended, as for every
+            /// property here. For es_419 this gives _language_name_es_4190, where the final 0 is
+            /// that suffix and not part of the region code.
+            /// </summary>
+            private string _language_name_es_4190;
+            public string language_name_es_419
+            {
+                get => _language_name_es_4190;
+                set
+                {
+                    if (_language_name_es_4190 != value)
+                    {
+                        _language_name_es_4190 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_es_419)));
+                    }
+                }
+            }
+            private string _language_name_es_es0;
+            /// <summary>
+            /// es_es and es_419 are separate from es, so each of the three Spanish names must be
+            /// set on its own.
+            /// </summary>
+            public string language_name_es_es
+            {
+                get => _language_name_es_es0;
+                set
+                {
+                    if (_language_name_es_es0 != value)
+                    {
+                        _language_name_es_es0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_es_es)));
+                    }
+                }
+            }
+            private string _language_name_et0;
+            public string language_name_et
+            {
+                get => _language_name_et0;
+                set
+                {
+                    if (_language_name_et0 != value)
+                    {
+                        _language_name_et0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_et)));
+                    }
+                }
+            }
+            private string _language_name_eu0;
+            public string language_name_eu
+            {
+                get => _language_name_eu0;
+                set
+                {
+                    if (_language_name_eu0 != value)
+                    {
+                        _language_name_eu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_eu)));
+                    }
+                }
+            }
+            private string _language_name_fa0;
+            public string language_name_fa
+            {
+                get => _language_name_fa0;
+                set
+                {
+                    if (_language_name_fa0 != value)
+                    {
+                        _language_name_fa0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_fa)));
+                    }
+                }
+            }
+            private string _language_name_fi0;
+            public string language_name_fi
+            {
+                get => _language_name_fi0;
+                set
+                {
+                    if (_language_name_fi0 != value)
+                    {
+                        _language_name_fi0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_fi)));
+                    }
+                }
+            }
+            private string _language_name_fr0;
+            public string language_name_fr
+            {
+                get => _language_name_fr0;
+                set
+                {
+                    if (_language_name_fr0 != value)
+                    {
+                        _language_name_fr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_fr)));
+                    }
+                }
+            }
+            private string _language_name_ga0;
+            public string language_name_ga
+            {
+                get => _language_name_ga0;
+                set
+                {
+                    if (_language_name_ga0 != value)
+                    {
+                        _language_name_ga0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ga)));
+                    }
+                }
+            }
+            private string _language_name_gd0;
+            public string language_name_gd
+            {
+                get => _language_name_gd0;
+                set
+                {
+                    if (_language_name_gd0 != value)
+                    {
+                        _language_name_gd0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_gd)));
+                    }
+                }
+            }
+            private string _language_name_gl0;
+            public string language_name_gl
+            {
+                get => _language_name_gl0;
+                set
+                {
+                    if (_language_name_gl0 != value)
+                    {
+                        _language_name_gl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_gl)));
+                    }
+                }
+            }
+            private string _language_name_gn0;
+            public string language_name_gn
+            {
+                get => _language_name_gn0;
+                set
+                {
+                    if (_language_name_gn0 != value)
+                    {
+                        _language_name_gn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_gn)));
+                    }
+                }
+            }
+            private string _language_name_gom0;
+            public string language_name_gom
+            {
+                get => _language_name_gom0;
+                set
+                {
+                    if (_language_name_gom0 != value)
+                    {
+                        _language_name_gom0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_gom)));
+                    }
+                }
+            }
+            private string _language_name_gu0;
+            public string language_name_gu
+            {
+                get => _language_name_gu0;
+                set
+                {
+                    if (_language_name_gu0 != value)
+                    {
+                        _language_name_gu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_gu)));
+                    }
+                }
+            }
+            private string _language_name_ha0;
+            public string language_name_ha
+            {
+                get => _language_name_ha0;
+                set
+                {
+                    if (_language_name_ha0 != value)
+                    {
+                        _language_name_ha0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ha)));
+                    }
+                }
+            }
+            private string _language_name_he0;
+            public string language_name_he
+            {
+                get => _language_name_he0;
+                set
+                {
+                    if (_language_name_he0 != value)
+                    {
+                        _language_name_he0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_he)));
+                    }
+                }
+            }
+            private string _language_name_hi0;
+            public string language_name_hi
+            {
+                get => _language_name_hi0;
+                set
+                {
+                    if (_language_name_hi0 != value)
+                    {
+                        _language_name_hi0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_hi)));
+                    }
+                }
+            }
+            private string _language_name_hr0;
+            public string language_name_hr
+            {
+                get => _language_name_hr0;
+                set
+                {
+                    if (_language_name_hr0 != value)
+                    {
+                        _language_name_hr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_hr)));
+                    }
+                }
+            }
+            private string _language_name_ht0;
+            public string language_name_ht
+            {
+                get => _language_name_ht0;
+                set
+                {
+                    if (_language_name_ht0 != value)
+                    {
+                        _language_name_ht0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ht)));
+                    }
+                }
+            }
+            private string _language_name_hu0;
+            public string language_name_hu
+            {
+                get => _language_name_hu0;
+                set
+                {
+                    if (_language_name_hu0 != value)
+                    {
+                        _language_name_hu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_hu)));
+                    }
+                }
+            }
+            private string _language_name_hy0;
+            public string language_name_hy
+            {
+                get => _language_name_hy0;
+                set
+                {
+                    if (_language_name_hy0 != value)
+                    {
+                        _language_name_hy0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_hy)));
+                    }
+                }
+            }
+            private string _language_name_ia0;
+            public string language_name_ia
+            {
+                get => _language_name_ia0;
+                set
+                {
+                    if (_language_name_ia0 != value)
+                    {
+                        _language_name_ia0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ia)));
+                    }
+                }
+            }
+            private string _language_name_id0;
+            public string language_name_id
+            {
+                get => _language_name_id0;
+                set
+                {
+                    if (_language_name_id0 != value)
+                    {
+                        _language_name_id0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_id)));
+                    }
+                }
+            }
+            private string _language_name_ig0;
+            public string language_name_ig
+            {
+                get => _language_name_ig0;
+                set
+                {
+                    if (_language_name_ig0 != value)
+                    {
+                        _language_name_ig0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ig)));
+                    }
+                }
+            }
+            private string _language_name_io0;
+            public string language_name_io
+            {
+                get => _language_name_io0;
+                set
+                {
+                    if (_language_name_io0 != value)
+                    {
+                        _language_name_io0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_io)));
+                    }
+                }
+            }
+            private string _language_name_is0;
+            public string language_name_is
+            {
+                get => _language_name_is0;
+                set
+                {
+                    if (_language_name_is0 != value)
+                    {
+                        _language_name_is0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_is)));
+                    }
+                }
+            }
+            private string _language_name_it0;
+            public string language_name_it
+            {
+                get => _language_name_it0;
+                set
+                {
+                    if (_language_name_it0 != value)
+                    {
+                        _language_name_it0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_it)));
+                    }
+                }
+            }
+            private string _language_name_ja0;
+            /// <summary>
+            /// The equality check means a full reload of every text raises events only for texts
+            /// whose contents actually differ. For example, setting all names when only ja changed
+            /// raises a single event.
+            /// </summary>
+            public string language_name_ja
+            {
+                get => _language_name_ja0;
+                set
+                {
+                    if (_language_name_ja0 != value)
+                    {
+                        _language_name_ja0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ja)));
+                    }
+                }
+            }
+            private string _language_name_jv0;
+            public string language_name_jv
+            {
+                get => _language_name_jv0;
+                set
+                {
+                    if (_language_name_jv0 != value)
+                    {
+                        _language_name_jv0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_jv)));
+                    }
+                }
+            }
+            private string _language_name_ka0;
+            public string language_name_ka
+            {
+                get => _language_name_ka0;
+                set
+                {
+                    if (_language_name_ka0 != value)
+                    {
+                        _language_name_ka0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ka)));
+                    }
+                }
+            }
+            private string _language_name_kk0;
+            public string language_name_kk
+            {
+                get => _language_name_kk0;
+                set
+                {
+                    if (_language_name_kk0 != value)
+                    {
+                        _language_name_kk0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_kk)));
+                    }
+                }
+            }
+            private string _language_name_km0;
+            public string language_name_km
+            {
+                get => _language_name_km0;
+                set
+                {
+                    if (_language_name_km0 != value)
+                    {
+                        _language_name_km0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_km)));
+                    }
+                }
+            }
+            private string _language_name_kmr0;
+            public string language_name_kmr
+            {
+                get => _language_name_kmr0;
+                set
+                {
+                    if (_language_name_kmr0 != value)
+                    {
+                        _language_name_kmr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_kmr)));
+                    }
+                }
+            }
+            private string _language_name_kn0;
+            public string language_name_kn
+            {
+                get => _language_name_kn0;
+                set
+                {
+                    if (_language_name_kn0 != value)
+                    {
+                        _language_name_kn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_kn)));
+                    }
+                }
+            }
+            private string _language_name_ko0;
+            public string language_name_ko
+            {
+                get => _language_name_ko0;
+                set
+                {
+                    if (_language_name_ko0 != value)
+                    {
+                        _language_name_ko0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ko)));
+                    }
+                }
+            }
+            private string _language_name_kok0;
+            /// <summary>
+            /// kok and gom are distinct keys with their own fields and events. Updating one never
+            /// updates the other.
+            /// </summary>
+            public string language_name_kok
+            {
+                get => _language_name_kok0;
+                set
+                {
+                    if (_language_name_kok0 != value)
+                    {
+                        _language_name_kok0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_kok)));
+                    }
+                }
+            }
+            private string _language_name_ks0;
+            public string language_name_ks
+            {
+                get => _language_name_ks0;
+                set
+                {
+                    if (_language_name_ks0 != value)
+                    {
+                        _language_name_ks0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ks)));
+                    }
+                }
+            }
+            private string _language_name_ku0;
+            /// <summary>
+            /// ku, kmr and ckb are three separate properties. A binding to one is never notified by
+            /// changes to the others.
+            /// </summary>
+            public string language_name_ku
+            {
+                get => _language_name_ku0;
+                set
+                {
+                    if (_language_name_ku0 != value)
+                    {
+                        _language_name_ku0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ku)));
+                    }
+                }
+            }
+            private string _language_name_ky0;
+            public string language_name_ky
+            {
+                get => _language_name_ky0;
+                set
+                {
+                    if (_language_name_ky0 != value)
+                    {
+                        _language_name_ky0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ky)));
+                    }
+                }
+            }
+            private string _language_name_la0;
+            public string language_name_la
+            {
+                get => _language_name_la0;
+                set
+                {
+                    if (_language_name_la0 != value)
+                    {
+                        _language_name_la0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_la)));
+                    }
+                }
+            }
+            private string _language_name_lb0;
+            public string language_name_lb
+            {
+                get => _language_name_lb0;
+                set
+                {
+                    if (_language_name_lb0 != value)
+                    {
+                        _language_name_lb0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lb)));
+                    }
+                }
+            }
+            private string _language_name_lg0;
+            public string language_name_lg
+            {
+                get => _language_name_lg0;
+                set
+                {
+                    if (_language_name_lg0 != value)
+                    {
+                        _language_name_lg0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lg)));
+                    }
+                }
+            }
+            private string _language_name_lmo0;
+            public string language_name_lmo
+            {
+                get => _language_name_lmo0;
+                set
+                {
+                    if (_language_name_lmo0 != value)
+                    {
+                        _language_name_lmo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lmo)));
+                    }
+                }
+            }
+            private string _language_name_ln0;
+            public string language_name_ln
+            {
+                get => _language_name_ln0;
+                set
+                {
+                    if (_language_name_ln0 != value)
+                    {
+                        _language_name_ln0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ln)));
+                    }
+                }
+            }
+            private string _language_name_lo0;
+            public string language_name_lo
+            {
+                get => _language_name_lo0;
+                set
+                {
+                    if (_language_name_lo0 != value)
+                    {
+                        _language_name_lo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lo)));
+                    }
+                }
+            }
+            private string _language_name_lt0;
+            public string language_name_lt
+            {
+                get => _language_name_lt0;
+                set
+                {
+                    if (_language_name_lt0 != value)
+                    {
+                        _language_name_lt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lt)));
+                    }
+                }
+            }
+            private string _language_name_lug0;
+            /// <summary>
+            /// lg and lug are also separate keys, each with its own notification.
+            /// </summary>
+            public string language_name_lug
+            {
+                get => _language_name_lug0;
+                set
+                {
+                    if (_language_name_lug0 != value)
+                    {
+                        _language_name_lug0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lug)));
+                    }
+                }
+            }
+            private string _language_name_lv0;
+            public string language_name_lv
+            {
+                get => _language_name_lv0;
+                set
+                {
+                    if (_language_name_lv0 != value)
+                    {
+                        _language_name_lv0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_lv)));
+                    }
+                }
+            }
+            private string _language_name_mai0;
+            public string language_name_mai
+            {
+                get => _language_name_mai0;
+                set
+                {
+                    if (_language_name_mai0 != value)
+                    {
+                        _language_name_mai0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mai)));
+                    }
+                }
+            }
+        }
+    }
+}

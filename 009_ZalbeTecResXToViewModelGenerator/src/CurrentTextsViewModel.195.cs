@@ -1,0 +1,1131 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class ruTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Each property of this nested class holds one interface text and can be replaced at
+            /// runtime. The pattern shown here repeats for every property below: the getter returns
+            /// the backing field, and the setter writes it and raises PropertyChanged only when the
+            /// text actually differs.
+            /// </summary>
+            public string settings_start_on_system_start
+            {
+                get => _settings_start_on_system_start0;
+                set
+                {
+                    // String != compares contents ordinally, not by reference. Assigning an equal
+                    // text raises no event, so bound controls are not refreshed for nothing. Null
+                    // counts as a distinct value: null to "" notifies, but null to null does not.
+                    if (_settings_start_on_system_start0 != value)
+                    {
+                        // The field is written before the event is raised. Handlers that read the
+                        // property back from inside PropertyChanged therefore see the new text,
+                        // not the old one.
+                        _settings_start_on_system_start0 = value;
+                        // The ?. makes the call a no-op while no one has subscribed. The delegate
+                        // is read once, so a handler removed on another thread at the same moment
+                        // cannot cause a null call. The event is raised on the setter's calling
+                        // thread.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_start_on_system_start)));
+                    }
+                }
+            }
+
+            public string settings_startup
+            {
+                get => _settings_startup0;
+                set
+                {
+                    // Same rule as above: an unchanged text leaves the field as it is and raises
+                    // nothing.
+                    if (_settings_startup0 != value)
+                    {
+                        _settings_startup0 = value;
+                        // The name passed here must be this property's own name. Passing a
+                        // neighbour's name would refresh the wrong bound text and leave this one
+                        // stale.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_startup)));
+                    }
+                }
+            }
+
+            public string settings_assistant_activate
+            {
+                get => _settings_assistant_activate0;
+                set
+                {
+                    if (_settings_assistant_activate0 != value)
+                    {
+                        // Assignment comes before notification here as in every setter of this
+                        // class.
+                        _settings_assistant_activate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_assistant_activate)));
+                    }
+                }
+            }
+
+            public string settings_blacklist_nothingToBlock
+            {
+                get => _settings_blacklist_nothingToBlock0;
+                set
+                {
+                    if (_settings_blacklist_nothingToBlock0 != value)
+                    {
+                        _settings_blacklist_nothingToBlock0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_blacklist_nothingToBlock)));
+                    }
+                }
+            }
+
+            public string settings_blacklist_select
+            {
+                get => _settings_blacklist_select0;
+                set
+                {
+                    if (_settings_blacklist_select0 != value)
+                    {
+                        _settings_blacklist_select0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_blacklist_select)));
+                    }
+                }
+            }
+
+            public string settings_proxy
+            {
+                get => _settings_proxy0;
+                set
+                {
+                    if (_settings_proxy0 != value)
+                    {
+                        _settings_proxy0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy)));
+                    }
+                }
+            }
+
+            public string settings_proxy_host
+            {
+                get => _settings_proxy_host0;
+                set
+                {
+                    if (_settings_proxy_host0 != value)
+                    {
+                        _settings_proxy_host0 = value;
+                        // Host, port and scheme below are separate texts with separate
+                        // notifications. Changing one refreshes only the controls bound to that
+                        // one.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_host)));
+                    }
+                }
+            }
+
+            public string settings_proxy_port
+            {
+                get => _settings_proxy_port0;
+                set
+                {
+                    if (_settings_proxy_port0 != value)
+                    {
+                        _settings_proxy_port0 = value;
+                        // The port label is stored as a string like every other text. No numeric
+                        // range is checked here.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_port)));
+                    }
+                }
+            }
+
+            public string settings_proxy_scheme
+            {
+                get => _settings_proxy_scheme0;
+                set
+                {
+                    if (_settings_proxy_scheme0 != value)
+                    {
+                        _settings_proxy_scheme0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_scheme)));
+                    }
+                }
+            }
+
+            public string settings_proxy_scheme_http
+            {
+                get => _settings_proxy_scheme_http0;
+                set
+                {
+                    if (_settings_proxy_scheme_http0 != value)
+                    {
+                        _settings_proxy_scheme_http0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_scheme_http)));
+                    }
+                }
+            }
+
+            public string settings_proxy_use
+            {
+                get => _settings_proxy_use0;
+                set
+                {
+                    if (_settings_proxy_use0 != value)
+                    {
+                        _settings_proxy_use0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_use)));
+                    }
+                }
+            }
+
+            public string settings_proxy_use_credentials
+            {
+                get => _settings_proxy_use_credentials0;
+                set
+                {
+                    if (_settings_proxy_use_credentials0 != value)
+                    {
+                        _settings_proxy_use_credentials0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_proxy_use_credentials)));
+                    }
+                }
+            }
+
+            public string settings_revert_to_default
+            {
+                get => _settings_revert_to_default0;
+                set
+                {
+                    if (_settings_revert_to_default0 != value)
+                    {
+                        _settings_revert_to_default0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_revert_to_default)));
+                    }
+                }
+            }
+
+            public string settings_revert_to_default_question
+            {
+                get => _settings_revert_to_default_question0;
+                set
+                {
+                    if (_settings_revert_to_default_question0 != value)
+                    {
+                        _settings_revert_to_default_question0 = value;
+                        // A question text is kept apart from the revert_to_default label, so each
+                        // can be replaced without raising the other's event.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_revert_to_default_question)));
+                    }
+                }
+            }
+
+            public string settings_revert_to_default_shortcut
+            {
+                get => _settings_revert_to_default_shortcut0;
+                set
+                {
+                    if (_settings_revert_to_default_shortcut0 != value)
+                    {
+                        _settings_revert_to_default_shortcut0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_revert_to_default_shortcut)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_already_exists_deepl
+            {
+                get => _settings_shortcut_already_exists_deepl0;
+                set
+                {
+                    if (_settings_shortcut_already_exists_deepl0 != value)
+                    {
+                        _settings_shortcut_already_exists_deepl0 = value;
+                        // The deepl and system variants of the duplicate-shortcut message are
+                        // independent properties, and each notifies only for itself.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_already_exists_deepl)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_already_exists_system
+            {
+                get => _settings_shortcut_already_exists_system0;
+                set
+                {
+                    if (_settings_shortcut_already_exists_system0 != value)
+                    {
+                        _settings_shortcut_already_exists_system0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_already_exists_system)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_description
+            {
+                get => _settings_shortcut_description0;
+                set
+                {
+                    if (_settings_shortcut_description0 != value)
+                    {
+                        _settings_shortcut_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_description)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_missing_modifier_key
+            {
+                get => _settings_shortcut_missing_modifier_key0;
+                set
+                {
+                    if (_settings_shortcut_missing_modifier_key0 != value)
+                    {
+                        _settings_shortcut_missing_modifier_key0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_missing_modifier_key)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_use
+            {
+                get => _settings_shortcut_use0;
+                set
+                {
+                    if (_settings_shortcut_use0 != value)
+                    {
+                        _settings_shortcut_use0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_use)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_use_app
+            {
+                get => _settings_shortcut_use_app0;
+                set
+                {
+                    if (_settings_shortcut_use_app0 != value)
+                    {
+                        _settings_shortcut_use_app0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_use_app)));
+                    }
+                }
+            }
+
+            public string settings_shortcut_use_quickTranslate
+            {
+                get => _settings_shortcut_use_quickTranslate0;
+                set
+                {
+                    if (_settings_shortcut_use_quickTranslate0 != value)
+                    {
+                        _settings_shortcut_use_quickTranslate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_shortcut_use_quickTranslate)));
+                    }
+                }
+            }
+
+            public string settings_theming_dark
+            {
+                get => _settings_theming_dark0;
+                set
+                {
+                    if (_settings_theming_dark0 != value)
+                    {
+                        _settings_theming_dark0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_theming_dark)));
+                    }
+                }
+            }
+
+            public string settings_theming_light
+            {
+                get => _settings_theming_light0;
+                set
+                {
+                    if (_settings_theming_light0 != value)
+                    {
+                        _settings_theming_light0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_theming_light)));
+                    }
+                }
+            }
+
+            public string settings_theming_same_as_system
+            {
+                get => _settings_theming_same_as_system0;
+                set
+                {
+                    if (_settings_theming_same_as_system0 != value)
+                    {
+                        _settings_theming_same_as_system0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_theming_same_as_system)));
+                    }
+                }
+            }
+
+            public string settings_theming_title
+            {
+                get => _settings_theming_title0;
+                set
+                {
+                    if (_settings_theming_title0 != value)
+                    {
+                        _settings_theming_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_theming_title)));
+                    }
+                }
+            }
+
+            public string settings_translationHistory_activate
+            {
+                get => _settings_translationHistory_activate0;
+                set
+                {
+                    if (_settings_translationHistory_activate0 != value)
+                    {
+                        _settings_translationHistory_activate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_translationHistory_activate)));
+                    }
+                }
+            }
+
+            public string settings_translationHistory_activate_tooltip
+            {
+                get => _settings_translationHistory_activate_tooltip0;
+                set
+                {
+                    if (_settings_translationHistory_activate_tooltip0 != value)
+                    {
+                        _settings_translationHistory_activate_tooltip0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_translationHistory_activate_tooltip)));
+                    }
+                }
+            }
+
+            public string settings_translationHistory_title
+            {
+                get => _settings_translationHistory_title0;
+                set
+                {
+                    if (_settings_translationHistory_title0 != value)
+                    {
+                        _settings_translationHistory_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(settings_translationHistory_title)));
+                    }
+                }
+            }
+
+            public string shortcut_key_closeWindow
+            {
+                get => _shortcut_key_closeWindow0;
+                set
+                {
+                    if (_shortcut_key_closeWindow0 != value)
+                    {
+                        _shortcut_key_closeWindow0 = value;
+                        // The shortcut_key_* texts follow the same compare, assign, then notify
+                        // order. Replacing one key name refreshes only that binding.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_closeWindow)));
+                    }
+                }
+            }
+
+            public string shortcut_key_copy
+            {
+                get => _shortcut_key_copy0;
+                set
+                {
+                    if (_shortcut_key_copy0 != value)
+                    {
+                        _shortcut_key_copy0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_copy)));
+                    }
+                }
+            }
+
+            public string shortcut_key_cut
+            {
+                get => _shortcut_key_cut0;
+                set
+                {
+                    if (_shortcut_key_cut0 != value)
+                    {
+                        _shortcut_key_cut0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_cut)));
+                    }
+                }
+            }
+
+            public string shortcut_key_find
+            {
+                get => _shortcut_key_find0;
+                set
+                {
+                    if (_shortcut_key_find0 != value)
+                    {
+                        _shortcut_key_find0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_find)));
+                    }
+                }
+            }
+
+            public string shortcut_key_new
+            {
+                get => _shortcut_key_new0;
+                set
+                {
+                    if (_shortcut_key_new0 != value)
+                    {
+                        _shortcut_key_new0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_new)));
+                    }
+                }
+            }
+
+            public string shortcut_key_paste
+            {
+                get => _shortcut_key_paste0;
+                set
+                {
+                    if (_shortcut_key_paste0 != value)
+                    {
+                        _shortcut_key_paste0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_paste)));
+                    }
+                }
+            }
+
+            public string shortcut_key_redo
+            {
+                get => _shortcut_key_redo0;
+                set
+                {
+                    if (_shortcut_key_redo0 != value)
+                    {
+                        _shortcut_key_redo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_redo)));
+                    }
+                }
+            }
+
+            public string shortcut_key_selectAll
+            {
+                get => _shortcut_key_selectAll0;
+                set
+                {
+                    if (_shortcut_key_selectAll0 != value)
+                    {
+                        _shortcut_key_selectAll0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_selectAll)));
+                    }
+                }
+            }
+
+            public string shortcut_key_undo
+            {
+                get => _shortcut_key_undo0;
+                set
+                {
+                    if (_shortcut_key_undo0 != value)
+                    {
+                        _shortcut_key_undo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_key_undo)));
+                    }
+                }
+            }
+
+            public string shortcut_keys_escape
+            {
+                get => _shortcut_keys_escape0;
+                set
+                {
+                    if (_shortcut_keys_escape0 != value)
+                    {
+                        _shortcut_keys_escape0 = value;
+                        // This property is named with "keys", not "key" like its neighbours.
+                        // Bindings must use the name exactly as it stands, because nameof reports
+                        // it that way.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(shortcut_keys_escape)));
+                    }
+                }
+            }
+
+            public string sidebar_delete_hint_all
+            {
+                get => _sidebar_delete_hint_all0;
+                set
+                {
+                    if (_sidebar_delete_hint_all0 != value)
+                    {
+                        _sidebar_delete_hint_all0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_delete_hint_all)));
+                    }
+                }
+            }
+
+            public string sidebar_delete_hint_item
+            {
+                get => _sidebar_delete_hint_item0;
+                set
+                {
+                    if (_sidebar_delete_hint_item0 != value)
+                    {
+                        _sidebar_delete_hint_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_delete_hint_item)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_delete_all
+            {
+                get => _sidebar_favorites_delete_all0;
+                set
+                {
+                    if (_sidebar_favorites_delete_all0 != value)
+                    {
+                        _sidebar_favorites_delete_all0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_delete_all)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_delete_all_button
+            {
+                get => _sidebar_favorites_delete_all_button0;
+                set
+                {
+                    if (_sidebar_favorites_delete_all_button0 != value)
+                    {
+                        _sidebar_favorites_delete_all_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_delete_all_button)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_delete_item
+            {
+                get => _sidebar_favorites_delete_item0;
+                set
+                {
+                    if (_sidebar_favorites_delete_item0 != value)
+                    {
+                        _sidebar_favorites_delete_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_delete_item)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_inactive_description
+            {
+                get => _sidebar_favorites_inactive_description0;
+                set
+                {
+                    if (_sidebar_favorites_inactive_description0 != value)
+                    {
+                        _sidebar_favorites_inactive_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_inactive_description)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_noItems_description
+            {
+                get => _sidebar_favorites_noItems_description0;
+                set
+                {
+                    if (_sidebar_favorites_noItems_description0 != value)
+                    {
+                        _sidebar_favorites_noItems_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_noItems_description)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_noItems_title
+            {
+                get => _sidebar_favorites_noItems_title0;
+                set
+                {
+                    if (_sidebar_favorites_noItems_title0 != value)
+                    {
+                        _sidebar_favorites_noItems_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_noItems_title)));
+                    }
+                }
+            }
+
+            public string sidebar_favorites_nudge
+            {
+                get => _sidebar_favorites_nudge0;
+                set
+                {
+                    if (_sidebar_favorites_nudge0 != value)
+                    {
+                        _sidebar_favorites_nudge0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_favorites_nudge)));
+                    }
+                }
+            }
+
+            public string sidebar_history_delete_all
+            {
+                get => _sidebar_history_delete_all0;
+                set
+                {
+                    if (_sidebar_history_delete_all0 != value)
+                    {
+                        _sidebar_history_delete_all0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_delete_all)));
+                    }
+                }
+            }
+
+            public string sidebar_history_delete_all_button
+            {
+                get => _sidebar_history_delete_all_button0;
+                set
+                {
+                    if (_sidebar_history_delete_all_button0 != value)
+                    {
+                        _sidebar_history_delete_all_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_delete_all_button)));
+                    }
+                }
+            }
+
+            public string sidebar_history_delete_item
+            {
+                get => _sidebar_history_delete_item0;
+                set
+                {
+                    if (_sidebar_history_delete_item0 != value)
+                    {
+                        _sidebar_history_delete_item0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_delete_item)));
+                    }
+                }
+            }
+
+            public string sidebar_history_enable_button
+            {
+                get => _sidebar_history_enable_button0;
+                set
+                {
+                    if (_sidebar_history_enable_button0 != value)
+                    {
+                        _sidebar_history_enable_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_enable_button)));
+                    }
+                }
+            }
+
+            public string sidebar_history_favoritesPromo_description
+            {
+                get => _sidebar_history_favoritesPromo_description0;
+                set
+                {
+                    if (_sidebar_history_favoritesPromo_description0 != value)
+                    {
+                        _sidebar_history_favoritesPromo_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_favoritesPromo_description)));
+                    }
+                }
+            }
+
+            public string sidebar_history_favoritesPromo_notNow
+            {
+                get => _sidebar_history_favoritesPromo_notNow0;
+                set
+                {
+                    if (_sidebar_history_favoritesPromo_notNow0 != value)
+                    {
+                        _sidebar_history_favoritesPromo_notNow0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_favoritesPromo_notNow)));
+                    }
+                }
+            }
+
+            public string sidebar_history_favoritesPromo_title
+            {
+                get => _sidebar_history_favoritesPromo_title0;
+                set
+                {
+                    if (_sidebar_history_favoritesPromo_title0 != value)
+                    {
+                        _sidebar_history_favoritesPromo_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_favoritesPromo_title)));
+                    }
+                }
+            }
+
+            public string sidebar_history_noItems_title
+            {
+                get => _sidebar_history_noItems_title0;
+                set
+                {
+                    if (_sidebar_history_noItems_title0 != value)
+                    {
+                        _sidebar_history_noItems_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_noItems_title)));
+                    }
+                }
+            }
+
+            public string sidebar_history_nudge
+            {
+                get => _sidebar_history_nudge0;
+                set
+                {
+                    if (_sidebar_history_nudge0 != value)
+                    {
+                        _sidebar_history_nudge0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_nudge)));
+                    }
+                }
+            }
+
+            public string sidebar_history_nudge_bold1
+            {
+                // The backing field name ends in "10": the property name's "1" followed by the "0"
+                // suffix that every field here carries. It is not a count or an index.
+                get => _sidebar_history_nudge_bold10;
+                set
+                {
+                    if (_sidebar_history_nudge_bold10 != value)
+                    {
+                        _sidebar_history_nudge_bold10 = value;
+                        // The bold1 and bold2 parts notify separately from sidebar_history_nudge.
+                        // A view that assembles them into one line sees up to three events when
+                        // all three texts are replaced.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_nudge_bold1)));
+                    }
+                }
+            }
+
+            public string sidebar_history_nudge_bold2
+            {
+                get => _sidebar_history_nudge_bold20;
+                set
+                {
+                    if (_sidebar_history_nudge_bold20 != value)
+                    {
+                        _sidebar_history_nudge_bold20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_nudge_bold2)));
+                    }
+                }
+            }
+
+            public string sidebar_history_nudge_proUser
+            {
+                get => _sidebar_history_nudge_proUser0;
+                set
+                {
+                    if (_sidebar_history_nudge_proUser0 != value)
+                    {
+                        _sidebar_history_nudge_proUser0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_nudge_proUser)));
+                    }
+                }
+            }
+
+            public string sidebar_history_nudge_proUser_bold
+            {
+                get => _sidebar_history_nudge_proUser_bold0;
+                set
+                {
+                    if (_sidebar_history_nudge_proUser_bold0 != value)
+                    {
+                        _sidebar_history_nudge_proUser_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_nudge_proUser_bold)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_description1
+            {
+                // The field name ends in "10" for the same reason as above: the name's own "1"
+                // plus the shared "0" suffix.
+                get => _sidebar_history_promo_description10;
+                set
+                {
+                    if (_sidebar_history_promo_description10 != value)
+                    {
+                        _sidebar_history_promo_description10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_description1)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_description1_bold
+            {
+                get => _sidebar_history_promo_description1_bold0;
+                set
+                {
+                    if (_sidebar_history_promo_description1_bold0 != value)
+                    {
+                        _sidebar_history_promo_description1_bold0 = value;
+                        // The _bold parts are separate properties. A change to description1 alone
+                        // does not refresh its bold part, and the reverse holds as well.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_description1_bold)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_description2
+            {
+                get => _sidebar_history_promo_description20;
+                set
+                {
+                    if (_sidebar_history_promo_description20 != value)
+                    {
+                        _sidebar_history_promo_description20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_description2)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_description2_bold
+            {
+                get => _sidebar_history_promo_description2_bold0;
+                set
+                {
+                    if (_sidebar_history_promo_description2_bold0 != value)
+                    {
+                        _sidebar_history_promo_description2_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_description2_bold)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_helpCenter
+            {
+                get => _sidebar_history_promo_helpCenter0;
+                set
+                {
+                    if (_sidebar_history_promo_helpCenter0 != value)
+                    {
+                        _sidebar_history_promo_helpCenter0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_helpCenter)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_helpCenter_link
+            {
+                get => _sidebar_history_promo_helpCenter_link0;
+                set
+                {
+                    if (_sidebar_history_promo_helpCenter_link0 != value)
+                    {
+                        _sidebar_history_promo_helpCenter_link0 = value;
+                        // The _link text is compared and stored like any other string. Nothing
+                        // here checks its form.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_helpCenter_link)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_settings
+            {
+                get => _sidebar_history_promo_settings0;
+                set
+                {
+                    if (_sidebar_history_promo_settings0 != value)
+                    {
+                        _sidebar_history_promo_settings0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_settings)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_settings_link
+            {
+                get => _sidebar_history_promo_settings_link0;
+                set
+                {
+                    if (_sidebar_history_promo_settings_link0 != value)
+                    {
+                        _sidebar_history_promo_settings_link0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_settings_link)));
+                    }
+                }
+            }
+
+            public string sidebar_history_promo_title
+            {
+                get => _sidebar_history_promo_title0;
+                set
+                {
+                    if (_sidebar_history_promo_title0 != value)
+                    {
+                        _sidebar_history_promo_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_promo_title)));
+                    }
+                }
+            }
+
+            public string sidebar_history_saveDuration
+            {
+                get => _sidebar_history_saveDuration0;
+                set
+                {
+                    if (_sidebar_history_saveDuration0 != value)
+                    {
+                        _sidebar_history_saveDuration0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_history_saveDuration)));
+                    }
+                }
+            }
+
+            public string sidebar_languages
+            {
+                get => _sidebar_languages0;
+                set
+                {
+                    if (_sidebar_languages0 != value)
+                    {
+                        _sidebar_languages0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(sidebar_languages)));
+                    }
+                }
+            }
+
+            public string signUp_successPage_description
+            {
+                get => _signUp_successPage_description0;
+                set
+                {
+                    if (_signUp_successPage_description0 != value)
+                    {
+                        _signUp_successPage_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(signUp_successPage_description)));
+                    }
+                }
+            }
+
+            public string signUp_successPage_description_bold1
+            {
+                get => _signUp_successPage_description_bold10;
+                set
+                {
+                    if (_signUp_successPage_description_bold10 != value)
+                    {
+                        // Field suffixes "10" and "20" again combine the property's digit with the
+                        // shared "0".
+                        _signUp_successPage_description_bold10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(signUp_successPage_description_bold1)));
+                    }
+                }
+            }
+
+            public string signUp_successPage_description_bold2
+            {
+                get => _signUp_successPage_description_bold20;
+                set
+                {
+                    if (_signUp_successPage_description_bold20 != value)
+                    {
+                        _signUp_successPage_description_bold20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(signUp_successPage_description_bold2)));
+                    }
+                }
+            }
+
+            public string signUp_successPage_title
+            {
+                get => _signUp_successPage_title0;
+                set
+                {
+                    if (_signUp_successPage_title0 != value)
+                    {
+                        _signUp_successPage_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(signUp_successPage_title)));
+                    }
+                }
+            }
+
+            public string speech_close_usage_hint_button
+            {
+                get => _speech_close_usage_hint_button0;
+                set
+                {
+                    if (_speech_close_usage_hint_button0 != value)
+                    {
+                        _speech_close_usage_hint_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_close_usage_hint_button)));
+                    }
+                }
+            }
+
+            public string speech_documents_chooseFormality
+            {
+                get => _speech_documents_chooseFormality0;
+                set
+                {
+                    if (_speech_documents_chooseFormality0 != value)
+                    {
+                        _speech_documents_chooseFormality0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_chooseFormality)));
+                    }
+                }
+            }
+
+            public string speech_documents_chooseGlossary
+            {
+                get => _speech_documents_chooseGlossary0;
+                set
+                {
+                    if (_speech_documents_chooseGlossary0 != value)
+                    {
+                        _speech_documents_chooseGlossary0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_chooseGlossary)));
+                    }
+                }
+            }
+
+            public string speech_documents_chooseSourceLanguage
+            {
+                get => _speech_documents_chooseSourceLanguage0;
+                set
+                {
+                    if (_speech_documents_chooseSourceLanguage0 != value)
+                    {
+                        _speech_documents_chooseSourceLanguage0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_chooseSourceLanguage)));
+                    }
+                }
+            }
+
+            public string speech_documents_chooseSourceLanguageAuto
+            {
+                get => _speech_documents_chooseSourceLanguageAuto0;
+                set
+                {
+                    if (_speech_documents_chooseSourceLanguageAuto0 != value)
+                    {
+                        _speech_documents_chooseSourceLanguageAuto0 = value;
+                        // The Auto variant has its own field and its own event. Replacing it
+                        // leaves speech_documents_chooseSourceLanguage untouched.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_chooseSourceLanguageAuto)));
+                    }
+                }
+            }
+
+            public string speech_documents_chooseTargetLanguage
+            {
+                get => _speech_documents_chooseTargetLanguage0;
+                set
+                {
+                    if (_speech_documents_chooseTargetLanguage0 != value)
+                    {
+                        _speech_documents_chooseTargetLanguage0 = value;
+                        // The last setter follows the same rule as all the others: notify only
+                        // after a real change, and always after the field is written.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_chooseTargetLanguage)));
+                    }
+                }
+            }
+        }
+
+    }
+}

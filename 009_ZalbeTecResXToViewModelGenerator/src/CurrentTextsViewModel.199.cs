@@ -1,0 +1,1130 @@
+using System.ComponentModel;
+using DeepL.NativeApps.Texts;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class svTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Each property follows the same pattern: a getter returning its backing field, and a
+            /// setter that changes the field and raises PropertyChanged only when the new text
+            /// differs. Bound views rely on the event name matching the property name exactly. A
+            /// rename must therefore keep nameof pointing at the property itself, not at the
+            /// backing field.
+            /// </summary>
+            public string doctrans_plans_file
+            {
+                // The getter returns the backing field with no fallback. If the field was never
+                // set, bound views receive null, and every other property of this class behaves
+                // the same way.
+                get => _doctrans_plans_file0;
+                set
+                {
+                    // The string != operator compares by value with ordinal rules, not by
+                    // reference. Assigning an equal copy of the current text raises no event, so
+                    // reapplying the same language set does not make every bound view refresh.
+                    // Null compared with null also counts as equal, while null compared with an
+                    // empty string counts as a change.
+                    if (_doctrans_plans_file0 != value)
+                    {
+                        // The field is assigned before the event is raised. Handlers usually read
+                        // the property back inside the callback, and raising first would hand them
+                        // the old text.
+                        _doctrans_plans_file0 = value;
+                        // The null-conditional call skips the event when no view has subscribed.
+                        // Without it, setting a text before any binding exists would throw a
+                        // NullReferenceException. The event is raised on the setter's thread, so
+                        // callers updating texts that WPF-style views are bound to should set them
+                        // from a thread those bindings accept.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_file)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_filesPerMonth
+            {
+                get => _doctrans_plans_filesPerMonth0;
+                set
+                {
+                    if (_doctrans_plans_filesPerMonth0 != value)
+                    {
+                        _doctrans_plans_filesPerMonth0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_filesPerMonth)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_filesPerMonth_bold
+            {
+                get => _doctrans_plans_filesPerMonth_bold0;
+                set
+                {
+                    if (_doctrans_plans_filesPerMonth_bold0 != value)
+                    {
+                        _doctrans_plans_filesPerMonth_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_filesPerMonth_bold)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_free_title
+            {
+                get => _doctrans_plans_free_title0;
+                set
+                {
+                    if (_doctrans_plans_free_title0 != value)
+                    {
+                        _doctrans_plans_free_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_free_title)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_maxFileSize
+            {
+                get => _doctrans_plans_maxFileSize0;
+                set
+                {
+                    if (_doctrans_plans_maxFileSize0 != value)
+                    {
+                        _doctrans_plans_maxFileSize0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_maxFileSize)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_maxFileSize_bold
+            {
+                get => _doctrans_plans_maxFileSize_bold0;
+                set
+                {
+                    if (_doctrans_plans_maxFileSize_bold0 != value)
+                    {
+                        _doctrans_plans_maxFileSize_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_maxFileSize_bold)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This value is held as a string like every other text here, not as a number. Any code
+            /// using it as a byte limit has to parse it, and a translation that changes its digits
+            /// or separators would change what that parse yields.
+            /// </summary>
+            public string doctrans_plans_maxFileSizeBytes
+            {
+                get => _doctrans_plans_maxFileSizeBytes0;
+                set
+                {
+                    // Same equality rule as the other setters. Rewriting the number with different
+                    // formatting, such as adding a thousands separator, counts as a change and
+                    // raises the event even if the parsed value is identical.
+                    if (_doctrans_plans_maxFileSizeBytes0 != value)
+                    {
+                        _doctrans_plans_maxFileSizeBytes0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_maxFileSizeBytes)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_starter_title
+            {
+                get => _doctrans_plans_starter_title0;
+                set
+                {
+                    if (_doctrans_plans_starter_title0 != value)
+                    {
+                        _doctrans_plans_starter_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_starter_title)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_title_normal
+            {
+                get => _doctrans_plans_title_normal0;
+                set
+                {
+                    if (_doctrans_plans_title_normal0 != value)
+                    {
+                        _doctrans_plans_title_normal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_title_normal)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_title_ultimate
+            {
+                get => _doctrans_plans_title_ultimate0;
+                set
+                {
+                    if (_doctrans_plans_title_ultimate0 != value)
+                    {
+                        _doctrans_plans_title_ultimate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_title_ultimate)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_tooltip_title
+            {
+                get => _doctrans_plans_tooltip_title0;
+                set
+                {
+                    if (_doctrans_plans_tooltip_title0 != value)
+                    {
+                        _doctrans_plans_tooltip_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_tooltip_title)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_ultimate_title
+            {
+                get => _doctrans_plans_ultimate_title0;
+                set
+                {
+                    if (_doctrans_plans_ultimate_title0 != value)
+                    {
+                        _doctrans_plans_ultimate_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_ultimate_title)));
+                    }
+                }
+            }
+
+            public string doctrans_plans_yourPlan
+            {
+                get => _doctrans_plans_yourPlan0;
+                set
+                {
+                    if (_doctrans_plans_yourPlan0 != value)
+                    {
+                        _doctrans_plans_yourPlan0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plans_yourPlan)));
+                    }
+                }
+            }
+
+            public string doctrans_plansAndLimits
+            {
+                get => _doctrans_plansAndLimits0;
+                set
+                {
+                    if (_doctrans_plansAndLimits0 != value)
+                    {
+                        _doctrans_plansAndLimits0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_plansAndLimits)));
+                    }
+                }
+            }
+
+            public string doctrans_recently_used
+            {
+                get => _doctrans_recently_used0;
+                set
+                {
+                    if (_doctrans_recently_used0 != value)
+                    {
+                        _doctrans_recently_used0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_recently_used)));
+                    }
+                }
+            }
+
+            public string doctrans_select_glossary
+            {
+                get => _doctrans_select_glossary0;
+                set
+                {
+                    if (_doctrans_select_glossary0 != value)
+                    {
+                        _doctrans_select_glossary0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_select_glossary)));
+                    }
+                }
+            }
+
+            public string doctrans_sourceLanguage_detected
+            {
+                get => _doctrans_sourceLanguage_detected0;
+                set
+                {
+                    if (_doctrans_sourceLanguage_detected0 != value)
+                    {
+                        _doctrans_sourceLanguage_detected0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_sourceLanguage_detected)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is a separate entry from the non-caps variant, not a transformation of it.
+            /// Updating one does not notify listeners of the other.
+            /// </summary>
+            public string doctrans_sourceLanguage_detected_caps
+            {
+                get => _doctrans_sourceLanguage_detected_caps0;
+                set
+                {
+                    if (_doctrans_sourceLanguage_detected_caps0 != value)
+                    {
+                        _doctrans_sourceLanguage_detected_caps0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_sourceLanguage_detected_caps)));
+                    }
+                }
+            }
+
+            public string doctrans_sourceLanguage_detected_select
+            {
+                get => _doctrans_sourceLanguage_detected_select0;
+                set
+                {
+                    if (_doctrans_sourceLanguage_detected_select0 != value)
+                    {
+                        _doctrans_sourceLanguage_detected_select0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_sourceLanguage_detected_select)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The three translating texts are independent properties. Switching which one a view
+            /// shows is up to the caller, and setting one never raises the event for the others.
+            /// </summary>
+            public string doctrans_translating
+            {
+                get => _doctrans_translating0;
+                set
+                {
+                    if (_doctrans_translating0 != value)
+                    {
+                        _doctrans_translating0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_translating)));
+                    }
+                }
+            }
+
+            public string doctrans_translating_long
+            {
+                get => _doctrans_translating_long0;
+                set
+                {
+                    if (_doctrans_translating_long0 != value)
+                    {
+                        _doctrans_translating_long0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_translating_long)));
+                    }
+                }
+            }
+
+            public string doctrans_translating_veryLong
+            {
+                get => _doctrans_translating_veryLong0;
+                set
+                {
+                    if (_doctrans_translating_veryLong0 != value)
+                    {
+                        _doctrans_translating_veryLong0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_translating_veryLong)));
+                    }
+                }
+            }
+
+            public string doctrans_translation_tone
+            {
+                get => _doctrans_translation_tone0;
+                set
+                {
+                    if (_doctrans_translation_tone0 != value)
+                    {
+                        _doctrans_translation_tone0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(doctrans_translation_tone)));
+                    }
+                }
+            }
+
+            public string documents_error_client_downloadFailed
+            {
+                get => _documents_error_client_downloadFailed0;
+                set
+                {
+                    if (_documents_error_client_downloadFailed0 != value)
+                    {
+                        _documents_error_client_downloadFailed0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_client_downloadFailed)));
+                    }
+                }
+            }
+
+            public string documents_error_client_fileSizeZero
+            {
+                get => _documents_error_client_fileSizeZero0;
+                set
+                {
+                    if (_documents_error_client_fileSizeZero0 != value)
+                    {
+                        _documents_error_client_fileSizeZero0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_client_fileSizeZero)));
+                    }
+                }
+            }
+
+            public string documents_error_client_permissionDenied
+            {
+                get => _documents_error_client_permissionDenied0;
+                set
+                {
+                    if (_documents_error_client_permissionDenied0 != value)
+                    {
+                        _documents_error_client_permissionDenied0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_client_permissionDenied)));
+                    }
+                }
+            }
+
+            public string documents_error_client_uploadFailed
+            {
+                get => _documents_error_client_uploadFailed0;
+                set
+                {
+                    if (_documents_error_client_uploadFailed0 != value)
+                    {
+                        _documents_error_client_uploadFailed0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_client_uploadFailed)));
+                    }
+                }
+            }
+
+            public string documents_error_fileType_proOnly
+            {
+                get => _documents_error_fileType_proOnly0;
+                set
+                {
+                    if (_documents_error_fileType_proOnly0 != value)
+                    {
+                        _documents_error_fileType_proOnly0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_fileType_proOnly)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_failedToOpen
+            {
+                get => _documents_error_translation_failedToOpen0;
+                set
+                {
+                    if (_documents_error_translation_failedToOpen0 != value)
+                    {
+                        _documents_error_translation_failedToOpen0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_failedToOpen)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_freeQuotaReached
+            {
+                get => _documents_error_translation_freeQuotaReached0;
+                set
+                {
+                    if (_documents_error_translation_freeQuotaReached0 != value)
+                    {
+                        _documents_error_translation_freeQuotaReached0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_freeQuotaReached)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This text is kept apart from the plain quota-reached text, so each can change on its
+            /// own. Each raises its own notification.
+            /// </summary>
+            public string documents_error_translation_freeQuotaReached_continueWithPro
+            {
+                get => _documents_error_translation_freeQuotaReached_continueWithPro0;
+                set
+                {
+                    if (_documents_error_translation_freeQuotaReached_continueWithPro0 != value)
+                    {
+                        _documents_error_translation_freeQuotaReached_continueWithPro0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_freeQuotaReached_continueWithPro)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_internal
+            {
+                get => _documents_error_translation_internal0;
+                set
+                {
+                    if (_documents_error_translation_internal0 != value)
+                    {
+                        _documents_error_translation_internal0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_internal)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_languageIsNotSupported
+            {
+                get => _documents_error_translation_languageIsNotSupported0;
+                set
+                {
+                    if (_documents_error_translation_languageIsNotSupported0 != value)
+                    {
+                        _documents_error_translation_languageIsNotSupported0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_languageIsNotSupported)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_pdfEncrypted
+            {
+                get => _documents_error_translation_pdfEncrypted0;
+                set
+                {
+                    if (_documents_error_translation_pdfEncrypted0 != value)
+                    {
+                        _documents_error_translation_pdfEncrypted0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_pdfEncrypted)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_teamResourceExhausted
+            {
+                get => _documents_error_translation_teamResourceExhausted0;
+                set
+                {
+                    if (_documents_error_translation_teamResourceExhausted0 != value)
+                    {
+                        _documents_error_translation_teamResourceExhausted0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_teamResourceExhausted)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_tooLargeParagraph
+            {
+                get => _documents_error_translation_tooLargeParagraph0;
+                set
+                {
+                    if (_documents_error_translation_tooLargeParagraph0 != value)
+                    {
+                        _documents_error_translation_tooLargeParagraph0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_tooLargeParagraph)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The free, pro and link variants of the too-many-characters message are separate
+            /// entries. Choosing among them happens outside this class.
+            /// </summary>
+            public string documents_error_translation_tooManyCharacters_free
+            {
+                get => _documents_error_translation_tooManyCharacters_free0;
+                set
+                {
+                    if (_documents_error_translation_tooManyCharacters_free0 != value)
+                    {
+                        _documents_error_translation_tooManyCharacters_free0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_tooManyCharacters_free)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_tooManyCharacters_link
+            {
+                get => _documents_error_translation_tooManyCharacters_link0;
+                set
+                {
+                    if (_documents_error_translation_tooManyCharacters_link0 != value)
+                    {
+                        _documents_error_translation_tooManyCharacters_link0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_tooManyCharacters_link)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_tooManyCharacters_pro
+            {
+                get => _documents_error_translation_tooManyCharacters_pro0;
+                set
+                {
+                    if (_documents_error_translation_tooManyCharacters_pro0 != value)
+                    {
+                        _documents_error_translation_tooManyCharacters_pro0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_tooManyCharacters_pro)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_tooManyErrorsInDocument
+            {
+                get => _documents_error_translation_tooManyErrorsInDocument0;
+                set
+                {
+                    if (_documents_error_translation_tooManyErrorsInDocument0 != value)
+                    {
+                        _documents_error_translation_tooManyErrorsInDocument0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_tooManyErrorsInDocument)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_unsupportedEncoding
+            {
+                get => _documents_error_translation_unsupportedEncoding0;
+                set
+                {
+                    if (_documents_error_translation_unsupportedEncoding0 != value)
+                    {
+                        _documents_error_translation_unsupportedEncoding0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_unsupportedEncoding)));
+                    }
+                }
+            }
+
+            public string documents_error_translation_xliffIssue
+            {
+                get => _documents_error_translation_xliffIssue0;
+                set
+                {
+                    if (_documents_error_translation_xliffIssue0 != value)
+                    {
+                        _documents_error_translation_xliffIssue0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_error_translation_xliffIssue)));
+                    }
+                }
+            }
+
+            public string documents_languageSelection_detectedLanguage
+            {
+                get => _documents_languageSelection_detectedLanguage0;
+                set
+                {
+                    if (_documents_languageSelection_detectedLanguage0 != value)
+                    {
+                        _documents_languageSelection_detectedLanguage0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_languageSelection_detectedLanguage)));
+                    }
+                }
+            }
+
+            public string documents_languageSelection_from
+            {
+                get => _documents_languageSelection_from0;
+                set
+                {
+                    if (_documents_languageSelection_from0 != value)
+                    {
+                        _documents_languageSelection_from0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_languageSelection_from)));
+                    }
+                }
+            }
+
+            public string documents_languageSelection_translateFrom
+            {
+                get => _documents_languageSelection_translateFrom0;
+                set
+                {
+                    if (_documents_languageSelection_translateFrom0 != value)
+                    {
+                        _documents_languageSelection_translateFrom0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_languageSelection_translateFrom)));
+                    }
+                }
+            }
+
+            public string documents_languageSelection_translateTo
+            {
+                get => _documents_languageSelection_translateTo0;
+                set
+                {
+                    if (_documents_languageSelection_translateTo0 != value)
+                    {
+                        _documents_languageSelection_translateTo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_languageSelection_translateTo)));
+                    }
+                }
+            }
+
+            public string documents_startTranslation_button
+            {
+                get => _documents_startTranslation_button0;
+                set
+                {
+                    if (_documents_startTranslation_button0 != value)
+                    {
+                        _documents_startTranslation_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documents_startTranslation_button)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_includeMultipleUploads
+            {
+                get => _documentTranslationMigration_includeMultipleUploads0;
+                set
+                {
+                    if (_documentTranslationMigration_includeMultipleUploads0 != value)
+                    {
+                        _documentTranslationMigration_includeMultipleUploads0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_includeMultipleUploads)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The property name is used exactly as written. Since the event uses nameof, any
+            /// binding path in a view must match this spelling character for character, or it will
+            /// never receive updates.
+            /// </summary>
+            public string documentTranslationMigration_multipeUploadNotSupported
+            {
+                get => _documentTranslationMigration_multipeUploadNotSupported0;
+                set
+                {
+                    if (_documentTranslationMigration_multipeUploadNotSupported0 != value)
+                    {
+                        _documentTranslationMigration_multipeUploadNotSupported0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_multipeUploadNotSupported)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_notIncludeMultipleUploads
+            {
+                get => _documentTranslationMigration_notIncludeMultipleUploads0;
+                set
+                {
+                    if (_documentTranslationMigration_notIncludeMultipleUploads0 != value)
+                    {
+                        _documentTranslationMigration_notIncludeMultipleUploads0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_notIncludeMultipleUploads)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_switchOldAndNew
+            {
+                get => _documentTranslationMigration_switchOldAndNew0;
+                set
+                {
+                    if (_documentTranslationMigration_switchOldAndNew0 != value)
+                    {
+                        _documentTranslationMigration_switchOldAndNew0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_switchOldAndNew)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_switchToNew
+            {
+                get => _documentTranslationMigration_switchToNew0;
+                set
+                {
+                    if (_documentTranslationMigration_switchToNew0 != value)
+                    {
+                        _documentTranslationMigration_switchToNew0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_switchToNew)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_switchToOld
+            {
+                get => _documentTranslationMigration_switchToOld0;
+                set
+                {
+                    if (_documentTranslationMigration_switchToOld0 != value)
+                    {
+                        _documentTranslationMigration_switchToOld0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_switchToOld)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_useNew
+            {
+                get => _documentTranslationMigration_useNew0;
+                set
+                {
+                    if (_documentTranslationMigration_useNew0 != value)
+                    {
+                        _documentTranslationMigration_useNew0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_useNew)));
+                    }
+                }
+            }
+
+            public string documentTranslationMigration_useOld
+            {
+                get => _documentTranslationMigration_useOld0;
+                set
+                {
+                    if (_documentTranslationMigration_useOld0 != value)
+                    {
+                        _documentTranslationMigration_useOld0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(documentTranslationMigration_useOld)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Short names such as this one go through the same setter logic. The event carries the
+            /// name "done", so a view binding must use that exact path.
+            /// </summary>
+            public string done
+            {
+                get => _done0;
+                set
+                {
+                    if (_done0 != value)
+                    {
+                        _done0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(done)));
+                    }
+                }
+            }
+
+            public string download_failed
+            {
+                get => _download_failed0;
+                set
+                {
+                    if (_download_failed0 != value)
+                    {
+                        _download_failed0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_failed)));
+                    }
+                }
+            }
+
+            public string download_file_failed
+            {
+                get => _download_file_failed0;
+                set
+                {
+                    if (_download_file_failed0 != value)
+                    {
+                        _download_file_failed0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_file_failed)));
+                    }
+                }
+            }
+
+            public string download_file_finished
+            {
+                get => _download_file_finished0;
+                set
+                {
+                    if (_download_file_finished0 != value)
+                    {
+                        _download_file_finished0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_file_finished)));
+                    }
+                }
+            }
+
+            public string download_finished
+            {
+                get => _download_finished0;
+                set
+                {
+                    if (_download_finished0 != value)
+                    {
+                        _download_finished0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_finished)));
+                    }
+                }
+            }
+
+            public string download_show
+            {
+                get => _download_show0;
+                set
+                {
+                    if (_download_show0 != value)
+                    {
+                        _download_show0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_show)));
+                    }
+                }
+            }
+
+            public string download_started
+            {
+                get => _download_started0;
+                set
+                {
+                    if (_download_started0 != value)
+                    {
+                        _download_started0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(download_started)));
+                    }
+                }
+            }
+
+            public string error_browser_load
+            {
+                get => _error_browser_load0;
+                set
+                {
+                    if (_error_browser_load0 != value)
+                    {
+                        _error_browser_load0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_browser_load)));
+                    }
+                }
+            }
+
+            public string error_system_text
+            {
+                get => _error_system_text0;
+                set
+                {
+                    if (_error_system_text0 != value)
+                    {
+                        _error_system_text0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_system_text)));
+                    }
+                }
+            }
+
+            public string error_system_title
+            {
+                get => _error_system_title0;
+                set
+                {
+                    if (_error_system_title0 != value)
+                    {
+                        _error_system_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_system_title)));
+                    }
+                }
+            }
+
+            public string error_title
+            {
+                get => _error_title0;
+                set
+                {
+                    if (_error_title0 != value)
+                    {
+                        _error_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Property order follows no alphabetical rule here, so position carries no meaning.
+            /// Lookups and bindings go by name only.
+            /// </summary>
+            public string error_browser_load_signUp
+            {
+                get => _error_browser_load_signUp0;
+                set
+                {
+                    if (_error_browser_load_signUp0 != value)
+                    {
+                        _error_browser_load_signUp0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_browser_load_signUp)));
+                    }
+                }
+            }
+
+            public string error_file_too_large_for_free_user
+            {
+                get => _error_file_too_large_for_free_user0;
+                set
+                {
+                    if (_error_file_too_large_for_free_user0 != value)
+                    {
+                        _error_file_too_large_for_free_user0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_file_too_large_for_free_user)));
+                    }
+                }
+            }
+
+            public string error_repair_failed_prompt_content
+            {
+                get => _error_repair_failed_prompt_content0;
+                set
+                {
+                    if (_error_repair_failed_prompt_content0 != value)
+                    {
+                        _error_repair_failed_prompt_content0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_failed_prompt_content)));
+                    }
+                }
+            }
+
+            public string error_repair_failed_prompt_content_generic
+            {
+                get => _error_repair_failed_prompt_content_generic0;
+                set
+                {
+                    if (_error_repair_failed_prompt_content_generic0 != value)
+                    {
+                        _error_repair_failed_prompt_content_generic0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_failed_prompt_content_generic)));
+                    }
+                }
+            }
+
+            public string error_repair_failed_prompt_title
+            {
+                get => _error_repair_failed_prompt_title0;
+                set
+                {
+                    if (_error_repair_failed_prompt_title0 != value)
+                    {
+                        _error_repair_failed_prompt_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_failed_prompt_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The with-progress and without-progress prompt texts are distinct properties. Any
+            /// placeholder inside them is filled by the caller, because this class only stores and
+            /// announces the raw string.
+            /// </summary>
+            public string error_repair_prompt_content_withoutProgress
+            {
+                get => _error_repair_prompt_content_withoutProgress0;
+                set
+                {
+                    if (_error_repair_prompt_content_withoutProgress0 != value)
+                    {
+                        _error_repair_prompt_content_withoutProgress0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_prompt_content_withoutProgress)));
+                    }
+                }
+            }
+
+            public string error_repair_prompt_content_withProgress
+            {
+                get => _error_repair_prompt_content_withProgress0;
+                set
+                {
+                    if (_error_repair_prompt_content_withProgress0 != value)
+                    {
+                        _error_repair_prompt_content_withProgress0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_prompt_content_withProgress)));
+                    }
+                }
+            }
+
+            public string error_repair_prompt_title
+            {
+                get => _error_repair_prompt_title0;
+                set
+                {
+                    if (_error_repair_prompt_title0 != value)
+                    {
+                        _error_repair_prompt_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(error_repair_prompt_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Any pluralisation markers inside this text are stored untouched. The setter does no
+            /// formatting or validation, and neither does any other setter in this class.
+            /// </summary>
+            public string example_pluralisation
+            {
+                get => _example_pluralisation0;
+                set
+                {
+                    if (_example_pluralisation0 != value)
+                    {
+                        _example_pluralisation0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(example_pluralisation)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Unlike most export texts, this one is raised as its own event. A dialog showing both
+            /// the title and the error must listen for both names to stay current after a language
+            /// switch.
+            /// </summary>
+            public string exportLogFiles_error
+            {
+                get => _exportLogFiles_error0;
+                set
+                {
+                    if (_exportLogFiles_error0 != value)
+                    {
+                        _exportLogFiles_error0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(exportLogFiles_error)));
+                    }
+                }
+            }
+
+            public string exportLogFiles_openFolder
+            {
+                get => _exportLogFiles_openFolder0;
+                set
+                {
+                    if (_exportLogFiles_openFolder0 != value)
+                    {
+                        _exportLogFiles_openFolder0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(exportLogFiles_openFolder)));
+                    }
+                }
+            }
+
+            public string exportLogFiles_successful
+            {
+                get => _exportLogFiles_successful0;
+                set
+                {
+                    if (_exportLogFiles_successful0 != value)
+                    {
+                        _exportLogFiles_successful0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(exportLogFiles_successful)));
+                    }
+                }
+            }
+
+            public string exportLogFiles_title
+            {
+                get => _exportLogFiles_title0;
+                set
+                {
+                    if (_exportLogFiles_title0 != value)
+                    {
+                        _exportLogFiles_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(exportLogFiles_title)));
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is the last property of the class, and it follows the same contract: an
+            /// unchanged value raises nothing, and a changed value raises exactly one event
+            /// carrying this name.
+            /// </summary>
+            public string favorites_free_user_hint_description
+            {
+                get => _favorites_free_user_hint_description0;
+                set
+                {
+                    if (_favorites_free_user_hint_description0 != value)
+                    {
+                        _favorites_free_user_hint_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(favorites_free_user_hint_description)));
+                    }
+                }
+            }
+        }
+    }
+}

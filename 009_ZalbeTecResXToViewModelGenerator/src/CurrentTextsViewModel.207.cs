@@ -1,0 +1,918 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+	{
+		private partial class svTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+		{
+
+			/// <summary>
+			/// Each backing field starts as null, so every getter returns null until its text is
+			/// assigned for the first time. Each field is read by exactly one property and written
+			/// only by that property's setter, so the field and its property must be renamed
+			/// together.
+			/// </summary>
+			string _speech_documents_onboarding_close0;
+			string _speech_documents_openFile0;
+			string _speech_documents_options0;
+			string _speech_documents_removePendingFile0;
+			string _speech_documents_retryFile0;
+			string _speech_involuntary_logout_close_banner0;
+			string _speech_menuBar_appMenu0;
+			string _speech_promotion_banner_close_button0;
+			string _speech_titlebar_accountinitials_button0;
+			string _suggestedLanguages0;
+			string _survey_desktop_baloon_button0;
+			string _survey_desktop_baloon_description0;
+			string _tabPromotion_dataSecurity0;
+			string _tabPromotion_freeVersion0;
+			string _tabPromotion_useFreeTranslator0;
+			string _tabPromotion_useWrite0;
+			string _terrabytes_abbreviation0;
+			string _timespan_day_more0;
+			string _timespan_day_one0;
+			string _timespan_hour_more0;
+			string _timespan_hour_one0;
+			string _timespan_justNow0;
+			string _timespan_minute_more0;
+			string _timespan_minute_one0;
+			string _timespan_week_more0;
+			string _timespan_week_one0;
+			string _titlebar_badge_tooltip_free_bold0;
+			string _titlebar_badge_tooltip_free_default0;
+			string _titlebar_badge_tooltip_pro0;
+			string _translationHistory_activate0;
+			string _translationHistory_clear0;
+			string _translationHistory_clear_question0;
+			string _translationHistory_disabled_title0;
+			string _translationHistory_empty_description0;
+			string _translationHistory_empty_title0;
+			string _translationHistory_entry_text_length0;
+			string _translationHistory_footer_short0;
+			string _translationHistory_footer_tooltip0;
+			string _translationHistory_footer_try0;
+			string _translationHistory_into0;
+			string _translationHistory_optIn_description_line10;
+			string _translationHistory_optIn_description_line1_bold0;
+			string _translationHistory_optIn_description_line20;
+			string _translationHistory_optIn_description_line2_bold0;
+			string _translationHistory_optIn_description_line30;
+			string _translationHistory_optIn_description_line3_bold0;
+			string _translationHistory_optIn_disable0;
+			string _translationHistory_optIn_enable0;
+			string _translationHistory_optIn_knowMore0;
+			string _translationHistory_optIn_question0;
+			string _translationHistory_optIn_title0;
+			string _try_deepl_pro0;
+			string _try_deepl_pro_button_text0;
+			string _try_pro_short0;
+			string _try_deepl_pro_short0;
+			string _try_pro_for_free0;
+			string _try_pro_for_free_short0;
+			string _upgrade_to_translate_larger_files0;
+			string _username0;
+			string _webview_button_copy0;
+			string _windows_admin0;
+			string _windows_languageSettings0;
+			/// <summary>
+			/// Each text is a property with a public getter and setter and no other logic. Setting
+			/// a different value stores it and notifies listeners, and setting an equal value does
+			/// nothing. A new text needs its own field, a property in this same shape, and its own
+			/// name inside nameof.
+			/// </summary>
+			public string speech_documents_onboarding_close
+			{
+				get => _speech_documents_onboarding_close0;
+				set
+				{
+					// The string != operator compares by value, not by reference, so assigning
+					// text equal to the current text raises no PropertyChanged and bound screens
+					// do not redraw. Null and the empty string count as different, so switching
+					// between them does raise the event. Every setter below follows this same
+					// rule.
+					if (_speech_documents_onboarding_close0 != value)
+					{
+						// The field is written before the event is raised, so a handler that reads
+						// the property back inside its callback already sees the new text.
+						// Swapping these two lines would hand listeners the old value.
+						_speech_documents_onboarding_close0 = value;
+						// The ?. reads the delegate once, so having no subscribers is a no-op, and
+						// a handler removed between the check and the call does not cause a null
+						// dereference. nameof keeps the reported name tied to the property, so
+						// renaming the property also renames the event argument. If the name in
+						// the event did not match the property, bindings would silently stop
+						// updating. The event is raised on whatever thread runs the setter, and
+						// nothing here locks or marshals the call.
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
+					}
+				}
+			}
+
+			public string speech_documents_openFile
+			{
+				get => _speech_documents_openFile0;
+				set
+				{
+					if (_speech_documents_openFile0 != value)
+					{
+						_speech_documents_openFile0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_openFile)));
+					}
+				}
+			}
+
+			public string speech_documents_options
+			{
+				get => _speech_documents_options0;
+				set
+				{
+					if (_speech_documents_options0 != value)
+					{
+						_speech_documents_options0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_options)));
+					}
+				}
+			}
+
+			public string speech_documents_removePendingFile
+			{
+				get => _speech_documents_removePendingFile0;
+				set
+				{
+					if (_speech_documents_removePendingFile0 != value)
+					{
+						_speech_documents_removePendingFile0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
+					}
+				}
+			}
+
+			public string speech_documents_retryFile
+			{
+				get => _speech_documents_retryFile0;
+				set
+				{
+					if (_speech_documents_retryFile0 != value)
+					{
+						_speech_documents_retryFile0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
+					}
+				}
+			}
+
+			public string speech_involuntary_logout_close_banner
+			{
+				get => _speech_involuntary_logout_close_banner0;
+				set
+				{
+					if (_speech_involuntary_logout_close_banner0 != value)
+					{
+						_speech_involuntary_logout_close_banner0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
+					}
+				}
+			}
+
+			public string speech_menuBar_appMenu
+			{
+				get => _speech_menuBar_appMenu0;
+				set
+				{
+					if (_speech_menuBar_appMenu0 != value)
+					{
+						_speech_menuBar_appMenu0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
+					}
+				}
+			}
+
+			public string speech_promotion_banner_close_button
+			{
+				get => _speech_promotion_banner_close_button0;
+				set
+				{
+					if (_speech_promotion_banner_close_button0 != value)
+					{
+						_speech_promotion_banner_close_button0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
+					}
+				}
+			}
+
+			public string speech_titlebar_accountinitials_button
+			{
+				get => _speech_titlebar_accountinitials_button0;
+				set
+				{
+					if (_speech_titlebar_accountinitials_button0 != value)
+					{
+						_speech_titlebar_accountinitials_button0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
+					}
+				}
+			}
+
+			public string suggestedLanguages
+			{
+				get => _suggestedLanguages0;
+				set
+				{
+					if (_suggestedLanguages0 != value)
+					{
+						_suggestedLanguages0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(suggestedLanguages)));
+					}
+				}
+			}
+
+			public string survey_desktop_baloon_button
+			{
+				get => _survey_desktop_baloon_button0;
+				set
+				{
+					if (_survey_desktop_baloon_button0 != value)
+					{
+						_survey_desktop_baloon_button0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
+					}
+				}
+			}
+
+			public string survey_desktop_baloon_description
+			{
+				get => _survey_desktop_baloon_description0;
+				set
+				{
+					if (_survey_desktop_baloon_description0 != value)
+					{
+						_survey_desktop_baloon_description0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
+					}
+				}
+			}
+
+			public string tabPromotion_dataSecurity
+			{
+				get => _tabPromotion_dataSecurity0;
+				set
+				{
+					if (_tabPromotion_dataSecurity0 != value)
+					{
+						_tabPromotion_dataSecurity0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
+					}
+				}
+			}
+
+			public string tabPromotion_freeVersion
+			{
+				get => _tabPromotion_freeVersion0;
+				set
+				{
+					if (_tabPromotion_freeVersion0 != value)
+					{
+						_tabPromotion_freeVersion0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
+					}
+				}
+			}
+
+			public string tabPromotion_useFreeTranslator
+			{
+				get => _tabPromotion_useFreeTranslator0;
+				set
+				{
+					if (_tabPromotion_useFreeTranslator0 != value)
+					{
+						_tabPromotion_useFreeTranslator0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
+					}
+				}
+			}
+
+			public string tabPromotion_useWrite
+			{
+				get => _tabPromotion_useWrite0;
+				set
+				{
+					if (_tabPromotion_useWrite0 != value)
+					{
+						_tabPromotion_useWrite0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
+					}
+				}
+			}
+
+			public string terrabytes_abbreviation
+			{
+				get => _terrabytes_abbreviation0;
+				set
+				{
+					if (_terrabytes_abbreviation0 != value)
+					{
+						_terrabytes_abbreviation0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
+					}
+				}
+			}
+
+			/// <summary>
+			/// The "_one" and "_more" texts form pairs, one pair for each time unit. Each member of
+			/// a pair is set and notified on its own, so a screen may briefly show the new text for
+			/// one and the old text for the other until both have been assigned.
+			/// </summary>
+			public string timespan_day_more
+			{
+				get => _timespan_day_more0;
+				set
+				{
+					if (_timespan_day_more0 != value)
+					{
+						_timespan_day_more0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_more)));
+					}
+				}
+			}
+
+			public string timespan_day_one
+			{
+				get => _timespan_day_one0;
+				set
+				{
+					if (_timespan_day_one0 != value)
+					{
+						_timespan_day_one0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_one)));
+					}
+				}
+			}
+
+			public string timespan_hour_more
+			{
+				get => _timespan_hour_more0;
+				set
+				{
+					if (_timespan_hour_more0 != value)
+					{
+						_timespan_hour_more0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_more)));
+					}
+				}
+			}
+
+			public string timespan_hour_one
+			{
+				get => _timespan_hour_one0;
+				set
+				{
+					if (_timespan_hour_one0 != value)
+					{
+						_timespan_hour_one0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_one)));
+					}
+				}
+			}
+
+			public string timespan_justNow
+			{
+				get => _timespan_justNow0;
+				set
+				{
+					if (_timespan_justNow0 != value)
+					{
+						_timespan_justNow0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_justNow)));
+					}
+				}
+			}
+
+			public string timespan_minute_more
+			{
+				get => _timespan_minute_more0;
+				set
+				{
+					if (_timespan_minute_more0 != value)
+					{
+						_timespan_minute_more0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_more)));
+					}
+				}
+			}
+
+			public string timespan_minute_one
+			{
+				get => _timespan_minute_one0;
+				set
+				{
+					if (_timespan_minute_one0 != value)
+					{
+						_timespan_minute_one0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_one)));
+					}
+				}
+			}
+
+			public string timespan_week_more
+			{
+				get => _timespan_week_more0;
+				set
+				{
+					if (_timespan_week_more0 != value)
+					{
+						_timespan_week_more0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_more)));
+					}
+				}
+			}
+
+			public string timespan_week_one
+			{
+				get => _timespan_week_one0;
+				set
+				{
+					if (_timespan_week_one0 != value)
+					{
+						_timespan_week_one0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_one)));
+					}
+				}
+			}
+
+			public string titlebar_badge_tooltip_free_bold
+			{
+				get => _titlebar_badge_tooltip_free_bold0;
+				set
+				{
+					if (_titlebar_badge_tooltip_free_bold0 != value)
+					{
+						_titlebar_badge_tooltip_free_bold0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
+					}
+				}
+			}
+
+			public string titlebar_badge_tooltip_free_default
+			{
+				get => _titlebar_badge_tooltip_free_default0;
+				set
+				{
+					if (_titlebar_badge_tooltip_free_default0 != value)
+					{
+						_titlebar_badge_tooltip_free_default0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
+					}
+				}
+			}
+
+			public string titlebar_badge_tooltip_pro
+			{
+				get => _titlebar_badge_tooltip_pro0;
+				set
+				{
+					if (_titlebar_badge_tooltip_pro0 != value)
+					{
+						_titlebar_badge_tooltip_pro0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
+					}
+				}
+			}
+
+			public string translationHistory_activate
+			{
+				get => _translationHistory_activate0;
+				set
+				{
+					if (_translationHistory_activate0 != value)
+					{
+						_translationHistory_activate0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_activate)));
+					}
+				}
+			}
+
+			public string translationHistory_clear
+			{
+				get => _translationHistory_clear0;
+				set
+				{
+					if (_translationHistory_clear0 != value)
+					{
+						_translationHistory_clear0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear)));
+					}
+				}
+			}
+
+			public string translationHistory_clear_question
+			{
+				get => _translationHistory_clear_question0;
+				set
+				{
+					if (_translationHistory_clear_question0 != value)
+					{
+						_translationHistory_clear_question0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
+					}
+				}
+			}
+
+			public string translationHistory_disabled_title
+			{
+				get => _translationHistory_disabled_title0;
+				set
+				{
+					if (_translationHistory_disabled_title0 != value)
+					{
+						_translationHistory_disabled_title0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
+					}
+				}
+			}
+
+			public string translationHistory_empty_description
+			{
+				get => _translationHistory_empty_description0;
+				set
+				{
+					if (_translationHistory_empty_description0 != value)
+					{
+						_translationHistory_empty_description0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
+					}
+				}
+			}
+
+			public string translationHistory_empty_title
+			{
+				get => _translationHistory_empty_title0;
+				set
+				{
+					if (_translationHistory_empty_title0 != value)
+					{
+						_translationHistory_empty_title0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
+					}
+				}
+			}
+
+			public string translationHistory_entry_text_length
+			{
+				get => _translationHistory_entry_text_length0;
+				set
+				{
+					if (_translationHistory_entry_text_length0 != value)
+					{
+						_translationHistory_entry_text_length0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
+					}
+				}
+			}
+
+			public string translationHistory_footer_short
+			{
+				get => _translationHistory_footer_short0;
+				set
+				{
+					if (_translationHistory_footer_short0 != value)
+					{
+						_translationHistory_footer_short0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
+					}
+				}
+			}
+
+			public string translationHistory_footer_tooltip
+			{
+				get => _translationHistory_footer_tooltip0;
+				set
+				{
+					if (_translationHistory_footer_tooltip0 != value)
+					{
+						_translationHistory_footer_tooltip0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
+					}
+				}
+			}
+
+			public string translationHistory_footer_try
+			{
+				get => _translationHistory_footer_try0;
+				set
+				{
+					if (_translationHistory_footer_try0 != value)
+					{
+						_translationHistory_footer_try0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
+					}
+				}
+			}
+
+			public string translationHistory_into
+			{
+				get => _translationHistory_into0;
+				set
+				{
+					if (_translationHistory_into0 != value)
+					{
+						_translationHistory_into0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_into)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line1
+			{
+				get => _translationHistory_optIn_description_line10;
+				set
+				{
+					if (_translationHistory_optIn_description_line10 != value)
+					{
+						_translationHistory_optIn_description_line10 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line1_bold
+			{
+				get => _translationHistory_optIn_description_line1_bold0;
+				set
+				{
+					if (_translationHistory_optIn_description_line1_bold0 != value)
+					{
+						_translationHistory_optIn_description_line1_bold0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line2
+			{
+				get => _translationHistory_optIn_description_line20;
+				set
+				{
+					if (_translationHistory_optIn_description_line20 != value)
+					{
+						_translationHistory_optIn_description_line20 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line2_bold
+			{
+				get => _translationHistory_optIn_description_line2_bold0;
+				set
+				{
+					if (_translationHistory_optIn_description_line2_bold0 != value)
+					{
+						_translationHistory_optIn_description_line2_bold0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line3
+			{
+				get => _translationHistory_optIn_description_line30;
+				set
+				{
+					if (_translationHistory_optIn_description_line30 != value)
+					{
+						_translationHistory_optIn_description_line30 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_description_line3_bold
+			{
+				get => _translationHistory_optIn_description_line3_bold0;
+				set
+				{
+					if (_translationHistory_optIn_description_line3_bold0 != value)
+					{
+						_translationHistory_optIn_description_line3_bold0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_disable
+			{
+				get => _translationHistory_optIn_disable0;
+				set
+				{
+					if (_translationHistory_optIn_disable0 != value)
+					{
+						_translationHistory_optIn_disable0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_enable
+			{
+				get => _translationHistory_optIn_enable0;
+				set
+				{
+					if (_translationHistory_optIn_enable0 != value)
+					{
+						_translationHistory_optIn_enable0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_knowMore
+			{
+				get => _translationHistory_optIn_knowMore0;
+				set
+				{
+					if (_translationHistory_optIn_knowMore0 != value)
+					{
+						_translationHistory_optIn_knowMore0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_question
+			{
+				get => _translationHistory_optIn_question0;
+				set
+				{
+					if (_translationHistory_optIn_question0 != value)
+					{
+						_translationHistory_optIn_question0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
+					}
+				}
+			}
+
+			public string translationHistory_optIn_title
+			{
+				get => _translationHistory_optIn_title0;
+				set
+				{
+					if (_translationHistory_optIn_title0 != value)
+					{
+						_translationHistory_optIn_title0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
+					}
+				}
+			}
+
+			public string try_deepl_pro
+			{
+				get => _try_deepl_pro0;
+				set
+				{
+					if (_try_deepl_pro0 != value)
+					{
+						_try_deepl_pro0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro)));
+					}
+				}
+			}
+
+			public string try_deepl_pro_button_text
+			{
+				get => _try_deepl_pro_button_text0;
+				set
+				{
+					if (_try_deepl_pro_button_text0 != value)
+					{
+						_try_deepl_pro_button_text0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
+					}
+				}
+			}
+
+			public string try_pro_short
+			{
+				get => _try_pro_short0;
+				set
+				{
+					if (_try_pro_short0 != value)
+					{
+						_try_pro_short0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_short)));
+					}
+				}
+			}
+
+			public string try_deepl_pro_short
+			{
+				get => _try_deepl_pro_short0;
+				set
+				{
+					if (_try_deepl_pro_short0 != value)
+					{
+						_try_deepl_pro_short0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
+					}
+				}
+			}
+
+			public string try_pro_for_free
+			{
+				get => _try_pro_for_free0;
+				set
+				{
+					if (_try_pro_for_free0 != value)
+					{
+						_try_pro_for_free0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free)));
+					}
+				}
+			}
+
+			public string try_pro_for_free_short
+			{
+				get => _try_pro_for_free_short0;
+				set
+				{
+					if (_try_pro_for_free_short0 != value)
+					{
+						_try_pro_for_free_short0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
+					}
+				}
+			}
+
+			public string upgrade_to_translate_larger_files
+			{
+				get => _upgrade_to_translate_larger_files0;
+				set
+				{
+					if (_upgrade_to_translate_larger_files0 != value)
+					{
+						_upgrade_to_translate_larger_files0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
+					}
+				}
+			}
+
+			public string username
+			{
+				get => _username0;
+				set
+				{
+					if (_username0 != value)
+					{
+						_username0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(username)));
+					}
+				}
+			}
+
+			public string webview_button_copy
+			{
+				get => _webview_button_copy0;
+				set
+				{
+					if (_webview_button_copy0 != value)
+					{
+						_webview_button_copy0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(webview_button_copy)));
+					}
+				}
+			}
+
+			public string windows_admin
+			{
+				get => _windows_admin0;
+				set
+				{
+					if (_windows_admin0 != value)
+					{
+						_windows_admin0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_admin)));
+					}
+				}
+			}
+
+			public string windows_languageSettings
+			{
+				get => _windows_languageSettings0;
+				set
+				{
+					if (_windows_languageSettings0 != value)
+					{
+						_windows_languageSettings0 = value;
+						PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_languageSettings)));
+					}
+				}
+			}
+
+			/// <summary>
+			/// This returns the same instance, not a copy. Writes made through the settable view go
+			/// through the same setters, so they raise PropertyChanged on the object that screens
+			/// are already bound to.
+			/// </summary>
+			public ISettableTextsViewModel AsSettable() => this;
+		}
+	}
+}

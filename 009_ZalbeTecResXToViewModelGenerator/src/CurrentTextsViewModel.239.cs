@@ -1,0 +1,1368 @@
+namespace ZalbeTec.ResXToViewModelGenerator;
+
+public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, System.ComponentModel.INotifyPropertyChanged
+{
+    private partial class zhTextsViewModel : ITextsViewModel, System.ComponentModel.INotifyPropertyChanged, ISettableTextsViewModel
+    {
+        /// <summary>
+        /// Each text in this class follows the same shape: a private field holds the current
+        /// string, the getter returns it unchanged, and the setter stores a new string and raises
+        /// PropertyChanged with the property's own name. The getter does no lookup and no fallback.
+        /// It returns whatever was last stored, so the text changes at runtime only through this
+        /// setter. Any property added here needs all three parts, or the screen will not refresh
+        /// when that text is swapped.
+        /// </summary>
+        public string instant_viewer_copy_success
+        {
+            // Reading a text never raises an event or changes state. Bindings can read it as often
+            // as they like, including from inside a PropertyChanged handler.
+            get => _instant_viewer_copy_success0;
+            set
+            {
+                // The C# string != operator compares contents, not references. Storing an equal
+                // string that is a different instance counts as no change and raises nothing, so
+                // bound views are not told to redraw for nothing. The comparison is ordinal and
+                // case-sensitive. Setting "Ctrl" and then "CTRL" raises two events, while setting
+                // "Ctrl" twice raises only one.
+                if(_instant_viewer_copy_success0 != value)
+                {
+                    // The field is written before the event is raised. A handler that reads the
+                    // property back therefore sees the new text. If these two steps were swapped,
+                    // a listener refreshing in its handler would show the old string until some
+                    // later change.
+                    _instant_viewer_copy_success0 = value;
+                    // PropertyChanged?.Invoke reads the delegate once and calls it only when at
+                    // least one listener is attached. With no subscribers the setter still stores
+                    // the value and throws nothing. The name passed in must match the property
+                    // name exactly, because listeners match on that string. A misspelt or stale
+                    // name raises no error; the screen just keeps the old text. Handlers run
+                    // synchronously on the caller's thread, before the setter returns. If a
+                    // handler throws, the field already holds the new value. Setting that same
+                    // value again then passes nothing through the guard, so the notification is
+                    // not retried.
+                    PropertyChanged?.Invoke(this, new("instant_viewer_copy_success"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The guard, the store-then-notify order and the name match described for the first text
+        /// apply unchanged to this and every later property.
+        /// </summary>
+        public string instant_viewer_description
+        {
+            get => _instant_viewer_description0;
+            set
+            {
+                if(_instant_viewer_description0 != value)
+                {
+                    _instant_viewer_description0 = value;
+                    // The event name is the literal "instant_viewer_description", matching the
+                    // property. Renaming the property without this string breaks refresh for this
+                    // text alone.
+                    PropertyChanged?.Invoke(this, new("instant_viewer_description"));
+                }
+            }
+        }
+
+        public string instant_viewer_insert
+        {
+            get => _instant_viewer_insert0;
+            set
+            {
+                if(_instant_viewer_insert0 != value)
+                {
+                    _instant_viewer_insert0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_insert"));
+                }
+            }
+        }
+
+        public string instant_viewer_insert_failed
+        {
+            get => _instant_viewer_insert_failed0;
+            set
+            {
+                if(_instant_viewer_insert_failed0 != value)
+                {
+                    _instant_viewer_insert_failed0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_insert_failed"));
+                }
+            }
+        }
+
+        public string instant_viewer_onboarding_change_settings
+        {
+            get => _instant_viewer_onboarding_change_settings0;
+            set
+            {
+                if(_instant_viewer_onboarding_change_settings0 != value)
+                {
+                    _instant_viewer_onboarding_change_settings0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_onboarding_change_settings"));
+                }
+            }
+        }
+
+        public string instant_viewer_onboarding_change_settings_description
+        {
+            get => _instant_viewer_onboarding_change_settings_description0;
+            set
+            {
+                if(_instant_viewer_onboarding_change_settings_description0 != value)
+                {
+                    _instant_viewer_onboarding_change_settings_description0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_onboarding_change_settings_description"));
+                }
+            }
+        }
+
+        public string instant_viewer_onboarding_description
+        {
+            get => _instant_viewer_onboarding_description0;
+            set
+            {
+                if(_instant_viewer_onboarding_description0 != value)
+                {
+                    _instant_viewer_onboarding_description0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_onboarding_description"));
+                }
+            }
+        }
+
+        public string instant_viewer_onboarding_example
+        {
+            get => _instant_viewer_onboarding_example0;
+            set
+            {
+                if(_instant_viewer_onboarding_example0 != value)
+                {
+                    _instant_viewer_onboarding_example0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_onboarding_example"));
+                }
+            }
+        }
+
+        public string instant_viewer_tooltip
+        {
+            get => _instant_viewer_tooltip0;
+            set
+            {
+                if(_instant_viewer_tooltip0 != value)
+                {
+                    _instant_viewer_tooltip0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_tooltip"));
+                }
+            }
+        }
+
+        public string instant_viewer_translate_error
+        {
+            get => _instant_viewer_translate_error0;
+            set
+            {
+                if(_instant_viewer_translate_error0 != value)
+                {
+                    _instant_viewer_translate_error0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_translate_error"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// This text and instant_viewer_translate_limit_free below are separate properties with
+        /// separate fields and events. Changing one never raises the other's notification.
+        /// </summary>
+        public string instant_viewer_translate_limit
+        {
+            get => _instant_viewer_translate_limit0;
+            set
+            {
+                if(_instant_viewer_translate_limit0 != value)
+                {
+                    _instant_viewer_translate_limit0 = value;
+                    // Only listeners keyed to "instant_viewer_translate_limit" are notified here.
+                    // A view showing both limit texts refreshes each one independently.
+                    PropertyChanged?.Invoke(this, new("instant_viewer_translate_limit"));
+                }
+            }
+        }
+
+        public string instant_viewer_translate_limit_free
+        {
+            get => _instant_viewer_translate_limit_free0;
+            set
+            {
+                if(_instant_viewer_translate_limit_free0 != value)
+                {
+                    _instant_viewer_translate_limit_free0 = value;
+                    PropertyChanged?.Invoke(this, new("instant_viewer_translate_limit_free"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The four key_ texts (ctrl, alt, shift, win) are independent strings. Each has its own
+        /// event, so swapping one key name refreshes only the bindings on that name.
+        /// </summary>
+        public string key_ctrl
+        {
+            get => _key_ctrl0;
+            set
+            {
+                if(_key_ctrl0 != value)
+                {
+                    _key_ctrl0 = value;
+                    // Listeners see "key_ctrl" here, matching the property. Comparing with !=
+                    // means that assigning a string with the same characters to the key name again
+                    // is silent.
+                    PropertyChanged?.Invoke(this, new("key_ctrl"));
+                }
+            }
+        }
+
+        public string key_alt
+        {
+            get => _key_alt0;
+            set
+            {
+                if(_key_alt0 != value)
+                {
+                    _key_alt0 = value;
+                    PropertyChanged?.Invoke(this, new("key_alt"));
+                }
+            }
+        }
+
+        public string key_shift
+        {
+            get => _key_shift0;
+            set
+            {
+                if(_key_shift0 != value)
+                {
+                    _key_shift0 = value;
+                    PropertyChanged?.Invoke(this, new("key_shift"));
+                }
+            }
+        }
+
+        public string key_win
+        {
+            get => _key_win0;
+            set
+            {
+                if(_key_win0 != value)
+                {
+                    _key_win0 = value;
+                    PropertyChanged?.Invoke(this, new("key_win"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Like every text here, this is stored and returned as a plain string. The setter does not
+        /// parse, trim or check it.
+        /// </summary>
+        public string kilobytes_abbreviation
+        {
+            get => _kilobytes_abbreviation0;
+            set
+            {
+                if(_kilobytes_abbreviation0 != value)
+                {
+                    _kilobytes_abbreviation0 = value;
+                    PropertyChanged?.Invoke(this, new("kilobytes_abbreviation"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The language_name_ texts each hold one language's display name. Every one is its own
+        /// field and event, so a screen listing many languages gets one notification per name
+        /// actually changed, not one for the whole list.
+        /// </summary>
+        public string language_name_ace
+        {
+            get => _language_name_ace0;
+            set
+            {
+                if(_language_name_ace0 != value)
+                {
+                    _language_name_ace0 = value;
+                    // The event carries "language_name_ace", the full property name including its
+                    // prefix. Passing only the short code would not match any binding.
+                    PropertyChanged?.Invoke(this, new("language_name_ace"));
+                }
+            }
+        }
+
+        public string language_name_af
+        {
+            get => _language_name_af0;
+            set
+            {
+                if(_language_name_af0 != value)
+                {
+                    _language_name_af0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_af"));
+                }
+            }
+        }
+
+        public string language_name_am
+        {
+            get => _language_name_am0;
+            set
+            {
+                if(_language_name_am0 != value)
+                {
+                    _language_name_am0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_am"));
+                }
+            }
+        }
+
+        public string language_name_an
+        {
+            get => _language_name_an0;
+            set
+            {
+                if(_language_name_an0 != value)
+                {
+                    _language_name_an0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_an"));
+                }
+            }
+        }
+
+        public string language_name_ar
+        {
+            get => _language_name_ar0;
+            set
+            {
+                if(_language_name_ar0 != value)
+                {
+                    _language_name_ar0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ar"));
+                }
+            }
+        }
+
+        public string language_name_as
+        {
+            get => _language_name_as0;
+            set
+            {
+                if(_language_name_as0 != value)
+                {
+                    _language_name_as0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_as"));
+                }
+            }
+        }
+
+        public string language_name_ay
+        {
+            get => _language_name_ay0;
+            set
+            {
+                if(_language_name_ay0 != value)
+                {
+                    _language_name_ay0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ay"));
+                }
+            }
+        }
+
+        public string language_name_az
+        {
+            get => _language_name_az0;
+            set
+            {
+                if(_language_name_az0 != value)
+                {
+                    _language_name_az0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_az"));
+                }
+            }
+        }
+
+        public string language_name_ba
+        {
+            get => _language_name_ba0;
+            set
+            {
+                if(_language_name_ba0 != value)
+                {
+                    _language_name_ba0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ba"));
+                }
+            }
+        }
+
+        public string language_name_be
+        {
+            get => _language_name_be0;
+            set
+            {
+                if(_language_name_be0 != value)
+                {
+                    _language_name_be0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_be"));
+                }
+            }
+        }
+
+        public string language_name_bg
+        {
+            get => _language_name_bg0;
+            set
+            {
+                if(_language_name_bg0 != value)
+                {
+                    _language_name_bg0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bg"));
+                }
+            }
+        }
+
+        public string language_name_bho
+        {
+            get => _language_name_bho0;
+            set
+            {
+                if(_language_name_bho0 != value)
+                {
+                    _language_name_bho0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bho"));
+                }
+            }
+        }
+
+        public string language_name_bm
+        {
+            get => _language_name_bm0;
+            set
+            {
+                if(_language_name_bm0 != value)
+                {
+                    _language_name_bm0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bm"));
+                }
+            }
+        }
+
+        public string language_name_bn
+        {
+            get => _language_name_bn0;
+            set
+            {
+                if(_language_name_bn0 != value)
+                {
+                    _language_name_bn0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bn"));
+                }
+            }
+        }
+
+        public string language_name_bo
+        {
+            get => _language_name_bo0;
+            set
+            {
+                if(_language_name_bo0 != value)
+                {
+                    _language_name_bo0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bo"));
+                }
+            }
+        }
+
+        public string language_name_br
+        {
+            get => _language_name_br0;
+            set
+            {
+                if(_language_name_br0 != value)
+                {
+                    _language_name_br0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_br"));
+                }
+            }
+        }
+
+        public string language_name_bs
+        {
+            get => _language_name_bs0;
+            set
+            {
+                if(_language_name_bs0 != value)
+                {
+                    _language_name_bs0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_bs"));
+                }
+            }
+        }
+
+        public string language_name_ca
+        {
+            get => _language_name_ca0;
+            set
+            {
+                if(_language_name_ca0 != value)
+                {
+                    _language_name_ca0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ca"));
+                }
+            }
+        }
+
+        public string language_name_ceb
+        {
+            get => _language_name_ceb0;
+            set
+            {
+                if(_language_name_ceb0 != value)
+                {
+                    _language_name_ceb0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ceb"));
+                }
+            }
+        }
+
+        public string language_name_ckb
+        {
+            get => _language_name_ckb0;
+            set
+            {
+                if(_language_name_ckb0 != value)
+                {
+                    _language_name_ckb0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ckb"));
+                }
+            }
+        }
+
+        public string language_name_cs
+        {
+            get => _language_name_cs0;
+            set
+            {
+                if(_language_name_cs0 != value)
+                {
+                    _language_name_cs0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_cs"));
+                }
+            }
+        }
+
+        public string language_name_cv
+        {
+            get => _language_name_cv0;
+            set
+            {
+                if(_language_name_cv0 != value)
+                {
+                    _language_name_cv0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_cv"));
+                }
+            }
+        }
+
+        public string language_name_cy
+        {
+            get => _language_name_cy0;
+            set
+            {
+                if(_language_name_cy0 != value)
+                {
+                    _language_name_cy0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_cy"));
+                }
+            }
+        }
+
+        public string language_name_da
+        {
+            get => _language_name_da0;
+            set
+            {
+                if(_language_name_da0 != value)
+                {
+                    _language_name_da0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_da"));
+                }
+            }
+        }
+
+        public string language_name_de
+        {
+            get => _language_name_de0;
+            set
+            {
+                if(_language_name_de0 != value)
+                {
+                    _language_name_de0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_de"));
+                }
+            }
+        }
+
+        public string language_name_din
+        {
+            get => _language_name_din0;
+            set
+            {
+                if(_language_name_din0 != value)
+                {
+                    _language_name_din0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_din"));
+                }
+            }
+        }
+
+        public string language_name_ee
+        {
+            get => _language_name_ee0;
+            set
+            {
+                if(_language_name_ee0 != value)
+                {
+                    _language_name_ee0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ee"));
+                }
+            }
+        }
+
+        public string language_name_el
+        {
+            get => _language_name_el0;
+            set
+            {
+                if(_language_name_el0 != value)
+                {
+                    _language_name_el0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_el"));
+                }
+            }
+        }
+
+        public string language_name_en
+        {
+            get => _language_name_en0;
+            set
+            {
+                if(_language_name_en0 != value)
+                {
+                    _language_name_en0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_en"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// language_name_en, language_name_en_gb and language_name_en_us are three distinct texts.
+        /// Setting one does not touch or notify the other two.
+        /// </summary>
+        public string language_name_en_gb
+        {
+            get => _language_name_en_gb0;
+            set
+            {
+                if(_language_name_en_gb0 != value)
+                {
+                    _language_name_en_gb0 = value;
+                    // The string keeps the underscore form "language_name_en_gb" exactly as the
+                    // property is spelt. Listeners keyed on any other spelling would not refresh.
+                    PropertyChanged?.Invoke(this, new("language_name_en_gb"));
+                }
+            }
+        }
+
+        public string language_name_en_us
+        {
+            get => _language_name_en_us0;
+            set
+            {
+                if(_language_name_en_us0 != value)
+                {
+                    _language_name_en_us0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_en_us"));
+                }
+            }
+        }
+
+        public string language_name_eo
+        {
+            get => _language_name_eo0;
+            set
+            {
+                if(_language_name_eo0 != value)
+                {
+                    _language_name_eo0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_eo"));
+                }
+            }
+        }
+
+        public string language_name_es
+        {
+            get => _language_name_es0;
+            set
+            {
+                if(_language_name_es0 != value)
+                {
+                    _language_name_es0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_es"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// language_name_es, language_name_es_419 and language_name_es_es are separate texts, each
+        /// with its own field and notification.
+        /// </summary>
+        public string language_name_es_419
+        {
+            // Each backing field is the property name with a leading underscore and a trailing 0.
+            // For this property that gives _language_name_es_4190. A search for the field should
+            // use that full spelling rather than the property name.
+            get => _language_name_es_4190;
+            set
+            {
+                if(_language_name_es_4190 != value)
+                {
+                    _language_name_es_4190 = value;
+                    // The event name here ends in "_419", without the extra 0 carried by the field
+                    // name. Listeners match the property, not the field.
+                    PropertyChanged?.Invoke(this, new("language_name_es_419"));
+                }
+            }
+        }
+
+        public string language_name_es_es
+        {
+            get => _language_name_es_es0;
+            set
+            {
+                if(_language_name_es_es0 != value)
+                {
+                    _language_name_es_es0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_es_es"));
+                }
+            }
+        }
+
+        public string language_name_et
+        {
+            get => _language_name_et0;
+            set
+            {
+                if(_language_name_et0 != value)
+                {
+                    _language_name_et0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_et"));
+                }
+            }
+        }
+
+        public string language_name_eu
+        {
+            get => _language_name_eu0;
+            set
+            {
+                if(_language_name_eu0 != value)
+                {
+                    _language_name_eu0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_eu"));
+                }
+            }
+        }
+
+        public string language_name_fa
+        {
+            get => _language_name_fa0;
+            set
+            {
+                if(_language_name_fa0 != value)
+                {
+                    _language_name_fa0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_fa"));
+                }
+            }
+        }
+
+        public string language_name_fi
+        {
+            get => _language_name_fi0;
+            set
+            {
+                if(_language_name_fi0 != value)
+                {
+                    _language_name_fi0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_fi"));
+                }
+            }
+        }
+
+        public string language_name_fr
+        {
+            get => _language_name_fr0;
+            set
+            {
+                if(_language_name_fr0 != value)
+                {
+                    _language_name_fr0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_fr"));
+                }
+            }
+        }
+
+        public string language_name_ga
+        {
+            get => _language_name_ga0;
+            set
+            {
+                if(_language_name_ga0 != value)
+                {
+                    _language_name_ga0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ga"));
+                }
+            }
+        }
+
+        public string language_name_gd
+        {
+            get => _language_name_gd0;
+            set
+            {
+                if(_language_name_gd0 != value)
+                {
+                    _language_name_gd0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_gd"));
+                }
+            }
+        }
+
+        public string language_name_gl
+        {
+            get => _language_name_gl0;
+            set
+            {
+                if(_language_name_gl0 != value)
+                {
+                    _language_name_gl0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_gl"));
+                }
+            }
+        }
+
+        public string language_name_gn
+        {
+            get => _language_name_gn0;
+            set
+            {
+                if(_language_name_gn0 != value)
+                {
+                    _language_name_gn0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_gn"));
+                }
+            }
+        }
+
+        public string language_name_gom
+        {
+            get => _language_name_gom0;
+            set
+            {
+                if(_language_name_gom0 != value)
+                {
+                    _language_name_gom0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_gom"));
+                }
+            }
+        }
+
+        public string language_name_gu
+        {
+            get => _language_name_gu0;
+            set
+            {
+                if(_language_name_gu0 != value)
+                {
+                    _language_name_gu0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_gu"));
+                }
+            }
+        }
+
+        public string language_name_ha
+        {
+            get => _language_name_ha0;
+            set
+            {
+                if(_language_name_ha0 != value)
+                {
+                    _language_name_ha0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ha"));
+                }
+            }
+        }
+
+        public string language_name_he
+        {
+            get => _language_name_he0;
+            set
+            {
+                if(_language_name_he0 != value)
+                {
+                    _language_name_he0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_he"));
+                }
+            }
+        }
+
+        public string language_name_hi
+        {
+            get => _language_name_hi0;
+            set
+            {
+                if(_language_name_hi0 != value)
+                {
+                    _language_name_hi0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_hi"));
+                }
+            }
+        }
+
+        public string language_name_hr
+        {
+            get => _language_name_hr0;
+            set
+            {
+                if(_language_name_hr0 != value)
+                {
+                    _language_name_hr0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_hr"));
+                }
+            }
+        }
+
+        public string language_name_ht
+        {
+            get => _language_name_ht0;
+            set
+            {
+                if(_language_name_ht0 != value)
+                {
+                    _language_name_ht0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ht"));
+                }
+            }
+        }
+
+        public string language_name_hu
+        {
+            get => _language_name_hu0;
+            set
+            {
+                if(_language_name_hu0 != value)
+                {
+                    _language_name_hu0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_hu"));
+                }
+            }
+        }
+
+        public string language_name_hy
+        {
+            get => _language_name_hy0;
+            set
+            {
+                if(_language_name_hy0 != value)
+                {
+                    _language_name_hy0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_hy"));
+                }
+            }
+        }
+
+        public string language_name_ia
+        {
+            get => _language_name_ia0;
+            set
+            {
+                if(_language_name_ia0 != value)
+                {
+                    _language_name_ia0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ia"));
+                }
+            }
+        }
+
+        public string language_name_id
+        {
+            get => _language_name_id0;
+            set
+            {
+                if(_language_name_id0 != value)
+                {
+                    _language_name_id0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_id"));
+                }
+            }
+        }
+
+        public string language_name_ig
+        {
+            get => _language_name_ig0;
+            set
+            {
+                if(_language_name_ig0 != value)
+                {
+                    _language_name_ig0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ig"));
+                }
+            }
+        }
+
+        public string language_name_io
+        {
+            get => _language_name_io0;
+            set
+            {
+                if(_language_name_io0 != value)
+                {
+                    _language_name_io0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_io"));
+                }
+            }
+        }
+
+        public string language_name_is
+        {
+            get => _language_name_is0;
+            set
+            {
+                if(_language_name_is0 != value)
+                {
+                    _language_name_is0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_is"));
+                }
+            }
+        }
+
+        public string language_name_it
+        {
+            get => _language_name_it0;
+            set
+            {
+                if(_language_name_it0 != value)
+                {
+                    _language_name_it0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_it"));
+                }
+            }
+        }
+
+        public string language_name_ja
+        {
+            get => _language_name_ja0;
+            set
+            {
+                if(_language_name_ja0 != value)
+                {
+                    _language_name_ja0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ja"));
+                }
+            }
+        }
+
+        public string language_name_jv
+        {
+            get => _language_name_jv0;
+            set
+            {
+                if(_language_name_jv0 != value)
+                {
+                    _language_name_jv0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_jv"));
+                }
+            }
+        }
+
+        public string language_name_ka
+        {
+            get => _language_name_ka0;
+            set
+            {
+                if(_language_name_ka0 != value)
+                {
+                    _language_name_ka0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ka"));
+                }
+            }
+        }
+
+        public string language_name_kk
+        {
+            get => _language_name_kk0;
+            set
+            {
+                if(_language_name_kk0 != value)
+                {
+                    _language_name_kk0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_kk"));
+                }
+            }
+        }
+
+        public string language_name_km
+        {
+            get => _language_name_km0;
+            set
+            {
+                if(_language_name_km0 != value)
+                {
+                    _language_name_km0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_km"));
+                }
+            }
+        }
+
+        public string language_name_kmr
+        {
+            get => _language_name_kmr0;
+            set
+            {
+                if(_language_name_kmr0 != value)
+                {
+                    _language_name_kmr0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_kmr"));
+                }
+            }
+        }
+
+        public string language_name_kn
+        {
+            get => _language_name_kn0;
+            set
+            {
+                if(_language_name_kn0 != value)
+                {
+                    _language_name_kn0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_kn"));
+                }
+            }
+        }
+
+        public string language_name_ko
+        {
+            get => _language_name_ko0;
+            set
+            {
+                if(_language_name_ko0 != value)
+                {
+                    _language_name_ko0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ko"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// language_name_ko and language_name_kok are different properties with different fields.
+        /// One letter separates their event names, so mixing them up in a binding shows the wrong
+        /// text without any error.
+        /// </summary>
+        public string language_name_kok
+        {
+            get => _language_name_kok0;
+            set
+            {
+                if(_language_name_kok0 != value)
+                {
+                    _language_name_kok0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_kok"));
+                }
+            }
+        }
+
+        public string language_name_ks
+        {
+            get => _language_name_ks0;
+            set
+            {
+                if(_language_name_ks0 != value)
+                {
+                    _language_name_ks0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ks"));
+                }
+            }
+        }
+
+        public string language_name_ku
+        {
+            get => _language_name_ku0;
+            set
+            {
+                if(_language_name_ku0 != value)
+                {
+                    _language_name_ku0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ku"));
+                }
+            }
+        }
+
+        public string language_name_ky
+        {
+            get => _language_name_ky0;
+            set
+            {
+                if(_language_name_ky0 != value)
+                {
+                    _language_name_ky0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ky"));
+                }
+            }
+        }
+
+        public string language_name_la
+        {
+            get => _language_name_la0;
+            set
+            {
+                if(_language_name_la0 != value)
+                {
+                    _language_name_la0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_la"));
+                }
+            }
+        }
+
+        public string language_name_lb
+        {
+            get => _language_name_lb0;
+            set
+            {
+                if(_language_name_lb0 != value)
+                {
+                    _language_name_lb0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lb"));
+                }
+            }
+        }
+
+        public string language_name_lg
+        {
+            get => _language_name_lg0;
+            set
+            {
+                if(_language_name_lg0 != value)
+                {
+                    _language_name_lg0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lg"));
+                }
+            }
+        }
+
+        public string language_name_lmo
+        {
+            get => _language_name_lmo0;
+            set
+            {
+                if(_language_name_lmo0 != value)
+                {
+                    _language_name_lmo0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lmo"));
+                }
+            }
+        }
+
+        public string language_name_ln
+        {
+            get => _language_name_ln0;
+            set
+            {
+                if(_language_name_ln0 != value)
+                {
+                    _language_name_ln0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_ln"));
+                }
+            }
+        }
+
+        public string language_name_lo
+        {
+            get => _language_name_lo0;
+            set
+            {
+                if(_language_name_lo0 != value)
+                {
+                    _language_name_lo0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lo"));
+                }
+            }
+        }
+
+        public string language_name_lt
+        {
+            get => _language_name_lt0;
+            set
+            {
+                if(_language_name_lt0 != value)
+                {
+                    _language_name_lt0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lt"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// language_name_lg and language_name_lug are separate texts with separate notifications.
+        /// Updating one leaves the other unchanged.
+        /// </summary>
+        public string language_name_lug
+        {
+            get => _language_name_lug0;
+            set
+            {
+                if(_language_name_lug0 != value)
+                {
+                    _language_name_lug0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lug"));
+                }
+            }
+        }
+
+        public string language_name_lv
+        {
+            get => _language_name_lv0;
+            set
+            {
+                if(_language_name_lv0 != value)
+                {
+                    _language_name_lv0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_lv"));
+                }
+            }
+        }
+
+        /// <summary>
+        /// As with the others, this setter raises an event only when the stored string actually
+        /// differs. The field is assigned before listeners run.
+        /// </summary>
+        public string language_name_mai
+        {
+            get => _language_name_mai0;
+            set
+            {
+                if(_language_name_mai0 != value)
+                {
+                    _language_name_mai0 = value;
+                    PropertyChanged?.Invoke(this, new("language_name_mai"));
+                }
+            }
+        }
+    }
+}

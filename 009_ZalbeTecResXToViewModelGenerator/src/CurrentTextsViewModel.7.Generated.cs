@@ -1,0 +1,1282 @@
+#nullable enable
+
+
+
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class itTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Each text is a property backed by its own field, and every setter here follows one
+            /// pattern: compare, store, then notify under this property's own name. A bound screen
+            /// refreshes only the texts whose values actually change when another language is
+            /// loaded.
+            /// </summary>
+            public string language_name_mg 
+            {
+                get => _language_name_mg0;
+                set
+                {
+                    // String inequality compares contents ordinally, not references. Assigning an
+                    // equal string, such as one loaded again from a resource, stores nothing and
+                    // raises no event, so repeated loads of the same language do not make bound
+                    // screens redraw.
+                    if (_language_name_mg0 != value)
+                    {
+                        // The field is written before the event is raised, so a handler that reads
+                        // the property back inside the callback already sees the new text.
+                        _language_name_mg0 = value;
+                        // The null-conditional call reads the delegate once, so a handler
+                        // unsubscribing concurrently cannot cause a null call. With no
+                        // subscribers, the value still changes and nothing else happens. Handlers
+                        // run synchronously on the setter's thread, so a setter called off the UI
+                        // thread reaches UI handlers on that same thread.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mg)));
+                    }
+                }
+            }
+            public string language_name_mi 
+            {
+                get => _language_name_mi0;
+                set
+                {
+                    if (_language_name_mi0 != value)
+                    {
+                        _language_name_mi0 = value;
+                        // nameof ties the event argument to the property name at compile time.
+                        // Renaming the property keeps the notification in step with bindings that
+                        // use the new name, while bindings still using the old name stop updating.
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mi)));
+                    }
+                }
+            }
+            public string language_name_mk 
+            {
+                get => _language_name_mk0;
+                set
+                {
+                    // A null value is not rejected here even though the property is declared
+                    // non-nullable. Null differs from any non-null text, so it is stored and
+                    // announced like any other change.
+                    if (_language_name_mk0 != value)
+                    {
+                        _language_name_mk0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mk)));
+                    }
+                }
+            }
+            public string language_name_ml 
+            {
+                get => _language_name_ml0;
+                set
+                {
+                    if (_language_name_ml0 != value)
+                    {
+                        _language_name_ml0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ml)));
+                    }
+                }
+            }
+            public string language_name_mn 
+            {
+                get => _language_name_mn0;
+                set
+                {
+                    if (_language_name_mn0 != value)
+                    {
+                        _language_name_mn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mn)));
+                    }
+                }
+            }
+            public string language_name_mr 
+            {
+                get => _language_name_mr0;
+                set
+                {
+                    if (_language_name_mr0 != value)
+                    {
+                        _language_name_mr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mr)));
+                    }
+                }
+            }
+            public string language_name_ms 
+            {
+                get => _language_name_ms0;
+                set
+                {
+                    if (_language_name_ms0 != value)
+                    {
+                        _language_name_ms0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ms)));
+                    }
+                }
+            }
+            public string language_name_mt 
+            {
+                get => _language_name_mt0;
+                set
+                {
+                    if (_language_name_mt0 != value)
+                    {
+                        _language_name_mt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mt)));
+                    }
+                }
+            }
+            public string language_name_my 
+            {
+                get => _language_name_my0;
+                set
+                {
+                    if (_language_name_my0 != value)
+                    {
+                        _language_name_my0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_my)));
+                    }
+                }
+            }
+            public string language_name_nb 
+            {
+                get => _language_name_nb0;
+                set
+                {
+                    if (_language_name_nb0 != value)
+                    {
+                        _language_name_nb0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nb)));
+                    }
+                }
+            }
+            public string language_name_ne 
+            {
+                get => _language_name_ne0;
+                set
+                {
+                    if (_language_name_ne0 != value)
+                    {
+                        _language_name_ne0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ne)));
+                    }
+                }
+            }
+            public string language_name_nl 
+            {
+                get => _language_name_nl0;
+                set
+                {
+                    if (_language_name_nl0 != value)
+                    {
+                        _language_name_nl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nl)));
+                    }
+                }
+            }
+            public string language_name_nn 
+            {
+                get => _language_name_nn0;
+                set
+                {
+                    if (_language_name_nn0 != value)
+                    {
+                        _language_name_nn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nn)));
+                    }
+                }
+            }
+            public string language_name_oc 
+            {
+                get => _language_name_oc0;
+                set
+                {
+                    if (_language_name_oc0 != value)
+                    {
+                        _language_name_oc0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_oc)));
+                    }
+                }
+            }
+            public string language_name_om 
+            {
+                get => _language_name_om0;
+                set
+                {
+                    if (_language_name_om0 != value)
+                    {
+                        _language_name_om0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_om)));
+                    }
+                }
+            }
+            public string language_name_or 
+            {
+                get => _language_name_or0;
+                set
+                {
+                    if (_language_name_or0 != value)
+                    {
+                        _language_name_or0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_or)));
+                    }
+                }
+            }
+            public string language_name_pa 
+            {
+                get => _language_name_pa0;
+                set
+                {
+                    if (_language_name_pa0 != value)
+                    {
+                        _language_name_pa0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pa)));
+                    }
+                }
+            }
+            public string language_name_pag 
+            {
+                get => _language_name_pag0;
+                set
+                {
+                    if (_language_name_pag0 != value)
+                    {
+                        _language_name_pag0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pag)));
+                    }
+                }
+            }
+            public string language_name_pam 
+            {
+                get => _language_name_pam0;
+                set
+                {
+                    if (_language_name_pam0 != value)
+                    {
+                        _language_name_pam0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pam)));
+                    }
+                }
+            }
+            public string language_name_pl 
+            {
+                get => _language_name_pl0;
+                set
+                {
+                    if (_language_name_pl0 != value)
+                    {
+                        _language_name_pl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pl)));
+                    }
+                }
+            }
+            public string language_name_prs 
+            {
+                get => _language_name_prs0;
+                set
+                {
+                    if (_language_name_prs0 != value)
+                    {
+                        _language_name_prs0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_prs)));
+                    }
+                }
+            }
+            public string language_name_ps 
+            {
+                get => _language_name_ps0;
+                set
+                {
+                    if (_language_name_ps0 != value)
+                    {
+                        _language_name_ps0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ps)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This generic Portuguese name is a separate property from the Brazilian and European
+            /// variants below. Changing one of the three notifies only that one, so each must be
+            /// set on its own.
+            /// </summary>
+            public string language_name_pt 
+            {
+                get => _language_name_pt0;
+                set
+                {
+                    if (_language_name_pt0 != value)
+                    {
+                        _language_name_pt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This Brazilian variant is independent of language_name_pt and language_name_pt_pt.
+            /// Setting it neither reads nor updates them.
+            /// </summary>
+            public string language_name_pt_br 
+            {
+                get => _language_name_pt_br0;
+                set
+                {
+                    if (_language_name_pt_br0 != value)
+                    {
+                        _language_name_pt_br0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt_br)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This European variant is independent of language_name_pt and language_name_pt_br.
+            /// Its change notification uses only its own name.
+            /// </summary>
+            public string language_name_pt_pt 
+            {
+                get => _language_name_pt_pt0;
+                set
+                {
+                    if (_language_name_pt_pt0 != value)
+                    {
+                        _language_name_pt_pt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt_pt)));
+                    }
+                }
+            }
+            public string language_name_qu 
+            {
+                get => _language_name_qu0;
+                set
+                {
+                    if (_language_name_qu0 != value)
+                    {
+                        _language_name_qu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_qu)));
+                    }
+                }
+            }
+            public string language_name_ro 
+            {
+                get => _language_name_ro0;
+                set
+                {
+                    if (_language_name_ro0 != value)
+                    {
+                        _language_name_ro0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ro)));
+                    }
+                }
+            }
+            public string language_name_rom 
+            {
+                get => _language_name_rom0;
+                set
+                {
+                    if (_language_name_rom0 != value)
+                    {
+                        _language_name_rom0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_rom)));
+                    }
+                }
+            }
+            public string language_name_ru 
+            {
+                get => _language_name_ru0;
+                set
+                {
+                    if (_language_name_ru0 != value)
+                    {
+                        _language_name_ru0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ru)));
+                    }
+                }
+            }
+            public string language_name_rw 
+            {
+                get => _language_name_rw0;
+                set
+                {
+                    if (_language_name_rw0 != value)
+                    {
+                        _language_name_rw0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_rw)));
+                    }
+                }
+            }
+            public string language_name_sa 
+            {
+                get => _language_name_sa0;
+                set
+                {
+                    if (_language_name_sa0 != value)
+                    {
+                        _language_name_sa0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sa)));
+                    }
+                }
+            }
+            public string language_name_scn 
+            {
+                get => _language_name_scn0;
+                set
+                {
+                    if (_language_name_scn0 != value)
+                    {
+                        _language_name_scn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_scn)));
+                    }
+                }
+            }
+            public string language_name_sd 
+            {
+                get => _language_name_sd0;
+                set
+                {
+                    if (_language_name_sd0 != value)
+                    {
+                        _language_name_sd0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sd)));
+                    }
+                }
+            }
+            public string language_name_sg 
+            {
+                get => _language_name_sg0;
+                set
+                {
+                    if (_language_name_sg0 != value)
+                    {
+                        _language_name_sg0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sg)));
+                    }
+                }
+            }
+            public string language_name_si 
+            {
+                get => _language_name_si0;
+                set
+                {
+                    if (_language_name_si0 != value)
+                    {
+                        _language_name_si0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_si)));
+                    }
+                }
+            }
+            public string language_name_sk 
+            {
+                get => _language_name_sk0;
+                set
+                {
+                    if (_language_name_sk0 != value)
+                    {
+                        _language_name_sk0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sk)));
+                    }
+                }
+            }
+            public string language_name_sl 
+            {
+                get => _language_name_sl0;
+                set
+                {
+                    if (_language_name_sl0 != value)
+                    {
+                        _language_name_sl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sl)));
+                    }
+                }
+            }
+            public string language_name_sn 
+            {
+                get => _language_name_sn0;
+                set
+                {
+                    if (_language_name_sn0 != value)
+                    {
+                        _language_name_sn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sn)));
+                    }
+                }
+            }
+            public string language_name_so 
+            {
+                get => _language_name_so0;
+                set
+                {
+                    if (_language_name_so0 != value)
+                    {
+                        _language_name_so0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_so)));
+                    }
+                }
+            }
+            public string language_name_sq 
+            {
+                get => _language_name_sq0;
+                set
+                {
+                    if (_language_name_sq0 != value)
+                    {
+                        _language_name_sq0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sq)));
+                    }
+                }
+            }
+            public string language_name_sr 
+            {
+                get => _language_name_sr0;
+                set
+                {
+                    if (_language_name_sr0 != value)
+                    {
+                        _language_name_sr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sr)));
+                    }
+                }
+            }
+            public string language_name_st 
+            {
+                get => _language_name_st0;
+                set
+                {
+                    if (_language_name_st0 != value)
+                    {
+                        _language_name_st0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_st)));
+                    }
+                }
+            }
+            public string language_name_su 
+            {
+                get => _language_name_su0;
+                set
+                {
+                    if (_language_name_su0 != value)
+                    {
+                        _language_name_su0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_su)));
+                    }
+                }
+            }
+            public string language_name_sv 
+            {
+                get => _language_name_sv0;
+                set
+                {
+                    if (_language_name_sv0 != value)
+                    {
+                        _language_name_sv0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sv)));
+                    }
+                }
+            }
+            public string language_name_sw 
+            {
+                get => _language_name_sw0;
+                set
+                {
+                    if (_language_name_sw0 != value)
+                    {
+                        _language_name_sw0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sw)));
+                    }
+                }
+            }
+            public string language_name_ta 
+            {
+                get => _language_name_ta0;
+                set
+                {
+                    if (_language_name_ta0 != value)
+                    {
+                        _language_name_ta0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ta)));
+                    }
+                }
+            }
+            public string language_name_te 
+            {
+                get => _language_name_te0;
+                set
+                {
+                    if (_language_name_te0 != value)
+                    {
+                        _language_name_te0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_te)));
+                    }
+                }
+            }
+            public string language_name_tg 
+            {
+                get => _language_name_tg0;
+                set
+                {
+                    if (_language_name_tg0 != value)
+                    {
+                        _language_name_tg0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tg)));
+                    }
+                }
+            }
+            public string language_name_th 
+            {
+                get => _language_name_th0;
+                set
+                {
+                    if (_language_name_th0 != value)
+                    {
+                        _language_name_th0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_th)));
+                    }
+                }
+            }
+            public string language_name_ti 
+            {
+                get => _language_name_ti0;
+                set
+                {
+                    if (_language_name_ti0 != value)
+                    {
+                        _language_name_ti0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ti)));
+                    }
+                }
+            }
+            public string language_name_tk 
+            {
+                get => _language_name_tk0;
+                set
+                {
+                    if (_language_name_tk0 != value)
+                    {
+                        _language_name_tk0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tk)));
+                    }
+                }
+            }
+            public string language_name_tl 
+            {
+                get => _language_name_tl0;
+                set
+                {
+                    if (_language_name_tl0 != value)
+                    {
+                        _language_name_tl0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tl)));
+                    }
+                }
+            }
+            public string language_name_tn 
+            {
+                get => _language_name_tn0;
+                set
+                {
+                    if (_language_name_tn0 != value)
+                    {
+                        _language_name_tn0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tn)));
+                    }
+                }
+            }
+            public string language_name_tr 
+            {
+                get => _language_name_tr0;
+                set
+                {
+                    if (_language_name_tr0 != value)
+                    {
+                        _language_name_tr0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tr)));
+                    }
+                }
+            }
+            public string language_name_ts 
+            {
+                get => _language_name_ts0;
+                set
+                {
+                    if (_language_name_ts0 != value)
+                    {
+                        _language_name_ts0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ts)));
+                    }
+                }
+            }
+            public string language_name_tt 
+            {
+                get => _language_name_tt0;
+                set
+                {
+                    if (_language_name_tt0 != value)
+                    {
+                        _language_name_tt0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tt)));
+                    }
+                }
+            }
+            public string language_name_ug 
+            {
+                get => _language_name_ug0;
+                set
+                {
+                    if (_language_name_ug0 != value)
+                    {
+                        _language_name_ug0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ug)));
+                    }
+                }
+            }
+            /// <summary>
+            /// language_name_uk and language_name_uk_ua are two separate texts with separate
+            /// fields. Replacing one leaves the other and its bindings untouched.
+            /// </summary>
+            public string language_name_uk 
+            {
+                get => _language_name_uk0;
+                set
+                {
+                    if (_language_name_uk0 != value)
+                    {
+                        _language_name_uk0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uk)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This region-qualified variant is kept apart from language_name_uk, and it raises its
+            /// own notification only when its own text changes.
+            /// </summary>
+            public string language_name_uk_ua 
+            {
+                get => _language_name_uk_ua0;
+                set
+                {
+                    if (_language_name_uk_ua0 != value)
+                    {
+                        _language_name_uk_ua0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uk_ua)));
+                    }
+                }
+            }
+            public string language_name_ur 
+            {
+                get => _language_name_ur0;
+                set
+                {
+                    if (_language_name_ur0 != value)
+                    {
+                        _language_name_ur0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ur)));
+                    }
+                }
+            }
+            public string language_name_uz 
+            {
+                get => _language_name_uz0;
+                set
+                {
+                    if (_language_name_uz0 != value)
+                    {
+                        _language_name_uz0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uz)));
+                    }
+                }
+            }
+            public string language_name_vi 
+            {
+                get => _language_name_vi0;
+                set
+                {
+                    if (_language_name_vi0 != value)
+                    {
+                        _language_name_vi0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_vi)));
+                    }
+                }
+            }
+            public string language_name_vo 
+            {
+                get => _language_name_vo0;
+                set
+                {
+                    if (_language_name_vo0 != value)
+                    {
+                        _language_name_vo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_vo)));
+                    }
+                }
+            }
+            public string language_name_wo 
+            {
+                get => _language_name_wo0;
+                set
+                {
+                    if (_language_name_wo0 != value)
+                    {
+                        _language_name_wo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_wo)));
+                    }
+                }
+            }
+            public string language_name_xh 
+            {
+                get => _language_name_xh0;
+                set
+                {
+                    if (_language_name_xh0 != value)
+                    {
+                        _language_name_xh0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_xh)));
+                    }
+                }
+            }
+            public string language_name_yi 
+            {
+                get => _language_name_yi0;
+                set
+                {
+                    if (_language_name_yi0 != value)
+                    {
+                        _language_name_yi0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yi)));
+                    }
+                }
+            }
+            public string language_name_yo 
+            {
+                get => _language_name_yo0;
+                set
+                {
+                    if (_language_name_yo0 != value)
+                    {
+                        _language_name_yo0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yo)));
+                    }
+                }
+            }
+            public string language_name_yue 
+            {
+                get => _language_name_yue0;
+                set
+                {
+                    if (_language_name_yue0 != value)
+                    {
+                        _language_name_yue0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yue)));
+                    }
+                }
+            }
+            /// <summary>
+            /// The generic Chinese name is stored separately from the simplified and traditional
+            /// variants below. A screen bound to one of the three refreshes only when that one
+            /// changes.
+            /// </summary>
+            public string language_name_zh 
+            {
+                get => _language_name_zh0;
+                set
+                {
+                    if (_language_name_zh0 != value)
+                    {
+                        _language_name_zh0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This simplified-script variant is independent of language_name_zh and
+            /// language_name_zh_hant.
+            /// </summary>
+            public string language_name_zh_hans 
+            {
+                get => _language_name_zh_hans0;
+                set
+                {
+                    if (_language_name_zh_hans0 != value)
+                    {
+                        _language_name_zh_hans0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh_hans)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This traditional-script variant is independent of language_name_zh and
+            /// language_name_zh_hans.
+            /// </summary>
+            public string language_name_zh_hant 
+            {
+                get => _language_name_zh_hant0;
+                set
+                {
+                    if (_language_name_zh_hant0 != value)
+                    {
+                        _language_name_zh_hant0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh_hant)));
+                    }
+                }
+            }
+            public string language_name_zu 
+            {
+                get => _language_name_zu0;
+                set
+                {
+                    if (_language_name_zu0 != value)
+                    {
+                        _language_name_zu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zu)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This is screen text rather than a language name, but it uses the same compare, store
+            /// and notify pattern, so it refreshes under the same rules.
+            /// </summary>
+            public string language_selection_screen_detected_automatically 
+            {
+                get => _language_selection_screen_detected_automatically0;
+                set
+                {
+                    if (_language_selection_screen_detected_automatically0 != value)
+                    {
+                        _language_selection_screen_detected_automatically0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_selection_screen_detected_automatically)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This notification text for a single language has its own field and event name. It
+            /// does not change when language_name_id or other name properties change.
+            /// </summary>
+            public string language_indonesian_notification 
+            {
+                get => _language_indonesian_notification0;
+                set
+                {
+                    if (_language_indonesian_notification0 != value)
+                    {
+                        _language_indonesian_notification0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_indonesian_notification)));
+                    }
+                }
+            }
+            /// <summary>
+            /// Like the Indonesian notification above, this text is independent of the
+            /// language-name properties and raises its own change only.
+            /// </summary>
+            public string language_turkish_notification 
+            {
+                get => _language_turkish_notification0;
+                set
+                {
+                    if (_language_turkish_notification0 != value)
+                    {
+                        _language_turkish_notification0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_turkish_notification)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This text stands alone. Nothing in this class combines it with the language names,
+            /// so any joining of marker and name happens in whatever reads both.
+            /// </summary>
+            public string languages_beta_asterisks 
+            {
+                get => _languages_beta_asterisks0;
+                set
+                {
+                    if (_languages_beta_asterisks0 != value)
+                    {
+                        _languages_beta_asterisks0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(languages_beta_asterisks)));
+                    }
+                }
+            }
+            public string loading_Login 
+            {
+                get => _loading_Login0;
+                set
+                {
+                    if (_loading_Login0 != value)
+                    {
+                        _loading_Login0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loading_Login)));
+                    }
+                }
+            }
+            /// <summary>
+            /// Login texts follow the same rule as the language names. Assigning identical content
+            /// is silent, and a different value notifies bindings for this name only.
+            /// </summary>
+            public string login_button 
+            {
+                get => _login_button0;
+                set
+                {
+                    if (_login_button0 != value)
+                    {
+                        _login_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_button)));
+                    }
+                }
+            }
+            /// <summary>
+            /// login_email and loginscreen_email are two distinct properties with separate fields.
+            /// Updating one does not update the other.
+            /// </summary>
+            public string login_email 
+            {
+                get => _login_email0;
+                set
+                {
+                    if (_login_email0 != value)
+                    {
+                        _login_email0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_email)));
+                    }
+                }
+            }
+            public string login_forgotten_password_link 
+            {
+                get => _login_forgotten_password_link0;
+                set
+                {
+                    if (_login_forgotten_password_link0 != value)
+                    {
+                        _login_forgotten_password_link0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_forgotten_password_link)));
+                    }
+                }
+            }
+            public string login_password 
+            {
+                get => _login_password0;
+                set
+                {
+                    if (_login_password0 != value)
+                    {
+                        _login_password0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_password)));
+                    }
+                }
+            }
+            /// <summary>
+            /// Each single sign-on text below is stored and announced independently, so a screen
+            /// showing several of them gets one event per text that actually changed.
+            /// </summary>
+            public string login_sso_button_title 
+            {
+                get => _login_sso_button_title0;
+                set
+                {
+                    if (_login_sso_button_title0 != value)
+                    {
+                        _login_sso_button_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_button_title)));
+                    }
+                }
+            }
+            /// <summary>
+            /// The three single sign-on error messages (domain, generic, browser) are separate
+            /// properties. Choosing which one to show is not done here.
+            /// </summary>
+            public string login_sso_error_message_domain 
+            {
+                get => _login_sso_error_message_domain0;
+                set
+                {
+                    if (_login_sso_error_message_domain0 != value)
+                    {
+                        _login_sso_error_message_domain0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_domain)));
+                    }
+                }
+            }
+            public string login_sso_error_message_generic 
+            {
+                get => _login_sso_error_message_generic0;
+                set
+                {
+                    if (_login_sso_error_message_generic0 != value)
+                    {
+                        _login_sso_error_message_generic0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_generic)));
+                    }
+                }
+            }
+            public string login_sso_separator 
+            {
+                get => _login_sso_separator0;
+                set
+                {
+                    if (_login_sso_separator0 != value)
+                    {
+                        _login_sso_separator0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_separator)));
+                    }
+                }
+            }
+            public string login_sso_subdomain_placeholder 
+            {
+                get => _login_sso_subdomain_placeholder0;
+                set
+                {
+                    if (_login_sso_subdomain_placeholder0 != value)
+                    {
+                        _login_sso_subdomain_placeholder0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_subdomain_placeholder)));
+                    }
+                }
+            }
+            public string login_sso_subdomain_title 
+            {
+                get => _login_sso_subdomain_title0;
+                set
+                {
+                    if (_login_sso_subdomain_title0 != value)
+                    {
+                        _login_sso_subdomain_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_subdomain_title)));
+                    }
+                }
+            }
+            public string login_sso_usermigration_description 
+            {
+                get => _login_sso_usermigration_description0;
+                set
+                {
+                    if (_login_sso_usermigration_description0 != value)
+                    {
+                        _login_sso_usermigration_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_usermigration_description)));
+                    }
+                }
+            }
+            public string login_sso_usermigration_title 
+            {
+                get => _login_sso_usermigration_title0;
+                set
+                {
+                    if (_login_sso_usermigration_title0 != value)
+                    {
+                        _login_sso_usermigration_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_usermigration_title)));
+                    }
+                }
+            }
+            public string login_title 
+            {
+                get => _login_title0;
+                set
+                {
+                    if (_login_title0 != value)
+                    {
+                        _login_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_title)));
+                    }
+                }
+            }
+            public string login_signup_signUpForFree 
+            {
+                get => _login_signup_signUpForFree0;
+                set
+                {
+                    if (_login_signup_signUpForFree0 != value)
+                    {
+                        _login_signup_signUpForFree0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_signUpForFree)));
+                    }
+                }
+            }
+            public string login_signup_title 
+            {
+                get => _login_signup_title0;
+                set
+                {
+                    if (_login_signup_title0 != value)
+                    {
+                        _login_signup_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_title)));
+                    }
+                }
+            }
+            public string login_signup_title_noAccount 
+            {
+                get => _login_signup_title_noAccount0;
+                set
+                {
+                    if (_login_signup_title_noAccount0 != value)
+                    {
+                        _login_signup_title_noAccount0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_title_noAccount)));
+                    }
+                }
+            }
+            public string login_signup_tryFreeAccount 
+            {
+                get => _login_signup_tryFreeAccount0;
+                set
+                {
+                    if (_login_signup_tryFreeAccount0 != value)
+                    {
+                        _login_signup_tryFreeAccount0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_tryFreeAccount)));
+                    }
+                }
+            }
+            /// <summary>
+            /// This browser error text sits apart from the other two single sign-on error messages
+            /// but changes and notifies in exactly the same way.
+            /// </summary>
+            public string login_sso_error_message_browser 
+            {
+                get => _login_sso_error_message_browser0;
+                set
+                {
+                    if (_login_sso_error_message_browser0 != value)
+                    {
+                        _login_sso_error_message_browser0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_browser)));
+                    }
+                }
+            }
+            /// <summary>
+            /// loginscreen_email is separate from login_email above. Bindings to either name
+            /// refresh only for their own property.
+            /// </summary>
+            public string loginscreen_email 
+            {
+                get => _loginscreen_email0;
+                set
+                {
+                    if (_loginscreen_email0 != value)
+                    {
+                        _loginscreen_email0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loginscreen_email)));
+                    }
+                }
+            }
+            /// <summary>
+            /// As with every property here, this validation message is announced only when its
+            /// stored text differs from the new one, so setting it repeatedly with the same wording
+            /// costs no refresh.
+            /// </summary>
+            public string loginscreen_field_cant_be_empty 
+            {
+                get => _loginscreen_field_cant_be_empty0;
+                set
+                {
+                    if (_loginscreen_field_cant_be_empty0 != value)
+                    {
+                        _loginscreen_field_cant_be_empty0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loginscreen_field_cant_be_empty)));
+                    }
+                }
+            }
+        }
+    }
+}

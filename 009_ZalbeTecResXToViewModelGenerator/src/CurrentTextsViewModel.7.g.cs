@@ -1,0 +1,1007 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class zhTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            private string _speech_documents_onboarding_close0;
+            public string speech_documents_onboarding_close
+            {
+                get
+                {
+                    return _speech_documents_onboarding_close0;
+                }
+                set
+                {
+                    if (_speech_documents_onboarding_close0 != value)
+                    {
+                        _speech_documents_onboarding_close0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_documents_onboarding_close"));
+                    }
+                }
+            }
+            private string _speech_documents_openFile0;
+            public string speech_documents_openFile
+            {
+                get
+                {
+                    return _speech_documents_openFile0;
+                }
+                set
+                {
+                    if (_speech_documents_openFile0 != value)
+                    {
+                        _speech_documents_openFile0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_documents_openFile"));
+                    }
+                }
+            }
+            private string _speech_documents_options0;
+            public string speech_documents_options
+            {
+                get
+                {
+                    return _speech_documents_options0;
+                }
+                set
+                {
+                    if (_speech_documents_options0 != value)
+                    {
+                        _speech_documents_options0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_documents_options"));
+                    }
+                }
+            }
+            private string _speech_documents_removePendingFile0;
+            public string speech_documents_removePendingFile
+            {
+                get
+                {
+                    return _speech_documents_removePendingFile0;
+                }
+                set
+                {
+                    if (_speech_documents_removePendingFile0 != value)
+                    {
+                        _speech_documents_removePendingFile0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_documents_removePendingFile"));
+                    }
+                }
+            }
+            private string _speech_documents_retryFile0;
+            public string speech_documents_retryFile
+            {
+                get
+                {
+                    return _speech_documents_retryFile0;
+                }
+                set
+                {
+                    if (_speech_documents_retryFile0 != value)
+                    {
+                        _speech_documents_retryFile0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_documents_retryFile"));
+                    }
+                }
+            }
+            private string _speech_involuntary_logout_close_banner0;
+            public string speech_involuntary_logout_close_banner
+            {
+                get
+                {
+                    return _speech_involuntary_logout_close_banner0;
+                }
+                set
+                {
+                    if (_speech_involuntary_logout_close_banner0 != value)
+                    {
+                        _speech_involuntary_logout_close_banner0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_involuntary_logout_close_banner"));
+                    }
+                }
+            }
+            private string _speech_menuBar_appMenu0;
+            public string speech_menuBar_appMenu
+            {
+                get
+                {
+                    return _speech_menuBar_appMenu0;
+                }
+                set
+                {
+                    if (_speech_menuBar_appMenu0 != value)
+                    {
+                        _speech_menuBar_appMenu0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_menuBar_appMenu"));
+                    }
+                }
+            }
+            private string _speech_promotion_banner_close_button0;
+            public string speech_promotion_banner_close_button
+            {
+                get
+                {
+                    return _speech_promotion_banner_close_button0;
+                }
+                set
+                {
+                    if (_speech_promotion_banner_close_button0 != value)
+                    {
+                        _speech_promotion_banner_close_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_promotion_banner_close_button"));
+                    }
+                }
+            }
+            private string _speech_titlebar_accountinitials_button0;
+            public string speech_titlebar_accountinitials_button
+            {
+                get
+                {
+                    return _speech_titlebar_accountinitials_button0;
+                }
+                set
+                {
+                    if (_speech_titlebar_accountinitials_button0 != value)
+                    {
+                        _speech_titlebar_accountinitials_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("speech_titlebar_accountinitials_button"));
+                    }
+                }
+            }
+            private string _suggestedLanguages0;
+            public string suggestedLanguages
+            {
+                get
+                {
+                    return _suggestedLanguages0;
+                }
+                set
+                {
+                    if (_suggestedLanguages0 != value)
+                    {
+                        _suggestedLanguages0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("suggestedLanguages"));
+                    }
+                }
+            }
+            private string _survey_desktop_baloon_button0;
+            public string survey_desktop_baloon_button
+            {
+                get
+                {
+                    return _survey_desktop_baloon_button0;
+                }
+                set
+                {
+                    if (_survey_desktop_baloon_button0 != value)
+                    {
+                        _survey_desktop_baloon_button0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("survey_desktop_baloon_button"));
+                    }
+                }
+            }
+            private string _survey_desktop_baloon_description0;
+            public string survey_desktop_baloon_description
+            {
+                get
+                {
+                    return _survey_desktop_baloon_description0;
+                }
+                set
+                {
+                    if (_survey_desktop_baloon_description0 != value)
+                    {
+                        _survey_desktop_baloon_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("survey_desktop_baloon_description"));
+                    }
+                }
+            }
+            private string _tabPromotion_dataSecurity0;
+            public string tabPromotion_dataSecurity
+            {
+                get
+                {
+                    return _tabPromotion_dataSecurity0;
+                }
+                set
+                {
+                    if (_tabPromotion_dataSecurity0 != value)
+                    {
+                        _tabPromotion_dataSecurity0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("tabPromotion_dataSecurity"));
+                    }
+                }
+            }
+            private string _tabPromotion_freeVersion0;
+            public string tabPromotion_freeVersion
+            {
+                get
+                {
+                    return _tabPromotion_freeVersion0;
+                }
+                set
+                {
+                    if (_tabPromotion_freeVersion0 != value)
+                    {
+                        _tabPromotion_freeVersion0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("tabPromotion_freeVersion"));
+                    }
+                }
+            }
+            private string _tabPromotion_useFreeTranslator0;
+            public string tabPromotion_useFreeTranslator
+            {
+                get
+                {
+                    return _tabPromotion_useFreeTranslator0;
+                }
+                set
+                {
+                    if (_tabPromotion_useFreeTranslator0 != value)
+                    {
+                        _tabPromotion_useFreeTranslator0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("tabPromotion_useFreeTranslator"));
+                    }
+                }
+            }
+            private string _tabPromotion_useWrite0;
+            public string tabPromotion_useWrite
+            {
+                get
+                {
+                    return _tabPromotion_useWrite0;
+                }
+                set
+                {
+                    if (_tabPromotion_useWrite0 != value)
+                    {
+                        _tabPromotion_useWrite0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("tabPromotion_useWrite"));
+                    }
+                }
+            }
+            private string _terrabytes_abbreviation0;
+            public string terrabytes_abbreviation
+            {
+                get
+                {
+                    return _terrabytes_abbreviation0;
+                }
+                set
+                {
+                    if (_terrabytes_abbreviation0 != value)
+                    {
+                        _terrabytes_abbreviation0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("terrabytes_abbreviation"));
+                    }
+                }
+            }
+            private string _timespan_day_more0;
+            public string timespan_day_more
+            {
+                get
+                {
+                    return _timespan_day_more0;
+                }
+                set
+                {
+                    if (_timespan_day_more0 != value)
+                    {
+                        _timespan_day_more0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_day_more"));
+                    }
+                }
+            }
+            private string _timespan_day_one0;
+            public string timespan_day_one
+            {
+                get
+                {
+                    return _timespan_day_one0;
+                }
+                set
+                {
+                    if (_timespan_day_one0 != value)
+                    {
+                        _timespan_day_one0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_day_one"));
+                    }
+                }
+            }
+            private string _timespan_hour_more0;
+            public string timespan_hour_more
+            {
+                get
+                {
+                    return _timespan_hour_more0;
+                }
+                set
+                {
+                    if (_timespan_hour_more0 != value)
+                    {
+                        _timespan_hour_more0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_hour_more"));
+                    }
+                }
+            }
+            private string _timespan_hour_one0;
+            public string timespan_hour_one
+            {
+                get
+                {
+                    return _timespan_hour_one0;
+                }
+                set
+                {
+                    if (_timespan_hour_one0 != value)
+                    {
+                        _timespan_hour_one0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_hour_one"));
+                    }
+                }
+            }
+            private string _timespan_justNow0;
+            public string timespan_justNow
+            {
+                get
+                {
+                    return _timespan_justNow0;
+                }
+                set
+                {
+                    if (_timespan_justNow0 != value)
+                    {
+                        _timespan_justNow0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_justNow"));
+                    }
+                }
+            }
+            private string _timespan_minute_more0;
+            public string timespan_minute_more
+            {
+                get
+                {
+                    return _timespan_minute_more0;
+                }
+                set
+                {
+                    if (_timespan_minute_more0 != value)
+                    {
+                        _timespan_minute_more0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_minute_more"));
+                    }
+                }
+            }
+            private string _timespan_minute_one0;
+            public string timespan_minute_one
+            {
+                get
+                {
+                    return _timespan_minute_one0;
+                }
+                set
+                {
+                    if (_timespan_minute_one0 != value)
+                    {
+                        _timespan_minute_one0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_minute_one"));
+                    }
+                }
+            }
+            private string _timespan_week_more0;
+            public string timespan_week_more
+            {
+                get
+                {
+                    return _timespan_week_more0;
+                }
+                set
+                {
+                    if (_timespan_week_more0 != value)
+                    {
+                        _timespan_week_more0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_week_more"));
+                    }
+                }
+            }
+            private string _timespan_week_one0;
+            public string timespan_week_one
+            {
+                get
+                {
+                    return _timespan_week_one0;
+                }
+                set
+                {
+                    if (_timespan_week_one0 != value)
+                    {
+                        _timespan_week_one0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("timespan_week_one"));
+                    }
+                }
+            }
+            private string _titlebar_badge_tooltip_free_bold0;
+            public string titlebar_badge_tooltip_free_bold
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_free_bold0;
+                }
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_bold0 != value)
+                    {
+                        _titlebar_badge_tooltip_free_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("titlebar_badge_tooltip_free_bold"));
+                    }
+                }
+            }
+            private string _titlebar_badge_tooltip_free_default0;
+            public string titlebar_badge_tooltip_free_default
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_free_default0;
+                }
+                set
+                {
+                    if (_titlebar_badge_tooltip_free_default0 != value)
+                    {
+                        _titlebar_badge_tooltip_free_default0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("titlebar_badge_tooltip_free_default"));
+                    }
+                }
+            }
+            private string _titlebar_badge_tooltip_pro0;
+            public string titlebar_badge_tooltip_pro
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_pro0;
+                }
+                set
+                {
+                    if (_titlebar_badge_tooltip_pro0 != value)
+                    {
+                        _titlebar_badge_tooltip_pro0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("titlebar_badge_tooltip_pro"));
+                    }
+                }
+            }
+            private string _translationHistory_activate0;
+            public string translationHistory_activate
+            {
+                get
+                {
+                    return _translationHistory_activate0;
+                }
+                set
+                {
+                    if (_translationHistory_activate0 != value)
+                    {
+                        _translationHistory_activate0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_activate"));
+                    }
+                }
+            }
+            private string _translationHistory_clear0;
+            public string translationHistory_clear
+            {
+                get
+                {
+                    return _translationHistory_clear0;
+                }
+                set
+                {
+                    if (_translationHistory_clear0 != value)
+                    {
+                        _translationHistory_clear0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_clear"));
+                    }
+                }
+            }
+            private string _translationHistory_clear_question0;
+            public string translationHistory_clear_question
+            {
+                get
+                {
+                    return _translationHistory_clear_question0;
+                }
+                set
+                {
+                    if (_translationHistory_clear_question0 != value)
+                    {
+                        _translationHistory_clear_question0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_clear_question"));
+                    }
+                }
+            }
+            private string _translationHistory_disabled_title0;
+            public string translationHistory_disabled_title
+            {
+                get
+                {
+                    return _translationHistory_disabled_title0;
+                }
+                set
+                {
+                    if (_translationHistory_disabled_title0 != value)
+                    {
+                        _translationHistory_disabled_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_disabled_title"));
+                    }
+                }
+            }
+            private string _translationHistory_empty_description0;
+            public string translationHistory_empty_description
+            {
+                get
+                {
+                    return _translationHistory_empty_description0;
+                }
+                set
+                {
+                    if (_translationHistory_empty_description0 != value)
+                    {
+                        _translationHistory_empty_description0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_empty_description"));
+                    }
+                }
+            }
+            private string _translationHistory_empty_title0;
+            public string translationHistory_empty_title
+            {
+                get
+                {
+                    return _translationHistory_empty_title0;
+                }
+                set
+                {
+                    if (_translationHistory_empty_title0 != value)
+                    {
+                        _translationHistory_empty_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_empty_title"));
+                    }
+                }
+            }
+            private string _translationHistory_entry_text_length0;
+            public string translationHistory_entry_text_length
+            {
+                get
+                {
+                    return _translationHistory_entry_text_length0;
+                }
+                set
+                {
+                    if (_translationHistory_entry_text_length0 != value)
+                    {
+                        _translationHistory_entry_text_length0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_entry_text_length"));
+                    }
+                }
+            }
+            private string _translationHistory_footer_short0;
+            public string translationHistory_footer_short
+            {
+                get
+                {
+                    return _translationHistory_footer_short0;
+                }
+                set
+                {
+                    if (_translationHistory_footer_short0 != value)
+                    {
+                        _translationHistory_footer_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_footer_short"));
+                    }
+                }
+            }
+            private string _translationHistory_footer_tooltip0;
+            public string translationHistory_footer_tooltip
+            {
+                get
+                {
+                    return _translationHistory_footer_tooltip0;
+                }
+                set
+                {
+                    if (_translationHistory_footer_tooltip0 != value)
+                    {
+                        _translationHistory_footer_tooltip0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_footer_tooltip"));
+                    }
+                }
+            }
+            private string _translationHistory_footer_try0;
+            public string translationHistory_footer_try
+            {
+                get
+                {
+                    return _translationHistory_footer_try0;
+                }
+                set
+                {
+                    if (_translationHistory_footer_try0 != value)
+                    {
+                        _translationHistory_footer_try0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_footer_try"));
+                    }
+                }
+            }
+            private string _translationHistory_into0;
+            public string translationHistory_into
+            {
+                get
+                {
+                    return _translationHistory_into0;
+                }
+                set
+                {
+                    if (_translationHistory_into0 != value)
+                    {
+                        _translationHistory_into0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_into"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line10;
+            public string translationHistory_optIn_description_line1
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line10;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line10 != value)
+                    {
+                        _translationHistory_optIn_description_line10 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line1"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line1_bold0;
+            public string translationHistory_optIn_description_line1_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line1_bold0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line1_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line1_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line1_bold"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line20;
+            public string translationHistory_optIn_description_line2
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line20;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line20 != value)
+                    {
+                        _translationHistory_optIn_description_line20 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line2"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line2_bold0;
+            public string translationHistory_optIn_description_line2_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line2_bold0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line2_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line2_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line2_bold"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line30;
+            public string translationHistory_optIn_description_line3
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line30;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line30 != value)
+                    {
+                        _translationHistory_optIn_description_line30 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line3"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_description_line3_bold0;
+            public string translationHistory_optIn_description_line3_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line3_bold0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_description_line3_bold0 != value)
+                    {
+                        _translationHistory_optIn_description_line3_bold0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_description_line3_bold"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_disable0;
+            public string translationHistory_optIn_disable
+            {
+                get
+                {
+                    return _translationHistory_optIn_disable0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_disable0 != value)
+                    {
+                        _translationHistory_optIn_disable0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_disable"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_enable0;
+            public string translationHistory_optIn_enable
+            {
+                get
+                {
+                    return _translationHistory_optIn_enable0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_enable0 != value)
+                    {
+                        _translationHistory_optIn_enable0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_enable"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_knowMore0;
+            public string translationHistory_optIn_knowMore
+            {
+                get
+                {
+                    return _translationHistory_optIn_knowMore0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_knowMore0 != value)
+                    {
+                        _translationHistory_optIn_knowMore0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_knowMore"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_question0;
+            public string translationHistory_optIn_question
+            {
+                get
+                {
+                    return _translationHistory_optIn_question0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_question0 != value)
+                    {
+                        _translationHistory_optIn_question0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_question"));
+                    }
+                }
+            }
+            private string _translationHistory_optIn_title0;
+            public string translationHistory_optIn_title
+            {
+                get
+                {
+                    return _translationHistory_optIn_title0;
+                }
+                set
+                {
+                    if (_translationHistory_optIn_title0 != value)
+                    {
+                        _translationHistory_optIn_title0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("translationHistory_optIn_title"));
+                    }
+                }
+            }
+            private string _try_deepl_pro0;
+            public string try_deepl_pro
+            {
+                get
+                {
+                    return _try_deepl_pro0;
+                }
+                set
+                {
+                    if (_try_deepl_pro0 != value)
+                    {
+                        _try_deepl_pro0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_deepl_pro"));
+                    }
+                }
+            }
+            private string _try_deepl_pro_button_text0;
+            public string try_deepl_pro_button_text
+            {
+                get
+                {
+                    return _try_deepl_pro_button_text0;
+                }
+                set
+                {
+                    if (_try_deepl_pro_button_text0 != value)
+                    {
+                        _try_deepl_pro_button_text0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_deepl_pro_button_text"));
+                    }
+                }
+            }
+            private string _try_pro_short0;
+            public string try_pro_short
+            {
+                get
+                {
+                    return _try_pro_short0;
+                }
+                set
+                {
+                    if (_try_pro_short0 != value)
+                    {
+                        _try_pro_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_pro_short"));
+                    }
+                }
+            }
+            private string _try_deepl_pro_short0;
+            public string try_deepl_pro_short
+            {
+                get
+                {
+                    return _try_deepl_pro_short0;
+                }
+                set
+                {
+                    if (_try_deepl_pro_short0 != value)
+                    {
+                        _try_deepl_pro_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_deepl_pro_short"));
+                    }
+                }
+            }
+            private string _try_pro_for_free0;
+            public string try_pro_for_free
+            {
+                get
+                {
+                    return _try_pro_for_free0;
+                }
+                set
+                {
+                    if (_try_pro_for_free0 != value)
+                    {
+                        _try_pro_for_free0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_pro_for_free"));
+                    }
+                }
+            }
+            private string _try_pro_for_free_short0;
+            public string try_pro_for_free_short
+            {
+                get
+                {
+                    return _try_pro_for_free_short0;
+                }
+                set
+                {
+                    if (_try_pro_for_free_short0 != value)
+                    {
+                        _try_pro_for_free_short0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("try_pro_for_free_short"));
+                    }
+                }
+            }
+            private string _upgrade_to_translate_larger_files0;
+            public string upgrade_to_translate_larger_files
+            {
+                get
+                {
+                    return _upgrade_to_translate_larger_files0;
+                }
+                set
+                {
+                    if (_upgrade_to_translate_larger_files0 != value)
+                    {
+                        _upgrade_to_translate_larger_files0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("upgrade_to_translate_larger_files"));
+                    }
+                }
+            }
+            private string _username0;
+            public string username
+            {
+                get
+                {
+                    return _username0;
+                }
+                set
+                {
+                    if (_username0 != value)
+                    {
+                        _username0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("username"));
+                    }
+                }
+            }
+            private string _webview_button_copy0;
+            public string webview_button_copy
+            {
+                get
+                {
+                    return _webview_button_copy0;
+                }
+                set
+                {
+                    if (_webview_button_copy0 != value)
+                    {
+                        _webview_button_copy0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("webview_button_copy"));
+                    }
+                }
+            }
+            private string _windows_admin0;
+            public string windows_admin
+            {
+                get
+                {
+                    return _windows_admin0;
+                }
+                set
+                {
+                    if (_windows_admin0 != value)
+                    {
+                        _windows_admin0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("windows_admin"));
+                    }
+                }
+            }
+            private string _windows_languageSettings0;
+            public string windows_languageSettings
+            {
+                get
+                {
+                    return _windows_languageSettings0;
+                }
+                set
+                {
+                    if (_windows_languageSettings0 != value)
+                    {
+                        _windows_languageSettings0 = value;
+                        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("windows_languageSettings"));
+                    }
+                }
+            }
+            public ISettableTextsViewModel AsSettable()
+            {
+                return this;
+            }
+        }
+    }
+}

@@ -1,0 +1,1269 @@
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, System.ComponentModel.INotifyPropertyChanged
+    {
+        private partial class trTextsViewModel : ITextsViewModel, System.ComponentModel.INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            /// <summary>
+            /// Every property below follows one pattern. The getter returns the backing field as it
+            /// stands. The setter stores a new text and raises PropertyChanged with the property's
+            /// own name, but only when the text really differs. Keeping that pattern lets a bound
+            /// view refresh exactly the label whose text changed and leave the others alone.
+            /// </summary>
+            public string language_name_mg
+            {
+                // The getter has no side effects and never raises the event. Reading a text from a
+                // binding, a loop or a handler is therefore cheap and cannot trigger a refresh.
+                get => _language_name_mg0;
+                // Only assignments through this setter notify. Writing _language_name_mg0 directly
+                // would change the text without raising the event, so a bound view would keep
+                // showing the old value until something else refreshed it.
+                set
+                {
+                    // The != operator on strings compares content ordinally, not references, so
+                    // assigning an equal copy raises no event. If the field holds "abc" and a
+                    // freshly built "abc" arrives, nothing happens. "Abc" differs by case and does
+                    // raise the event. Null equals only null: null to null is silent, while null
+                    // to "abc" or "abc" to null both notify.
+                    if (_language_name_mg0 != value)
+                    {
+                        // The field is written before the event fires, so a handler that reads
+                        // language_name_mg back already sees the new text. Swapping this line with
+                        // the next would make listeners refresh with the old value.
+                        _language_name_mg0 = value;
+                        // The null-conditional call reads the PropertyChanged delegate once. With
+                        // no subscribers the setter only stores the value, and a handler removed
+                        // between the check and the call cannot cause a null dereference. Handlers
+                        // run synchronously on the setter's thread before the setter returns. If
+                        // one throws, the new text is already stored and the exception reaches
+                        // whoever assigned it.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mg"));
+                    }
+                }
+            }
+            public string language_name_mi
+            {
+                get => _language_name_mi0;
+                set
+                {
+                    // Because equal texts are skipped, a handler that reassigns the same value
+                    // during notification ends the chain instead of recursing. A handler that
+                    // writes a different value raises a nested event before the outer one
+                    // finishes.
+                    if (_language_name_mi0 != value)
+                    {
+                        _language_name_mi0 = value;
+                        // The verbatim string must spell the property name exactly. Listeners
+                        // compare it with the member they are bound to, so renaming the property
+                        // without changing this string too would leave that label stale.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mi"));
+                    }
+                }
+            }
+            public string language_name_mk
+            {
+                get => _language_name_mk0;
+                set
+                {
+                    if (_language_name_mk0 != value)
+                    {
+                        _language_name_mk0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mk"));
+                    }
+                }
+            }
+            public string language_name_ml
+            {
+                get => _language_name_ml0;
+                set
+                {
+                    if (_language_name_ml0 != value)
+                    {
+                        _language_name_ml0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ml"));
+                    }
+                }
+            }
+            public string language_name_mn
+            {
+                get => _language_name_mn0;
+                set
+                {
+                    if (_language_name_mn0 != value)
+                    {
+                        _language_name_mn0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mn"));
+                    }
+                }
+            }
+            public string language_name_mr
+            {
+                get => _language_name_mr0;
+                set
+                {
+                    if (_language_name_mr0 != value)
+                    {
+                        _language_name_mr0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mr"));
+                    }
+                }
+            }
+            public string language_name_ms
+            {
+                get => _language_name_ms0;
+                set
+                {
+                    if (_language_name_ms0 != value)
+                    {
+                        _language_name_ms0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ms"));
+                    }
+                }
+            }
+            public string language_name_mt
+            {
+                get => _language_name_mt0;
+                set
+                {
+                    if (_language_name_mt0 != value)
+                    {
+                        _language_name_mt0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_mt"));
+                    }
+                }
+            }
+            public string language_name_my
+            {
+                get => _language_name_my0;
+                set
+                {
+                    if (_language_name_my0 != value)
+                    {
+                        _language_name_my0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_my"));
+                    }
+                }
+            }
+            public string language_name_nb
+            {
+                get => _language_name_nb0;
+                set
+                {
+                    if (_language_name_nb0 != value)
+                    {
+                        _language_name_nb0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_nb"));
+                    }
+                }
+            }
+            public string language_name_ne
+            {
+                get => _language_name_ne0;
+                set
+                {
+                    if (_language_name_ne0 != value)
+                    {
+                        _language_name_ne0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ne"));
+                    }
+                }
+            }
+            public string language_name_nl
+            {
+                get => _language_name_nl0;
+                set
+                {
+                    if (_language_name_nl0 != value)
+                    {
+                        _language_name_nl0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_nl"));
+                    }
+                }
+            }
+            public string language_name_nn
+            {
+                get => _language_name_nn0;
+                set
+                {
+                    if (_language_name_nn0 != value)
+                    {
+                        _language_name_nn0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_nn"));
+                    }
+                }
+            }
+            public string language_name_oc
+            {
+                get => _language_name_oc0;
+                set
+                {
+                    if (_language_name_oc0 != value)
+                    {
+                        _language_name_oc0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_oc"));
+                    }
+                }
+            }
+            public string language_name_om
+            {
+                get => _language_name_om0;
+                set
+                {
+                    if (_language_name_om0 != value)
+                    {
+                        _language_name_om0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_om"));
+                    }
+                }
+            }
+            public string language_name_or
+            {
+                get => _language_name_or0;
+                set
+                {
+                    if (_language_name_or0 != value)
+                    {
+                        _language_name_or0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_or"));
+                    }
+                }
+            }
+            public string language_name_pa
+            {
+                get => _language_name_pa0;
+                set
+                {
+                    if (_language_name_pa0 != value)
+                    {
+                        _language_name_pa0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pa"));
+                    }
+                }
+            }
+            public string language_name_pag
+            {
+                get => _language_name_pag0;
+                set
+                {
+                    if (_language_name_pag0 != value)
+                    {
+                        _language_name_pag0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pag"));
+                    }
+                }
+            }
+            public string language_name_pam
+            {
+                get => _language_name_pam0;
+                set
+                {
+                    if (_language_name_pam0 != value)
+                    {
+                        _language_name_pam0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pam"));
+                    }
+                }
+            }
+            public string language_name_pl
+            {
+                get => _language_name_pl0;
+                set
+                {
+                    if (_language_name_pl0 != value)
+                    {
+                        _language_name_pl0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pl"));
+                    }
+                }
+            }
+            public string language_name_prs
+            {
+                get => _language_name_prs0;
+                set
+                {
+                    if (_language_name_prs0 != value)
+                    {
+                        _language_name_prs0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_prs"));
+                    }
+                }
+            }
+            public string language_name_ps
+            {
+                get => _language_name_ps0;
+                set
+                {
+                    if (_language_name_ps0 != value)
+                    {
+                        _language_name_ps0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ps"));
+                    }
+                }
+            }
+            public string language_name_pt
+            {
+                get => _language_name_pt0;
+                set
+                {
+                    if (_language_name_pt0 != value)
+                    {
+                        _language_name_pt0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pt"));
+                    }
+                }
+            }
+            /// <summary>
+            /// Underscores in keys such as pt_br carry straight into the property name and into the
+            /// raised name below. Both spellings must stay identical for the notification to reach
+            /// the bound label.
+            /// </summary>
+            public string language_name_pt_br
+            {
+                get => _language_name_pt_br0;
+                set
+                {
+                    if (_language_name_pt_br0 != value)
+                    {
+                        _language_name_pt_br0 = value;
+                        // The raised name is "language_name_pt_br" with the underscore, matching
+                        // the property declared above it.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pt_br"));
+                    }
+                }
+            }
+            /// <summary>
+            /// language_name_pt_pt and language_name_pt_br are separate properties with separate
+            /// fields. Setting one never raises the event for the other or for language_name_pt.
+            /// </summary>
+            public string language_name_pt_pt
+            {
+                get => _language_name_pt_pt0;
+                set
+                {
+                    if (_language_name_pt_pt0 != value)
+                    {
+                        _language_name_pt_pt0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_pt_pt"));
+                    }
+                }
+            }
+            public string language_name_qu
+            {
+                get => _language_name_qu0;
+                set
+                {
+                    if (_language_name_qu0 != value)
+                    {
+                        _language_name_qu0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_qu"));
+                    }
+                }
+            }
+            public string language_name_ro
+            {
+                get => _language_name_ro0;
+                set
+                {
+                    if (_language_name_ro0 != value)
+                    {
+                        _language_name_ro0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ro"));
+                    }
+                }
+            }
+            public string language_name_rom
+            {
+                get => _language_name_rom0;
+                set
+                {
+                    if (_language_name_rom0 != value)
+                    {
+                        _language_name_rom0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_rom"));
+                    }
+                }
+            }
+            public string language_name_ru
+            {
+                get => _language_name_ru0;
+                set
+                {
+                    if (_language_name_ru0 != value)
+                    {
+                        _language_name_ru0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ru"));
+                    }
+                }
+            }
+            public string language_name_rw
+            {
+                get => _language_name_rw0;
+                set
+                {
+                    if (_language_name_rw0 != value)
+                    {
+                        _language_name_rw0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_rw"));
+                    }
+                }
+            }
+            public string language_name_sa
+            {
+                get => _language_name_sa0;
+                set
+                {
+                    if (_language_name_sa0 != value)
+                    {
+                        _language_name_sa0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sa"));
+                    }
+                }
+            }
+            public string language_name_scn
+            {
+                get => _language_name_scn0;
+                set
+                {
+                    if (_language_name_scn0 != value)
+                    {
+                        _language_name_scn0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_scn"));
+                    }
+                }
+            }
+            public string language_name_sd
+            {
+                get => _language_name_sd0;
+                set
+                {
+                    if (_language_name_sd0 != value)
+                    {
+                        _language_name_sd0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sd"));
+                    }
+                }
+            }
+            public string language_name_sg
+            {
+                get => _language_name_sg0;
+                set
+                {
+                    if (_language_name_sg0 != value)
+                    {
+                        _language_name_sg0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sg"));
+                    }
+                }
+            }
+            public string language_name_si
+            {
+                get => _language_name_si0;
+                set
+                {
+                    if (_language_name_si0 != value)
+                    {
+                        _language_name_si0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_si"));
+                    }
+                }
+            }
+            public string language_name_sk
+            {
+                get => _language_name_sk0;
+                set
+                {
+                    if (_language_name_sk0 != value)
+                    {
+                        _language_name_sk0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sk"));
+                    }
+                }
+            }
+            public string language_name_sl
+            {
+                get => _language_name_sl0;
+                set
+                {
+                    if (_language_name_sl0 != value)
+                    {
+                        _language_name_sl0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sl"));
+                    }
+                }
+            }
+            public string language_name_sn
+            {
+                get => _language_name_sn0;
+                set
+                {
+                    if (_language_name_sn0 != value)
+                    {
+                        _language_name_sn0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sn"));
+                    }
+                }
+            }
+            public string language_name_so
+            {
+                get => _language_name_so0;
+                set
+                {
+                    if (_language_name_so0 != value)
+                    {
+                        _language_name_so0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_so"));
+                    }
+                }
+            }
+            public string language_name_sq
+            {
+                get => _language_name_sq0;
+                set
+                {
+                    if (_language_name_sq0 != value)
+                    {
+                        _language_name_sq0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sq"));
+                    }
+                }
+            }
+            public string language_name_sr
+            {
+                get => _language_name_sr0;
+                set
+                {
+                    if (_language_name_sr0 != value)
+                    {
+                        _language_name_sr0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sr"));
+                    }
+                }
+            }
+            public string language_name_st
+            {
+                get => _language_name_st0;
+                set
+                {
+                    if (_language_name_st0 != value)
+                    {
+                        _language_name_st0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_st"));
+                    }
+                }
+            }
+            public string language_name_su
+            {
+                get => _language_name_su0;
+                set
+                {
+                    if (_language_name_su0 != value)
+                    {
+                        _language_name_su0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_su"));
+                    }
+                }
+            }
+            public string language_name_sv
+            {
+                get => _language_name_sv0;
+                set
+                {
+                    if (_language_name_sv0 != value)
+                    {
+                        _language_name_sv0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sv"));
+                    }
+                }
+            }
+            public string language_name_sw
+            {
+                get => _language_name_sw0;
+                set
+                {
+                    if (_language_name_sw0 != value)
+                    {
+                        _language_name_sw0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_sw"));
+                    }
+                }
+            }
+            public string language_name_ta
+            {
+                get => _language_name_ta0;
+                set
+                {
+                    if (_language_name_ta0 != value)
+                    {
+                        _language_name_ta0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ta"));
+                    }
+                }
+            }
+            public string language_name_te
+            {
+                get => _language_name_te0;
+                set
+                {
+                    if (_language_name_te0 != value)
+                    {
+                        _language_name_te0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_te"));
+                    }
+                }
+            }
+            public string language_name_tg
+            {
+                get => _language_name_tg0;
+                set
+                {
+                    if (_language_name_tg0 != value)
+                    {
+                        _language_name_tg0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tg"));
+                    }
+                }
+            }
+            public string language_name_th
+            {
+                get => _language_name_th0;
+                set
+                {
+                    if (_language_name_th0 != value)
+                    {
+                        _language_name_th0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_th"));
+                    }
+                }
+            }
+            public string language_name_ti
+            {
+                get => _language_name_ti0;
+                set
+                {
+                    if (_language_name_ti0 != value)
+                    {
+                        _language_name_ti0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ti"));
+                    }
+                }
+            }
+            public string language_name_tk
+            {
+                get => _language_name_tk0;
+                set
+                {
+                    if (_language_name_tk0 != value)
+                    {
+                        _language_name_tk0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tk"));
+                    }
+                }
+            }
+            public string language_name_tl
+            {
+                get => _language_name_tl0;
+                set
+                {
+                    if (_language_name_tl0 != value)
+                    {
+                        _language_name_tl0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tl"));
+                    }
+                }
+            }
+            public string language_name_tn
+            {
+                get => _language_name_tn0;
+                set
+                {
+                    if (_language_name_tn0 != value)
+                    {
+                        _language_name_tn0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tn"));
+                    }
+                }
+            }
+            public string language_name_tr
+            {
+                get => _language_name_tr0;
+                set
+                {
+                    if (_language_name_tr0 != value)
+                    {
+                        _language_name_tr0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tr"));
+                    }
+                }
+            }
+            public string language_name_ts
+            {
+                get => _language_name_ts0;
+                set
+                {
+                    if (_language_name_ts0 != value)
+                    {
+                        _language_name_ts0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ts"));
+                    }
+                }
+            }
+            public string language_name_tt
+            {
+                get => _language_name_tt0;
+                set
+                {
+                    if (_language_name_tt0 != value)
+                    {
+                        _language_name_tt0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_tt"));
+                    }
+                }
+            }
+            public string language_name_ug
+            {
+                get => _language_name_ug0;
+                set
+                {
+                    if (_language_name_ug0 != value)
+                    {
+                        _language_name_ug0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ug"));
+                    }
+                }
+            }
+            public string language_name_uk
+            {
+                get => _language_name_uk0;
+                set
+                {
+                    if (_language_name_uk0 != value)
+                    {
+                        _language_name_uk0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_uk"));
+                    }
+                }
+            }
+            /// <summary>
+            /// language_name_uk_ua is independent of language_name_uk. Each has its own field and
+            /// its own event name, and a change to one leaves the other untouched.
+            /// </summary>
+            public string language_name_uk_ua
+            {
+                get => _language_name_uk_ua0;
+                set
+                {
+                    if (_language_name_uk_ua0 != value)
+                    {
+                        _language_name_uk_ua0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_uk_ua"));
+                    }
+                }
+            }
+            public string language_name_ur
+            {
+                get => _language_name_ur0;
+                set
+                {
+                    if (_language_name_ur0 != value)
+                    {
+                        _language_name_ur0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_ur"));
+                    }
+                }
+            }
+            public string language_name_uz
+            {
+                get => _language_name_uz0;
+                set
+                {
+                    if (_language_name_uz0 != value)
+                    {
+                        _language_name_uz0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_uz"));
+                    }
+                }
+            }
+            public string language_name_vi
+            {
+                get => _language_name_vi0;
+                set
+                {
+                    if (_language_name_vi0 != value)
+                    {
+                        _language_name_vi0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_vi"));
+                    }
+                }
+            }
+            public string language_name_vo
+            {
+                get => _language_name_vo0;
+                set
+                {
+                    if (_language_name_vo0 != value)
+                    {
+                        _language_name_vo0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_vo"));
+                    }
+                }
+            }
+            public string language_name_wo
+            {
+                get => _language_name_wo0;
+                set
+                {
+                    if (_language_name_wo0 != value)
+                    {
+                        _language_name_wo0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_wo"));
+                    }
+                }
+            }
+            public string language_name_xh
+            {
+                get => _language_name_xh0;
+                set
+                {
+                    if (_language_name_xh0 != value)
+                    {
+                        _language_name_xh0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_xh"));
+                    }
+                }
+            }
+            public string language_name_yi
+            {
+                get => _language_name_yi0;
+                set
+                {
+                    if (_language_name_yi0 != value)
+                    {
+                        _language_name_yi0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_yi"));
+                    }
+                }
+            }
+            public string language_name_yo
+            {
+                get => _language_name_yo0;
+                set
+                {
+                    if (_language_name_yo0 != value)
+                    {
+                        _language_name_yo0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_yo"));
+                    }
+                }
+            }
+            public string language_name_yue
+            {
+                get => _language_name_yue0;
+                set
+                {
+                    if (_language_name_yue0 != value)
+                    {
+                        _language_name_yue0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_yue"));
+                    }
+                }
+            }
+            public string language_name_zh
+            {
+                get => _language_name_zh0;
+                set
+                {
+                    if (_language_name_zh0 != value)
+                    {
+                        _language_name_zh0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_zh"));
+                    }
+                }
+            }
+            /// <summary>
+            /// language_name_zh, language_name_zh_hans and language_name_zh_hant are three
+            /// unrelated setters. None reads or updates another, so each text must be assigned on
+            /// its own.
+            /// </summary>
+            public string language_name_zh_hans
+            {
+                get => _language_name_zh_hans0;
+                set
+                {
+                    if (_language_name_zh_hans0 != value)
+                    {
+                        _language_name_zh_hans0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_zh_hans"));
+                    }
+                }
+            }
+            public string language_name_zh_hant
+            {
+                get => _language_name_zh_hant0;
+                set
+                {
+                    if (_language_name_zh_hant0 != value)
+                    {
+                        _language_name_zh_hant0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_zh_hant"));
+                    }
+                }
+            }
+            public string language_name_zu
+            {
+                get => _language_name_zu0;
+                set
+                {
+                    if (_language_name_zu0 != value)
+                    {
+                        _language_name_zu0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_name_zu"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The raised name must be the full key, not a shortened form. A partial name would
+            /// match no member, and the bound label would not refresh.
+            /// </summary>
+            public string language_selection_screen_detected_automatically
+            {
+                get => _language_selection_screen_detected_automatically0;
+                set
+                {
+                    if (_language_selection_screen_detected_automatically0 != value)
+                    {
+                        _language_selection_screen_detected_automatically0 = value;
+                        // This string is the longest event name in the set. A typo here compiles
+                        // fine and fails silently, because nothing checks it against the property
+                        // name.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_selection_screen_detected_automatically"));
+                    }
+                }
+            }
+            public string language_indonesian_notification
+            {
+                get => _language_indonesian_notification0;
+                set
+                {
+                    if (_language_indonesian_notification0 != value)
+                    {
+                        _language_indonesian_notification0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_indonesian_notification"));
+                    }
+                }
+            }
+            public string language_turkish_notification
+            {
+                get => _language_turkish_notification0;
+                set
+                {
+                    if (_language_turkish_notification0 != value)
+                    {
+                        _language_turkish_notification0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"language_turkish_notification"));
+                    }
+                }
+            }
+            public string languages_beta_asterisks
+            {
+                get => _languages_beta_asterisks0;
+                set
+                {
+                    if (_languages_beta_asterisks0 != value)
+                    {
+                        _languages_beta_asterisks0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"languages_beta_asterisks"));
+                    }
+                }
+            }
+            /// <summary>
+            /// loading_Login mixes cases. The raised name at the end of this setter repeats the
+            /// capital L so that it names this property exactly, and a lowercase spelling there
+            /// would not match.
+            /// </summary>
+            public string loading_Login
+            {
+                get => _loading_Login0;
+                set
+                {
+                    // The comparison is case-sensitive, so assigning a text that differs from the
+                    // stored one only in letter case counts as a change and notifies.
+                    if (_loading_Login0 != value)
+                    {
+                        _loading_Login0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"loading_Login"));
+                    }
+                }
+            }
+            public string login_button
+            {
+                get => _login_button0;
+                set
+                {
+                    if (_login_button0 != value)
+                    {
+                        _login_button0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_button"));
+                    }
+                }
+            }
+            public string login_email
+            {
+                get => _login_email0;
+                set
+                {
+                    if (_login_email0 != value)
+                    {
+                        _login_email0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_email"));
+                    }
+                }
+            }
+            public string login_forgotten_password_link
+            {
+                get => _login_forgotten_password_link0;
+                set
+                {
+                    if (_login_forgotten_password_link0 != value)
+                    {
+                        _login_forgotten_password_link0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_forgotten_password_link"));
+                    }
+                }
+            }
+            public string login_password
+            {
+                get => _login_password0;
+                set
+                {
+                    if (_login_password0 != value)
+                    {
+                        _login_password0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_password"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The login_sso_ members follow the same store-then-notify order as the language
+            /// names. No setter here validates, trims or rejects its input, so whatever string
+            /// arrives, including null, is stored and reported.
+            /// </summary>
+            public string login_sso_button_title
+            {
+                get => _login_sso_button_title0;
+                set
+                {
+                    if (_login_sso_button_title0 != value)
+                    {
+                        _login_sso_button_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_button_title"));
+                    }
+                }
+            }
+            public string login_sso_error_message_domain
+            {
+                get => _login_sso_error_message_domain0;
+                set
+                {
+                    if (_login_sso_error_message_domain0 != value)
+                    {
+                        _login_sso_error_message_domain0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_error_message_domain"));
+                    }
+                }
+            }
+            public string login_sso_error_message_generic
+            {
+                get => _login_sso_error_message_generic0;
+                set
+                {
+                    if (_login_sso_error_message_generic0 != value)
+                    {
+                        _login_sso_error_message_generic0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_error_message_generic"));
+                    }
+                }
+            }
+            public string login_sso_separator
+            {
+                get => _login_sso_separator0;
+                set
+                {
+                    if (_login_sso_separator0 != value)
+                    {
+                        _login_sso_separator0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_separator"));
+                    }
+                }
+            }
+            public string login_sso_subdomain_placeholder
+            {
+                get => _login_sso_subdomain_placeholder0;
+                set
+                {
+                    if (_login_sso_subdomain_placeholder0 != value)
+                    {
+                        _login_sso_subdomain_placeholder0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_subdomain_placeholder"));
+                    }
+                }
+            }
+            public string login_sso_subdomain_title
+            {
+                get => _login_sso_subdomain_title0;
+                set
+                {
+                    if (_login_sso_subdomain_title0 != value)
+                    {
+                        _login_sso_subdomain_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_subdomain_title"));
+                    }
+                }
+            }
+            public string login_sso_usermigration_description
+            {
+                get => _login_sso_usermigration_description0;
+                set
+                {
+                    if (_login_sso_usermigration_description0 != value)
+                    {
+                        _login_sso_usermigration_description0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_usermigration_description"));
+                    }
+                }
+            }
+            public string login_sso_usermigration_title
+            {
+                get => _login_sso_usermigration_title0;
+                set
+                {
+                    if (_login_sso_usermigration_title0 != value)
+                    {
+                        _login_sso_usermigration_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_usermigration_title"));
+                    }
+                }
+            }
+            public string login_title
+            {
+                get => _login_title0;
+                set
+                {
+                    if (_login_title0 != value)
+                    {
+                        _login_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_title"));
+                    }
+                }
+            }
+            /// <summary>
+            /// Mixed-case keys such as login_signup_signUpForFree keep their casing both in the
+            /// property and in the raised name. The two must change together.
+            /// </summary>
+            public string login_signup_signUpForFree
+            {
+                get => _login_signup_signUpForFree0;
+                set
+                {
+                    if (_login_signup_signUpForFree0 != value)
+                    {
+                        _login_signup_signUpForFree0 = value;
+                        // The event carries only this one property name. Listeners bound to other
+                        // texts in this class are not told to refresh when this one changes.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_signup_signUpForFree"));
+                    }
+                }
+            }
+            public string login_signup_title
+            {
+                get => _login_signup_title0;
+                set
+                {
+                    if (_login_signup_title0 != value)
+                    {
+                        _login_signup_title0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_signup_title"));
+                    }
+                }
+            }
+            public string login_signup_title_noAccount
+            {
+                get => _login_signup_title_noAccount0;
+                set
+                {
+                    if (_login_signup_title_noAccount0 != value)
+                    {
+                        _login_signup_title_noAccount0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_signup_title_noAccount"));
+                    }
+                }
+            }
+            public string login_signup_tryFreeAccount
+            {
+                get => _login_signup_tryFreeAccount0;
+                set
+                {
+                    if (_login_signup_tryFreeAccount0 != value)
+                    {
+                        _login_signup_tryFreeAccount0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_signup_tryFreeAccount"));
+                    }
+                }
+            }
+            /// <summary>
+            /// This key sits after the login_signup group rather than beside the other
+            /// login_sso_error_message entries. Nothing in these setters depends on declaration
+            /// order, so regrouping the properties changes no run-time behaviour.
+            /// </summary>
+            public string login_sso_error_message_browser
+            {
+                get => _login_sso_error_message_browser0;
+                set
+                {
+                    if (_login_sso_error_message_browser0 != value)
+                    {
+                        _login_sso_error_message_browser0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"login_sso_error_message_browser"));
+                    }
+                }
+            }
+            /// <summary>
+            /// loginscreen_email and login_email are distinct properties with distinct fields.
+            /// Setting one does not raise an event for the other.
+            /// </summary>
+            public string loginscreen_email
+            {
+                get => _loginscreen_email0;
+                set
+                {
+                    if (_loginscreen_email0 != value)
+                    {
+                        _loginscreen_email0 = value;
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"loginscreen_email"));
+                    }
+                }
+            }
+            /// <summary>
+            /// The last property keeps the same contract as the first: store first, then notify,
+            /// and do nothing when the text is unchanged.
+            /// </summary>
+            public string loginscreen_field_cant_be_empty
+            {
+                get => _loginscreen_field_cant_be_empty0;
+                set
+                {
+                    // An unchanged assignment neither writes the field nor allocates event
+                    // arguments. Reapplying a whole set of equal texts therefore costs only the
+                    // comparisons and causes no refresh.
+                    if (_loginscreen_field_cant_be_empty0 != value)
+                    {
+                        _loginscreen_field_cant_be_empty0 = value;
+                        // The event arguments are created anew on every real change. Handlers may
+                        // keep them, since this setter never reuses or alters an instance after
+                        // raising it.
+                        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(@"loginscreen_field_cant_be_empty"));
+                    }
+                }
+            }
+        }
+    }
+}

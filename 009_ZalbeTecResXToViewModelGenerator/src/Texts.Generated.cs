@@ -1,0 +1,1121 @@
+using System.ComponentModel;
+
+namespace ZalbeTec.ResXToViewModelGenerator
+{
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, INotifyPropertyChanged
+    {
+        private partial class deTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
+        {
+            #region Property Fields
+
+            /// <summary>
+            /// Every backing field starts as null, so each getter returns null until its text has
+            /// been assigned through the matching setter.
+            /// </summary>
+            private string _speech_documents_onboarding_close0;
+            private string _speech_documents_openFile0;
+            private string _speech_documents_options0;
+            private string _speech_documents_removePendingFile0;
+            private string _speech_documents_retryFile0;
+            private string _speech_involuntary_logout_close_banner0;
+            private string _speech_menuBar_appMenu0;
+            private string _speech_promotion_banner_close_button0;
+            private string _speech_titlebar_accountinitials_button0;
+            private string _suggestedLanguages0;
+            private string _survey_desktop_baloon_button0;
+            private string _survey_desktop_baloon_description0;
+            private string _tabPromotion_dataSecurity0;
+            private string _tabPromotion_freeVersion0;
+            private string _tabPromotion_useFreeTranslator0;
+            private string _tabPromotion_useWrite0;
+            private string _terrabytes_abbreviation0;
+            private string _timespan_day_more0;
+            private string _timespan_day_one0;
+            private string _timespan_hour_more0;
+            private string _timespan_hour_one0;
+            private string _timespan_justNow0;
+            private string _timespan_minute_more0;
+            private string _timespan_minute_one0;
+            private string _timespan_week_more0;
+            private string _timespan_week_one0;
+            private string _titlebar_badge_tooltip_free_bold0;
+            private string _titlebar_badge_tooltip_free_default0;
+            private string _titlebar_badge_tooltip_pro0;
+            private string _translationHistory_activate0;
+            private string _translationHistory_clear0;
+            private string _translationHistory_clear_question0;
+            private string _translationHistory_disabled_title0;
+            private string _translationHistory_empty_description0;
+            private string _translationHistory_empty_title0;
+            private string _translationHistory_entry_text_length0;
+            private string _translationHistory_footer_short0;
+            private string _translationHistory_footer_tooltip0;
+            private string _translationHistory_footer_try0;
+            private string _translationHistory_into0;
+            private string _translationHistory_optIn_description_line10;
+            private string _translationHistory_optIn_description_line1_bold0;
+            private string _translationHistory_optIn_description_line20;
+            private string _translationHistory_optIn_description_line2_bold0;
+            private string _translationHistory_optIn_description_line30;
+            private string _translationHistory_optIn_description_line3_bold0;
+            private string _translationHistory_optIn_disable0;
+            private string _translationHistory_optIn_enable0;
+            private string _translationHistory_optIn_knowMore0;
+            private string _translationHistory_optIn_question0;
+            private string _translationHistory_optIn_title0;
+            private string _try_deepl_pro0;
+            private string _try_deepl_pro_button_text0;
+            private string _try_pro_short0;
+            private string _try_deepl_pro_short0;
+            private string _try_pro_for_free0;
+            private string _try_pro_for_free_short0;
+            private string _upgrade_to_translate_larger_files0;
+            private string _username0;
+            private string _webview_button_copy0;
+            private string _windows_admin0;
+            private string _windows_languageSettings0;
+
+            #endregion
+
+            #region Properties
+
+            /// <summary>
+            /// Every property below follows the same rule: the getter returns the stored text, and
+            /// the setter stores a new text and announces it only when it differs from the current
+            /// one.
+            /// </summary>
+            public string speech_documents_onboarding_close
+            {
+                get
+                {
+                    return _speech_documents_onboarding_close0;
+                }
+                set
+                {
+                   // The string != operator compares contents ordinally, so assigning an equal
+                   // text held in a different string instance raises no PropertyChanged event.
+                   // Because the check is case-sensitive, changing only the letter case does count
+                   // as a change.
+                   if (_speech_documents_onboarding_close0 != value)
+                   {
+                       // The field is written before the event is raised, so a handler that reads
+                       // the property back already gets the new text. Swapping these two lines
+                       // would hand bound views the old value.
+                       _speech_documents_onboarding_close0 = value;
+                       // The null-conditional call skips the event when nobody has subscribed.
+                       // Reading the delegate once also means a handler removed on another thread
+                       // between the check and the call does not cause a NullReferenceException.
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
+                   }
+                }
+            }
+
+            public string speech_documents_openFile
+            {
+                get
+                {
+                    return _speech_documents_openFile0;
+                }
+                set
+                {
+                   if (_speech_documents_openFile0 != value)
+                   {
+                       _speech_documents_openFile0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_openFile)));
+                   }
+                }
+            }
+
+            public string speech_documents_options
+            {
+                get
+                {
+                    return _speech_documents_options0;
+                }
+                set
+                {
+                   if (_speech_documents_options0 != value)
+                   {
+                       _speech_documents_options0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_options)));
+                   }
+                }
+            }
+
+            public string speech_documents_removePendingFile
+            {
+                get
+                {
+                    return _speech_documents_removePendingFile0;
+                }
+                set
+                {
+                   if (_speech_documents_removePendingFile0 != value)
+                   {
+                       _speech_documents_removePendingFile0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
+                   }
+                }
+            }
+
+            public string speech_documents_retryFile
+            {
+                get
+                {
+                    return _speech_documents_retryFile0;
+                }
+                set
+                {
+                   if (_speech_documents_retryFile0 != value)
+                   {
+                       _speech_documents_retryFile0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
+                   }
+                }
+            }
+
+            public string speech_involuntary_logout_close_banner
+            {
+                get
+                {
+                    return _speech_involuntary_logout_close_banner0;
+                }
+                set
+                {
+                   if (_speech_involuntary_logout_close_banner0 != value)
+                   {
+                       _speech_involuntary_logout_close_banner0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
+                   }
+                }
+            }
+
+            public string speech_menuBar_appMenu
+            {
+                get
+                {
+                    return _speech_menuBar_appMenu0;
+                }
+                set
+                {
+                   if (_speech_menuBar_appMenu0 != value)
+                   {
+                       _speech_menuBar_appMenu0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
+                   }
+                }
+            }
+
+            public string speech_promotion_banner_close_button
+            {
+                get
+                {
+                    return _speech_promotion_banner_close_button0;
+                }
+                set
+                {
+                   if (_speech_promotion_banner_close_button0 != value)
+                   {
+                       _speech_promotion_banner_close_button0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
+                   }
+                }
+            }
+
+            public string speech_titlebar_accountinitials_button
+            {
+                get
+                {
+                    return _speech_titlebar_accountinitials_button0;
+                }
+                set
+                {
+                   if (_speech_titlebar_accountinitials_button0 != value)
+                   {
+                       _speech_titlebar_accountinitials_button0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
+                   }
+                }
+            }
+
+            public string suggestedLanguages
+            {
+                get
+                {
+                    return _suggestedLanguages0;
+                }
+                set
+                {
+                   if (_suggestedLanguages0 != value)
+                   {
+                       _suggestedLanguages0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(suggestedLanguages)));
+                   }
+                }
+            }
+
+            public string survey_desktop_baloon_button
+            {
+                get
+                {
+                    return _survey_desktop_baloon_button0;
+                }
+                set
+                {
+                   if (_survey_desktop_baloon_button0 != value)
+                   {
+                       _survey_desktop_baloon_button0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
+                   }
+                }
+            }
+
+            public string survey_desktop_baloon_description
+            {
+                get
+                {
+                    return _survey_desktop_baloon_description0;
+                }
+                set
+                {
+                   if (_survey_desktop_baloon_description0 != value)
+                   {
+                       _survey_desktop_baloon_description0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
+                   }
+                }
+            }
+
+            public string tabPromotion_dataSecurity
+            {
+                get
+                {
+                    return _tabPromotion_dataSecurity0;
+                }
+                set
+                {
+                   if (_tabPromotion_dataSecurity0 != value)
+                   {
+                       _tabPromotion_dataSecurity0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
+                   }
+                }
+            }
+
+            public string tabPromotion_freeVersion
+            {
+                get
+                {
+                    return _tabPromotion_freeVersion0;
+                }
+                set
+                {
+                   if (_tabPromotion_freeVersion0 != value)
+                   {
+                       _tabPromotion_freeVersion0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
+                   }
+                }
+            }
+
+            public string tabPromotion_useFreeTranslator
+            {
+                get
+                {
+                    return _tabPromotion_useFreeTranslator0;
+                }
+                set
+                {
+                   if (_tabPromotion_useFreeTranslator0 != value)
+                   {
+                       _tabPromotion_useFreeTranslator0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
+                   }
+                }
+            }
+
+            public string tabPromotion_useWrite
+            {
+                get
+                {
+                    return _tabPromotion_useWrite0;
+                }
+                set
+                {
+                   if (_tabPromotion_useWrite0 != value)
+                   {
+                       _tabPromotion_useWrite0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
+                   }
+                }
+            }
+
+            public string terrabytes_abbreviation
+            {
+                get
+                {
+                    return _terrabytes_abbreviation0;
+                }
+                set
+                {
+                   if (_terrabytes_abbreviation0 != value)
+                   {
+                       _terrabytes_abbreviation0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
+                   }
+                }
+            }
+
+            /// <summary>
+            /// The _one and _more pairs for day, hour, minute and week keep the singular and plural
+            /// phrases as separate texts. A caller picks one by count, for example timespan_day_one
+            /// for 1 and timespan_day_more for 3.
+            /// </summary>
+            public string timespan_day_more
+            {
+                get
+                {
+                    return _timespan_day_more0;
+                }
+                set
+                {
+                   if (_timespan_day_more0 != value)
+                   {
+                       _timespan_day_more0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_more)));
+                   }
+                }
+            }
+
+            public string timespan_day_one
+            {
+                get
+                {
+                    return _timespan_day_one0;
+                }
+                set
+                {
+                   if (_timespan_day_one0 != value)
+                   {
+                       _timespan_day_one0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_one)));
+                   }
+                }
+            }
+
+            public string timespan_hour_more
+            {
+                get
+                {
+                    return _timespan_hour_more0;
+                }
+                set
+                {
+                   if (_timespan_hour_more0 != value)
+                   {
+                       _timespan_hour_more0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_more)));
+                   }
+                }
+            }
+
+            public string timespan_hour_one
+            {
+                get
+                {
+                    return _timespan_hour_one0;
+                }
+                set
+                {
+                   if (_timespan_hour_one0 != value)
+                   {
+                       _timespan_hour_one0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_one)));
+                   }
+                }
+            }
+
+            /// <summary>
+            /// This text is kept apart from the minute pair. That gives intervals below one minute
+            /// a phrase of their own instead of a count of zero minutes.
+            /// </summary>
+            public string timespan_justNow
+            {
+                get
+                {
+                    return _timespan_justNow0;
+                }
+                set
+                {
+                   if (_timespan_justNow0 != value)
+                   {
+                       _timespan_justNow0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_justNow)));
+                   }
+                }
+            }
+
+            public string timespan_minute_more
+            {
+                get
+                {
+                    return _timespan_minute_more0;
+                }
+                set
+                {
+                   if (_timespan_minute_more0 != value)
+                   {
+                       _timespan_minute_more0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_more)));
+                   }
+                }
+            }
+
+            public string timespan_minute_one
+            {
+                get
+                {
+                    return _timespan_minute_one0;
+                }
+                set
+                {
+                   if (_timespan_minute_one0 != value)
+                   {
+                       _timespan_minute_one0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_one)));
+                   }
+                }
+            }
+
+            public string timespan_week_more
+            {
+                get
+                {
+                    return _timespan_week_more0;
+                }
+                set
+                {
+                   if (_timespan_week_more0 != value)
+                   {
+                       _timespan_week_more0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_more)));
+                   }
+                }
+            }
+
+            public string timespan_week_one
+            {
+                get
+                {
+                    return _timespan_week_one0;
+                }
+                set
+                {
+                   if (_timespan_week_one0 != value)
+                   {
+                       _timespan_week_one0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_one)));
+                   }
+                }
+            }
+
+            /// <summary>
+            /// The bold and default parts of the free-tier tooltip are separate texts. The two must
+            /// be changed together if their wording has to read as one sentence.
+            /// </summary>
+            public string titlebar_badge_tooltip_free_bold
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_free_bold0;
+                }
+                set
+                {
+                   if (_titlebar_badge_tooltip_free_bold0 != value)
+                   {
+                       _titlebar_badge_tooltip_free_bold0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
+                   }
+                }
+            }
+
+            public string titlebar_badge_tooltip_free_default
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_free_default0;
+                }
+                set
+                {
+                   if (_titlebar_badge_tooltip_free_default0 != value)
+                   {
+                       _titlebar_badge_tooltip_free_default0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
+                   }
+                }
+            }
+
+            public string titlebar_badge_tooltip_pro
+            {
+                get
+                {
+                    return _titlebar_badge_tooltip_pro0;
+                }
+                set
+                {
+                   if (_titlebar_badge_tooltip_pro0 != value)
+                   {
+                       _titlebar_badge_tooltip_pro0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
+                   }
+                }
+            }
+
+            public string translationHistory_activate
+            {
+                get
+                {
+                    return _translationHistory_activate0;
+                }
+                set
+                {
+                   if (_translationHistory_activate0 != value)
+                   {
+                       _translationHistory_activate0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_activate)));
+                   }
+                }
+            }
+
+            public string translationHistory_clear
+            {
+                get
+                {
+                    return _translationHistory_clear0;
+                }
+                set
+                {
+                   if (_translationHistory_clear0 != value)
+                   {
+                       _translationHistory_clear0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear)));
+                   }
+                }
+            }
+
+            public string translationHistory_clear_question
+            {
+                get
+                {
+                    return _translationHistory_clear_question0;
+                }
+                set
+                {
+                   if (_translationHistory_clear_question0 != value)
+                   {
+                       _translationHistory_clear_question0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
+                   }
+                }
+            }
+
+            public string translationHistory_disabled_title
+            {
+                get
+                {
+                    return _translationHistory_disabled_title0;
+                }
+                set
+                {
+                   if (_translationHistory_disabled_title0 != value)
+                   {
+                       _translationHistory_disabled_title0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
+                   }
+                }
+            }
+
+            public string translationHistory_empty_description
+            {
+                get
+                {
+                    return _translationHistory_empty_description0;
+                }
+                set
+                {
+                   if (_translationHistory_empty_description0 != value)
+                   {
+                       _translationHistory_empty_description0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
+                   }
+                }
+            }
+
+            public string translationHistory_empty_title
+            {
+                get
+                {
+                    return _translationHistory_empty_title0;
+                }
+                set
+                {
+                   if (_translationHistory_empty_title0 != value)
+                   {
+                       _translationHistory_empty_title0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
+                   }
+                }
+            }
+
+            public string translationHistory_entry_text_length
+            {
+                get
+                {
+                    return _translationHistory_entry_text_length0;
+                }
+                set
+                {
+                   if (_translationHistory_entry_text_length0 != value)
+                   {
+                       _translationHistory_entry_text_length0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
+                   }
+                }
+            }
+
+            public string translationHistory_footer_short
+            {
+                get
+                {
+                    return _translationHistory_footer_short0;
+                }
+                set
+                {
+                   if (_translationHistory_footer_short0 != value)
+                   {
+                       _translationHistory_footer_short0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
+                   }
+                }
+            }
+
+            public string translationHistory_footer_tooltip
+            {
+                get
+                {
+                    return _translationHistory_footer_tooltip0;
+                }
+                set
+                {
+                   if (_translationHistory_footer_tooltip0 != value)
+                   {
+                       _translationHistory_footer_tooltip0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
+                   }
+                }
+            }
+
+            public string translationHistory_footer_try
+            {
+                get
+                {
+                    return _translationHistory_footer_try0;
+                }
+                set
+                {
+                   if (_translationHistory_footer_try0 != value)
+                   {
+                       _translationHistory_footer_try0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
+                   }
+                }
+            }
+
+            public string translationHistory_into
+            {
+                get
+                {
+                    return _translationHistory_into0;
+                }
+                set
+                {
+                   if (_translationHistory_into0 != value)
+                   {
+                       _translationHistory_into0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_into)));
+                   }
+                }
+            }
+
+            /// <summary>
+            /// Each opt-in description line has a plain part and a _bold part. Both halves of a
+            /// line need updating together, or the combined line can mix old and new wording.
+            /// </summary>
+            public string translationHistory_optIn_description_line1
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line10;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line10 != value)
+                   {
+                       _translationHistory_optIn_description_line10 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_description_line1_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line1_bold0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line1_bold0 != value)
+                   {
+                       _translationHistory_optIn_description_line1_bold0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_description_line2
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line20;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line20 != value)
+                   {
+                       _translationHistory_optIn_description_line20 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_description_line2_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line2_bold0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line2_bold0 != value)
+                   {
+                       _translationHistory_optIn_description_line2_bold0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_description_line3
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line30;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line30 != value)
+                   {
+                       _translationHistory_optIn_description_line30 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_description_line3_bold
+            {
+                get
+                {
+                    return _translationHistory_optIn_description_line3_bold0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_description_line3_bold0 != value)
+                   {
+                       _translationHistory_optIn_description_line3_bold0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_disable
+            {
+                get
+                {
+                    return _translationHistory_optIn_disable0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_disable0 != value)
+                   {
+                       _translationHistory_optIn_disable0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_enable
+            {
+                get
+                {
+                    return _translationHistory_optIn_enable0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_enable0 != value)
+                   {
+                       _translationHistory_optIn_enable0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_knowMore
+            {
+                get
+                {
+                    return _translationHistory_optIn_knowMore0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_knowMore0 != value)
+                   {
+                       _translationHistory_optIn_knowMore0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_question
+            {
+                get
+                {
+                    return _translationHistory_optIn_question0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_question0 != value)
+                   {
+                       _translationHistory_optIn_question0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
+                   }
+                }
+            }
+
+            public string translationHistory_optIn_title
+            {
+                get
+                {
+                    return _translationHistory_optIn_title0;
+                }
+                set
+                {
+                   if (_translationHistory_optIn_title0 != value)
+                   {
+                       _translationHistory_optIn_title0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
+                   }
+                }
+            }
+
+            public string try_deepl_pro
+            {
+                get
+                {
+                    return _try_deepl_pro0;
+                }
+                set
+                {
+                   if (_try_deepl_pro0 != value)
+                   {
+                       _try_deepl_pro0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro)));
+                   }
+                }
+            }
+
+            public string try_deepl_pro_button_text
+            {
+                get
+                {
+                    return _try_deepl_pro_button_text0;
+                }
+                set
+                {
+                   if (_try_deepl_pro_button_text0 != value)
+                   {
+                       _try_deepl_pro_button_text0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
+                   }
+                }
+            }
+
+            public string try_pro_short
+            {
+                get
+                {
+                    return _try_pro_short0;
+                }
+                set
+                {
+                   if (_try_pro_short0 != value)
+                   {
+                       _try_pro_short0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_short)));
+                   }
+                }
+            }
+
+            public string try_deepl_pro_short
+            {
+                get
+                {
+                    return _try_deepl_pro_short0;
+                }
+                set
+                {
+                   if (_try_deepl_pro_short0 != value)
+                   {
+                       _try_deepl_pro_short0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
+                   }
+                }
+            }
+
+            public string try_pro_for_free
+            {
+                get
+                {
+                    return _try_pro_for_free0;
+                }
+                set
+                {
+                   if (_try_pro_for_free0 != value)
+                   {
+                       _try_pro_for_free0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free)));
+                   }
+                }
+            }
+
+            public string try_pro_for_free_short
+            {
+                get
+                {
+                    return _try_pro_for_free_short0;
+                }
+                set
+                {
+                   if (_try_pro_for_free_short0 != value)
+                   {
+                       _try_pro_for_free_short0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
+                   }
+                }
+            }
+
+            public string upgrade_to_translate_larger_files
+            {
+                get
+                {
+                    return _upgrade_to_translate_larger_files0;
+                }
+                set
+                {
+                   if (_upgrade_to_translate_larger_files0 != value)
+                   {
+                       _upgrade_to_translate_larger_files0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
+                   }
+                }
+            }
+
+            /// <summary>
+            /// Each setter raises an event only for its own property. Replacing several texts
+            /// therefore raises one event per text that actually changed, and none for texts
+            /// assigned their current value.
+            /// </summary>
+            public string username
+            {
+                get
+                {
+                    return _username0;
+                }
+                set
+                {
+                   if (_username0 != value)
+                   {
+                       _username0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(username)));
+                   }
+                }
+            }
+
+            public string webview_button_copy
+            {
+                get
+                {
+                    return _webview_button_copy0;
+                }
+                set
+                {
+                   if (_webview_button_copy0 != value)
+                   {
+                       _webview_button_copy0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(webview_button_copy)));
+                   }
+                }
+            }
+
+            public string windows_admin
+            {
+                get
+                {
+                    return _windows_admin0;
+                }
+                set
+                {
+                   if (_windows_admin0 != value)
+                   {
+                       _windows_admin0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_admin)));
+                   }
+                }
+            }
+
+            public string windows_languageSettings
+            {
+                get
+                {
+                    return _windows_languageSettings0;
+                }
+                set
+                {
+                   if (_windows_languageSettings0 != value)
+                   {
+                       _windows_languageSettings0 = value;
+                       this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_languageSettings)));
+                   }
+                }
+            }
+            #endregion
+            #region ISettableTextsViewModel
+            /// <summary>
+            /// This returns the same instance rather than a copy. Texts set through the returned
+            /// interface change this object and raise its PropertyChanged event for views bound to
+            /// it.
+            /// </summary>
+            public ISettableTextsViewModel AsSettable() => this;
+            #endregion ISettableTextsViewModel
+        }
+    }
+}

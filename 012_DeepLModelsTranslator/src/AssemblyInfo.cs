@@ -1,0 +1,4 @@
+namespace DeepL.Models.Translator
+{
+    internal class AssemblyInfo {}
+}

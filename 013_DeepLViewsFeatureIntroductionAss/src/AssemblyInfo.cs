@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("DeepL.ContainerRegistration")]
+
+namespace DeepL.Views.FeatureIntroduction.Assistant;
+
+internal class AssemblyInfo
+{
+}

@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+
+namespace DeepL.Models.Localization
+{
+    class AssemblyInfo
+    {
+    }
+}

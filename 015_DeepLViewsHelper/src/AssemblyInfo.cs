@@ -1,0 +1,3 @@
+namespace DeepL.Views.Helper;
+
+internal class AssemblyInfo { }

@@ -1,0 +1,5 @@
+namespace DeepL.Views.Installer;
+
+internal class AssemblyInfo
+{
+}

@@ -1,0 +1,303 @@
+using System.Collections.Generic;
+using DeepL.Pb.Analytics.Windows;
+using DeepL.EventRegistry.Events;
+using DeepL.PB.Tracking.ClientEvent;
+
+namespace DeepL.Rpc.ClientEvents.Mapping.Events;
+
+/// <summary>
+/// Maps each modal, dropdown or menu event to a ModalOpenedPayload plus a trigger area and optional
+/// ambient context. Events that are absent from this table get no mapping here.
+/// </summary>
+internal static class ModalOpenedMappings
+{
+    /// <summary>
+    /// Keys are unique EventIDs, so a duplicate key would throw while the type initializer runs,
+    /// and every mapping in the class would then be unavailable. Most entries pass the raw source
+    /// as ambient, while a few build it through Ambients or LangStruct helpers to add language,
+    /// page or quick-translate context. A null LangStruct or ambient argument therefore means less
+    /// context in the event, not a skipped event.
+    /// </summary>
+    public static IReadOnlyDictionary<EventID, ClientEventMapping> All { get; } =
+        new Dictionary<EventID, ClientEventMapping>
+        {
+            [EventID.TranslatorTargetLanguageModal] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+            )),
+            [EventID.TranslatorSourceLanguageModal] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+            )),
+            [EventID.TranslatorSuggestionModal] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+            )),
+            [EventID.TranslatorOptionsModal] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_options_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.DocumentTranslatorTargetLanguageModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("document_translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Button, 
+                ambient: s
+            )),
+            [EventID.TranslatorCustomizationModalClicked] = new(c => Target.Of(
+                ModalOpenedMappings.Payload("translator_customization_dropdown_clicked", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Link
+            )),
+            [EventID.TranslatorTranslationProgressModalDisplayed] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_translation_progress_modal_displayed", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                LangStruct.Translator(s, s.TranslatorTranslationProgressModalDisplayedData?.LanguageData, lang: true, formality: true, glossary: true)
+            )),
+            [EventID.DocumentTranslatorSourceLanguageModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("document_translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Button, 
+                ambient: s
+            )),
+            [EventID.UsageModalDialogShown] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("usage_modal_dialog_shown", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.BlockModalDialogShown] = new(s => Target.Of(
+                new ModalOpenedPayload
+                {
+                    ModalId = "block_modal_dialog_shown",
+                    Trigger = ModalOpenedPayload.TriggerValue.System,
+                    DisplayCount = s.BlockModalData?.DialogDisplayCount is { } dc ? dc : null,
+                },
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.TranslatorContextualMenuDisplayed] = new(s =>
+            {
+                // Returning null suppresses this event when the contextual menu data is missing,
+                // rather than emitting it without language context. This is the only entry in the
+                // table that can produce no target.
+                if (s.TranslatorContextualMenuData is not { } data) return null;
+                // Language, formality and glossary are all taken from the menu's own language
+                // data, not from the general translator language data that the dropdown entries
+                // use.
+                return Target.Of(
+                    ModalOpenedMappings.Payload("translator_contextual_menu_displayed"),
+                    TriggerArea.Dropdown, 
+                    LangStruct.Translator(s, data.LanguageData, lang: true, formality: true, glossary: true)
+                );
+            }),
+            [EventID.InterventionDisplayed] = new(s => Target.Of(
+                ModalOpenedMappings.Payload(LegacyDecode.InterventionSlug(s.InterventionData?.InterventionId ?? default, "intervention_shown"), ModalOpenedPayload.TriggerValue.System), 
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.TranslatorAutocompletionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("translator_autocompletion_dropdown_opened", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown,
+                ambient: s
+            )),
+            [EventID.AnonymousHardBlock] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("anonymous_hard_block", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.AdvancedModeSelectionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("advanced_mode_selection_opened"),
+                TriggerArea.Dropdown,
+                ambient: s
+            )),
+            [EventID.DocTransAdvancedModeSelectionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("doc_trans_advanced_mode_selection_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Button,
+                ambient: s
+            )),
+            [EventID.WriteLanguageModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("write_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Toolbar, 
+                ambient: Ambients.Write(s, s.WriteLanguageDropdownData?.Language)
+            )),
+            [EventID.WriteSuggestionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("write_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Toolbar, 
+                ambient: s
+            )),
+            [EventID.WriteRevisionsPanelOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("write_revisions_panel_opened", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Toolbar, 
+                ambient: s
+            )),
+            [EventID.WriteTextStylesModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("write_text_styles_menu", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Toolbar, 
+                ambient: s
+            )),
+            [EventID.AppMenuOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("app_menu", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Modal, 
+                ambient: s
+            )),
+            [EventID.AccountMenuOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("account_menu", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Modal, 
+                ambient: s
+            )),
+            [EventID.QuickTranslateTargetLanguageDropdownOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("quick_translate_target_language_dropdown", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: Ambients.QuickTranslationV1(s)
+            )),
+            [EventID.ReplaceTextLanguageSelectionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("replace_text_language_selection", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.ReplaceTextHelperPanelModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("replace_text_helper", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.FeatureModalDisplayed] = new(s => Target.Of(
+                new ModalOpenedPayload
+                {
+                    ModalId = "feature_modal",
+                    EntryPoint = ModalOpenedMappings.FeatureModalEntryPoint(s.FeatureModalDisplayData?.DisplayFrom),
+                },
+                TriggerArea.Modal, 
+                ambient: s
+            )),
+            [EventID.TTS_AdminRestartDialogue] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("tts_admin_restart_dialogue", ModalOpenedPayload.TriggerValue.System), 
+                TriggerArea.Dropdown, 
+                ambient: Ambients.Translator(s, language: s.TextToSpeechInstallData?.Language)
+            )),
+            [EventID.TTS_InstallDialogue] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("tts_install_dialogue", ModalOpenedPayload.TriggerValue.System), 
+                TriggerArea.Dropdown, 
+                ambient: Ambients.Translator(s, language: s.TextToSpeechInstallData?.Language)
+            )),
+            [EventID.ReplaceTextFallback] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("replace_text_fallback", ModalOpenedPayload.TriggerValue.System), 
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.QuickTranslateTargetLanguageSelectionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("quick_translate_target_language_selection", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: Ambients.QuickTranslate(s)
+            )),
+            [EventID.SignupLoginModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("login_wall", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Popup, 
+                ambient: s
+            )),
+            [EventID.SignUpLoginWallConfirmationModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("login_wall_confirmation", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Popup, 
+                ambient: s
+            )),
+            [EventID.CancellationExpiryModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("cancellation_expiry", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Popup, 
+                ambient: s
+            )),
+            [EventID.B2BQuestionnaire] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("b2b_questionnaire", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Popup, 
+                ambient: s
+            )),
+            [EventID.B2BUsageBlockModalOpenedAnon] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("b2b_usage_block__anonymous", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.B2BUsageBlockModalOpenedFree] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("b2b_usage_block__free", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.B2BUsageBlockModalOpenedExpired] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("b2b_usage_block__subscription_expired", ModalOpenedPayload.TriggerValue.System),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.FloatingIconMenuModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("floating_icon_menu", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: s
+            )),
+            [EventID.MiniWindowOpened] = new(s => Target.Of(
+                new ModalOpenedPayload
+                {
+                    ModalId = "mini_deepl_window",
+                    EntryPoint = ModalOpenedMappings.MiniWindowEntryPoint(s.MiniDeeplWindowData?.OpenReason),
+                },
+                TriggerArea.Dropdown, 
+                ambient: Ambients.Translator(s, page: s.MiniDeeplWindowData?.Page)
+            )),
+            [EventID.QuickWriteStyleSelectionModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("quick_write_style_selection", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Toolbar, 
+                ambient: Ambients.QuickWrite(s)
+            )),
+            [EventID.OnboardingWizardModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("onboarding_wizard_quick_translate", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Onboarding, 
+                ambient: s
+            )),
+            [EventID.QuickTranslateModalOpened] = new(s => Target.Of(
+                ModalOpenedMappings.Payload("quick_translate", ModalOpenedPayload.TriggerValue.User),
+                TriggerArea.Dropdown, 
+                ambient: Ambients.QuickTranslate(s)
+            )),
+        };
+
+    /// <summary>
+    /// Builds a payload with only ModalId and Trigger set. Omitting the trigger leaves it null, so
+    /// the event records neither user nor system. The contextual menu and advanced mode selection
+    /// entries rely on this default. DisplayCount and EntryPoint are never set here, so entries
+    /// that need them construct ModalOpenedPayload directly.
+    /// </summary>
+    private static ModalOpenedPayload Payload(
+        string modalId, 
+        ModalOpenedPayload.TriggerValue? trigger = null) => new()
+    {
+        ModalId = modalId,
+        Trigger = trigger,
+    };
+
+    /// <summary>
+    /// Translates where the feature modal was opened from into its analytics entry point string. A
+    /// null source, or any value not listed here, yields null so the entry point is left unset
+    /// instead of being filled with a guess. A new FeatureModalDisplayFrom member needs a case
+    /// here, or its events will report no entry point.
+    /// </summary>
+    private static string? FeatureModalEntryPoint(FeatureModalDisplayFrom? displayFrom) => displayFrom switch
+    {
+        FeatureModalDisplayFrom.BurgerMenu => "burger_menu",
+        FeatureModalDisplayFrom.Toolbar => "toolbar",
+        FeatureModalDisplayFrom.Onboarding => "onboarding",
+        FeatureModalDisplayFrom.BehaviouralHint => "behavioural_hint",
+        FeatureModalDisplayFrom.ImageTranslation => "image_translation",
+        FeatureModalDisplayFrom.ImageTranslationError => "image_translation_error",
+        FeatureModalDisplayFrom.WriteToolbar => "write_toolbar",
+        _ => null,
+    };
+
+    /// <summary>
+    /// Works the same way for the mini window's open reason. Only Shortcut, FloatingButton and
+    /// OnboardingFlow produce a value, and null or any other reason leaves EntryPoint null. The
+    /// page passed to Ambients.Translator for this event comes separately from the same
+    /// MiniDeeplWindowData, so missing data clears both.
+    /// </summary>
+    private static string? MiniWindowEntryPoint(MiniDeepLWindowOpenReason? openReason) => openReason switch
+    {
+        MiniDeepLWindowOpenReason.Shortcut => "shortcut",
+        MiniDeepLWindowOpenReason.FloatingButton => "floating_button",
+        MiniDeepLWindowOpenReason.OnboardingFlow => "onboarding_flow",
+        _ => null,
+    };
+}

@@ -1,0 +1,46 @@
+using Google.Protobuf.WellKnownTypes;
+using DeepL.PB.Tracking;
+
+namespace DeepL.EventRegistry.Events;
+
+/// <summary>event_type Complete.</summary>
+public sealed class PqlSfContactCreatedPayload : IEventPayload
+{
+    public const string Name = "pql_sf_contact_created";
+    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Complete;
+
+    public string? Username { get; init; }
+    public string? SalesforceAccountId { get; init; }
+    public ActiveViewValue? ActiveView { get; init; }
+    public string? Email { get; init; }
+
+    /// <summary>
+    /// Every field goes through unchanged except the view, which is converted through its helper. A
+    /// null view is passed on as null.
+    /// </summary>
+    public Struct ToStruct() => new StructBuilder()
+        .Set("username", Username)
+        .Set("salesforce_account_id", SalesforceAccountId)
+        .Set("active_view", ActiveView.ToWire())
+        .Set("email", Email)
+        .Build();
+
+    string IEventPayload.EventName => Name;
+    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+
+    /// <summary>
+    /// This enum has to stay in step with the switch cases in PqlSfContactCreatedPayloadEnums. A
+    /// member without a case there throws when it is serialized.
+    /// </summary>
+    public enum ActiveViewValue
+    {
+        ACTIVE_VIEW_PORTFOLIO,
+        ACTIVE_VIEW_ACCOUNT_FOCUS,
+        ACTIVE_VIEW_INDIVIDUAL_FOCUS,
+        ACTIVE_VIEW_PLAYS,
+        ACTIVE_VIEW_MANAGER,
+        ACTIVE_VIEW_PARTNERSHIP,
+        ACTIVE_VIEW_PARTNERSHIP_FOCUS,
+        ACTIVE_VIEW_DOMAIN_OVERVIEW,
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+[assembly: ComVisible(false)] 
+
+namespace DeepL.Views
+{
+    internal class AssemblyInfo
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace DeepL.Views
+{
+    /// <summary>
+    /// Hooks flow-direction updates onto every window that loads.
+    /// </summary>
+    public interface IWindowFlowDirectionUpdater
+    {
+        void RegisterEventHandler();
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeepL.Utilities.Program
+{
+    internal class AssemblyInfo
+    {
+    }
+}

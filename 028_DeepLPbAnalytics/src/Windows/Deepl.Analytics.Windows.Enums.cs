@@ -1,0 +1,371 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace DeepL.Pb.Analytics.Windows {
+#region Enums
+/// <summary>
+/// Each member's integer is what goes on the wire, and the name in OriginalName is what JSON and
+/// text formats write. Renaming a C# member is therefore harmless. Changing either the number or
+/// the OriginalName string breaks matching with data already sent. Every enum in this file keeps
+/// Unspecified = 0 because proto3 uses 0 for a field that was never set. Reading 0 therefore means
+/// "not reported", not a real scenario.
+/// </summary>
+public enum ExcludedApplicationScenario {
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_SHORTCUT")] Shortcut = 1,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_FLOATING_ICON")] FloatingIcon = 2,
+}
+
+/// <summary>
+/// A close that was never recorded reads as Unspecified (0). So 0 must not be treated as a fourth
+/// way of closing the introduction.
+/// </summary>
+public enum FeatureIntroductionClosedTrigger {
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_X_BUTTON")] XButton = 1,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_OK_BUTTON")] OkButton = 2,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_SETTINGS_BUTTON")] SettingsButton = 3,
+}
+
+public enum FeatureIntroductionPage {
+  [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_FLOATING_ICON")] FloatingIcon = 1,
+}
+
+/// <summary>
+/// Values 1 to 7 are all used, so a new origin takes 8. Renumbering ImageTranslation and
+/// ImageTranslationError would merge or split counts in older data.
+/// </summary>
+public enum FeatureModalDisplayFrom {
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_BURGER_MENU")] BurgerMenu = 1,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_TOOLBAR")] Toolbar = 2,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_ONBOARDING")] Onboarding = 3,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_BEHAVIOURAL_HINT")] BehaviouralHint = 4,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_IMAGE_TRANSLATION")] ImageTranslation = 5,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_IMAGE_TRANSLATION_ERROR")] ImageTranslationError = 6,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_WRITE_TOOLBAR")] WriteToolbar = 7,
+}
+
+public enum FeedbackTopic {
+  [pbr::OriginalName("FEEDBACK_TOPIC_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("FEEDBACK_TOPIC_SUGGESTION")] Suggestion = 1,
+  [pbr::OriginalName("FEEDBACK_TOPIC_BUG")] Bug = 2,
+  [pbr::OriginalName("FEEDBACK_TOPIC_COMPLIMENT")] Compliment = 3,
+}
+
+public enum FloatingIconDeactivationTrigger {
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_CONTEXT_MENU")] ContextMenu = 1,
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_SETTINGS")] Settings = 2,
+}
+
+public enum ImageTranslationError {
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_GENERIC")] Generic = 1,
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_NO_TEXT")] NoText = 2,
+}
+
+public enum ImageTranslationTrigger {
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_SELECTED_FILE")] SelectedFile = 1,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROPPED_FILE")] DroppedFile = 2,
+}
+
+public enum InsertToTrigger {
+  [pbr::OriginalName("INSERT_TO_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_CLICK")] Click = 1,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_SHORTCUT")] Shortcut = 2,
+}
+
+/// <summary>
+/// None = 1 is a reported value and is separate from Unspecified = 0. The first means the sender
+/// stated "none"; the second means the field was left at its default.
+/// </summary>
+public enum InstallationMode {
+  [pbr::OriginalName("INSTALLATION_MODE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSTALLATION_MODE_NONE")] None = 1,
+  [pbr::OriginalName("INSTALLATION_MODE_USER")] User = 2,
+  [pbr::OriginalName("INSTALLATION_MODE_MACHINE")] Machine = 3,
+}
+
+public enum InstallationSource {
+  [pbr::OriginalName("INSTALLATION_SOURCE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSTALLATION_SOURCE_DEFAULT")] Default = 1,
+  [pbr::OriginalName("INSTALLATION_SOURCE_MSSTORE")] Msstore = 2,
+}
+
+public enum InstalledDirectory {
+  [pbr::OriginalName("INSTALLED_DIRECTORY_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSTALLED_DIRECTORY_DEFAULT")] Default = 1,
+  [pbr::OriginalName("INSTALLED_DIRECTORY_CUSTOM")] Custom = 2,
+}
+
+public enum Installer {
+  [pbr::OriginalName("INSTALLER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSTALLER_SQUIRREL")] Squirrel = 1,
+  [pbr::OriginalName("INSTALLER_ZEROINSTALL")] Zeroinstall = 2,
+}
+
+public enum InstantReplaceTrigger {
+  [pbr::OriginalName("INSTANT_REPLACE_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("INSTANT_REPLACE_TRIGGER_SHORTCUT")] Shortcut = 1,
+  [pbr::OriginalName("INSTANT_REPLACE_TRIGGER_CONTEXT_MENU")] ContextMenu = 2,
+  [pbr::OriginalName("INSTANT_REPLACE_TRIGGER_MENU_ITEM")] MenuItem = 3,
+}
+
+/// <summary>
+/// The states are kept as distinct numbers, not flags. One event carries exactly one of them, and
+/// values cannot be combined by OR.
+/// </summary>
+public enum LoginState {
+  [pbr::OriginalName("LOGIN_STATE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("LOGIN_STATE_ANONYMOUS")] Anonymous = 1,
+  [pbr::OriginalName("LOGIN_STATE_FREE_USER")] FreeUser = 2,
+  [pbr::OriginalName("LOGIN_STATE_PRO_USER")] ProUser = 3,
+  [pbr::OriginalName("LOGIN_STATE_IP_USER")] IpUser = 4,
+  [pbr::OriginalName("LOGIN_STATE_USER_WITH_ORGID")] UserWithOrgid = 5,
+}
+
+/// <summary>
+/// Close reasons and open reasons are separate enums, and their numbers overlap. A 1 means
+/// LostFocus here and ByShortcut in MiniDeepLWindowOpenReason, so the field's type decides the
+/// meaning.
+/// </summary>
+public enum MiniDeepLWindowCloseReason {
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_LOST_FOCUS")] LostFocus = 1,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_CLOSE_SHORTCUT")] UserPressedCloseShortcut = 2,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_X_BUTTON")] UserPressedXButton = 3,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_SETTINGS_OPENED")] SettingsOpened = 4,
+}
+
+public enum MiniDeepLWindowOpenReason {
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_SHORTCUT")] ByShortcut = 1,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_FLOATING_BUTTON")] ByFloatingButton = 2,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_ONBOARDING_FLOW")] ByOnboardingFlow = 3,
+}
+
+public enum MiniDeepLWindowPage {
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_TRANSLATE")] Translate = 1,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_WRITE")] Write = 2,
+}
+
+/// <summary>
+/// A value received from a newer sender that is not listed here still parses. C# protobuf keeps it
+/// as the raw integer cast to this enum. Code switching on these members should have a default
+/// branch.
+/// </summary>
+public enum NativeMessageAction {
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_HANDSHAKE")] Handshake = 1,
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_TRANSLATE")] Translate = 2,
+}
+
+/// <summary>
+/// Browsers are identified by number only. Adding one means appending 6, never inserting in
+/// alphabetical order and shifting the others.
+/// </summary>
+public enum NativeMessageSourceBrowser {
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_CHROME")] Chrome = 1,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_EDGE")] Edge = 2,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_FIREFOX")] Firefox = 3,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_BRAVE")] Brave = 4,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_OPERA")] Opera = 5,
+}
+
+public enum OnboardingWizardQuickTranslateCloseReason {
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_CLICKED_CLOSE_BUTTON")] ClickedCloseButton = 1,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_CLICKED_X_BUTTON")] ClickedXButton = 2,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_PRESSED_SHORTCUT")] PressedShortcut = 3,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_LOST_FOCUS")] LostFocus = 4,
+}
+
+/// <summary>
+/// The numbers follow the order in which the steps are listed, but nothing here enforces that order
+/// at runtime. Reordering the members is harmless as long as each keeps its number. Renumbering
+/// them would mislabel every step already recorded.
+/// </summary>
+public enum OnboardingWizardStep {
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_LOGIN")] Login = 1,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_TEXT_SELECTION_FOR_TRANSLATE_SHORTCUT")] TextSelectionForTranslateShortcut = 2,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_SHORTCUT_PRESS_FOR_TRANSLATE_SHORTCUT")] ShortcutPressForTranslateShortcut = 3,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QUICK_TRANSLATE_OPEN_FOR_TRANSLATE_SHORTCUT")] QuickTranslateOpenForTranslateShortcut = 4,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_CONTINUE_FOR_TRANSLATE_SHORTCUT")] ContinueForTranslateShortcut = 5,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_BLOCK_FREE_USAGE_LOGIN")] BlockFreeUsageLogin = 6,
+}
+
+/// <summary>
+/// QuickTranslate and QuickTranslateV2 are separate values. Events from both kinds of sender can be
+/// told apart only because of this.
+/// </summary>
+public enum OpenedEventFrom {
+  [pbr::OriginalName("OPENED_EVENT_FROM_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("OPENED_EVENT_FROM_SHORTCUT")] Shortcut = 1,
+  /// <summary>
+  /// Number 2 is skipped here, and the values go straight from Shortcut = 1 to AppIcon = 3. Do not
+  /// give 2 to a new member. Events already stored with 2 would then decode as that member, and
+  /// reports mixing old and new data would count them together.
+  /// </summary>
+  [pbr::OriginalName("OPENED_EVENT_FROM_APP_ICON")] AppIcon = 3,
+  [pbr::OriginalName("OPENED_EVENT_FROM_DOCUMENT")] Document = 4,
+  [pbr::OriginalName("OPENED_EVENT_FROM_QUICK_TRANSLATE")] QuickTranslate = 5,
+  [pbr::OriginalName("OPENED_EVENT_FROM_EMPTY_SHORTCUT")] EmptyShortcut = 6,
+  [pbr::OriginalName("OPENED_EVENT_FROM_QUICK_TRANSLATE_V2")] QuickTranslateV2 = 7,
+  [pbr::OriginalName("OPENED_EVENT_FROM_QUICK_TRANSLATE_V2_TEXT_TOO_LONG")] QuickTranslateV2TextTooLong = 8,
+  [pbr::OriginalName("OPENED_EVENT_FROM_FLOATING_ICON")] FloatingIcon = 9,
+  [pbr::OriginalName("OPENED_EVENT_FROM_DOCUMENT_SHORTCUT")] DocumentShortcut = 10,
+}
+
+/// <summary>
+/// The page numbers are sparse, so the highest value is not the count of pages. Code must not size
+/// arrays or loops from the largest member.
+/// </summary>
+public enum PageID {
+  [pbr::OriginalName("PAGE_ID_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("PAGE_ID_TRANSLATOR")] Translator = 1,
+  [pbr::OriginalName("PAGE_ID_DOCUMENT_TRANSLATOR")] DocumentTranslator = 2,
+  [pbr::OriginalName("PAGE_ID_SETTINGS")] Settings = 3,
+  [pbr::OriginalName("PAGE_ID_LOGIN")] Login = 4,
+  [pbr::OriginalName("PAGE_ID_PRIVACY_POLICY")] PrivacyPolicy = 5,
+  /// <summary>
+  /// Number 6 is skipped between PrivacyPolicy and OnboardingLogin. Leave it out for the same
+  /// reason: stored page numbers would take on a new meaning.
+  /// </summary>
+  [pbr::OriginalName("PAGE_ID_ONBOARDING_LOGIN")] OnboardingLogin = 7,
+  [pbr::OriginalName("PAGE_ID_ONBOARDING_FEATURES")] OnboardingFeatures = 8,
+  [pbr::OriginalName("PAGE_ID_ONBOARDING_DOCUMENT_TRANSLATOR")] OnboardingDocumentTranslator = 9,
+  [pbr::OriginalName("PAGE_ID_PROXY_USER_CREDENTIALS")] ProxyUserCredentials = 10,
+  [pbr::OriginalName("PAGE_ID_ONBOARDING_QUICK_TRANSLATE")] OnboardingQuickTranslate = 11,
+  [pbr::OriginalName("PAGE_ID_SAVED_TRANSLATIONS")] SavedTranslations = 12,
+  [pbr::OriginalName("PAGE_ID_CAPTURE_SCREEN")] CaptureScreen = 13,
+  [pbr::OriginalName("PAGE_ID_FEEDBACK")] Feedback = 14,
+  /// <summary>
+  /// Number 15 is skipped before this entry. A new page should take the next free number after 27,
+  /// not fill this gap.
+  /// </summary>
+  [pbr::OriginalName("PAGE_ID_DOCUMENT_TRANSLATION_ADOBE_PRIVACY_POLICY_MODAL")] DocumentTranslationAdobePrivacyPolicyModal = 16,
+  [pbr::OriginalName("PAGE_ID_UPDATE_DIALOGUE")] UpdateDialogue = 17,
+  [pbr::OriginalName("PAGE_ID_HISTORY")] History = 18,
+  [pbr::OriginalName("PAGE_ID_FEATURES_MODAL")] FeaturesModal = 19,
+  [pbr::OriginalName("PAGE_ID_SIGN_UP_WEBVIEW")] SignUpWebview = 20,
+  [pbr::OriginalName("PAGE_ID_IMAGE_TRANSLATION")] ImageTranslation = 21,
+  [pbr::OriginalName("PAGE_ID_WRITE")] Write = 22,
+  [pbr::OriginalName("PAGE_ID_LOGIN_WALL")] LoginWall = 23,
+  [pbr::OriginalName("PAGE_ID_FLOATING_ICON")] FloatingIcon = 24,
+  [pbr::OriginalName("PAGE_ID_INACTIVE_SUBSCRIPTION_WARNING")] InactiveSubscriptionWarning = 25,
+  [pbr::OriginalName("PAGE_ID_ONBOARDING_WIZARD")] OnboardingWizard = 26,
+  [pbr::OriginalName("PAGE_ID_FEATURE_INTRODUCTION_WIZARD")] FeatureIntroductionWizard = 27,
+}
+
+public enum QuickAccessMode {
+  [pbr::OriginalName("QUICK_ACCESS_MODE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_USE_MINI_DEEPL_WINDOW")] UseMiniDeeplWindow = 1,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_USE_APP")] UseApp = 2,
+}
+
+/// <summary>
+/// HardBlock and InactiveSubscription are separate reasons and should not be folded into one. The
+/// same holds for SignUpButton, TryProButton, LoginButton and UpgradeButton, which are reported
+/// individually.
+/// </summary>
+public enum QuickTranslateCloseType {
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_APP_OPENED")] AppOpened = 1,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_TEXT_COPIED")] TextCopied = 2,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_TEXT_REPLACED")] TextReplaced = 3,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_FOCUS_LOST")] FocusLost = 4,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_SHORTCUT")] Shortcut = 5,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_X_BUTTON")] XButton = 6,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CLOSE_BUTTON")] CloseButton = 7,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_SETTINGS_BUTTON")] SettingsButton = 8,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_INACTIVE_SUBSCRIPTION")] InactiveSubscription = 9,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_DEACTIVATED")] Deactivated = 10,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_SIGN_UP_BUTTON")] SignUpButton = 11,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_TRY_PRO_BUTTON")] TryProButton = 12,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_LOGIN_BUTTON")] LoginButton = 13,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_HARD_BLOCK")] HardBlock = 14,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_UPGRADE_BUTTON")] UpgradeButton = 15,
+}
+
+/// <summary>
+/// TextTooLong is a reported error in its own right. The same condition also appears as an opening
+/// source in OpenedEventFrom.QuickTranslateV2TextTooLong, so one case can show up in two enums.
+/// </summary>
+public enum QuickTranslateError {
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_GENERIC")] Generic = 1,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_TEXT_TOO_LONG")] TextTooLong = 2,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_INVOLUNTARY_LOGOUT")] InvoluntaryLogout = 3,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_USAGE_LIMIT_REACHED")] UsageLimitReached = 4,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_SAME_SOURCE_AND_TARGET_LANGUAGE")] SameSourceAndTargetLanguage = 5,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
+}
+
+public enum QuickTranslateTrigger {
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_KEYBOARD_SHORTCUT")] KeyboardShortcut = 1,
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_BUTTON_PRESS")] ButtonPress = 2,
+}
+
+/// <summary>
+/// The numbers here do not line up with QuickTranslateCloseType even where the names match.
+/// TextCopied is 3 here but 2 there, so values must not be cast from one enum to the other.
+/// </summary>
+public enum QuickWriteCloseReason {
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_HARD_BLOCKED")] HardBlocked = 1,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TEXT_REPLACED")] TextReplaced = 2,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TEXT_COPIED")] TextCopied = 3,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_PRO_PAGE_OPENED")] ProPageOpened = 4,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_LOGIN_OPENED")] LoginOpened = 5,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_APP_OPENED")] AppOpened = 6,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_SIGNUP_OPENED")] SignupOpened = 7,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UPGRADE_OPENED")] UpgradeOpened = 8,
+}
+
+/// <summary>
+/// UsageLimitReached and QuotaLimitReached are distinct values with different numbers from
+/// QuickTranslateError (5 and 6 here, 4 and 6 there). Map them by name, never by integer.
+/// </summary>
+public enum QuickWriteError {
+  [pbr::OriginalName("QUICK_WRITE_ERROR_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_TECHNICAL")] Technical = 1,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_CHARACTER_LIMIT_REACHED")] CharacterLimitReached = 2,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_LANGUAGE_NOT_SUPPORTED")] LanguageNotSupported = 3,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_INVOLUNARY_LOGOUT")] InvolunaryLogout = 4,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_USAGE_LIMIT_REACHED")] UsageLimitReached = 5,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
+}
+
+public enum QuickWriteTrigger {
+  [pbr::OriginalName("QUICK_WRITE_TRIGGER_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("QUICK_WRITE_TRIGGER_KEYBOARD_SHORTCUT")] KeyboardShortcut = 1,
+  [pbr::OriginalName("QUICK_WRITE_TRIGGER_MOUSE_CLICK")] MouseClick = 2,
+}
+
+/// <summary>
+/// Ok = 1 and OkWithWarnings = 4 are both successful outcomes. A check for success written as "==
+/// Ok" will miss the second one.
+/// </summary>
+public enum ResponseCode {
+  [pbr::OriginalName("RESPONSE_CODE_UNSPECIFIED")] Unspecified = 0,
+  [pbr::OriginalName("RESPONSE_CODE_OK")] Ok = 1,
+  [pbr::OriginalName("RESPONSE_CODE_ERROR")] Error = 2,
+  [pbr::OriginalName("RESPONSE_CODE_INVALID_MESSAGE")] InvalidMessage = 3,
+  [pbr::OriginalName("RESPONSE_CODE_OK_WITH_WARNINGS")] OkWithWarnings = 4,
+}
+
+#endregion
+}
+
+#endregion Designer generated code

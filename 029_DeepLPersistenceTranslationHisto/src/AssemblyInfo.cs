@@ -1,0 +1,5 @@
+namespace DeepL.Persistence.TranslationHistory;
+
+internal class AssemblyInfo
+{
+}

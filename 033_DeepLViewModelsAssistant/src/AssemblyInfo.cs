@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("ViewModels.Assistant.Tests")]
+
+namespace DeepL.ViewModels.Assistant;
+
+internal class AssemblyInfo
+{
+}

@@ -1,0 +1,32 @@
+using System.Windows;
+using System.Windows.Data;
+
+namespace DeepL.Views.Ui.Converters;
+[ValueConversion(typeof(double), typeof(Visibility))]
+public class DoubleLowerOrEqualThanToVisibilityConverter : ConverterBase
+{
+    public override object Convert(object value, Type targetType, object? parameter, System.Globalization.CultureInfo culture)
+    {
+        var criterion = TryParseParameter(parameter);
+
+        // A missing or unparsable parameter gives Collapsed, so this is not the exact inverse of
+        // the greater-than converter.
+        if (criterion is not null && value is double doubleValue)
+        {
+            // Inclusive: a value of 100 with parameter "100" gives Visible.
+            return doubleValue <= criterion ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        return Visibility.Collapsed;
+    }
+
+    private static double? TryParseParameter(object? parameter)
+    {
+        return parameter switch
+        {
+            double d => d,
+            string s => double.TryParse(s, out var parsedValue) ? parsedValue : null,
+            _ => null
+        };
+    }
+}

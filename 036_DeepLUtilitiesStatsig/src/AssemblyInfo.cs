@@ -1,0 +1,8 @@
+namespace DeepL.Utilities.Statsig;
+
+internal class AssemblyInfo
+{
+    public AssemblyInfo()
+    {
+    }
+}

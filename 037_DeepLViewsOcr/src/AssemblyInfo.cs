@@ -1,0 +1,5 @@
+namespace DeepL.Views.Ocr;
+
+internal class AssemblyInfo
+{
+}

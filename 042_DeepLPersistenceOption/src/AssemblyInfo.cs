@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+
+namespace DeepL.Persistence.Option;
+
+internal class AssemblyInfo
+{
+}

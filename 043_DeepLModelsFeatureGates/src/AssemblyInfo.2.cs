@@ -1,0 +1,6 @@
+namespace DeepL.Models.FeatureGates
+{
+    internal class AssemblyInfo
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("Models.FeatureGates.Tests")]
+
+namespace DeepL.Models.FeatureGates;
+
+internal class AssemblyInfo;

@@ -1,0 +1,6 @@
+namespace DeepL.Rpc
+{
+    internal class AssemblyInfo
+    {
+    }
+}

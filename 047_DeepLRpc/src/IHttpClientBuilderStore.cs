@@ -1,0 +1,15 @@
+namespace DeepL.Rpc
+{
+    /// <summary>
+    /// Hands out one build per configuration through GetOrAdd.
+    /// </summary>
+    interface IHttpClientBuilderStore // Store
+    {
+        /// <summary>
+        /// Data reusable HttpClient Builders.
+        /// </summary>
+        /// <param name="httpClientBuilderConfiguration"></param>
+        /// <returns></returns>
+        IHttpClientBuild GetOrAdd(HttpClientBuilderConfiguration httpClientBuilderConfiguration);
+    }
+}

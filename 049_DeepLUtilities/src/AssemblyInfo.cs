@@ -1,0 +1,6 @@
+namespace DeepL.Utilities
+{
+    internal class AssemblyInfo
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace DeepL.Utilities.Extensions
+{
+  public static class TimeExtensions
+  {
+    public static TimeSpan Milliseconds(this double milliseconds) => TimeSpan.FromMilliseconds(milliseconds);
+    /// <summary>
+    /// 5.Seconds() gives a five-second TimeSpan. Integer inputs are widened to double.
+    /// </summary>
+    public static TimeSpan Milliseconds(this int    milliseconds) => Milliseconds((double)milliseconds);
+    public static TimeSpan Milliseconds(this long   milliseconds) => Milliseconds((double)milliseconds);
+
+    public static TimeSpan Seconds(this double seconds) => TimeSpan.FromSeconds(seconds);
+    public static TimeSpan Seconds(this int    seconds) => Seconds((double)seconds);
+    public static TimeSpan Seconds(this long   seconds) => Seconds((double)seconds);
+  }
+}

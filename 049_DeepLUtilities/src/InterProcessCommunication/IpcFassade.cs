@@ -1,0 +1,66 @@
+using System;
+using System.IO.Pipes;
+using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
+
+namespace DeepL.Utilities.InterProcessCommunication
+{
+    public sealed class IpcFassade
+    {
+        private static readonly int timeoutInMs = 100;
+        private readonly IpcPipeFactory pipeFactory;
+        private readonly IpcReaderWriterFactory readerWriterFactory;
+
+        public IpcFassade(IpcPipeFactory ipcPipeFactory, IpcReaderWriterFactory ipcReaderWriterFactory)
+        {
+            pipeFactory = ipcPipeFactory;
+            readerWriterFactory = ipcReaderWriterFactory;
+        }
+
+        public void WriteMessage<T>(T message)
+        {
+            using (var clientPipe = pipeFactory.CreateClient())
+            {
+                clientPipe.Connect(timeoutInMs);
+
+                using (var writer = readerWriterFactory.CreateWriter(clientPipe))
+                {
+                    writer.Write(message);
+                }
+            }
+        }
+
+        public IObservable<T> GetExternalMessagesAs<T>(IScheduler scheduler)
+            where T : class
+        {
+            var subject = new Subject<T>();
+
+            var scheduling = scheduler.AsLongRunning().ScheduleLongRunning(cancelable =>
+            {
+                using (var serverPipe = pipeFactory.CreateServer())
+                {
+                    while (!cancelable.IsDisposed)
+                    {
+                        if (!serverPipe.IsConnected)
+                        {
+                            serverPipe.WaitForConnection();
+                        }
+
+                        using (var reader = readerWriterFactory.CreateReader(serverPipe))
+                        {
+                            var message = reader.Read<T>();
+                            serverPipe.Disconnect();
+
+                            subject.OnNext(message);
+                        }
+                    }
+                }
+            });
+
+            return Observable.Using(() => scheduling, _ => subject);
+        }
+    }
+}

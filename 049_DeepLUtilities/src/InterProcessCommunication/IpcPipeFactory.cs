@@ -1,0 +1,25 @@
+using System.IO.Pipes;
+
+namespace DeepL.Utilities.InterProcessCommunication
+{
+    public sealed class IpcPipeFactory
+    {
+        private const string localComputer = ".";
+        private readonly string pipeName;
+
+        public IpcPipeFactory(IpcPipeConfig config)
+        {
+            pipeName = config.Name;
+        }
+
+        public NamedPipeServerStream CreateServer()
+        {
+            return new NamedPipeServerStream(pipeName, PipeDirection.In);
+        }
+
+        public NamedPipeClientStream CreateClient()
+        {
+            return new NamedPipeClientStream(localComputer, pipeName, PipeDirection.Out);
+        }
+    }
+}
