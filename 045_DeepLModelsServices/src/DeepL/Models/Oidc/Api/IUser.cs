@@ -1,0 +1,13 @@
+namespace DeepL.Models.Oidc.Api;
+
+/// <summary>
+/// The user the app runs for: an anonymous user or a signed-in account.
+/// </summary>
+public interface IUser
+{
+    Guid UserId { get; }
+
+    string OrganisationId { get; }
+
+    bool UsingAnAccount { get; }
+}

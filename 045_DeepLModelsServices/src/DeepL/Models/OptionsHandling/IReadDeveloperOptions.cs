@@ -1,0 +1,12 @@
+namespace DeepL.Models.OptionsHandling;
+
+/// <summary>
+/// Options a developer sets in the developer options file.
+/// </summary>
+public interface IReadDeveloperOptions
+{
+    /// <summary>
+    /// Feature gates pinned on or off, keyed by the gate's remote name.
+    /// </summary>
+    IReadOnlyDictionary<string, bool> FeatureGatePins { get; }
+}
