@@ -1,0 +1,6 @@
+namespace DeepL.Utilities.Logging;
+
+public interface ILogDirectoryProvider
+{
+    string LogDirectory { get; }
+}
