@@ -16,7 +16,7 @@ namespace DeepL.Utilities.Program
             {
                 return stack;
             }
-            return $"{stack[..CharsKeptAtEachEnd]}{Environment.NewLine}...{Environment.NewLine}{stack[^CharsKeptAtEachEnd..]}";
+            return $"{stack[..CharsKeptAtEachEnd]}{System.Environment.NewLine}...{System.Environment.NewLine}{stack[^CharsKeptAtEachEnd..]}";
         }
     }
 }

@@ -16,6 +16,13 @@ namespace DeepL.Utilities.Program
 
         public const int RenderThreadFailureHResult = unchecked((int)0x88980406);
 
+        /// <summary>
+        /// D3DERR_DEVICELOST and DXGI_ERROR_DEVICE_REMOVED: the graphics device or its driver is gone.
+        /// </summary>
+        public const int GpuDeviceLostHResult = unchecked((int)0x88760868);
+
+        public const int GpuDeviceRemovedHResult = unchecked((int)0x887A0005);
+
         private const string FontFaceLoadFrame = "MS.Internal.Text.TextInterface.Font.AddFontFaceToCache";
 
         public static bool IsDwmCompositionDisabled(Exception exception) =>
@@ -29,6 +36,9 @@ namespace DeepL.Utilities.Program
 
         public static bool IsRenderThreadFailure(Exception exception) =>
             IsHResult(exception, RenderThreadFailureHResult);
+
+        public static bool IsGpuDeviceLost(Exception exception) =>
+            IsHResult(exception, GpuDeviceLostHResult) || IsHResult(exception, GpuDeviceRemovedHResult);
 
         /// <summary>
         /// Looks at the exception and its direct inner exception only, not deeper nesting.
@@ -71,6 +81,7 @@ namespace DeepL.Utilities.Program
                     GetNonActionableFaultOfAggregate(aggregate, isDamagedInstallationDiagnosed),
                 _ when !isDamagedInstallationDiagnosed && IsOutOfMemory(exception) => NonActionableFault.OutOfMemory,
                 _ when IsRenderThreadFailure(exception) => NonActionableFault.RenderThreadFailure,
+                _ when IsGpuDeviceLost(exception) => NonActionableFault.GpuDeviceLost,
                 _ when IsDwmCompositionDisabled(exception) => NonActionableFault.DwmCompositionDisabled,
                 _ when IsDwmExtendFrameFailure(exception) => NonActionableFault.DwmExtendFrameFailure,
                 _ => null,
@@ -157,6 +168,7 @@ namespace DeepL.Utilities.Program
             DwmCompositionDisabled,
             DwmExtendFrameFailure,
             DamagedInstallation,
+            GpuDeviceLost,
         }
     }
 }

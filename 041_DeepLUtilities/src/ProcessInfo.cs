@@ -59,7 +59,7 @@ namespace DeepL.Utilities
 			// empty.
 			if (processId >= 0) {
 				try {
-					using (var process = Process.GetProcessById(processId)) {
+					using (var process = System.Diagnostics.Process.GetProcessById(processId)) {
 						string processName = process.ProcessName;
 						string executablePath = null;
 						string displayName = null;

@@ -17,3 +17,19 @@ public interface IInitializer {
 public interface IValueTaskInitializer {
   ValueTask InitializeAsync();
 }
+
+/// <summary>
+/// Markers for the container: one instance for the container, one per scope, a new one on each
+/// request, and the root of a transient scope.
+/// </summary>
+public interface IContainerInstance {
+}
+
+public interface IScopeInstance {
+}
+
+public interface ITransient {
+}
+
+public interface ITransientScopeRoot {
+}

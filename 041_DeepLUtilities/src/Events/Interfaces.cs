@@ -20,3 +20,6 @@ public interface IEventPublisher {
 public interface IEventSubjectFactory {
   ISubject<T> CreateSubject<T>();
 }
+
+public interface IEventAggregator : IEventObserver, IEventPublisher, IEventSubjectFactory, IDisposable {
+}

@@ -10,6 +10,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using DeepL.Utilities.Observables;
 
 namespace DeepL.Utilities.Extensions
 {

@@ -70,6 +70,67 @@ namespace DeepL.Utilities.Extensions
             Directory.CreateDirectory( directoryName );
         }
 
+        /// <summary>
+        /// Upper-cased first letters of the first two space-separated parts, e.g. "file name" gives "FN".
+        /// </summary>
+        public static string GetInitials( this string str ) =>
+            string.IsNullOrWhiteSpace( str )
+                ? string.Empty
+                : string.Concat( str.Split( ' ', StringSplitOptions.RemoveEmptyEntries )
+                                    .Select( part => char.ToUpper( part[0] ) )
+                                    .Take( 2 ) );
+
+        public static bool IsExistingFile( this string? fileName )
+        {
+            if ( string.IsNullOrEmpty( fileName ) )
+                return false;
+
+            try
+            {
+                // The FileInfo constructor throws on malformed paths, and the catch turns that into false.
+                new FileInfo( fileName );
+                return File.Exists( fileName );
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public static bool IsExistingFolder( this string? folder )
+        {
+            if ( string.IsNullOrEmpty( folder ) )
+                return false;
+
+            try
+            {
+                new FileInfo( folder );
+                return Directory.Exists( folder );
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public static bool IsFolderWritable( this string? folder )
+        {
+            if ( string.IsNullOrEmpty( folder ) )
+                return false;
+
+            try
+            {
+                // DeleteOnClose removes the probe file on dispose. Any failure to create it counts as not
+                // writable.
+                using ( File.Create( Path.Combine( folder, Path.GetRandomFileName() ), 1, FileOptions.DeleteOnClose ) ) { }
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         #endregion FileNames
 
         #region Mapping

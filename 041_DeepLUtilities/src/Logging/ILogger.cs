@@ -28,6 +28,8 @@ public interface ILogger
 
     void Fatal(Exception exception);
 
+    void Fatal(Exception exception, string messageTemplate, params object[] arguments);
+
     /// <summary>
     /// Writes out what is buffered and closes the sinks; later events are dropped.
     /// </summary>

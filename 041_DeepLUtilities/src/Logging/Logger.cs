@@ -84,6 +84,9 @@ public class Logger : ILogger, IDisposable
 
     public void Fatal(Exception exception) => Log(Severity.Fatal, exception, "{Message}", exception.Message);
 
+    public void Fatal(Exception exception, string messageTemplate, params object[] arguments) =>
+        Log(Severity.Fatal, exception, messageTemplate, arguments);
+
     public void CloseAndFlush() => logger.Dispose();
 
     public void Dispose() => CloseAndFlush();

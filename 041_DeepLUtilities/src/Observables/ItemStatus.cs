@@ -1,3 +1,5 @@
+using DeepL.Utilities.Extensions;
+
 namespace DeepL.Utilities.Observables;
 
 /// <summary>

@@ -6,15 +6,15 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 
-namespace DeepL.Utilities.InterProcessCommunication
+namespace DeepL.Utilities.Ipc
 {
-    public sealed class IpcFassade
+    public sealed class IpcFacade
     {
         private static readonly int timeoutInMs = 100;
         private readonly IpcPipeFactory pipeFactory;
         private readonly IpcReaderWriterFactory readerWriterFactory;
 
-        public IpcFassade(IpcPipeFactory ipcPipeFactory, IpcReaderWriterFactory ipcReaderWriterFactory)
+        public IpcFacade(IpcPipeFactory ipcPipeFactory, IpcReaderWriterFactory ipcReaderWriterFactory)
         {
             pipeFactory = ipcPipeFactory;
             readerWriterFactory = ipcReaderWriterFactory;

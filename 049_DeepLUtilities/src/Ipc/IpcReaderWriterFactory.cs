@@ -4,7 +4,7 @@ using System.Text;
 
 using DeepL.Utilities.Json;
 
-namespace DeepL.Utilities.InterProcessCommunication
+namespace DeepL.Utilities.Ipc
 {
     public sealed class IpcReaderWriterFactory
     {

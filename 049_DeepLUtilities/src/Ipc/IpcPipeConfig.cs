@@ -1,4 +1,4 @@
-namespace DeepL.Utilities.InterProcessCommunication
+namespace DeepL.Utilities.Ipc
 {
     public sealed class IpcPipeConfig
     {

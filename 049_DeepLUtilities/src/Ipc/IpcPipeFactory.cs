@@ -1,6 +1,6 @@
 using System.IO.Pipes;
 
-namespace DeepL.Utilities.InterProcessCommunication
+namespace DeepL.Utilities.Ipc
 {
     public sealed class IpcPipeFactory
     {

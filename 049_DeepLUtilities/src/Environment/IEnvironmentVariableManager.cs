@@ -1,0 +1,9 @@
+namespace DeepL.Utilities.Environment
+{
+  public interface IEnvironmentVariableManager
+  {
+    void SetEnvironmentVariable(string key, string value);
+
+    string? GetEnvironmentVariable(string key);
+  }
+}
