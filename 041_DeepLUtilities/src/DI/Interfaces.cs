@@ -33,3 +33,9 @@ public interface ITransient {
 
 public interface ITransientScopeRoot {
 }
+
+/// <summary>
+/// Disposed by the app when it exits, ending everything the container made.
+/// </summary>
+public interface IDisposeOnAppExit : System.IDisposable {
+}

@@ -10,5 +10,8 @@ namespace DeepL.Utilities.Environment
 
     public string? GetEnvironmentVariable(string key) =>
       System.Environment.GetEnvironmentVariable(key);
+
+    public string? GetEnvironmentVariable(string key, EnvironmentVariableTarget target) =>
+      System.Environment.GetEnvironmentVariable(key, (System.EnvironmentVariableTarget)target);
   }
 }

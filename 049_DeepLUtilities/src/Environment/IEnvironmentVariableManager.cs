@@ -5,5 +5,7 @@ namespace DeepL.Utilities.Environment
     void SetEnvironmentVariable(string key, string value);
 
     string? GetEnvironmentVariable(string key);
+
+    string? GetEnvironmentVariable(string key, EnvironmentVariableTarget target);
   }
 }
