@@ -20,6 +20,8 @@ using System.Runtime.Versioning;
 [assembly: Guid("c218a09a-e130-4f61-87f2-775062e8275e")]
 
 [assembly: AssemblyVersion("26.10.1.21591")]
+// Another instance is found by the file version of its executable, which must match the assembly version.
+[assembly: AssemblyFileVersion("26.10.1.21591")]
 
 namespace DeepL.Utilities.Program;
 
