@@ -1,0 +1,9 @@
+// Stand-in for the ZalbeTec.MeesUtilities library. The code only imports its namespace
+// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.98.cs) and uses none of its
+// members, so it holds nothing else.
+namespace ZalbeTec.MeesUtilities
+{
+    internal static class Namespace
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the ZalbeTec.Reactive library. The code only imports its namespace
+// ZalbeTec.Reactive.Clipboard (006_DeepLDI/src/Container.5.cs) and uses none of its members, so
+// it holds nothing else.
+namespace ZalbeTec.Reactive.Clipboard
+{
+    internal static class Namespace
+    {
+    }
+}

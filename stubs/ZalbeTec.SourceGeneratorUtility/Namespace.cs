@@ -1,0 +1,8 @@
+// Stand-in for the ZalbeTec.SourceGeneratorUtility library. The code only imports its namespace
+// (006_DeepLDI/src/container.cs) and uses none of its members, so it holds nothing else.
+namespace ZalbeTec.SourceGeneratorUtility
+{
+    internal static class Namespace
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the ZalbeTec.TranslationTools library. The code only imports its namespace
+// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.ja.cs) and uses none of its
+// members, so it holds nothing else.
+namespace ZalbeTec.TranslationTools
+{
+    internal static class Namespace
+    {
+    }
+}
