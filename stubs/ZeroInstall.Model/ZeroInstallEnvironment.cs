@@ -1,0 +1,19 @@
+// Stand-in for Zero Install's view of the environment it starts a program in: the command lines
+// it leaves in environment variables for calling itself back.
+namespace ZeroInstall.Model
+{
+    public static class ZeroInstallEnvironment
+    {
+        /// <summary>The command line of the console Zero Install, if this program was started by it.</summary>
+        public static string? Cli => Read("ZEROINSTALL");
+
+        /// <summary>The command line of the graphical Zero Install, if this program was started by it.</summary>
+        public static string? Gui => Read("ZEROINSTALL_GUI");
+
+        private static string? Read(string variable)
+        {
+            var value = Environment.GetEnvironmentVariable(variable);
+            return string.IsNullOrWhiteSpace(value) ? null : value;
+        }
+    }
+}
