@@ -1,0 +1,9 @@
+// Stand-in for the AsyncAwaitBestPractices library. The code only imports its namespace
+// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.129.cs) and uses none of its
+// members, so it holds nothing else.
+namespace AsyncAwaitBestPractices
+{
+    internal static class Namespace
+    {
+    }
+}
