@@ -1,0 +1,7 @@
+// Stand-in for CefSharp's settings for the WPF browser.
+namespace CefSharp.Wpf
+{
+    public sealed class CefSettings : CefSettingsBase
+    {
+    }
+}
