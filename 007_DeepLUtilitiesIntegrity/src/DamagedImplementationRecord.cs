@@ -26,7 +26,7 @@ sealed class DamagedImplementationRecord : IDamagedImplementationRecord
 	/// <summary>The note's file under the per-user roaming application data.</summary>
 	static string RecordFilePath =>
 		Path.Combine(
-			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+			System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData),
 			companyFolderName,
 			recordFileName);
 

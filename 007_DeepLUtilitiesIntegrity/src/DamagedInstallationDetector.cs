@@ -1,3 +1,4 @@
+using System.IO;
 using System.Text.RegularExpressions;
 
 namespace DeepL.Utilities.Integrity;
@@ -364,8 +365,8 @@ public sealed class DamagedInstallationDetector : IDamagedInstallationDetector
 	[
 		// App root = this process' base directory (the store root its executable resolves in).
 		("app", AppContext.BaseDirectory),
-		("cef", Environment.GetEnvironmentVariable("CEF_PATH") ?? string.Empty),
-		("dotnet-runtime", Environment.GetEnvironmentVariable("DOTNET_ROOT") ?? string.Empty),
-		("tesseract-data", Environment.GetEnvironmentVariable("TESS_DATA_PATH") ?? string.Empty)
+		("cef", System.Environment.GetEnvironmentVariable("CEF_PATH") ?? string.Empty),
+		("dotnet-runtime", System.Environment.GetEnvironmentVariable("DOTNET_ROOT") ?? string.Empty),
+		("tesseract-data", System.Environment.GetEnvironmentVariable("TESS_DATA_PATH") ?? string.Empty)
 	];
 }

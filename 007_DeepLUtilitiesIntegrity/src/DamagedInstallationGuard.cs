@@ -260,9 +260,9 @@ public sealed class DamagedInstallationGuard
 	{
 		try
 		{
-			// Reported as handled. The wrapper carries the outcome and the original failure as its
-			// inner exception.
-			reporter.Report(new DamagedInstallationException(diagnosis, repairOutcome), isHandled: true);
+			// Flushed, since the process may exit right after the offer. The wrapper carries the
+			// outcome and the original failure as its inner exception.
+			reporter.Report(new DamagedInstallationException(diagnosis, repairOutcome), flush: true);
 		}
 		catch (Exception exception)
 		{

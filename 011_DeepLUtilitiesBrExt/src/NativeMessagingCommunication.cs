@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.IO;
 using System.IO.Pipes;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
@@ -480,7 +481,7 @@ sealed class NativeMessagingConnection : INativeMessagingConnection
             {
                 StreamWriter pipeWriter = new(pipeServer, new UTF8Encoding(false), 65536, true)
                 {
-                    NewLine = Environment.NewLine
+                    NewLine = System.Environment.NewLine
                 };
                 SendMessages(pipeWriter);
             });
