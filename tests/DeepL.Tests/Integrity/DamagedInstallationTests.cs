@@ -6,8 +6,10 @@ namespace DeepL.Tests.Integrity;
 
 /// <summary>
 /// Uses the real record file under the user's application data, cleared before and after each
-/// test; the tests of this class run one after another.
+/// test. The process-wide diagnosis mark is reset after each test, and no other test runs
+/// meanwhile, since the unhandled-exception classification reads it.
 /// </summary>
+[Collection(nameof(DamagedInstallationTests))]
 public sealed class DamagedInstallationTests : IDisposable
 {
     static readonly string storeRoot = Path.Combine(Path.GetTempPath(), "implementations", "sha256new_DAMAGED");
@@ -21,7 +23,11 @@ public sealed class DamagedInstallationTests : IDisposable
 
     public DamagedInstallationTests() => record.Clear();
 
-    public void Dispose() => record.Clear();
+    public void Dispose()
+    {
+        record.Clear();
+        DamagedInstallationDiagnosisState.ResetForTests();
+    }
 
     DamagedInstallationGuard Guard(bool isMinimizedStart = false) =>
         new(detector, prompt, repair, reporter, record, TestLogger.Instance, isMinimizedStart);
@@ -183,3 +189,6 @@ public sealed class DamagedInstallationTests : IDisposable
         public void Report(DamagedInstallationException exception, bool flush) => Reports.Add(exception);
     }
 }
+
+[CollectionDefinition(nameof(DamagedInstallationTests), DisableParallelization = true)]
+public sealed class DamagedInstallationTestsCollection;

@@ -8,6 +8,11 @@ using Xunit;
 
 namespace DeepL.Tests.Sentry;
 
+/// <summary>
+/// One test starts the process-wide Sentry SDK (sending to a closed loopback port) for the time
+/// of a log call, so no other test runs meanwhile.
+/// </summary>
+[Collection(nameof(SentryLoggingTests))]
 public sealed class SentryLoggingTests
 {
     [Fact]
@@ -117,3 +122,6 @@ public sealed class SentryLoggingTests
         public MemorySnapshot TryCapture() => snapshot!;
     }
 }
+
+[CollectionDefinition(nameof(SentryLoggingTests), DisableParallelization = true)]
+public sealed class SentryLoggingTestsCollection;
