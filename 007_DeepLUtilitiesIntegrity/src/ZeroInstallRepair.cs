@@ -48,7 +48,7 @@ internal sealed class ZeroInstallRepair : IInstallationRepair
             CreateNoWindow = false
         };
 
-        using Process process = Process.Start(startInfo) ?? throw new IOException($"Could not start the 0install audit: '{executable}'");
+        using System.Diagnostics.Process process = System.Diagnostics.Process.Start(startInfo) ?? throw new IOException($"Could not start the 0install audit: '{executable}'");
 
         // Only a failure within the start timeout is reported; the audit itself runs on.
         if (process.WaitForExit((int)startTimeout.TotalMilliseconds) && process.ExitCode != 0)

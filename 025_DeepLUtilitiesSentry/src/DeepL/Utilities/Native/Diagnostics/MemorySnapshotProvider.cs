@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Runtime.InteropServices;
 using DeepL.Utilities.Diagnostics;
 
@@ -18,7 +17,7 @@ internal sealed class MemorySnapshotProvider : IMemorySnapshotProvider
             if (!GlobalMemoryStatusEx(ref status))
                 return null;
 
-            using var process = Process.GetCurrentProcess();
+            using var process = System.Diagnostics.Process.GetCurrentProcess();
             return new MemorySnapshot(
                 status.TotalPageFile,
                 status.AvailPageFile,
