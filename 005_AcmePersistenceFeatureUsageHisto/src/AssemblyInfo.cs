@@ -2,6 +2,6 @@ using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("Tests")]
 
-namespace Acme.Persistence.FeatureUsageHistory;
+namespace DeepL.Persistence.FeatureUsageHistory;
 
 internal class AssemblyInfo;

@@ -1,16 +1,16 @@
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using Acme.Models.App;
-using Acme.Models.FeatureUsageHistory;
-using Acme.Models.Oidc.Api;
-using Acme.Utilities;
-using Acme.Utilities.DI;
-using Acme.Utilities.Extensions;
-using Acme.Utilities.Logging;
+using DeepL.Models.App;
+using DeepL.Models.FeatureUsageHistory;
+using DeepL.Models.Oidc.Api;
+using DeepL.Utilities;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.Extensions;
+using DeepL.Utilities.Logging;
 using LiteDB;
 
-namespace Acme.Persistence.FeatureUsageHistory;
+namespace DeepL.Persistence.FeatureUsageHistory;
 
 /// <summary>
 /// Keeps an in-memory copy of the database records that is loaded on first use; every read or write

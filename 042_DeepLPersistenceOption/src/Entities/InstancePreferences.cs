@@ -36,7 +36,7 @@ public sealed record InstancePreferences
     /// replace it. The record copy (`with`) copies this reference, so a copy shares the same list
     /// with its source.
     /// </summary>
-    private readonly StructuralEqualsSerializableList<Process> _processBlacklist = [];
+    private readonly StructuralEqualsSerializableList<Process> _processBlacklist = new List<Process>();
 
     private DocTransSaveFolderStrategy _docTransSaveFolderStrategy = DocTransSaveFolderStrategy.AlwaysAsk;
     private string _docTransSaveFolder = string.Empty;

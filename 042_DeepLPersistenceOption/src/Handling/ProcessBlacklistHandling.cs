@@ -2,6 +2,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using DeepL.Models.Blacklist;
+using DeepL.Persistence.Option.Entities;
 using DeepL.Utilities;
 using DeepL.Utilities.Blacklist;
 using DeepL.Utilities.DI;

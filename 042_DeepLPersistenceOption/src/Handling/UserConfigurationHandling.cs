@@ -38,7 +38,7 @@ internal sealed class UserConfigurationHandling : IUserConfigurationHandling, IC
     private readonly IPasswordStorage passwordStorage;
     private readonly IDataProtector dataProtector;
     private readonly CompositeDisposable compositeDisposable = [];
-    private readonly JsonConvert jsonConvert = new(camelCase: false, indented: false);
+    private readonly JsonConvert jsonConvert = new();
 
     /// <summary>
     /// Indicates whether old user information is still available in the configuration.

@@ -1,0 +1,7 @@
+using DeepL.Models.FeatureGates;
+
+namespace DeepL.Persistence.FeatureGates;
+
+internal interface IFeatureGatesDatabaseRepository : IDatabaseRepository<FeatureGateItem>
+{
+}

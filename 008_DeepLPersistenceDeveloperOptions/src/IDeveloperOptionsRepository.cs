@@ -1,0 +1,5 @@
+namespace DeepL.Persistence.DeveloperOptions;
+
+internal interface IDeveloperOptionsRepository : IRepository<DeveloperOptionsEntity>
+{
+}

@@ -1,0 +1,7 @@
+using DeepL.Models.TranslationHistory;
+
+namespace DeepL.Persistence.TranslationHistory;
+
+public interface ITranslationHistoryUserConsentDatabaseRepository : IDatabaseRepository<TranslationHistoryUserConsent>
+{
+}
