@@ -6,6 +6,7 @@ using DeepL.Utilities;
 using DeepL.Utilities.Blacklist;
 using DeepL.Utilities.DI;
 using NSubstitute;
+using ZeroInstall.Model;
 using Xunit;
 
 namespace DeepL.Tests.Persistence;
@@ -79,6 +80,18 @@ public sealed class OptionsRepositoryTests : IDisposable
         Assert.Equal(@"C:\Apps\slack.exe", Assert.Single(reloaded.GetProcessBlacklist()).FileName);
         Assert.Equal(ProcessBlacklistResult.Configured, reloaded.IsProcessBlacklisted(process, forShortcuts: true, forAssistant: false));
         Assert.Equal(ProcessBlacklistResult.NotBlacklisted, reloaded.IsProcessBlacklisted(process, forShortcuts: false, forAssistant: true));
+    }
+
+    [Fact]
+    public void UpdatedVersionsAreReadOnceAfterRestart()
+    {
+        new InstallerHandling(CreateRepository(), fixture.Logger).SaveUpdatedVersion(new ImplementationVersion("1.9"), new ImplementationVersion("2.0-rc1"));
+
+        var (oldVersion, newVersion) = new InstallerHandling(CreateRepository(), fixture.Logger).GetAndClearUpdatedVersions();
+
+        Assert.Equal(new ImplementationVersion("1.9"), oldVersion);
+        Assert.Equal(new ImplementationVersion("2.0-rc1"), newVersion);
+        Assert.Equal((null, null), new InstallerHandling(CreateRepository(), fixture.Logger).GetAndClearUpdatedVersions());
     }
 
     [Fact]
