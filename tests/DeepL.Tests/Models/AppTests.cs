@@ -66,5 +66,6 @@ public class AppTests
         public string HiddenMenuEnvironmentConfigFile => Path.Combine(folder, "environment");
         public string GenerateHiddenMenuConfigFile(string configName) => Path.Combine(folder, configName);
         public string DetermineTranslationHistoryFile(Guid userId) => Path.Combine(folder, $"{userId}.db");
+        public string FeatureUsageHistoryDatabaseFile => Path.Combine(folder, "usage.db");
     }
 }

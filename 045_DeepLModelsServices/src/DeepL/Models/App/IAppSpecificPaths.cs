@@ -28,4 +28,6 @@ public interface IAppSpecificPaths
     string GenerateHiddenMenuConfigFile(string configName);
 
     string DetermineTranslationHistoryFile(Guid userId);
+
+    string FeatureUsageHistoryDatabaseFile { get; }
 }

@@ -10,4 +10,8 @@ public interface IUser
     string OrganisationId { get; }
 
     bool UsingAnAccount { get; }
+
+    bool IsAnonymous { get; }
+
+    IUserFeatures UserFeatures { get; }
 }

@@ -1,0 +1,8 @@
+namespace DeepL.Models.FeatureUsageHistory;
+
+public enum FeatureUsageUserType
+{
+    Anonymous,
+    Free,
+    Premium,
+}

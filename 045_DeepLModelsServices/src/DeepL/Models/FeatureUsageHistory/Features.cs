@@ -1,0 +1,8 @@
+namespace DeepL.Models.FeatureUsageHistory;
+
+/// <summary>
+/// Features whose use is recorded in the feature usage history.
+/// </summary>
+public enum Features
+{
+}

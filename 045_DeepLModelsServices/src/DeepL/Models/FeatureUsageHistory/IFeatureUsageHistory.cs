@@ -1,0 +1,6 @@
+namespace DeepL.Models.FeatureUsageHistory;
+
+/// <summary>
+/// Records which features each user used.
+/// </summary>
+public interface IFeatureUsageHistory;

@@ -1,0 +1,19 @@
+using DeepL.Models.Oidc.Api;
+
+namespace DeepL.Models.Oidc;
+
+/// <summary>
+/// The user as it is cached between runs.
+/// </summary>
+public sealed class User : IUser
+{
+    public Guid UserId { get; set; }
+
+    public string OrganisationId { get; set; } = string.Empty;
+
+    public bool UsingAnAccount { get; set; }
+
+    public bool IsAnonymous { get; set; }
+
+    public IUserFeatures UserFeatures { get; set; }
+}

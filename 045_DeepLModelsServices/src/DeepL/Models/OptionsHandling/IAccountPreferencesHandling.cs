@@ -1,0 +1,6 @@
+namespace DeepL.Models.OptionsHandling;
+
+/// <summary>
+/// The preferences of the signed-in account.
+/// </summary>
+public interface IAccountPreferencesHandling;

@@ -1,0 +1,11 @@
+namespace DeepL.Models.OptionsHandling;
+
+/// <summary>
+/// The preferences of this installation.
+/// </summary>
+public interface IInstancePreferencesHandling
+{
+    bool UseAssistant { get; }
+
+    IObservable<bool> ObserveAssistantChanges { get; }
+}

@@ -1,0 +1,8 @@
+namespace DeepL.Models.TranslationHistory;
+
+public enum TranslationHistoryChangeType
+{
+    Add,
+    Modify,
+    Delete,
+}
