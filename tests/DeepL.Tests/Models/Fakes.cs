@@ -54,6 +54,7 @@ internal sealed class TestAppInfo : IAppInfo
 internal sealed class TestDeveloperOptions(Dictionary<string, bool> pins) : IReadDeveloperOptions
 {
     public IReadOnlyDictionary<string, bool> FeatureGatePins => pins;
+    public TimeSpan SessionIdUpdateInterval { get; set; } = TimeSpan.FromMinutes(30);
 }
 
 internal sealed class ImmediateSchedulers : IHaveBackgroundScheduler

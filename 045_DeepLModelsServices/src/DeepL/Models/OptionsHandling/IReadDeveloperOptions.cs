@@ -9,4 +9,9 @@ public interface IReadDeveloperOptions
     /// Feature gates pinned on or off, keyed by the gate's remote name.
     /// </summary>
     IReadOnlyDictionary<string, bool> FeatureGatePins { get; }
+
+    /// <summary>
+    /// How long a usage session lasts without activity.
+    /// </summary>
+    TimeSpan SessionIdUpdateInterval { get; }
 }
