@@ -11,5 +11,8 @@ public interface IFeatureGatesManager
     /// </summary>
     IObservable<Unit> ObserveGatesLoaded { get; }
 
+    /// <summary>
+    /// Returns false for any gate that has no pin and no loaded status.
+    /// </summary>
     bool IsOn(FeatureGate featureGate);
 }

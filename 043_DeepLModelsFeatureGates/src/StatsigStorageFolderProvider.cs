@@ -4,6 +4,9 @@ using DeepL.Utilities.Statsig;
 
 namespace DeepL.Models.FeatureGates;
 
+/// <summary>
+/// Resolves the folder where Statsig keeps its local cache from the app-specific paths.
+/// </summary>
 internal sealed class StatsigStorageFolderProvider : IStatsigStorageFolderProvider, IContainerInstance
 {
     public required IAppSpecificPaths AppSpecificPaths { get; init; }
