@@ -1,4 +1,3 @@
-using ZalbeTec.ResXToViewModelGenerator.Contracts;
 using System.ComponentModel;
 
 namespace ZalbeTec.ResXToViewModelGenerator

@@ -12,68 +12,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
 				/// translationHistory_optIn_description_line1, not to a tenth line. Keep this
 				/// suffix when adding texts so the field and property pairs stay matched.
 				/// </summary>
-				private string _speech_documents_onboarding_close0;
-				private string _speech_documents_openFile0;
-				private string _speech_documents_options0;
-				private string _speech_documents_removePendingFile0;
-				private string _speech_documents_retryFile0;
-				private string _speech_involuntary_logout_close_banner0;
-				private string _speech_menuBar_appMenu0;
-				private string _speech_promotion_banner_close_button0;
-				private string _speech_titlebar_accountinitials_button0;
-				private string _suggestedLanguages0;
-				private string _survey_desktop_baloon_button0;
-				private string _survey_desktop_baloon_description0;
-				private string _tabPromotion_dataSecurity0;
-				private string _tabPromotion_freeVersion0;
-				private string _tabPromotion_useFreeTranslator0;
-				private string _tabPromotion_useWrite0;
-				private string _terrabytes_abbreviation0;
-				private string _timespan_day_more0;
-				private string _timespan_day_one0;
-				private string _timespan_hour_more0;
-				private string _timespan_hour_one0;
-				private string _timespan_justNow0;
-				private string _timespan_minute_more0;
-				private string _timespan_minute_one0;
-				private string _timespan_week_more0;
-				private string _timespan_week_one0;
-				private string _titlebar_badge_tooltip_free_bold0;
-				private string _titlebar_badge_tooltip_free_default0;
-				private string _titlebar_badge_tooltip_pro0;
-				private string _translationHistory_activate0;
-				private string _translationHistory_clear0;
-				private string _translationHistory_clear_question0;
-				private string _translationHistory_disabled_title0;
-				private string _translationHistory_empty_description0;
-				private string _translationHistory_empty_title0;
-				private string _translationHistory_entry_text_length0;
-				private string _translationHistory_footer_short0;
-				private string _translationHistory_footer_tooltip0;
-				private string _translationHistory_footer_try0;
-				private string _translationHistory_into0;
-				private string _translationHistory_optIn_description_line10;
-				private string _translationHistory_optIn_description_line1_bold0;
-				private string _translationHistory_optIn_description_line20;
-				private string _translationHistory_optIn_description_line2_bold0;
-				private string _translationHistory_optIn_description_line30;
-				private string _translationHistory_optIn_description_line3_bold0;
-				private string _translationHistory_optIn_disable0;
-				private string _translationHistory_optIn_enable0;
-				private string _translationHistory_optIn_knowMore0;
-				private string _translationHistory_optIn_question0;
-				private string _translationHistory_optIn_title0;
-				private string _try_deepl_pro0;
-				private string _try_deepl_pro_button_text0;
-				private string _try_pro_short0;
-				private string _try_deepl_pro_short0;
-				private string _try_pro_for_free0;
-				private string _try_pro_for_free_short0;
-				private string _upgrade_to_translate_larger_files0;
-				private string _username0;
-				private string _webview_button_copy0;
-				private string _windows_admin0;
-				private string _windows_languageSettings0;
 			
 				/// <summary>
 				/// Every property below follows one pattern: the getter returns the field, and the

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using DeepL.NativeApps.Windows.Helpers;
 using ZalbeTec.ResXToViewModelGenerator;
 using System.Collections.Concurrent;
 using AsyncAwaitBestPractices;

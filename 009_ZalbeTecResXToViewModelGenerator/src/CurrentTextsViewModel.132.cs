@@ -9,7 +9,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
     {
         private partial class koTextsViewModel: ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
         {
-            private string _speech_documents_onboarding_close0;
             public string speech_documents_onboarding_close { get => _speech_documents_onboarding_close0; set
             {
                 if (_speech_documents_onboarding_close0 != value)
@@ -18,7 +17,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_onboarding_close)));
                 }
             }}
-            private string _speech_documents_openFile0;
             public string speech_documents_openFile { get => _speech_documents_openFile0; set
             {
                 if (_speech_documents_openFile0 != value)
@@ -27,7 +25,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_openFile)));
                 }
             }}
-            private string _speech_documents_options0;
             public string speech_documents_options { get => _speech_documents_options0; set
             {
                 if (_speech_documents_options0 != value)
@@ -36,7 +33,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_options)));
                 }
             }}
-            private string _speech_documents_removePendingFile0;
             public string speech_documents_removePendingFile { get => _speech_documents_removePendingFile0; set
             {
                 if (_speech_documents_removePendingFile0 != value)
@@ -45,7 +41,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_removePendingFile)));
                 }
             }}
-            private string _speech_documents_retryFile0;
             public string speech_documents_retryFile { get => _speech_documents_retryFile0; set
             {
                 if (_speech_documents_retryFile0 != value)
@@ -54,7 +49,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_documents_retryFile)));
                 }
             }}
-            private string _speech_involuntary_logout_close_banner0;
             public string speech_involuntary_logout_close_banner { get => _speech_involuntary_logout_close_banner0; set
             {
                 if (_speech_involuntary_logout_close_banner0 != value)
@@ -63,7 +57,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner)));
                 }
             }}
-            private string _speech_menuBar_appMenu0;
             public string speech_menuBar_appMenu { get => _speech_menuBar_appMenu0; set
             {
                 if (_speech_menuBar_appMenu0 != value)
@@ -72,7 +65,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_menuBar_appMenu)));
                 }
             }}
-            private string _speech_promotion_banner_close_button0;
             public string speech_promotion_banner_close_button { get => _speech_promotion_banner_close_button0; set
             {
                 if (_speech_promotion_banner_close_button0 != value)
@@ -81,7 +73,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button)));
                 }
             }}
-            private string _speech_titlebar_accountinitials_button0;
             public string speech_titlebar_accountinitials_button { get => _speech_titlebar_accountinitials_button0; set
             {
                 if (_speech_titlebar_accountinitials_button0 != value)
@@ -90,7 +81,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button)));
                 }
             }}
-            private string _suggestedLanguages0;
             public string suggestedLanguages { get => _suggestedLanguages0; set
             {
                 if (_suggestedLanguages0 != value)
@@ -99,7 +89,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(suggestedLanguages)));
                 }
             }}
-            private string _survey_desktop_baloon_button0;
             public string survey_desktop_baloon_button { get => _survey_desktop_baloon_button0; set
             {
                 if (_survey_desktop_baloon_button0 != value)
@@ -108,7 +97,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_button)));
                 }
             }}
-            private string _survey_desktop_baloon_description0;
             public string survey_desktop_baloon_description { get => _survey_desktop_baloon_description0; set
             {
                 if (_survey_desktop_baloon_description0 != value)
@@ -117,7 +105,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(survey_desktop_baloon_description)));
                 }
             }}
-            private string _tabPromotion_dataSecurity0;
             public string tabPromotion_dataSecurity { get => _tabPromotion_dataSecurity0; set
             {
                 if (_tabPromotion_dataSecurity0 != value)
@@ -126,7 +113,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity)));
                 }
             }}
-            private string _tabPromotion_freeVersion0;
             public string tabPromotion_freeVersion { get => _tabPromotion_freeVersion0; set
             {
                 if (_tabPromotion_freeVersion0 != value)
@@ -135,7 +121,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_freeVersion)));
                 }
             }}
-            private string _tabPromotion_useFreeTranslator0;
             public string tabPromotion_useFreeTranslator { get => _tabPromotion_useFreeTranslator0; set
             {
                 if (_tabPromotion_useFreeTranslator0 != value)
@@ -144,7 +129,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator)));
                 }
             }}
-            private string _tabPromotion_useWrite0;
             public string tabPromotion_useWrite { get => _tabPromotion_useWrite0; set
             {
                 if (_tabPromotion_useWrite0 != value)
@@ -153,7 +137,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(tabPromotion_useWrite)));
                 }
             }}
-            private string _terrabytes_abbreviation0;
             public string terrabytes_abbreviation { get => _terrabytes_abbreviation0; set
             {
                 if (_terrabytes_abbreviation0 != value)
@@ -162,7 +145,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(terrabytes_abbreviation)));
                 }
             }}
-            private string _timespan_day_more0;
             public string timespan_day_more { get => _timespan_day_more0; set
             {
                 if (_timespan_day_more0 != value)
@@ -171,7 +153,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_more)));
                 }
             }}
-            private string _timespan_day_one0;
             public string timespan_day_one { get => _timespan_day_one0; set
             {
                 if (_timespan_day_one0 != value)
@@ -180,7 +161,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_day_one)));
                 }
             }}
-            private string _timespan_hour_more0;
             public string timespan_hour_more { get => _timespan_hour_more0; set
             {
                 if (_timespan_hour_more0 != value)
@@ -189,7 +169,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_more)));
                 }
             }}
-            private string _timespan_hour_one0;
             public string timespan_hour_one { get => _timespan_hour_one0; set
             {
                 if (_timespan_hour_one0 != value)
@@ -198,7 +177,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_hour_one)));
                 }
             }}
-            private string _timespan_justNow0;
             public string timespan_justNow { get => _timespan_justNow0; set
             {
                 if (_timespan_justNow0 != value)
@@ -207,7 +185,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_justNow)));
                 }
             }}
-            private string _timespan_minute_more0;
             public string timespan_minute_more { get => _timespan_minute_more0; set
             {
                 if (_timespan_minute_more0 != value)
@@ -216,7 +193,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_more)));
                 }
             }}
-            private string _timespan_minute_one0;
             public string timespan_minute_one { get => _timespan_minute_one0; set
             {
                 if (_timespan_minute_one0 != value)
@@ -225,7 +201,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_minute_one)));
                 }
             }}
-            private string _timespan_week_more0;
             public string timespan_week_more { get => _timespan_week_more0; set
             {
                 if (_timespan_week_more0 != value)
@@ -234,7 +209,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_more)));
                 }
             }}
-            private string _timespan_week_one0;
             public string timespan_week_one { get => _timespan_week_one0; set
             {
                 if (_timespan_week_one0 != value)
@@ -243,7 +217,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(timespan_week_one)));
                 }
             }}
-            private string _titlebar_badge_tooltip_free_bold0;
             public string titlebar_badge_tooltip_free_bold { get => _titlebar_badge_tooltip_free_bold0; set
             {
                 if (_titlebar_badge_tooltip_free_bold0 != value)
@@ -252,7 +225,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold)));
                 }
             }}
-            private string _titlebar_badge_tooltip_free_default0;
             public string titlebar_badge_tooltip_free_default { get => _titlebar_badge_tooltip_free_default0; set
             {
                 if (_titlebar_badge_tooltip_free_default0 != value)
@@ -261,7 +233,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default)));
                 }
             }}
-            private string _titlebar_badge_tooltip_pro0;
             public string titlebar_badge_tooltip_pro { get => _titlebar_badge_tooltip_pro0; set
             {
                 if (_titlebar_badge_tooltip_pro0 != value)
@@ -270,7 +241,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro)));
                 }
             }}
-            private string _translationHistory_activate0;
             public string translationHistory_activate { get => _translationHistory_activate0; set
             {
                 if (_translationHistory_activate0 != value)
@@ -279,7 +249,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_activate)));
                 }
             }}
-            private string _translationHistory_clear0;
             public string translationHistory_clear { get => _translationHistory_clear0; set
             {
                 if (_translationHistory_clear0 != value)
@@ -288,7 +257,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear)));
                 }
             }}
-            private string _translationHistory_clear_question0;
             public string translationHistory_clear_question { get => _translationHistory_clear_question0; set
             {
                 if (_translationHistory_clear_question0 != value)
@@ -297,7 +265,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_clear_question)));
                 }
             }}
-            private string _translationHistory_disabled_title0;
             public string translationHistory_disabled_title { get => _translationHistory_disabled_title0; set
             {
                 if (_translationHistory_disabled_title0 != value)
@@ -306,7 +273,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_disabled_title)));
                 }
             }}
-            private string _translationHistory_empty_description0;
             public string translationHistory_empty_description { get => _translationHistory_empty_description0; set
             {
                 if (_translationHistory_empty_description0 != value)
@@ -315,7 +281,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_description)));
                 }
             }}
-            private string _translationHistory_empty_title0;
             public string translationHistory_empty_title { get => _translationHistory_empty_title0; set
             {
                 if (_translationHistory_empty_title0 != value)
@@ -324,7 +289,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_empty_title)));
                 }
             }}
-            private string _translationHistory_entry_text_length0;
             public string translationHistory_entry_text_length { get => _translationHistory_entry_text_length0; set
             {
                 if (_translationHistory_entry_text_length0 != value)
@@ -333,7 +297,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_entry_text_length)));
                 }
             }}
-            private string _translationHistory_footer_short0;
             public string translationHistory_footer_short { get => _translationHistory_footer_short0; set
             {
                 if (_translationHistory_footer_short0 != value)
@@ -342,7 +305,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_short)));
                 }
             }}
-            private string _translationHistory_footer_tooltip0;
             public string translationHistory_footer_tooltip { get => _translationHistory_footer_tooltip0; set
             {
                 if (_translationHistory_footer_tooltip0 != value)
@@ -351,7 +313,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip)));
                 }
             }}
-            private string _translationHistory_footer_try0;
             public string translationHistory_footer_try { get => _translationHistory_footer_try0; set
             {
                 if (_translationHistory_footer_try0 != value)
@@ -360,7 +321,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_footer_try)));
                 }
             }}
-            private string _translationHistory_into0;
             public string translationHistory_into { get => _translationHistory_into0; set
             {
                 if (_translationHistory_into0 != value)
@@ -369,7 +329,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_into)));
                 }
             }}
-            private string _translationHistory_optIn_description_line10;
             public string translationHistory_optIn_description_line1 { get => _translationHistory_optIn_description_line10; set
             {
                 if (_translationHistory_optIn_description_line10 != value)
@@ -378,7 +337,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1)));
                 }
             }}
-            private string _translationHistory_optIn_description_line1_bold0;
             public string translationHistory_optIn_description_line1_bold { get => _translationHistory_optIn_description_line1_bold0; set
             {
                 if (_translationHistory_optIn_description_line1_bold0 != value)
@@ -387,7 +345,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold)));
                 }
             }}
-            private string _translationHistory_optIn_description_line20;
             public string translationHistory_optIn_description_line2 { get => _translationHistory_optIn_description_line20; set
             {
                 if (_translationHistory_optIn_description_line20 != value)
@@ -396,7 +353,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2)));
                 }
             }}
-            private string _translationHistory_optIn_description_line2_bold0;
             public string translationHistory_optIn_description_line2_bold { get => _translationHistory_optIn_description_line2_bold0; set
             {
                 if (_translationHistory_optIn_description_line2_bold0 != value)
@@ -405,7 +361,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold)));
                 }
             }}
-            private string _translationHistory_optIn_description_line30;
             public string translationHistory_optIn_description_line3 { get => _translationHistory_optIn_description_line30; set
             {
                 if (_translationHistory_optIn_description_line30 != value)
@@ -414,7 +369,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3)));
                 }
             }}
-            private string _translationHistory_optIn_description_line3_bold0;
             public string translationHistory_optIn_description_line3_bold { get => _translationHistory_optIn_description_line3_bold0; set
             {
                 if (_translationHistory_optIn_description_line3_bold0 != value)
@@ -423,7 +377,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold)));
                 }
             }}
-            private string _translationHistory_optIn_disable0;
             public string translationHistory_optIn_disable { get => _translationHistory_optIn_disable0; set
             {
                 if (_translationHistory_optIn_disable0 != value)
@@ -432,7 +385,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_disable)));
                 }
             }}
-            private string _translationHistory_optIn_enable0;
             public string translationHistory_optIn_enable { get => _translationHistory_optIn_enable0; set
             {
                 if (_translationHistory_optIn_enable0 != value)
@@ -441,7 +393,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_enable)));
                 }
             }}
-            private string _translationHistory_optIn_knowMore0;
             public string translationHistory_optIn_knowMore { get => _translationHistory_optIn_knowMore0; set
             {
                 if (_translationHistory_optIn_knowMore0 != value)
@@ -450,7 +401,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore)));
                 }
             }}
-            private string _translationHistory_optIn_question0;
             public string translationHistory_optIn_question { get => _translationHistory_optIn_question0; set
             {
                 if (_translationHistory_optIn_question0 != value)
@@ -459,7 +409,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_question)));
                 }
             }}
-            private string _translationHistory_optIn_title0;
             public string translationHistory_optIn_title { get => _translationHistory_optIn_title0; set
             {
                 if (_translationHistory_optIn_title0 != value)
@@ -468,7 +417,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(translationHistory_optIn_title)));
                 }
             }}
-            private string _try_deepl_pro0;
             public string try_deepl_pro { get => _try_deepl_pro0; set
             {
                 if (_try_deepl_pro0 != value)
@@ -477,7 +425,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro)));
                 }
             }}
-            private string _try_deepl_pro_button_text0;
             public string try_deepl_pro_button_text { get => _try_deepl_pro_button_text0; set
             {
                 if (_try_deepl_pro_button_text0 != value)
@@ -486,7 +433,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_button_text)));
                 }
             }}
-            private string _try_pro_short0;
             public string try_pro_short { get => _try_pro_short0; set
             {
                 if (_try_pro_short0 != value)
@@ -495,7 +441,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_short)));
                 }
             }}
-            private string _try_deepl_pro_short0;
             public string try_deepl_pro_short { get => _try_deepl_pro_short0; set
             {
                 if (_try_deepl_pro_short0 != value)
@@ -504,7 +449,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_deepl_pro_short)));
                 }
             }}
-            private string _try_pro_for_free0;
             public string try_pro_for_free { get => _try_pro_for_free0; set
             {
                 if (_try_pro_for_free0 != value)
@@ -513,7 +457,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free)));
                 }
             }}
-            private string _try_pro_for_free_short0;
             public string try_pro_for_free_short { get => _try_pro_for_free_short0; set
             {
                 if (_try_pro_for_free_short0 != value)
@@ -522,7 +465,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(try_pro_for_free_short)));
                 }
             }}
-            private string _upgrade_to_translate_larger_files0;
             public string upgrade_to_translate_larger_files { get => _upgrade_to_translate_larger_files0; set
             {
                 if (_upgrade_to_translate_larger_files0 != value)
@@ -531,7 +473,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files)));
                 }
             }}
-            private string _username0;
             public string username { get => _username0; set
             {
                 if (_username0 != value)
@@ -540,7 +481,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(username)));
                 }
             }}
-            private string _webview_button_copy0;
             public string webview_button_copy { get => _webview_button_copy0; set
             {
                 if (_webview_button_copy0 != value)
@@ -549,7 +489,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(webview_button_copy)));
                 }
             }}
-            private string _windows_admin0;
             public string windows_admin { get => _windows_admin0; set
             {
                 if (_windows_admin0 != value)
@@ -558,7 +497,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(windows_admin)));
                 }
             }}
-            private string _windows_languageSettings0;
             public string windows_languageSettings { get => _windows_languageSettings0; set
             {
                 if (_windows_languageSettings0 != value)

@@ -1,4 +1,3 @@
-using DeepL.NativeApps.Windows.Texts;
 using System.ComponentModel;
 
 

@@ -47,7 +47,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// silences the nullable warning, so a read before any text is set returns null despite
             /// the non-nullable string type.
             /// </summary>
-            private string _account0 = default!;
             public string account
             {
                 get => _account0;
@@ -74,7 +73,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// value comparison; the field is written first, then PropertyChanged fires with this
             /// property's own name.
             /// </summary>
-            private string _accountInfo_deepLTranslator0 = default!;
             public string accountInfo_deepLTranslator
             {
                 get => _accountInfo_deepLTranslator0;
@@ -89,7 +87,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_enableTextTranslator0 = default!;
             public string accountInfo_enableTextTranslator
             {
                 get => _accountInfo_enableTextTranslator0;
@@ -102,7 +99,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_enableWrite0 = default!;
             public string accountInfo_enableWrite
             {
                 get => _accountInfo_enableWrite0;
@@ -115,7 +111,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_promotion_plans0 = default!;
             public string accountInfo_promotion_plans
             {
                 get => _accountInfo_promotion_plans0;
@@ -128,7 +123,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_promotion_textTranslation0 = default!;
             public string accountInfo_promotion_textTranslation
             {
                 get => _accountInfo_promotion_textTranslation0;
@@ -141,7 +135,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_promotion_unlock0 = default!;
             public string accountInfo_promotion_unlock
             {
                 get => _accountInfo_promotion_unlock0;
@@ -154,7 +147,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _accountInfo_promotion_write0 = default!;
             public string accountInfo_promotion_write
             {
                 get => _accountInfo_promotion_write0;
@@ -171,7 +163,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// The property name is used as it stands. A binding or the settable-texts caller must
             /// spell it exactly like this, or the text will not be found.
             /// </summary>
-            private string _accountMigation_logInAgain0 = default!;
             public string accountMigation_logInAgain
             {
                 get => _accountMigation_logInAgain0;
@@ -188,7 +179,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Shares the name prefix with the property above but is an independent key with its
             /// own field and notification.
             /// </summary>
-            private string _accountMigation_updatedApp0 = default!;
             public string accountMigation_updatedApp
             {
                 get => _accountMigation_updatedApp0;
@@ -201,7 +191,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_about0 = default!;
             public string app_about
             {
                 get => _app_about0;
@@ -214,7 +203,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_close0 = default!;
             public string app_close
             {
                 get => _app_close0;
@@ -231,7 +219,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// The close prompt, its explanation and the hide-permanently text are three separate
             /// keys. Setting one does not update or notify the others.
             /// </summary>
-            private string _app_close_prompt0 = default!;
             public string app_close_prompt
             {
                 get => _app_close_prompt0;
@@ -244,7 +231,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_close_prompt_explanation0 = default!;
             public string app_close_prompt_explanation
             {
                 get => _app_close_prompt_explanation0;
@@ -257,7 +243,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_close_prompt_hide_permanently0 = default!;
             public string app_close_prompt_hide_permanently
             {
                 get => _app_close_prompt_hide_permanently0;
@@ -270,7 +255,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_licence_info0 = default!;
             public string app_licence_info
             {
                 get => _app_licence_info0;
@@ -283,7 +267,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_new_version_restart0 = default!;
             public string app_new_version_restart
             {
                 get => _app_new_version_restart0;
@@ -296,7 +279,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_restart0 = default!;
             public string app_restart
             {
                 get => _app_restart0;
@@ -313,7 +295,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// app_settings and app_settings_lower_case are separate keys. Casing is not derived
             /// from one to the other, so both must be set to change both.
             /// </summary>
-            private string _app_settings0 = default!;
             public string app_settings
             {
                 get => _app_settings0;
@@ -326,7 +307,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_version0 = default!;
             public string app_version
             {
                 get => _app_version0;
@@ -339,7 +319,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_aboutApp0 = default!;
             public string app_aboutApp
             {
                 get => _app_aboutApp0;
@@ -356,7 +335,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// The cefError texts are split into plain, bold and sign-up parts as separate keys.
             /// Each can change on its own and notifies only for itself.
             /// </summary>
-            private string _app_cefError0 = default!;
             public string app_cefError
             {
                 get => _app_cefError0;
@@ -369,7 +347,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_cefError_bold0 = default!;
             public string app_cefError_bold
             {
                 get => _app_cefError_bold0;
@@ -382,7 +359,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_cefError_signUp0 = default!;
             public string app_cefError_signUp
             {
                 get => _app_cefError_signUp0;
@@ -395,7 +371,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_continue0 = default!;
             public string app_continue
             {
                 get => _app_continue0;
@@ -408,7 +383,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_dataPrivacy0 = default!;
             public string app_dataPrivacy
             {
                 get => _app_dataPrivacy0;
@@ -421,7 +395,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_howItWorks0 = default!;
             public string app_howItWorks
             {
                 get => _app_howItWorks0;
@@ -434,7 +407,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_moreApps0 = default!;
             public string app_moreApps
             {
                 get => _app_moreApps0;
@@ -447,7 +419,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_ok0 = default!;
             public string app_ok
             {
                 get => _app_ok0;
@@ -464,7 +435,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Holds its own text. Nothing here lowercases app_settings, so an unset value here
             /// stays null even when app_settings is set.
             /// </summary>
-            private string _app_settings_lower_case0 = default!;
             public string app_settings_lower_case
             {
                 get => _app_settings_lower_case0;
@@ -477,7 +447,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_shareDeepL0 = default!;
             public string app_shareDeepL
             {
                 get => _app_shareDeepL0;
@@ -490,7 +459,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_shareWithFriends0 = default!;
             public string app_shareWithFriends
             {
                 get => _app_shareWithFriends0;
@@ -503,7 +471,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_shareWithFriends_notification0 = default!;
             public string app_shareWithFriends_notification
             {
                 get => _app_shareWithFriends_notification0;
@@ -516,7 +483,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_signUp0 = default!;
             public string app_signUp
             {
                 get => _app_signUp0;
@@ -529,7 +495,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_try_plan_for_free0 = default!;
             public string app_try_plan_for_free
             {
                 get => _app_try_plan_for_free0;
@@ -542,7 +507,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_upgrade0 = default!;
             public string app_upgrade
             {
                 get => _app_upgrade0;
@@ -555,7 +519,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_upgradePlan0 = default!;
             public string app_upgradePlan
             {
                 get => _app_upgradePlan0;
@@ -568,7 +531,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_upgradeToPro0 = default!;
             public string app_upgradeToPro
             {
                 get => _app_upgradeToPro0;
@@ -581,7 +543,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_upgradeToWritePro0 = default!;
             public string app_upgradeToWritePro
             {
                 get => _app_upgradeToWritePro0;
@@ -594,7 +555,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_upgradeYourPlan0 = default!;
             public string app_upgradeYourPlan
             {
                 get => _app_upgradeYourPlan0;
@@ -607,7 +567,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_version_copied0 = default!;
             public string app_version_copied
             {
                 get => _app_version_copied0;
@@ -620,7 +579,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_window_maximize0 = default!;
             public string app_window_maximize
             {
                 get => _app_window_maximize0;
@@ -633,7 +591,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_window_minimize0 = default!;
             public string app_window_minimize
             {
                 get => _app_window_minimize0;
@@ -646,7 +603,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_window_restore0 = default!;
             public string app_window_restore
             {
                 get => _app_window_restore0;
@@ -659,7 +615,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_writePro0 = default!;
             public string app_writePro
             {
                 get => _app_writePro0;
@@ -672,7 +627,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_writingStyle0 = default!;
             public string app_writingStyle
             {
                 get => _app_writingStyle0;
@@ -685,7 +639,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _app_writingTone0 = default!;
             public string app_writingTone
             {
                 get => _app_writingTone0;
@@ -698,7 +651,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _assistant_deactivate_blockAll0 = default!;
             public string assistant_deactivate_blockAll
             {
                 get => _assistant_deactivate_blockAll0;
@@ -711,7 +663,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _assistant_deactivate_blockApp0 = default!;
             public string assistant_deactivate_blockApp
             {
                 get => _assistant_deactivate_blockApp0;
@@ -724,7 +675,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _assistant_deactivate_tooltip0 = default!;
             public string assistant_deactivate_tooltip
             {
                 get => _assistant_deactivate_tooltip0;
@@ -737,7 +687,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _assistant_nudge0 = default!;
             public string assistant_nudge
             {
                 get => _assistant_nudge0;
@@ -750,7 +699,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _assistant_tooltip0 = default!;
             public string assistant_tooltip
             {
                 get => _assistant_tooltip0;
@@ -763,7 +711,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _audioHint_footer_microsoftHelpCenter0 = default!;
             public string audioHint_footer_microsoftHelpCenter
             {
                 get => _audioHint_footer_microsoftHelpCenter0;
@@ -779,7 +726,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// <summary>
             /// Behaves like any other key. It is settable and notifies on change.
             /// </summary>
-            private string _autoTranslate_dummy0 = default!;
             public string autoTranslate_dummy
             {
                 get => _autoTranslate_dummy0;
@@ -797,7 +743,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// labels). A screen built from several pieces refreshes each piece only when its own
             /// key changes.
             /// </summary>
-            private string _b2b_blockusage_action_login0 = default!;
             public string b2b_blockusage_action_login
             {
                 get => _b2b_blockusage_action_login0;
@@ -810,7 +755,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_action_ok0 = default!;
             public string b2b_blockusage_action_ok
             {
                 get => _b2b_blockusage_action_ok0;
@@ -823,7 +767,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_action_switchaccount0 = default!;
             public string b2b_blockusage_action_switchaccount
             {
                 get => _b2b_blockusage_action_switchaccount0;
@@ -836,7 +779,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_anonymous_confidentialmessage0 = default!;
             public string b2b_blockusage_anonymous_confidentialmessage
             {
                 get => _b2b_blockusage_anonymous_confidentialmessage0;
@@ -849,7 +791,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_anonymous_description0 = default!;
             public string b2b_blockusage_anonymous_description
             {
                 get => _b2b_blockusage_anonymous_description0;
@@ -862,7 +803,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_anonymous_protectedmessage0 = default!;
             public string b2b_blockusage_anonymous_protectedmessage
             {
                 get => _b2b_blockusage_anonymous_protectedmessage0;
@@ -875,7 +815,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_anonymous_title0 = default!;
             public string b2b_blockusage_anonymous_title
             {
                 get => _b2b_blockusage_anonymous_title0;
@@ -888,7 +827,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_closeprompt_action_close0 = default!;
             public string b2b_blockusage_closeprompt_action_close
             {
                 get => _b2b_blockusage_closeprompt_action_close0;
@@ -901,7 +839,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_closeprompt_action_goback0 = default!;
             public string b2b_blockusage_closeprompt_action_goback
             {
                 get => _b2b_blockusage_closeprompt_action_goback0;
@@ -914,7 +851,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_closeprompt_description0 = default!;
             public string b2b_blockusage_closeprompt_description
             {
                 get => _b2b_blockusage_closeprompt_description0;
@@ -927,7 +863,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_closeprompt_subtitle0 = default!;
             public string b2b_blockusage_closeprompt_subtitle
             {
                 get => _b2b_blockusage_closeprompt_subtitle0;
@@ -940,7 +875,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_free_description0 = default!;
             public string b2b_blockusage_free_description
             {
                 get => _b2b_blockusage_free_description0;
@@ -957,7 +891,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Stored verbatim. Any placeholder inside the text is filled in elsewhere, not by this
             /// setter.
             /// </summary>
-            private string _b2b_blockusage_free_loggedInAsMessage0 = default!;
             public string b2b_blockusage_free_loggedInAsMessage
             {
                 get => _b2b_blockusage_free_loggedInAsMessage0;
@@ -970,7 +903,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_free_title0 = default!;
             public string b2b_blockusage_free_title
             {
                 get => _b2b_blockusage_free_title0;
@@ -983,7 +915,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_subscriptionexpired_contactadmin0 = default!;
             public string b2b_blockusage_subscriptionexpired_contactadmin
             {
                 get => _b2b_blockusage_subscriptionexpired_contactadmin0;
@@ -996,7 +927,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_subscriptionexpired_description0 = default!;
             public string b2b_blockusage_subscriptionexpired_description
             {
                 get => _b2b_blockusage_subscriptionexpired_description0;
@@ -1009,7 +939,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _b2b_blockusage_subscriptionexpired_title0 = default!;
             public string b2b_blockusage_subscriptionexpired_title
             {
                 get => _b2b_blockusage_subscriptionexpired_title0;
@@ -1022,7 +951,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _back_button0 = default!;
             public string back_button
             {
                 get => _back_button0;
@@ -1035,7 +963,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _barMenu_support_item0 = default!;
             public string barMenu_support_item
             {
                 get => _barMenu_support_item0;
@@ -1048,7 +975,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _button_text_no0 = default!;
             public string button_text_no
             {
                 get => _button_text_no0;
@@ -1061,7 +987,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _button_text_yes0 = default!;
             public string button_text_yes
             {
                 get => _button_text_yes0;
@@ -1078,7 +1003,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Stored verbatim like the rest. The setter does no trimming or validation of length
             /// or content.
             /// </summary>
-            private string _bytes_abbreviation0 = default!;
             public string bytes_abbreviation
             {
                 get => _bytes_abbreviation0;
@@ -1095,7 +1019,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Distinct from close below. The two are separate keys with separate notifications
             /// even if their wording coincides.
             /// </summary>
-            private string _cancel0 = default!;
             public string cancel
             {
                 get => _cancel0;
@@ -1108,7 +1031,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _close0 = default!;
             public string close
             {
                 get => _close0;
@@ -1121,7 +1043,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _custom_shortcut_key_info0 = default!;
             public string custom_shortcut_key_info
             {
                 get => _custom_shortcut_key_info0;
@@ -1137,7 +1058,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// <summary>
             /// Replaceable at run time like every other key. Nothing here keeps it constant.
             /// </summary>
-            private string _deepl0 = default!;
             public string deepl
             {
                 get => _deepl0;
@@ -1150,7 +1070,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _deepl_pro0 = default!;
             public string deepl_pro
             {
                 get => _deepl_pro0;
@@ -1163,7 +1082,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _deepl_pro_sign_up_title0 = default!;
             public string deepl_pro_sign_up_title
             {
                 get => _deepl_pro_sign_up_title0;
@@ -1176,7 +1094,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _deepl_pro_title0 = default!;
             public string deepl_pro_title
             {
                 get => _deepl_pro_title0;
@@ -1193,7 +1110,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Stored verbatim. Any figures or formatting in this text are supplied by whoever sets
             /// it.
             /// </summary>
-            private string _doctrans_billing_current0 = default!;
             public string doctrans_billing_current
             {
                 get => _doctrans_billing_current0;
@@ -1206,7 +1122,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _doctrans_browse0 = default!;
             public string doctrans_browse
             {
                 get => _doctrans_browse0;
@@ -1219,7 +1134,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _doctrans_document_not_found0 = default!;
             public string doctrans_document_not_found
             {
                 get => _doctrans_document_not_found0;
@@ -1236,7 +1150,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Last key of this culture's set. A new key follows the same field, compare, assign,
             /// then notify order so that listeners keep seeing the new value when notified.
             /// </summary>
-            private string _doctrans_documents0 = default!;
             public string doctrans_documents
             {
                 get => _doctrans_documents0;

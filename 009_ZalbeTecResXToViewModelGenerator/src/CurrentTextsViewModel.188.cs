@@ -10,7 +10,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Every text starts as null until something assigns it, so a bound screen reads null
             /// for any text not yet set.
             /// </summary>
-            private string _instant_viewer_copy_success0;
             public string instant_viewer_copy_success
             {
                 // The getter only reads the field, so reading a text never raises PropertyChanged.
@@ -33,7 +32,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_description0;
             public string instant_viewer_description
             {
                 get => _instant_viewer_description0;
@@ -48,7 +46,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_insert0;
             public string instant_viewer_insert
             {
                 get => _instant_viewer_insert0;
@@ -61,7 +58,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_insert_failed0;
             public string instant_viewer_insert_failed
             {
                 get => _instant_viewer_insert_failed0;
@@ -76,7 +72,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_change_settings0;
             public string instant_viewer_onboarding_change_settings
             {
                 get => _instant_viewer_onboarding_change_settings0;
@@ -89,7 +84,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_change_settings_description0;
             public string instant_viewer_onboarding_change_settings_description
             {
                 get => _instant_viewer_onboarding_change_settings_description0;
@@ -102,7 +96,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_description0;
             public string instant_viewer_onboarding_description
             {
                 get => _instant_viewer_onboarding_description0;
@@ -115,7 +108,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_example0;
             public string instant_viewer_onboarding_example
             {
                 get => _instant_viewer_onboarding_example0;
@@ -128,7 +120,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_tooltip0;
             public string instant_viewer_tooltip
             {
                 get => _instant_viewer_tooltip0;
@@ -141,7 +132,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_error0;
             public string instant_viewer_translate_error
             {
                 get => _instant_viewer_translate_error0;
@@ -154,7 +144,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_limit0;
             /// <summary>
             /// instant_viewer_translate_limit and instant_viewer_translate_limit_free are separate
             /// properties with separate events. Changing one never notifies bindings of the other.
@@ -171,7 +160,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_limit_free0;
             public string instant_viewer_translate_limit_free
             {
                 get => _instant_viewer_translate_limit_free0;
@@ -184,7 +172,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_ctrl0;
             /// <summary>
             /// The key_ texts are plain strings like the rest. This class does not tie them to any
             /// key codes, so changing one only changes what is displayed.
@@ -201,7 +188,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_alt0;
             public string key_alt
             {
                 get => _key_alt0;
@@ -214,7 +200,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_shift0;
             public string key_shift
             {
                 get => _key_shift0;
@@ -227,7 +212,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_win0;
             public string key_win
             {
                 get => _key_win0;
@@ -240,7 +224,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _kilobytes_abbreviation0;
             /// <summary>
             /// kilobytes_abbreviation holds only the unit label. No size is computed in this class.
             /// </summary>
@@ -256,7 +239,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ace0;
             /// <summary>
             /// Each language_name_ property has its own backing field and event name. Adding a
             /// language means adding another block with the same three parts kept in step.
@@ -273,7 +255,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_af0;
             public string language_name_af
             {
                 get => _language_name_af0;
@@ -286,7 +267,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_am0;
             public string language_name_am
             {
                 get => _language_name_am0;
@@ -299,7 +279,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_an0;
             public string language_name_an
             {
                 get => _language_name_an0;
@@ -312,7 +291,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ar0;
             public string language_name_ar
             {
                 get => _language_name_ar0;
@@ -325,7 +303,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_as0;
             public string language_name_as
             {
                 get => _language_name_as0;
@@ -338,7 +315,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ay0;
             public string language_name_ay
             {
                 get => _language_name_ay0;
@@ -351,7 +327,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_az0;
             public string language_name_az
             {
                 get => _language_name_az0;
@@ -364,7 +339,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ba0;
             public string language_name_ba
             {
                 get => _language_name_ba0;
@@ -377,7 +351,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_be0;
             public string language_name_be
             {
                 get => _language_name_be0;
@@ -390,7 +363,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bg0;
             public string language_name_bg
             {
                 get => _language_name_bg0;
@@ -403,7 +375,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bho0;
             public string language_name_bho
             {
                 get => _language_name_bho0;
@@ -416,7 +387,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bm0;
             public string language_name_bm
             {
                 get => _language_name_bm0;
@@ -429,7 +399,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bn0;
             public string language_name_bn
             {
                 get => _language_name_bn0;
@@ -442,7 +411,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bo0;
             public string language_name_bo
             {
                 get => _language_name_bo0;
@@ -455,7 +423,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_br0;
             public string language_name_br
             {
                 get => _language_name_br0;
@@ -468,7 +435,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bs0;
             public string language_name_bs
             {
                 get => _language_name_bs0;
@@ -481,7 +447,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ca0;
             public string language_name_ca
             {
                 get => _language_name_ca0;
@@ -494,7 +459,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ceb0;
             public string language_name_ceb
             {
                 get => _language_name_ceb0;
@@ -507,7 +471,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ckb0;
             public string language_name_ckb
             {
                 get => _language_name_ckb0;
@@ -520,7 +483,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cs0;
             public string language_name_cs
             {
                 get => _language_name_cs0;
@@ -533,7 +495,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cv0;
             public string language_name_cv
             {
                 get => _language_name_cv0;
@@ -546,7 +507,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cy0;
             public string language_name_cy
             {
                 get => _language_name_cy0;
@@ -559,7 +519,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_da0;
             public string language_name_da
             {
                 get => _language_name_da0;
@@ -572,7 +531,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_de0;
             public string language_name_de
             {
                 get => _language_name_de0;
@@ -585,7 +543,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_din0;
             public string language_name_din
             {
                 get => _language_name_din0;
@@ -598,7 +555,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ee0;
             public string language_name_ee
             {
                 get => _language_name_ee0;
@@ -611,7 +567,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_el0;
             public string language_name_el
             {
                 get => _language_name_el0;
@@ -624,7 +579,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en0;
             public string language_name_en
             {
                 get => _language_name_en0;
@@ -637,7 +591,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en_gb0;
             /// <summary>
             /// en_gb and en_us are independent of en. Setting language_name_en leaves both region
             /// variants and their bindings untouched.
@@ -654,7 +607,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en_us0;
             public string language_name_en_us
             {
                 get => _language_name_en_us0;
@@ -667,7 +619,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_eo0;
             public string language_name_eo
             {
                 get => _language_name_eo0;
@@ -680,7 +631,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_es0;
             public string language_name_es
             {
                 get => _language_name_es0;
@@ -698,7 +648,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// property here. For es_419 this gives _language_name_es_4190, where the final 0 is
             /// that suffix and not part of the region code.
             /// </summary>
-            private string _language_name_es_4190;
             public string language_name_es_419
             {
                 get => _language_name_es_4190;
@@ -711,7 +660,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_es_es0;
             /// <summary>
             /// es_es and es_419 are separate from es, so each of the three Spanish names must be
             /// set on its own.
@@ -728,7 +676,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_et0;
             public string language_name_et
             {
                 get => _language_name_et0;
@@ -741,7 +688,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_eu0;
             public string language_name_eu
             {
                 get => _language_name_eu0;
@@ -754,7 +700,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fa0;
             public string language_name_fa
             {
                 get => _language_name_fa0;
@@ -767,7 +712,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fi0;
             public string language_name_fi
             {
                 get => _language_name_fi0;
@@ -780,7 +724,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fr0;
             public string language_name_fr
             {
                 get => _language_name_fr0;
@@ -793,7 +736,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ga0;
             public string language_name_ga
             {
                 get => _language_name_ga0;
@@ -806,7 +748,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gd0;
             public string language_name_gd
             {
                 get => _language_name_gd0;
@@ -819,7 +760,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gl0;
             public string language_name_gl
             {
                 get => _language_name_gl0;
@@ -832,7 +772,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gn0;
             public string language_name_gn
             {
                 get => _language_name_gn0;
@@ -845,7 +784,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gom0;
             public string language_name_gom
             {
                 get => _language_name_gom0;
@@ -858,7 +796,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gu0;
             public string language_name_gu
             {
                 get => _language_name_gu0;
@@ -871,7 +808,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ha0;
             public string language_name_ha
             {
                 get => _language_name_ha0;
@@ -884,7 +820,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_he0;
             public string language_name_he
             {
                 get => _language_name_he0;
@@ -897,7 +832,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hi0;
             public string language_name_hi
             {
                 get => _language_name_hi0;
@@ -910,7 +844,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hr0;
             public string language_name_hr
             {
                 get => _language_name_hr0;
@@ -923,7 +856,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ht0;
             public string language_name_ht
             {
                 get => _language_name_ht0;
@@ -936,7 +868,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hu0;
             public string language_name_hu
             {
                 get => _language_name_hu0;
@@ -949,7 +880,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hy0;
             public string language_name_hy
             {
                 get => _language_name_hy0;
@@ -962,7 +892,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ia0;
             public string language_name_ia
             {
                 get => _language_name_ia0;
@@ -975,7 +904,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_id0;
             public string language_name_id
             {
                 get => _language_name_id0;
@@ -988,7 +916,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ig0;
             public string language_name_ig
             {
                 get => _language_name_ig0;
@@ -1001,7 +928,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_io0;
             public string language_name_io
             {
                 get => _language_name_io0;
@@ -1014,7 +940,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_is0;
             public string language_name_is
             {
                 get => _language_name_is0;
@@ -1027,7 +952,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_it0;
             public string language_name_it
             {
                 get => _language_name_it0;
@@ -1040,7 +964,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ja0;
             /// <summary>
             /// The equality check means a full reload of every text raises events only for texts
             /// whose contents actually differ. For example, setting all names when only ja changed
@@ -1058,7 +981,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_jv0;
             public string language_name_jv
             {
                 get => _language_name_jv0;
@@ -1071,7 +993,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ka0;
             public string language_name_ka
             {
                 get => _language_name_ka0;
@@ -1084,7 +1005,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kk0;
             public string language_name_kk
             {
                 get => _language_name_kk0;
@@ -1097,7 +1017,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_km0;
             public string language_name_km
             {
                 get => _language_name_km0;
@@ -1110,7 +1029,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kmr0;
             public string language_name_kmr
             {
                 get => _language_name_kmr0;
@@ -1123,7 +1041,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kn0;
             public string language_name_kn
             {
                 get => _language_name_kn0;
@@ -1136,7 +1053,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ko0;
             public string language_name_ko
             {
                 get => _language_name_ko0;
@@ -1149,7 +1065,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kok0;
             /// <summary>
             /// kok and gom are distinct keys with their own fields and events. Updating one never
             /// updates the other.
@@ -1166,7 +1081,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ks0;
             public string language_name_ks
             {
                 get => _language_name_ks0;
@@ -1179,7 +1093,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ku0;
             /// <summary>
             /// ku, kmr and ckb are three separate properties. A binding to one is never notified by
             /// changes to the others.
@@ -1196,7 +1109,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ky0;
             public string language_name_ky
             {
                 get => _language_name_ky0;
@@ -1209,7 +1121,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_la0;
             public string language_name_la
             {
                 get => _language_name_la0;
@@ -1222,7 +1133,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lb0;
             public string language_name_lb
             {
                 get => _language_name_lb0;
@@ -1235,7 +1145,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lg0;
             public string language_name_lg
             {
                 get => _language_name_lg0;
@@ -1248,7 +1157,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lmo0;
             public string language_name_lmo
             {
                 get => _language_name_lmo0;
@@ -1261,7 +1169,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ln0;
             public string language_name_ln
             {
                 get => _language_name_ln0;
@@ -1274,7 +1181,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lo0;
             public string language_name_lo
             {
                 get => _language_name_lo0;
@@ -1287,7 +1193,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lt0;
             public string language_name_lt
             {
                 get => _language_name_lt0;
@@ -1300,7 +1205,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lug0;
             /// <summary>
             /// lg and lug are also separate keys, each with its own notification.
             /// </summary>
@@ -1316,7 +1220,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lv0;
             public string language_name_lv
             {
                 get => _language_name_lv0;
@@ -1329,7 +1232,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_mai0;
             public string language_name_mai
             {
                 get => _language_name_mai0;

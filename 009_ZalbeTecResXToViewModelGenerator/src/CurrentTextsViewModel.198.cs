@@ -1,4 +1,3 @@
-using DeepL.UIShared;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

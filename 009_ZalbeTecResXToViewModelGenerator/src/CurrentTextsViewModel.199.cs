@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DeepL.NativeApps.Texts;
 
 namespace ZalbeTec.ResXToViewModelGenerator
 {

@@ -13,68 +13,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
 			/// only by that property's setter, so the field and its property must be renamed
 			/// together.
 			/// </summary>
-			string _speech_documents_onboarding_close0;
-			string _speech_documents_openFile0;
-			string _speech_documents_options0;
-			string _speech_documents_removePendingFile0;
-			string _speech_documents_retryFile0;
-			string _speech_involuntary_logout_close_banner0;
-			string _speech_menuBar_appMenu0;
-			string _speech_promotion_banner_close_button0;
-			string _speech_titlebar_accountinitials_button0;
-			string _suggestedLanguages0;
-			string _survey_desktop_baloon_button0;
-			string _survey_desktop_baloon_description0;
-			string _tabPromotion_dataSecurity0;
-			string _tabPromotion_freeVersion0;
-			string _tabPromotion_useFreeTranslator0;
-			string _tabPromotion_useWrite0;
-			string _terrabytes_abbreviation0;
-			string _timespan_day_more0;
-			string _timespan_day_one0;
-			string _timespan_hour_more0;
-			string _timespan_hour_one0;
-			string _timespan_justNow0;
-			string _timespan_minute_more0;
-			string _timespan_minute_one0;
-			string _timespan_week_more0;
-			string _timespan_week_one0;
-			string _titlebar_badge_tooltip_free_bold0;
-			string _titlebar_badge_tooltip_free_default0;
-			string _titlebar_badge_tooltip_pro0;
-			string _translationHistory_activate0;
-			string _translationHistory_clear0;
-			string _translationHistory_clear_question0;
-			string _translationHistory_disabled_title0;
-			string _translationHistory_empty_description0;
-			string _translationHistory_empty_title0;
-			string _translationHistory_entry_text_length0;
-			string _translationHistory_footer_short0;
-			string _translationHistory_footer_tooltip0;
-			string _translationHistory_footer_try0;
-			string _translationHistory_into0;
-			string _translationHistory_optIn_description_line10;
-			string _translationHistory_optIn_description_line1_bold0;
-			string _translationHistory_optIn_description_line20;
-			string _translationHistory_optIn_description_line2_bold0;
-			string _translationHistory_optIn_description_line30;
-			string _translationHistory_optIn_description_line3_bold0;
-			string _translationHistory_optIn_disable0;
-			string _translationHistory_optIn_enable0;
-			string _translationHistory_optIn_knowMore0;
-			string _translationHistory_optIn_question0;
-			string _translationHistory_optIn_title0;
-			string _try_deepl_pro0;
-			string _try_deepl_pro_button_text0;
-			string _try_pro_short0;
-			string _try_deepl_pro_short0;
-			string _try_pro_for_free0;
-			string _try_pro_for_free_short0;
-			string _upgrade_to_translate_larger_files0;
-			string _username0;
-			string _webview_button_copy0;
-			string _windows_admin0;
-			string _windows_languageSettings0;
 			/// <summary>
 			/// Each text is a property with a public getter and setter and no other logic. Setting
 			/// a different value stores it and notifies listeners, and setting an equal value does

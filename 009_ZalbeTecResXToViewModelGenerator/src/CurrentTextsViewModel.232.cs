@@ -14,7 +14,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// fields start as null until something assigns them, so a binding read before the
             /// first assignment sees null rather than an empty string.
             /// </summary>
-            private string _speech_documents_onboarding_close0;
             /// <summary>
             /// The != test compares string contents, not references, so assigning an equal text
             /// from another source raises nothing. Going from a text to null, or from null to a
@@ -23,122 +22,83 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// working when no one is subscribed.
             /// </summary>
             public string speech_documents_onboarding_close { get => _speech_documents_onboarding_close0; set { if(_speech_documents_onboarding_close0 != value) { _speech_documents_onboarding_close0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_onboarding_close))); } } }
-            private string _speech_documents_openFile0;
             /// <summary>
             /// nameof keeps the event's property name tied to the property itself; renaming the
             /// property updates the event argument too, whereas a hand-typed string would drift and
             /// the binding would stop refreshing.
             /// </summary>
             public string speech_documents_openFile { get => _speech_documents_openFile0; set { if(_speech_documents_openFile0 != value) { _speech_documents_openFile0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_openFile))); } } }
-            private string _speech_documents_options0;
             public string speech_documents_options { get => _speech_documents_options0; set { if(_speech_documents_options0 != value) { _speech_documents_options0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_options))); } } }
-            private string _speech_documents_removePendingFile0;
             /// <summary>
             /// Each setter raises one event for its own name only. Changing several texts therefore
             /// raises one event per changed property, never a single combined notification.
             /// </summary>
             public string speech_documents_removePendingFile { get => _speech_documents_removePendingFile0; set { if(_speech_documents_removePendingFile0 != value) { _speech_documents_removePendingFile0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_removePendingFile))); } } }
-            private string _speech_documents_retryFile0;
             public string speech_documents_retryFile { get => _speech_documents_retryFile0; set { if(_speech_documents_retryFile0 != value) { _speech_documents_retryFile0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_documents_retryFile))); } } }
-            private string _speech_involuntary_logout_close_banner0;
             /// <summary>
             /// Property names here must match what bindings and the settable interface expect;
             /// renaming one here without the others breaks the binding for that text without any
             /// compile error on the XAML side.
             /// </summary>
             public string speech_involuntary_logout_close_banner { get => _speech_involuntary_logout_close_banner0; set { if(_speech_involuntary_logout_close_banner0 != value) { _speech_involuntary_logout_close_banner0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_involuntary_logout_close_banner))); } } }
-            private string _speech_menuBar_appMenu0;
             public string speech_menuBar_appMenu { get => _speech_menuBar_appMenu0; set { if(_speech_menuBar_appMenu0 != value) { _speech_menuBar_appMenu0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_menuBar_appMenu))); } } }
-            private string _speech_promotion_banner_close_button0;
             public string speech_promotion_banner_close_button { get => _speech_promotion_banner_close_button0; set { if(_speech_promotion_banner_close_button0 != value) { _speech_promotion_banner_close_button0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_promotion_banner_close_button))); } } }
-            private string _speech_titlebar_accountinitials_button0;
             public string speech_titlebar_accountinitials_button { get => _speech_titlebar_accountinitials_button0; set { if(_speech_titlebar_accountinitials_button0 != value) { _speech_titlebar_accountinitials_button0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(speech_titlebar_accountinitials_button))); } } }
-            private string _suggestedLanguages0;
             /// <summary>
             /// No trimming, formatting or validation happens on assignment: whatever string is set,
             /// including an empty one, is stored and shown as is.
             /// </summary>
             public string suggestedLanguages { get => _suggestedLanguages0; set { if(_suggestedLanguages0 != value) { _suggestedLanguages0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(suggestedLanguages))); } } }
-            private string _survey_desktop_baloon_button0;
             public string survey_desktop_baloon_button { get => _survey_desktop_baloon_button0; set { if(_survey_desktop_baloon_button0 != value) { _survey_desktop_baloon_button0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(survey_desktop_baloon_button))); } } }
-            private string _survey_desktop_baloon_description0;
             public string survey_desktop_baloon_description { get => _survey_desktop_baloon_description0; set { if(_survey_desktop_baloon_description0 != value) { _survey_desktop_baloon_description0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(survey_desktop_baloon_description))); } } }
-            private string _tabPromotion_dataSecurity0;
             public string tabPromotion_dataSecurity { get => _tabPromotion_dataSecurity0; set { if(_tabPromotion_dataSecurity0 != value) { _tabPromotion_dataSecurity0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_dataSecurity))); } } }
-            private string _tabPromotion_freeVersion0;
             public string tabPromotion_freeVersion { get => _tabPromotion_freeVersion0; set { if(_tabPromotion_freeVersion0 != value) { _tabPromotion_freeVersion0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_freeVersion))); } } }
-            private string _tabPromotion_useFreeTranslator0;
             public string tabPromotion_useFreeTranslator { get => _tabPromotion_useFreeTranslator0; set { if(_tabPromotion_useFreeTranslator0 != value) { _tabPromotion_useFreeTranslator0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_useFreeTranslator))); } } }
-            private string _tabPromotion_useWrite0;
             public string tabPromotion_useWrite { get => _tabPromotion_useWrite0; set { if(_tabPromotion_useWrite0 != value) { _tabPromotion_useWrite0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(tabPromotion_useWrite))); } } }
-            private string _terrabytes_abbreviation0;
             /// <summary>
             /// The spelling of this name is part of the contract with bindings and the interface,
             /// so it must stay as written here even if it looks odd.
             /// </summary>
             public string terrabytes_abbreviation { get => _terrabytes_abbreviation0; set { if(_terrabytes_abbreviation0 != value) { _terrabytes_abbreviation0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(terrabytes_abbreviation))); } } }
-            private string _timespan_day_more0;
             /// <summary>
             /// The _one and _more texts are separate properties with separate events; a caller that
             /// picks between them must read the one it needs, since setting one never refreshes the
             /// other.
             /// </summary>
             public string timespan_day_more { get => _timespan_day_more0; set { if(_timespan_day_more0 != value) { _timespan_day_more0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_day_more))); } } }
-            private string _timespan_day_one0;
             public string timespan_day_one { get => _timespan_day_one0; set { if(_timespan_day_one0 != value) { _timespan_day_one0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_day_one))); } } }
-            private string _timespan_hour_more0;
             public string timespan_hour_more { get => _timespan_hour_more0; set { if(_timespan_hour_more0 != value) { _timespan_hour_more0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_hour_more))); } } }
-            private string _timespan_hour_one0;
             public string timespan_hour_one { get => _timespan_hour_one0; set { if(_timespan_hour_one0 != value) { _timespan_hour_one0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_hour_one))); } } }
-            private string _timespan_justNow0;
             /// <summary>
             /// Like every other text here, this one is replaced as a whole string; the setter
             /// performs no substitution of any placeholders it may contain.
             /// </summary>
             public string timespan_justNow { get => _timespan_justNow0; set { if(_timespan_justNow0 != value) { _timespan_justNow0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_justNow))); } } }
-            private string _timespan_minute_more0;
             public string timespan_minute_more { get => _timespan_minute_more0; set { if(_timespan_minute_more0 != value) { _timespan_minute_more0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_minute_more))); } } }
-            private string _timespan_minute_one0;
             public string timespan_minute_one { get => _timespan_minute_one0; set { if(_timespan_minute_one0 != value) { _timespan_minute_one0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_minute_one))); } } }
-            private string _timespan_week_more0;
             public string timespan_week_more { get => _timespan_week_more0; set { if(_timespan_week_more0 != value) { _timespan_week_more0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_week_more))); } } }
-            private string _timespan_week_one0;
             public string timespan_week_one { get => _timespan_week_one0; set { if(_timespan_week_one0 != value) { _timespan_week_one0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(timespan_week_one))); } } }
-            private string _titlebar_badge_tooltip_free_bold0;
             /// <summary>
             /// The _bold and _default variants are independent properties; updating one never
             /// updates the other, so a switch must assign both to keep them in step.
             /// </summary>
             public string titlebar_badge_tooltip_free_bold { get => _titlebar_badge_tooltip_free_bold0; set { if(_titlebar_badge_tooltip_free_bold0 != value) { _titlebar_badge_tooltip_free_bold0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_bold))); } } }
-            private string _titlebar_badge_tooltip_free_default0;
             public string titlebar_badge_tooltip_free_default { get => _titlebar_badge_tooltip_free_default0; set { if(_titlebar_badge_tooltip_free_default0 != value) { _titlebar_badge_tooltip_free_default0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_free_default))); } } }
-            private string _titlebar_badge_tooltip_pro0;
             public string titlebar_badge_tooltip_pro { get => _titlebar_badge_tooltip_pro0; set { if(_titlebar_badge_tooltip_pro0 != value) { _titlebar_badge_tooltip_pro0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(titlebar_badge_tooltip_pro))); } } }
-            private string _translationHistory_activate0;
             public string translationHistory_activate { get => _translationHistory_activate0; set { if(_translationHistory_activate0 != value) { _translationHistory_activate0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_activate))); } } }
-            private string _translationHistory_clear0;
             public string translationHistory_clear { get => _translationHistory_clear0; set { if(_translationHistory_clear0 != value) { _translationHistory_clear0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_clear))); } } }
-            private string _translationHistory_clear_question0;
             public string translationHistory_clear_question { get => _translationHistory_clear_question0; set { if(_translationHistory_clear_question0 != value) { _translationHistory_clear_question0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_clear_question))); } } }
-            private string _translationHistory_disabled_title0;
             public string translationHistory_disabled_title { get => _translationHistory_disabled_title0; set { if(_translationHistory_disabled_title0 != value) { _translationHistory_disabled_title0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_disabled_title))); } } }
-            private string _translationHistory_empty_description0;
             public string translationHistory_empty_description { get => _translationHistory_empty_description0; set { if(_translationHistory_empty_description0 != value) { _translationHistory_empty_description0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_empty_description))); } } }
-            private string _translationHistory_empty_title0;
             public string translationHistory_empty_title { get => _translationHistory_empty_title0; set { if(_translationHistory_empty_title0 != value) { _translationHistory_empty_title0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_empty_title))); } } }
-            private string _translationHistory_entry_text_length0;
             /// <summary>
             /// Any placeholders inside this text are kept verbatim by the setter; filling them in
             /// is left to whoever reads the property.
             /// </summary>
             public string translationHistory_entry_text_length { get => _translationHistory_entry_text_length0; set { if(_translationHistory_entry_text_length0 != value) { _translationHistory_entry_text_length0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_entry_text_length))); } } }
-            private string _translationHistory_footer_short0;
             public string translationHistory_footer_short { get => _translationHistory_footer_short0; set { if(_translationHistory_footer_short0 != value) { _translationHistory_footer_short0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_short))); } } }
-            private string _translationHistory_footer_tooltip0;
             public string translationHistory_footer_tooltip { get => _translationHistory_footer_tooltip0; set { if(_translationHistory_footer_tooltip0 != value) { _translationHistory_footer_tooltip0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_tooltip))); } } }
-            private string _translationHistory_footer_try0;
             public string translationHistory_footer_try { get => _translationHistory_footer_try0; set { if(_translationHistory_footer_try0 != value) { _translationHistory_footer_try0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_footer_try))); } } }
-            private string _translationHistory_into0;
             public string translationHistory_into { get => _translationHistory_into0; set { if(_translationHistory_into0 != value) { _translationHistory_into0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_into))); } } }
             /// <summary>
             /// The backing field name is the property name with a trailing 0 appended, so this
@@ -146,65 +106,43 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// line10. The same rule holds for the line2 and line3 fields below; keep it in mind
             /// before adding a line numbered 10 or more, whose field name would then clash.
             /// </summary>
-            private string _translationHistory_optIn_description_line10;
             public string translationHistory_optIn_description_line1 { get => _translationHistory_optIn_description_line10; set { if(_translationHistory_optIn_description_line10 != value) { _translationHistory_optIn_description_line10 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1))); } } }
             /// <summary>
             /// The plain and _bold parts of each description line are stored separately and each
             /// raises its own event, so a view that joins them refreshes each piece on its own.
             /// </summary>
-            private string _translationHistory_optIn_description_line1_bold0;
             public string translationHistory_optIn_description_line1_bold { get => _translationHistory_optIn_description_line1_bold0; set { if(_translationHistory_optIn_description_line1_bold0 != value) { _translationHistory_optIn_description_line1_bold0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line1_bold))); } } }
-            private string _translationHistory_optIn_description_line20;
             public string translationHistory_optIn_description_line2 { get => _translationHistory_optIn_description_line20; set { if(_translationHistory_optIn_description_line20 != value) { _translationHistory_optIn_description_line20 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2))); } } }
-            private string _translationHistory_optIn_description_line2_bold0;
             public string translationHistory_optIn_description_line2_bold { get => _translationHistory_optIn_description_line2_bold0; set { if(_translationHistory_optIn_description_line2_bold0 != value) { _translationHistory_optIn_description_line2_bold0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line2_bold))); } } }
             /// <summary>
             /// Same naming rule as above: this field is line3 with the trailing 0, not a separate
             /// line30.
             /// </summary>
-            private string _translationHistory_optIn_description_line30;
             public string translationHistory_optIn_description_line3 { get => _translationHistory_optIn_description_line30; set { if(_translationHistory_optIn_description_line30 != value) { _translationHistory_optIn_description_line30 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3))); } } }
-            private string _translationHistory_optIn_description_line3_bold0;
             public string translationHistory_optIn_description_line3_bold { get => _translationHistory_optIn_description_line3_bold0; set { if(_translationHistory_optIn_description_line3_bold0 != value) { _translationHistory_optIn_description_line3_bold0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_description_line3_bold))); } } }
-            private string _translationHistory_optIn_disable0;
             public string translationHistory_optIn_disable { get => _translationHistory_optIn_disable0; set { if(_translationHistory_optIn_disable0 != value) { _translationHistory_optIn_disable0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_disable))); } } }
-            private string _translationHistory_optIn_enable0;
             public string translationHistory_optIn_enable { get => _translationHistory_optIn_enable0; set { if(_translationHistory_optIn_enable0 != value) { _translationHistory_optIn_enable0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_enable))); } } }
-            private string _translationHistory_optIn_knowMore0;
             public string translationHistory_optIn_knowMore { get => _translationHistory_optIn_knowMore0; set { if(_translationHistory_optIn_knowMore0 != value) { _translationHistory_optIn_knowMore0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_knowMore))); } } }
-            private string _translationHistory_optIn_question0;
             public string translationHistory_optIn_question { get => _translationHistory_optIn_question0; set { if(_translationHistory_optIn_question0 != value) { _translationHistory_optIn_question0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_question))); } } }
-            private string _translationHistory_optIn_title0;
             public string translationHistory_optIn_title { get => _translationHistory_optIn_title0; set { if(_translationHistory_optIn_title0 != value) { _translationHistory_optIn_title0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(translationHistory_optIn_title))); } } }
             /// <summary>
             /// These try_ texts are independent; the short and long forms are not derived from each
             /// other, so each has to be assigned on a language switch.
             /// </summary>
-            private string _try_deepl_pro0;
             public string try_deepl_pro { get => _try_deepl_pro0; set { if(_try_deepl_pro0 != value) { _try_deepl_pro0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro))); } } }
-            private string _try_deepl_pro_button_text0;
             public string try_deepl_pro_button_text { get => _try_deepl_pro_button_text0; set { if(_try_deepl_pro_button_text0 != value) { _try_deepl_pro_button_text0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro_button_text))); } } }
-            private string _try_pro_short0;
             public string try_pro_short { get => _try_pro_short0; set { if(_try_pro_short0 != value) { _try_pro_short0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_short))); } } }
-            private string _try_deepl_pro_short0;
             public string try_deepl_pro_short { get => _try_deepl_pro_short0; set { if(_try_deepl_pro_short0 != value) { _try_deepl_pro_short0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_deepl_pro_short))); } } }
-            private string _try_pro_for_free0;
             public string try_pro_for_free { get => _try_pro_for_free0; set { if(_try_pro_for_free0 != value) { _try_pro_for_free0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_for_free))); } } }
-            private string _try_pro_for_free_short0;
             public string try_pro_for_free_short { get => _try_pro_for_free_short0; set { if(_try_pro_for_free_short0 != value) { _try_pro_for_free_short0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(try_pro_for_free_short))); } } }
-            private string _upgrade_to_translate_larger_files0;
             public string upgrade_to_translate_larger_files { get => _upgrade_to_translate_larger_files0; set { if(_upgrade_to_translate_larger_files0 != value) { _upgrade_to_translate_larger_files0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(upgrade_to_translate_larger_files))); } } }
             /// <summary>
             /// Despite the name, this is just another interface text that goes through the same
             /// change check and notification as the others.
             /// </summary>
-            private string _username0;
             public string username { get => _username0; set { if(_username0 != value) { _username0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(username))); } } }
-            private string _webview_button_copy0;
             public string webview_button_copy { get => _webview_button_copy0; set { if(_webview_button_copy0 != value) { _webview_button_copy0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(webview_button_copy))); } } }
-            private string _windows_admin0;
             public string windows_admin { get => _windows_admin0; set { if(_windows_admin0 != value) { _windows_admin0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(windows_admin))); } } }
-            private string _windows_languageSettings0;
             public string windows_languageSettings { get => _windows_languageSettings0; set { if(_windows_languageSettings0 != value) { _windows_languageSettings0 = value; PropertyChanged?.Invoke(this,new System.ComponentModel.PropertyChangedEventArgs(nameof(windows_languageSettings))); } } }
             /// <summary>
             /// Returns this very instance rather than a copy, so values set through the settable

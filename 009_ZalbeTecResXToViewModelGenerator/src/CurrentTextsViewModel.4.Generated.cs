@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using DeepL.NativeApps.Windows.Texts;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 

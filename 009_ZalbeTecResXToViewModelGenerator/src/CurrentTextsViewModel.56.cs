@@ -24,7 +24,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
                 // The getter applies no fallback, so a label that was never set, or was set to
                 // null, comes back as null. A bound screen then shows whatever its binding does
                 // with a null string.
-                get => _language_name_mg;
+                get => _language_name_mg0;
                 // Replacing a label while the app runs is what lets the display language switch
                 // live. Whatever loads the new language assigns each property here, and each
                 // assignment refreshes only the screens bound to that one name.
@@ -34,13 +34,13 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     // case-sensitively, not the object reference. Assigning an equal string from
                     // another source is therefore a no-op and raises no event. A change in letter
                     // case only, such as "Login" to "login", does count as a change.
-                    if(_language_name_mg != value)
+                    if(_language_name_mg0 != value)
                     {
                         // The field is written before the event is raised. Handlers usually read
                         // the property back at once to refresh the screen; if the order were
                         // swapped, they would read the old text and the screen would show the
                         // language being replaced.
-                        _language_name_mg = value;
+                        _language_name_mg0 = value;
                         // The null-conditional invoke reads the event delegate once. When nothing
                         // is subscribed, the assignment still happens and nothing is raised.
                         // Handlers run synchronously on the thread that called the setter, before
@@ -57,12 +57,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_name_mi
             {
-                get => _language_name_mi;
+                get => _language_name_mi0;
                 set
                 {
-                    if(_language_name_mi != value)
+                    if(_language_name_mi0 != value)
                     {
-                        _language_name_mi = value;
+                        _language_name_mi0 = value;
                         // nameof ties the event's property name to the declared name at compile
                         // time. Renaming the property renames the notification with it. A
                         // hand-typed string could drift away from the name, and then no binding
@@ -74,16 +74,16 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_mk
             {
-                get => _language_name_mk;
+                get => _language_name_mk0;
                 set
                 {
-                    if(_language_name_mk != value)
+                    if(_language_name_mk0 != value)
                     {
                         // If this setter is called again from inside a PropertyChanged handler,
                         // the comparison above sees the newly stored value. Assigning the same
                         // text again returns without raising, so a handler that writes back the
                         // value it just read does not loop.
-                        _language_name_mk = value;
+                        _language_name_mk0 = value;
                         // One event is raised per assignment that changes the value. Switching the
                         // whole language therefore raises one event per label that differs. Labels
                         // whose text is the same in both languages raise nothing and are not
@@ -95,12 +95,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ml
             {
-                get => _language_name_ml;
+                get => _language_name_ml0;
                 set
                 {
-                    if(_language_name_ml != value)
+                    if(_language_name_ml0 != value)
                     {
-                        _language_name_ml = value;
+                        _language_name_ml0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ml)));
                     }
                 }
@@ -108,12 +108,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_mn
             {
-                get => _language_name_mn;
+                get => _language_name_mn0;
                 set
                 {
-                    if(_language_name_mn != value)
+                    if(_language_name_mn0 != value)
                     {
-                        _language_name_mn = value;
+                        _language_name_mn0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mn)));
                     }
                 }
@@ -121,12 +121,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_mr
             {
-                get => _language_name_mr;
+                get => _language_name_mr0;
                 set
                 {
-                    if(_language_name_mr != value)
+                    if(_language_name_mr0 != value)
                     {
-                        _language_name_mr = value;
+                        _language_name_mr0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mr)));
                     }
                 }
@@ -134,12 +134,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ms
             {
-                get => _language_name_ms;
+                get => _language_name_ms0;
                 set
                 {
-                    if(_language_name_ms != value)
+                    if(_language_name_ms0 != value)
                     {
-                        _language_name_ms = value;
+                        _language_name_ms0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ms)));
                     }
                 }
@@ -147,12 +147,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_mt
             {
-                get => _language_name_mt;
+                get => _language_name_mt0;
                 set
                 {
-                    if(_language_name_mt != value)
+                    if(_language_name_mt0 != value)
                     {
-                        _language_name_mt = value;
+                        _language_name_mt0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_mt)));
                     }
                 }
@@ -160,12 +160,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_my
             {
-                get => _language_name_my;
+                get => _language_name_my0;
                 set
                 {
-                    if(_language_name_my != value)
+                    if(_language_name_my0 != value)
                     {
-                        _language_name_my = value;
+                        _language_name_my0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_my)));
                     }
                 }
@@ -179,12 +179,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_name_nb
             {
-                get => _language_name_nb;
+                get => _language_name_nb0;
                 set
                 {
-                    if(_language_name_nb != value)
+                    if(_language_name_nb0 != value)
                     {
-                        _language_name_nb = value;
+                        _language_name_nb0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nb)));
                     }
                 }
@@ -192,12 +192,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ne
             {
-                get => _language_name_ne;
+                get => _language_name_ne0;
                 set
                 {
-                    if(_language_name_ne != value)
+                    if(_language_name_ne0 != value)
                     {
-                        _language_name_ne = value;
+                        _language_name_ne0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ne)));
                     }
                 }
@@ -205,12 +205,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_nl
             {
-                get => _language_name_nl;
+                get => _language_name_nl0;
                 set
                 {
-                    if(_language_name_nl != value)
+                    if(_language_name_nl0 != value)
                     {
-                        _language_name_nl = value;
+                        _language_name_nl0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nl)));
                     }
                 }
@@ -218,12 +218,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_nn
             {
-                get => _language_name_nn;
+                get => _language_name_nn0;
                 set
                 {
-                    if(_language_name_nn != value)
+                    if(_language_name_nn0 != value)
                     {
-                        _language_name_nn = value;
+                        _language_name_nn0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_nn)));
                     }
                 }
@@ -231,12 +231,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_oc
             {
-                get => _language_name_oc;
+                get => _language_name_oc0;
                 set
                 {
-                    if(_language_name_oc != value)
+                    if(_language_name_oc0 != value)
                     {
-                        _language_name_oc = value;
+                        _language_name_oc0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_oc)));
                     }
                 }
@@ -244,12 +244,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_om
             {
-                get => _language_name_om;
+                get => _language_name_om0;
                 set
                 {
-                    if(_language_name_om != value)
+                    if(_language_name_om0 != value)
                     {
-                        _language_name_om = value;
+                        _language_name_om0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_om)));
                     }
                 }
@@ -257,12 +257,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_or
             {
-                get => _language_name_or;
+                get => _language_name_or0;
                 set
                 {
-                    if(_language_name_or != value)
+                    if(_language_name_or0 != value)
                     {
-                        _language_name_or = value;
+                        _language_name_or0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_or)));
                     }
                 }
@@ -270,12 +270,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pa
             {
-                get => _language_name_pa;
+                get => _language_name_pa0;
                 set
                 {
-                    if(_language_name_pa != value)
+                    if(_language_name_pa0 != value)
                     {
-                        _language_name_pa = value;
+                        _language_name_pa0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pa)));
                     }
                 }
@@ -283,12 +283,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pag
             {
-                get => _language_name_pag;
+                get => _language_name_pag0;
                 set
                 {
-                    if(_language_name_pag != value)
+                    if(_language_name_pag0 != value)
                     {
-                        _language_name_pag = value;
+                        _language_name_pag0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pag)));
                     }
                 }
@@ -296,12 +296,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pam
             {
-                get => _language_name_pam;
+                get => _language_name_pam0;
                 set
                 {
-                    if(_language_name_pam != value)
+                    if(_language_name_pam0 != value)
                     {
-                        _language_name_pam = value;
+                        _language_name_pam0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pam)));
                     }
                 }
@@ -309,12 +309,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pl
             {
-                get => _language_name_pl;
+                get => _language_name_pl0;
                 set
                 {
-                    if(_language_name_pl != value)
+                    if(_language_name_pl0 != value)
                     {
-                        _language_name_pl = value;
+                        _language_name_pl0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pl)));
                     }
                 }
@@ -322,12 +322,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_prs
             {
-                get => _language_name_prs;
+                get => _language_name_prs0;
                 set
                 {
-                    if(_language_name_prs != value)
+                    if(_language_name_prs0 != value)
                     {
-                        _language_name_prs = value;
+                        _language_name_prs0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_prs)));
                     }
                 }
@@ -335,12 +335,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ps
             {
-                get => _language_name_ps;
+                get => _language_name_ps0;
                 set
                 {
-                    if(_language_name_ps != value)
+                    if(_language_name_ps0 != value)
                     {
-                        _language_name_ps = value;
+                        _language_name_ps0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ps)));
                     }
                 }
@@ -348,12 +348,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pt
             {
-                get => _language_name_pt;
+                get => _language_name_pt0;
                 set
                 {
-                    if(_language_name_pt != value)
+                    if(_language_name_pt0 != value)
                     {
-                        _language_name_pt = value;
+                        _language_name_pt0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt)));
                     }
                 }
@@ -366,15 +366,15 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_name_pt_br
             {
-                get => _language_name_pt_br;
+                get => _language_name_pt_br0;
                 set
                 {
-                    if(_language_name_pt_br != value)
+                    if(_language_name_pt_br0 != value)
                     {
                         // The equality guard gives no protection against two threads setting the
                         // same label at once. Both can pass the check, and the last write wins.
                         // Each write that passed still raises its own event.
-                        _language_name_pt_br = value;
+                        _language_name_pt_br0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt_br)));
                     }
                 }
@@ -382,12 +382,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_pt_pt
             {
-                get => _language_name_pt_pt;
+                get => _language_name_pt_pt0;
                 set
                 {
-                    if(_language_name_pt_pt != value)
+                    if(_language_name_pt_pt0 != value)
                     {
-                        _language_name_pt_pt = value;
+                        _language_name_pt_pt0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_pt_pt)));
                     }
                 }
@@ -395,12 +395,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_qu
             {
-                get => _language_name_qu;
+                get => _language_name_qu0;
                 set
                 {
-                    if(_language_name_qu != value)
+                    if(_language_name_qu0 != value)
                     {
-                        _language_name_qu = value;
+                        _language_name_qu0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_qu)));
                     }
                 }
@@ -408,12 +408,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ro
             {
-                get => _language_name_ro;
+                get => _language_name_ro0;
                 set
                 {
-                    if(_language_name_ro != value)
+                    if(_language_name_ro0 != value)
                     {
-                        _language_name_ro = value;
+                        _language_name_ro0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ro)));
                     }
                 }
@@ -421,12 +421,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_rom
             {
-                get => _language_name_rom;
+                get => _language_name_rom0;
                 set
                 {
-                    if(_language_name_rom != value)
+                    if(_language_name_rom0 != value)
                     {
-                        _language_name_rom = value;
+                        _language_name_rom0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_rom)));
                     }
                 }
@@ -434,12 +434,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ru
             {
-                get => _language_name_ru;
+                get => _language_name_ru0;
                 set
                 {
-                    if(_language_name_ru != value)
+                    if(_language_name_ru0 != value)
                     {
-                        _language_name_ru = value;
+                        _language_name_ru0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ru)));
                     }
                 }
@@ -447,12 +447,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_rw
             {
-                get => _language_name_rw;
+                get => _language_name_rw0;
                 set
                 {
-                    if(_language_name_rw != value)
+                    if(_language_name_rw0 != value)
                     {
-                        _language_name_rw = value;
+                        _language_name_rw0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_rw)));
                     }
                 }
@@ -460,12 +460,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sa
             {
-                get => _language_name_sa;
+                get => _language_name_sa0;
                 set
                 {
-                    if(_language_name_sa != value)
+                    if(_language_name_sa0 != value)
                     {
-                        _language_name_sa = value;
+                        _language_name_sa0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sa)));
                     }
                 }
@@ -473,12 +473,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_scn
             {
-                get => _language_name_scn;
+                get => _language_name_scn0;
                 set
                 {
-                    if(_language_name_scn != value)
+                    if(_language_name_scn0 != value)
                     {
-                        _language_name_scn = value;
+                        _language_name_scn0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_scn)));
                     }
                 }
@@ -486,12 +486,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sd
             {
-                get => _language_name_sd;
+                get => _language_name_sd0;
                 set
                 {
-                    if(_language_name_sd != value)
+                    if(_language_name_sd0 != value)
                     {
-                        _language_name_sd = value;
+                        _language_name_sd0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sd)));
                     }
                 }
@@ -499,12 +499,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sg
             {
-                get => _language_name_sg;
+                get => _language_name_sg0;
                 set
                 {
-                    if(_language_name_sg != value)
+                    if(_language_name_sg0 != value)
                     {
-                        _language_name_sg = value;
+                        _language_name_sg0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sg)));
                     }
                 }
@@ -512,12 +512,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_si
             {
-                get => _language_name_si;
+                get => _language_name_si0;
                 set
                 {
-                    if(_language_name_si != value)
+                    if(_language_name_si0 != value)
                     {
-                        _language_name_si = value;
+                        _language_name_si0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_si)));
                     }
                 }
@@ -525,12 +525,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sk
             {
-                get => _language_name_sk;
+                get => _language_name_sk0;
                 set
                 {
-                    if(_language_name_sk != value)
+                    if(_language_name_sk0 != value)
                     {
-                        _language_name_sk = value;
+                        _language_name_sk0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sk)));
                     }
                 }
@@ -538,12 +538,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sl
             {
-                get => _language_name_sl;
+                get => _language_name_sl0;
                 set
                 {
-                    if(_language_name_sl != value)
+                    if(_language_name_sl0 != value)
                     {
-                        _language_name_sl = value;
+                        _language_name_sl0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sl)));
                     }
                 }
@@ -551,12 +551,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sn
             {
-                get => _language_name_sn;
+                get => _language_name_sn0;
                 set
                 {
-                    if(_language_name_sn != value)
+                    if(_language_name_sn0 != value)
                     {
-                        _language_name_sn = value;
+                        _language_name_sn0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sn)));
                     }
                 }
@@ -564,12 +564,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_so
             {
-                get => _language_name_so;
+                get => _language_name_so0;
                 set
                 {
-                    if(_language_name_so != value)
+                    if(_language_name_so0 != value)
                     {
-                        _language_name_so = value;
+                        _language_name_so0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_so)));
                     }
                 }
@@ -577,12 +577,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sq
             {
-                get => _language_name_sq;
+                get => _language_name_sq0;
                 set
                 {
-                    if(_language_name_sq != value)
+                    if(_language_name_sq0 != value)
                     {
-                        _language_name_sq = value;
+                        _language_name_sq0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sq)));
                     }
                 }
@@ -590,12 +590,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sr
             {
-                get => _language_name_sr;
+                get => _language_name_sr0;
                 set
                 {
-                    if(_language_name_sr != value)
+                    if(_language_name_sr0 != value)
                     {
-                        _language_name_sr = value;
+                        _language_name_sr0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sr)));
                     }
                 }
@@ -603,12 +603,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_st
             {
-                get => _language_name_st;
+                get => _language_name_st0;
                 set
                 {
-                    if(_language_name_st != value)
+                    if(_language_name_st0 != value)
                     {
-                        _language_name_st = value;
+                        _language_name_st0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_st)));
                     }
                 }
@@ -616,12 +616,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_su
             {
-                get => _language_name_su;
+                get => _language_name_su0;
                 set
                 {
-                    if(_language_name_su != value)
+                    if(_language_name_su0 != value)
                     {
-                        _language_name_su = value;
+                        _language_name_su0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_su)));
                     }
                 }
@@ -629,12 +629,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sv
             {
-                get => _language_name_sv;
+                get => _language_name_sv0;
                 set
                 {
-                    if(_language_name_sv != value)
+                    if(_language_name_sv0 != value)
                     {
-                        _language_name_sv = value;
+                        _language_name_sv0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sv)));
                     }
                 }
@@ -642,12 +642,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_sw
             {
-                get => _language_name_sw;
+                get => _language_name_sw0;
                 set
                 {
-                    if(_language_name_sw != value)
+                    if(_language_name_sw0 != value)
                     {
-                        _language_name_sw = value;
+                        _language_name_sw0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_sw)));
                     }
                 }
@@ -655,12 +655,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ta
             {
-                get => _language_name_ta;
+                get => _language_name_ta0;
                 set
                 {
-                    if(_language_name_ta != value)
+                    if(_language_name_ta0 != value)
                     {
-                        _language_name_ta = value;
+                        _language_name_ta0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ta)));
                     }
                 }
@@ -668,12 +668,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_te
             {
-                get => _language_name_te;
+                get => _language_name_te0;
                 set
                 {
-                    if(_language_name_te != value)
+                    if(_language_name_te0 != value)
                     {
-                        _language_name_te = value;
+                        _language_name_te0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_te)));
                     }
                 }
@@ -681,12 +681,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tg
             {
-                get => _language_name_tg;
+                get => _language_name_tg0;
                 set
                 {
-                    if(_language_name_tg != value)
+                    if(_language_name_tg0 != value)
                     {
-                        _language_name_tg = value;
+                        _language_name_tg0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tg)));
                     }
                 }
@@ -694,12 +694,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_th
             {
-                get => _language_name_th;
+                get => _language_name_th0;
                 set
                 {
-                    if(_language_name_th != value)
+                    if(_language_name_th0 != value)
                     {
-                        _language_name_th = value;
+                        _language_name_th0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_th)));
                     }
                 }
@@ -707,12 +707,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ti
             {
-                get => _language_name_ti;
+                get => _language_name_ti0;
                 set
                 {
-                    if(_language_name_ti != value)
+                    if(_language_name_ti0 != value)
                     {
-                        _language_name_ti = value;
+                        _language_name_ti0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ti)));
                     }
                 }
@@ -720,12 +720,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tk
             {
-                get => _language_name_tk;
+                get => _language_name_tk0;
                 set
                 {
-                    if(_language_name_tk != value)
+                    if(_language_name_tk0 != value)
                     {
-                        _language_name_tk = value;
+                        _language_name_tk0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tk)));
                     }
                 }
@@ -733,12 +733,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tl
             {
-                get => _language_name_tl;
+                get => _language_name_tl0;
                 set
                 {
-                    if(_language_name_tl != value)
+                    if(_language_name_tl0 != value)
                     {
-                        _language_name_tl = value;
+                        _language_name_tl0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tl)));
                     }
                 }
@@ -746,12 +746,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tn
             {
-                get => _language_name_tn;
+                get => _language_name_tn0;
                 set
                 {
-                    if(_language_name_tn != value)
+                    if(_language_name_tn0 != value)
                     {
-                        _language_name_tn = value;
+                        _language_name_tn0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tn)));
                     }
                 }
@@ -759,12 +759,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tr
             {
-                get => _language_name_tr;
+                get => _language_name_tr0;
                 set
                 {
-                    if(_language_name_tr != value)
+                    if(_language_name_tr0 != value)
                     {
-                        _language_name_tr = value;
+                        _language_name_tr0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tr)));
                     }
                 }
@@ -772,12 +772,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ts
             {
-                get => _language_name_ts;
+                get => _language_name_ts0;
                 set
                 {
-                    if(_language_name_ts != value)
+                    if(_language_name_ts0 != value)
                     {
-                        _language_name_ts = value;
+                        _language_name_ts0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ts)));
                     }
                 }
@@ -785,12 +785,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_tt
             {
-                get => _language_name_tt;
+                get => _language_name_tt0;
                 set
                 {
-                    if(_language_name_tt != value)
+                    if(_language_name_tt0 != value)
                     {
-                        _language_name_tt = value;
+                        _language_name_tt0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_tt)));
                     }
                 }
@@ -798,12 +798,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ug
             {
-                get => _language_name_ug;
+                get => _language_name_ug0;
                 set
                 {
-                    if(_language_name_ug != value)
+                    if(_language_name_ug0 != value)
                     {
-                        _language_name_ug = value;
+                        _language_name_ug0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ug)));
                     }
                 }
@@ -811,12 +811,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_uk
             {
-                get => _language_name_uk;
+                get => _language_name_uk0;
                 set
                 {
-                    if(_language_name_uk != value)
+                    if(_language_name_uk0 != value)
                     {
-                        _language_name_uk = value;
+                        _language_name_uk0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uk)));
                     }
                 }
@@ -829,12 +829,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_name_uk_ua
             {
-                get => _language_name_uk_ua;
+                get => _language_name_uk_ua0;
                 set
                 {
-                    if(_language_name_uk_ua != value)
+                    if(_language_name_uk_ua0 != value)
                     {
-                        _language_name_uk_ua = value;
+                        _language_name_uk_ua0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uk_ua)));
                     }
                 }
@@ -842,12 +842,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_ur
             {
-                get => _language_name_ur;
+                get => _language_name_ur0;
                 set
                 {
-                    if(_language_name_ur != value)
+                    if(_language_name_ur0 != value)
                     {
-                        _language_name_ur = value;
+                        _language_name_ur0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_ur)));
                     }
                 }
@@ -855,12 +855,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_uz
             {
-                get => _language_name_uz;
+                get => _language_name_uz0;
                 set
                 {
-                    if(_language_name_uz != value)
+                    if(_language_name_uz0 != value)
                     {
-                        _language_name_uz = value;
+                        _language_name_uz0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_uz)));
                     }
                 }
@@ -868,12 +868,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_vi
             {
-                get => _language_name_vi;
+                get => _language_name_vi0;
                 set
                 {
-                    if(_language_name_vi != value)
+                    if(_language_name_vi0 != value)
                     {
-                        _language_name_vi = value;
+                        _language_name_vi0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_vi)));
                     }
                 }
@@ -881,12 +881,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_vo
             {
-                get => _language_name_vo;
+                get => _language_name_vo0;
                 set
                 {
-                    if(_language_name_vo != value)
+                    if(_language_name_vo0 != value)
                     {
-                        _language_name_vo = value;
+                        _language_name_vo0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_vo)));
                     }
                 }
@@ -894,12 +894,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_wo
             {
-                get => _language_name_wo;
+                get => _language_name_wo0;
                 set
                 {
-                    if(_language_name_wo != value)
+                    if(_language_name_wo0 != value)
                     {
-                        _language_name_wo = value;
+                        _language_name_wo0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_wo)));
                     }
                 }
@@ -907,12 +907,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_xh
             {
-                get => _language_name_xh;
+                get => _language_name_xh0;
                 set
                 {
-                    if(_language_name_xh != value)
+                    if(_language_name_xh0 != value)
                     {
-                        _language_name_xh = value;
+                        _language_name_xh0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_xh)));
                     }
                 }
@@ -920,12 +920,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_yi
             {
-                get => _language_name_yi;
+                get => _language_name_yi0;
                 set
                 {
-                    if(_language_name_yi != value)
+                    if(_language_name_yi0 != value)
                     {
-                        _language_name_yi = value;
+                        _language_name_yi0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yi)));
                     }
                 }
@@ -933,12 +933,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_yo
             {
-                get => _language_name_yo;
+                get => _language_name_yo0;
                 set
                 {
-                    if(_language_name_yo != value)
+                    if(_language_name_yo0 != value)
                     {
-                        _language_name_yo = value;
+                        _language_name_yo0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yo)));
                     }
                 }
@@ -946,12 +946,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_yue
             {
-                get => _language_name_yue;
+                get => _language_name_yue0;
                 set
                 {
-                    if(_language_name_yue != value)
+                    if(_language_name_yue0 != value)
                     {
-                        _language_name_yue = value;
+                        _language_name_yue0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_yue)));
                     }
                 }
@@ -959,12 +959,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_zh
             {
-                get => _language_name_zh;
+                get => _language_name_zh0;
                 set
                 {
-                    if(_language_name_zh != value)
+                    if(_language_name_zh0 != value)
                     {
-                        _language_name_zh = value;
+                        _language_name_zh0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh)));
                     }
                 }
@@ -977,12 +977,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_name_zh_hans
             {
-                get => _language_name_zh_hans;
+                get => _language_name_zh_hans0;
                 set
                 {
-                    if(_language_name_zh_hans != value)
+                    if(_language_name_zh_hans0 != value)
                     {
-                        _language_name_zh_hans = value;
+                        _language_name_zh_hans0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh_hans)));
                     }
                 }
@@ -990,12 +990,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_zh_hant
             {
-                get => _language_name_zh_hant;
+                get => _language_name_zh_hant0;
                 set
                 {
-                    if(_language_name_zh_hant != value)
+                    if(_language_name_zh_hant0 != value)
                     {
-                        _language_name_zh_hant = value;
+                        _language_name_zh_hant0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zh_hant)));
                     }
                 }
@@ -1003,12 +1003,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_name_zu
             {
-                get => _language_name_zu;
+                get => _language_name_zu0;
                 set
                 {
-                    if(_language_name_zu != value)
+                    if(_language_name_zu0 != value)
                     {
-                        _language_name_zu = value;
+                        _language_name_zu0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_name_zu)));
                     }
                 }
@@ -1021,12 +1021,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string language_selection_screen_detected_automatically
             {
-                get => _language_selection_screen_detected_automatically;
+                get => _language_selection_screen_detected_automatically0;
                 set
                 {
-                    if(_language_selection_screen_detected_automatically != value)
+                    if(_language_selection_screen_detected_automatically0 != value)
                     {
-                        _language_selection_screen_detected_automatically = value;
+                        _language_selection_screen_detected_automatically0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_selection_screen_detected_automatically)));
                     }
                 }
@@ -1034,12 +1034,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_indonesian_notification
             {
-                get => _language_indonesian_notification;
+                get => _language_indonesian_notification0;
                 set
                 {
-                    if(_language_indonesian_notification != value)
+                    if(_language_indonesian_notification0 != value)
                     {
-                        _language_indonesian_notification = value;
+                        _language_indonesian_notification0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_indonesian_notification)));
                     }
                 }
@@ -1047,12 +1047,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string language_turkish_notification
             {
-                get => _language_turkish_notification;
+                get => _language_turkish_notification0;
                 set
                 {
-                    if(_language_turkish_notification != value)
+                    if(_language_turkish_notification0 != value)
                     {
-                        _language_turkish_notification = value;
+                        _language_turkish_notification0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(language_turkish_notification)));
                     }
                 }
@@ -1065,12 +1065,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string languages_beta_asterisks
             {
-                get => _languages_beta_asterisks;
+                get => _languages_beta_asterisks0;
                 set
                 {
-                    if(_languages_beta_asterisks != value)
+                    if(_languages_beta_asterisks0 != value)
                     {
-                        _languages_beta_asterisks = value;
+                        _languages_beta_asterisks0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(languages_beta_asterisks)));
                     }
                 }
@@ -1082,12 +1082,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string loading_Login
             {
-                get => _loading_Login;
+                get => _loading_Login0;
                 set
                 {
-                    if(_loading_Login != value)
+                    if(_loading_Login0 != value)
                     {
-                        _loading_Login = value;
+                        _loading_Login0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loading_Login)));
                     }
                 }
@@ -1095,12 +1095,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_button
             {
-                get => _login_button;
+                get => _login_button0;
                 set
                 {
-                    if(_login_button != value)
+                    if(_login_button0 != value)
                     {
-                        _login_button = value;
+                        _login_button0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_button)));
                     }
                 }
@@ -1113,12 +1113,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string login_email
             {
-                get => _login_email;
+                get => _login_email0;
                 set
                 {
-                    if(_login_email != value)
+                    if(_login_email0 != value)
                     {
-                        _login_email = value;
+                        _login_email0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_email)));
                     }
                 }
@@ -1126,12 +1126,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_forgotten_password_link
             {
-                get => _login_forgotten_password_link;
+                get => _login_forgotten_password_link0;
                 set
                 {
-                    if(_login_forgotten_password_link != value)
+                    if(_login_forgotten_password_link0 != value)
                     {
-                        _login_forgotten_password_link = value;
+                        _login_forgotten_password_link0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_forgotten_password_link)));
                     }
                 }
@@ -1143,12 +1143,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string login_password
             {
-                get => _login_password;
+                get => _login_password0;
                 set
                 {
-                    if(_login_password != value)
+                    if(_login_password0 != value)
                     {
-                        _login_password = value;
+                        _login_password0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_password)));
                     }
                 }
@@ -1156,12 +1156,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_button_title
             {
-                get => _login_sso_button_title;
+                get => _login_sso_button_title0;
                 set
                 {
-                    if(_login_sso_button_title != value)
+                    if(_login_sso_button_title0 != value)
                     {
-                        _login_sso_button_title = value;
+                        _login_sso_button_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_button_title)));
                     }
                 }
@@ -1174,12 +1174,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string login_sso_error_message_domain
             {
-                get => _login_sso_error_message_domain;
+                get => _login_sso_error_message_domain0;
                 set
                 {
-                    if(_login_sso_error_message_domain != value)
+                    if(_login_sso_error_message_domain0 != value)
                     {
-                        _login_sso_error_message_domain = value;
+                        _login_sso_error_message_domain0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_domain)));
                     }
                 }
@@ -1187,12 +1187,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_error_message_generic
             {
-                get => _login_sso_error_message_generic;
+                get => _login_sso_error_message_generic0;
                 set
                 {
-                    if(_login_sso_error_message_generic != value)
+                    if(_login_sso_error_message_generic0 != value)
                     {
-                        _login_sso_error_message_generic = value;
+                        _login_sso_error_message_generic0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_generic)));
                     }
                 }
@@ -1200,12 +1200,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_separator
             {
-                get => _login_sso_separator;
+                get => _login_sso_separator0;
                 set
                 {
-                    if(_login_sso_separator != value)
+                    if(_login_sso_separator0 != value)
                     {
-                        _login_sso_separator = value;
+                        _login_sso_separator0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_separator)));
                     }
                 }
@@ -1213,12 +1213,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_subdomain_placeholder
             {
-                get => _login_sso_subdomain_placeholder;
+                get => _login_sso_subdomain_placeholder0;
                 set
                 {
-                    if(_login_sso_subdomain_placeholder != value)
+                    if(_login_sso_subdomain_placeholder0 != value)
                     {
-                        _login_sso_subdomain_placeholder = value;
+                        _login_sso_subdomain_placeholder0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_subdomain_placeholder)));
                     }
                 }
@@ -1226,12 +1226,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_subdomain_title
             {
-                get => _login_sso_subdomain_title;
+                get => _login_sso_subdomain_title0;
                 set
                 {
-                    if(_login_sso_subdomain_title != value)
+                    if(_login_sso_subdomain_title0 != value)
                     {
-                        _login_sso_subdomain_title = value;
+                        _login_sso_subdomain_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_subdomain_title)));
                     }
                 }
@@ -1239,12 +1239,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_usermigration_description
             {
-                get => _login_sso_usermigration_description;
+                get => _login_sso_usermigration_description0;
                 set
                 {
-                    if(_login_sso_usermigration_description != value)
+                    if(_login_sso_usermigration_description0 != value)
                     {
-                        _login_sso_usermigration_description = value;
+                        _login_sso_usermigration_description0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_usermigration_description)));
                     }
                 }
@@ -1252,12 +1252,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_usermigration_title
             {
-                get => _login_sso_usermigration_title;
+                get => _login_sso_usermigration_title0;
                 set
                 {
-                    if(_login_sso_usermigration_title != value)
+                    if(_login_sso_usermigration_title0 != value)
                     {
-                        _login_sso_usermigration_title = value;
+                        _login_sso_usermigration_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_usermigration_title)));
                     }
                 }
@@ -1265,12 +1265,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_title
             {
-                get => _login_title;
+                get => _login_title0;
                 set
                 {
-                    if(_login_title != value)
+                    if(_login_title0 != value)
                     {
-                        _login_title = value;
+                        _login_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_title)));
                     }
                 }
@@ -1282,12 +1282,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string login_signup_signUpForFree
             {
-                get => _login_signup_signUpForFree;
+                get => _login_signup_signUpForFree0;
                 set
                 {
-                    if(_login_signup_signUpForFree != value)
+                    if(_login_signup_signUpForFree0 != value)
                     {
-                        _login_signup_signUpForFree = value;
+                        _login_signup_signUpForFree0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_signUpForFree)));
                     }
                 }
@@ -1295,12 +1295,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_signup_title
             {
-                get => _login_signup_title;
+                get => _login_signup_title0;
                 set
                 {
-                    if(_login_signup_title != value)
+                    if(_login_signup_title0 != value)
                     {
-                        _login_signup_title = value;
+                        _login_signup_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_title)));
                     }
                 }
@@ -1308,12 +1308,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_signup_title_noAccount
             {
-                get => _login_signup_title_noAccount;
+                get => _login_signup_title_noAccount0;
                 set
                 {
-                    if(_login_signup_title_noAccount != value)
+                    if(_login_signup_title_noAccount0 != value)
                     {
-                        _login_signup_title_noAccount = value;
+                        _login_signup_title_noAccount0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_title_noAccount)));
                     }
                 }
@@ -1321,12 +1321,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_signup_tryFreeAccount
             {
-                get => _login_signup_tryFreeAccount;
+                get => _login_signup_tryFreeAccount0;
                 set
                 {
-                    if(_login_signup_tryFreeAccount != value)
+                    if(_login_signup_tryFreeAccount0 != value)
                     {
-                        _login_signup_tryFreeAccount = value;
+                        _login_signup_tryFreeAccount0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_signup_tryFreeAccount)));
                     }
                 }
@@ -1334,12 +1334,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
 
             public string login_sso_error_message_browser
             {
-                get => _login_sso_error_message_browser;
+                get => _login_sso_error_message_browser0;
                 set
                 {
-                    if(_login_sso_error_message_browser != value)
+                    if(_login_sso_error_message_browser0 != value)
                     {
-                        _login_sso_error_message_browser = value;
+                        _login_sso_error_message_browser0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(login_sso_error_message_browser)));
                     }
                 }
@@ -1351,12 +1351,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string loginscreen_email
             {
-                get => _loginscreen_email;
+                get => _loginscreen_email0;
                 set
                 {
-                    if(_loginscreen_email != value)
+                    if(_loginscreen_email0 != value)
                     {
-                        _loginscreen_email = value;
+                        _loginscreen_email0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loginscreen_email)));
                     }
                 }
@@ -1369,15 +1369,15 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string loginscreen_field_cant_be_empty
             {
-                get => _loginscreen_field_cant_be_empty;
+                get => _loginscreen_field_cant_be_empty0;
                 set
                 {
-                    if(_loginscreen_field_cant_be_empty != value)
+                    if(_loginscreen_field_cant_be_empty0 != value)
                     {
                         // Assignment then notification, in this order, as in every setter here.
                         // Handlers that check whether the field is empty will see this new text,
                         // not the previous one.
-                        _loginscreen_field_cant_be_empty = value;
+                        _loginscreen_field_cant_be_empty0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(loginscreen_field_cant_be_empty)));
                     }
                 }

@@ -6,7 +6,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
     {
         private partial class zhTextsViewModel : ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
         {
-            private string _speech_documents_onboarding_close0;
             public string speech_documents_onboarding_close
             {
                 get
@@ -22,7 +21,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_documents_openFile0;
             public string speech_documents_openFile
             {
                 get
@@ -38,7 +36,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_documents_options0;
             public string speech_documents_options
             {
                 get
@@ -54,7 +51,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_documents_removePendingFile0;
             public string speech_documents_removePendingFile
             {
                 get
@@ -70,7 +66,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_documents_retryFile0;
             public string speech_documents_retryFile
             {
                 get
@@ -86,7 +81,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_involuntary_logout_close_banner0;
             public string speech_involuntary_logout_close_banner
             {
                 get
@@ -102,7 +96,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_menuBar_appMenu0;
             public string speech_menuBar_appMenu
             {
                 get
@@ -118,7 +111,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_promotion_banner_close_button0;
             public string speech_promotion_banner_close_button
             {
                 get
@@ -134,7 +126,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _speech_titlebar_accountinitials_button0;
             public string speech_titlebar_accountinitials_button
             {
                 get
@@ -150,7 +141,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _suggestedLanguages0;
             public string suggestedLanguages
             {
                 get
@@ -166,7 +156,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _survey_desktop_baloon_button0;
             public string survey_desktop_baloon_button
             {
                 get
@@ -182,7 +171,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _survey_desktop_baloon_description0;
             public string survey_desktop_baloon_description
             {
                 get
@@ -198,7 +186,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _tabPromotion_dataSecurity0;
             public string tabPromotion_dataSecurity
             {
                 get
@@ -214,7 +201,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _tabPromotion_freeVersion0;
             public string tabPromotion_freeVersion
             {
                 get
@@ -230,7 +216,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _tabPromotion_useFreeTranslator0;
             public string tabPromotion_useFreeTranslator
             {
                 get
@@ -246,7 +231,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _tabPromotion_useWrite0;
             public string tabPromotion_useWrite
             {
                 get
@@ -262,7 +246,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _terrabytes_abbreviation0;
             public string terrabytes_abbreviation
             {
                 get
@@ -278,7 +261,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_day_more0;
             public string timespan_day_more
             {
                 get
@@ -294,7 +276,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_day_one0;
             public string timespan_day_one
             {
                 get
@@ -310,7 +291,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_hour_more0;
             public string timespan_hour_more
             {
                 get
@@ -326,7 +306,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_hour_one0;
             public string timespan_hour_one
             {
                 get
@@ -342,7 +321,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_justNow0;
             public string timespan_justNow
             {
                 get
@@ -358,7 +336,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_minute_more0;
             public string timespan_minute_more
             {
                 get
@@ -374,7 +351,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_minute_one0;
             public string timespan_minute_one
             {
                 get
@@ -390,7 +366,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_week_more0;
             public string timespan_week_more
             {
                 get
@@ -406,7 +381,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _timespan_week_one0;
             public string timespan_week_one
             {
                 get
@@ -422,7 +396,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _titlebar_badge_tooltip_free_bold0;
             public string titlebar_badge_tooltip_free_bold
             {
                 get
@@ -438,7 +411,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _titlebar_badge_tooltip_free_default0;
             public string titlebar_badge_tooltip_free_default
             {
                 get
@@ -454,7 +426,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _titlebar_badge_tooltip_pro0;
             public string titlebar_badge_tooltip_pro
             {
                 get
@@ -470,7 +441,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_activate0;
             public string translationHistory_activate
             {
                 get
@@ -486,7 +456,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_clear0;
             public string translationHistory_clear
             {
                 get
@@ -502,7 +471,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_clear_question0;
             public string translationHistory_clear_question
             {
                 get
@@ -518,7 +486,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_disabled_title0;
             public string translationHistory_disabled_title
             {
                 get
@@ -534,7 +501,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_empty_description0;
             public string translationHistory_empty_description
             {
                 get
@@ -550,7 +516,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_empty_title0;
             public string translationHistory_empty_title
             {
                 get
@@ -566,7 +531,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_entry_text_length0;
             public string translationHistory_entry_text_length
             {
                 get
@@ -582,7 +546,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_footer_short0;
             public string translationHistory_footer_short
             {
                 get
@@ -598,7 +561,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_footer_tooltip0;
             public string translationHistory_footer_tooltip
             {
                 get
@@ -614,7 +576,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_footer_try0;
             public string translationHistory_footer_try
             {
                 get
@@ -630,7 +591,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_into0;
             public string translationHistory_into
             {
                 get
@@ -646,7 +606,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line10;
             public string translationHistory_optIn_description_line1
             {
                 get
@@ -662,7 +621,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line1_bold0;
             public string translationHistory_optIn_description_line1_bold
             {
                 get
@@ -678,7 +636,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line20;
             public string translationHistory_optIn_description_line2
             {
                 get
@@ -694,7 +651,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line2_bold0;
             public string translationHistory_optIn_description_line2_bold
             {
                 get
@@ -710,7 +666,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line30;
             public string translationHistory_optIn_description_line3
             {
                 get
@@ -726,7 +681,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_description_line3_bold0;
             public string translationHistory_optIn_description_line3_bold
             {
                 get
@@ -742,7 +696,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_disable0;
             public string translationHistory_optIn_disable
             {
                 get
@@ -758,7 +711,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_enable0;
             public string translationHistory_optIn_enable
             {
                 get
@@ -774,7 +726,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_knowMore0;
             public string translationHistory_optIn_knowMore
             {
                 get
@@ -790,7 +741,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_question0;
             public string translationHistory_optIn_question
             {
                 get
@@ -806,7 +756,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _translationHistory_optIn_title0;
             public string translationHistory_optIn_title
             {
                 get
@@ -822,7 +771,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_deepl_pro0;
             public string try_deepl_pro
             {
                 get
@@ -838,7 +786,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_deepl_pro_button_text0;
             public string try_deepl_pro_button_text
             {
                 get
@@ -854,7 +801,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_pro_short0;
             public string try_pro_short
             {
                 get
@@ -870,7 +816,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_deepl_pro_short0;
             public string try_deepl_pro_short
             {
                 get
@@ -886,7 +831,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_pro_for_free0;
             public string try_pro_for_free
             {
                 get
@@ -902,7 +846,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _try_pro_for_free_short0;
             public string try_pro_for_free_short
             {
                 get
@@ -918,7 +861,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _upgrade_to_translate_larger_files0;
             public string upgrade_to_translate_larger_files
             {
                 get
@@ -934,7 +876,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _username0;
             public string username
             {
                 get
@@ -950,7 +891,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _webview_button_copy0;
             public string webview_button_copy
             {
                 get
@@ -966,7 +906,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _windows_admin0;
             public string windows_admin
             {
                 get
@@ -982,7 +921,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _windows_languageSettings0;
             public string windows_languageSettings
             {
                 get

@@ -1,6 +1,6 @@
 namespace ZalbeTec.ResXToViewModelGenerator
 {
-    public sealed partial class CurrentTextsViewModel : global::ICurrentTextsViewModel, global::System.ComponentModel.INotifyPropertyChanged
+    public sealed partial class CurrentTextsViewModel : ICurrentTextsViewModel, global::System.ComponentModel.INotifyPropertyChanged
     {
         private partial class frTextsViewModel : ITextsViewModel, global::System.ComponentModel.INotifyPropertyChanged, ISettableTextsViewModel
         {

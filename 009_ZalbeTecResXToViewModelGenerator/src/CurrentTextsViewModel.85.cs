@@ -14,7 +14,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// setter that raises PropertyChanged only when the value really changes. The backing field
       /// ends in "0" so its name never clashes with the property name.
       /// </summary>
-      private string _speech_documents_onboarding_close0;
       /// <summary>
       /// A new instance of this class holds null in every text until it is assigned. A view bound
       /// to a text it reads before then gets null, not an empty string.
@@ -41,7 +40,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_documents_openFile0;
       public string speech_documents_openFile
       {
         get
@@ -58,7 +56,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_documents_options0;
       public string speech_documents_options
       {
         get
@@ -75,7 +72,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_documents_removePendingFile0;
       public string speech_documents_removePendingFile
       {
         get
@@ -92,7 +88,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_documents_retryFile0;
       public string speech_documents_retryFile
       {
         get
@@ -115,7 +110,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// property's name. Copying a block and leaving the old name in place would notify the wrong
       /// binding.
       /// </summary>
-      private string _speech_involuntary_logout_close_banner0;
       public string speech_involuntary_logout_close_banner
       {
         get
@@ -132,7 +126,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_menuBar_appMenu0;
       public string speech_menuBar_appMenu
       {
         get
@@ -149,7 +142,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_promotion_banner_close_button0;
       public string speech_promotion_banner_close_button
       {
         get
@@ -166,7 +158,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _speech_titlebar_accountinitials_button0;
       public string speech_titlebar_accountinitials_button
       {
         get
@@ -188,7 +179,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// in, for example with string.Format, must also appear in the text assigned here. This class
       /// does not check that.
       /// </summary>
-      private string _suggestedLanguages0;
       public string suggestedLanguages
       {
         get
@@ -205,7 +195,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _survey_desktop_baloon_button0;
       public string survey_desktop_baloon_button
       {
         get
@@ -222,7 +211,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _survey_desktop_baloon_description0;
       public string survey_desktop_baloon_description
       {
         get
@@ -239,7 +227,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _tabPromotion_dataSecurity0;
       public string tabPromotion_dataSecurity
       {
         get
@@ -256,7 +243,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _tabPromotion_freeVersion0;
       public string tabPromotion_freeVersion
       {
         get
@@ -273,7 +259,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _tabPromotion_useFreeTranslator0;
       public string tabPromotion_useFreeTranslator
       {
         get
@@ -290,7 +275,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _tabPromotion_useWrite0;
       public string tabPromotion_useWrite
       {
         get
@@ -311,7 +295,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// The member name is used as it stands, here and in its nameof. Correcting its spelling
       /// would change the name that bindings and the implemented interface refer to.
       /// </summary>
-      private string _terrabytes_abbreviation0;
       public string terrabytes_abbreviation
       {
         get
@@ -333,7 +316,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// timespan_justNow. Choosing between the singular and plural form is left to the caller.
       /// These properties only hold the two texts.
       /// </summary>
-      private string _timespan_day_more0;
       public string timespan_day_more
       {
         get
@@ -350,7 +332,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_day_one0;
       public string timespan_day_one
       {
         get
@@ -367,7 +348,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_hour_more0;
       public string timespan_hour_more
       {
         get
@@ -384,7 +364,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_hour_one0;
       public string timespan_hour_one
       {
         get
@@ -401,7 +380,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_justNow0;
       public string timespan_justNow
       {
         get
@@ -418,7 +396,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_minute_more0;
       public string timespan_minute_more
       {
         get
@@ -435,7 +412,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_minute_one0;
       public string timespan_minute_one
       {
         get
@@ -452,7 +428,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_week_more0;
       public string timespan_week_more
       {
         get
@@ -469,7 +444,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _timespan_week_one0;
       public string timespan_week_one
       {
         get
@@ -491,7 +465,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// a view render part of it with different emphasis. Each part notifies on its own, so a view
       /// that combines them must listen to every part.
       /// </summary>
-      private string _titlebar_badge_tooltip_free_bold0;
       public string titlebar_badge_tooltip_free_bold
       {
         get
@@ -508,7 +481,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _titlebar_badge_tooltip_free_default0;
       public string titlebar_badge_tooltip_free_default
       {
         get
@@ -525,7 +497,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _titlebar_badge_tooltip_pro0;
       public string titlebar_badge_tooltip_pro
       {
         get
@@ -542,7 +513,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_activate0;
       public string translationHistory_activate
       {
         get
@@ -559,7 +529,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_clear0;
       public string translationHistory_clear
       {
         get
@@ -576,7 +545,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_clear_question0;
       public string translationHistory_clear_question
       {
         get
@@ -593,7 +561,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_disabled_title0;
       public string translationHistory_disabled_title
       {
         get
@@ -610,7 +577,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_empty_description0;
       public string translationHistory_empty_description
       {
         get
@@ -627,7 +593,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_empty_title0;
       public string translationHistory_empty_title
       {
         get
@@ -644,7 +609,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_entry_text_length0;
       public string translationHistory_entry_text_length
       {
         get
@@ -661,7 +625,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_footer_short0;
       public string translationHistory_footer_short
       {
         get
@@ -678,7 +641,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_footer_tooltip0;
       public string translationHistory_footer_tooltip
       {
         get
@@ -695,7 +657,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_footer_try0;
       public string translationHistory_footer_try
       {
         get
@@ -712,7 +673,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_into0;
       public string translationHistory_into
       {
         get
@@ -734,7 +694,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// one line raises an event for that line only. A view that joins the parts has to handle
       /// each name to stay current.
       /// </summary>
-      private string _translationHistory_optIn_description_line10;
       public string translationHistory_optIn_description_line1
       {
         get
@@ -755,7 +714,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// The "_bold" name is a separate property from the line it belongs to. The two are set and
       /// notified independently, and nothing here keeps them consistent with each other.
       /// </summary>
-      private string _translationHistory_optIn_description_line1_bold0;
       public string translationHistory_optIn_description_line1_bold
       {
         get
@@ -772,7 +730,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_description_line20;
       public string translationHistory_optIn_description_line2
       {
         get
@@ -789,7 +746,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_description_line2_bold0;
       public string translationHistory_optIn_description_line2_bold
       {
         get
@@ -806,7 +762,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_description_line30;
       public string translationHistory_optIn_description_line3
       {
         get
@@ -823,7 +778,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_description_line3_bold0;
       public string translationHistory_optIn_description_line3_bold
       {
         get
@@ -840,7 +794,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_disable0;
       public string translationHistory_optIn_disable
       {
         get
@@ -857,7 +810,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_enable0;
       public string translationHistory_optIn_enable
       {
         get
@@ -874,7 +826,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_knowMore0;
       public string translationHistory_optIn_knowMore
       {
         get
@@ -891,7 +842,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_question0;
       public string translationHistory_optIn_question
       {
         get
@@ -908,7 +858,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _translationHistory_optIn_title0;
       public string translationHistory_optIn_title
       {
         get
@@ -930,7 +879,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// try_pro_for_free_short are distinct properties with separate fields. Binding to the wrong
       /// one shows a different text, and nothing reports an error.
       /// </summary>
-      private string _try_deepl_pro0;
       public string try_deepl_pro
       {
         get
@@ -947,7 +895,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _try_deepl_pro_button_text0;
       public string try_deepl_pro_button_text
       {
         get
@@ -964,7 +911,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _try_pro_short0;
       public string try_pro_short
       {
         get
@@ -981,7 +927,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _try_deepl_pro_short0;
       public string try_deepl_pro_short
       {
         get
@@ -998,7 +943,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _try_pro_for_free0;
       public string try_pro_for_free
       {
         get
@@ -1015,7 +959,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _try_pro_for_free_short0;
       public string try_pro_for_free_short
       {
         get
@@ -1032,7 +975,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _upgrade_to_translate_larger_files0;
       public string upgrade_to_translate_larger_files
       {
         get
@@ -1053,7 +995,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// Like every other member here, this is a plain settable text with change notification. The
       /// setter performs no trimming, validation or null check.
       /// </summary>
-      private string _username0;
       public string username
       {
         get
@@ -1070,7 +1011,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _webview_button_copy0;
       public string webview_button_copy
       {
         get
@@ -1087,7 +1027,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _windows_admin0;
       public string windows_admin
       {
         get
@@ -1104,7 +1043,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         }
       }
   
-      private string _windows_languageSettings0;
       public string windows_languageSettings
       {
         get

@@ -12,7 +12,6 @@ using System.ComponentModel;
              /// 0 and a setter that raises PropertyChanged only when the stored string actually
              /// changes. Keep that pattern when adding a text so bound views refresh the same way.
              /// </summary>
-             string _doctrans_plans_file0;
              public string doctrans_plans_file
              {
                get => _doctrans_plans_file0;
@@ -38,7 +37,6 @@ using System.ComponentModel;
              /// Null is accepted like any other value. Going from a text to null, or from null to a
              /// text, counts as a change and notifies. Null to null does not.
              /// </summary>
-             string _doctrans_plans_filesPerMonth0;
              public string doctrans_plans_filesPerMonth
              {
                get => _doctrans_plans_filesPerMonth0;
@@ -54,7 +52,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_filesPerMonth_bold0;
              /// <summary>
              /// The _bold variant is a separate text with its own notification. Replacing
              /// doctrans_plans_filesPerMonth does not update this one, so both have to be set when
@@ -72,7 +69,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_free_title0;
              public string doctrans_plans_free_title
              {
                get => _doctrans_plans_free_title0;
@@ -85,7 +81,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_maxFileSize0;
              public string doctrans_plans_maxFileSize
              {
                get => _doctrans_plans_maxFileSize0;
@@ -98,7 +93,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_maxFileSize_bold0;
              public string doctrans_plans_maxFileSize_bold
              {
                get => _doctrans_plans_maxFileSize_bold0;
@@ -116,7 +110,6 @@ using System.ComponentModel;
              /// text. Any numeric use has to parse it, and replacing "1000" with "1,000" counts as
              /// a change.
              /// </summary>
-             string _doctrans_plans_maxFileSizeBytes0;
              public string doctrans_plans_maxFileSizeBytes
              {
                get => _doctrans_plans_maxFileSizeBytes0;
@@ -132,7 +125,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_starter_title0;
              public string doctrans_plans_starter_title
              {
                get => _doctrans_plans_starter_title0;
@@ -145,7 +137,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_title_normal0;
              public string doctrans_plans_title_normal
              {
                get => _doctrans_plans_title_normal0;
@@ -158,7 +149,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_title_ultimate0;
              public string doctrans_plans_title_ultimate
              {
                get => _doctrans_plans_title_ultimate0;
@@ -171,7 +161,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_tooltip_title0;
              public string doctrans_plans_tooltip_title
              {
                get => _doctrans_plans_tooltip_title0;
@@ -184,7 +173,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_ultimate_title0;
              public string doctrans_plans_ultimate_title
              {
                get => _doctrans_plans_ultimate_title0;
@@ -197,7 +185,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plans_yourPlan0;
              public string doctrans_plans_yourPlan
              {
                get => _doctrans_plans_yourPlan0;
@@ -210,7 +197,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_plansAndLimits0;
              public string doctrans_plansAndLimits
              {
                get => _doctrans_plansAndLimits0;
@@ -223,7 +209,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_recently_used0;
              public string doctrans_recently_used
              {
                get => _doctrans_recently_used0;
@@ -236,7 +221,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_select_glossary0;
              public string doctrans_select_glossary
              {
                get => _doctrans_select_glossary0;
@@ -254,7 +238,6 @@ using System.ComponentModel;
              /// Capitalisation is not derived from the base text, so each one must be supplied for
              /// every language.
              /// </summary>
-             string _doctrans_sourceLanguage_detected0;
              public string doctrans_sourceLanguage_detected
              {
                get => _doctrans_sourceLanguage_detected0;
@@ -267,7 +250,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_sourceLanguage_detected_caps0;
              public string doctrans_sourceLanguage_detected_caps
              {
                get => _doctrans_sourceLanguage_detected_caps0;
@@ -280,7 +262,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_sourceLanguage_detected_select0;
              public string doctrans_sourceLanguage_detected_select
              {
                get => _doctrans_sourceLanguage_detected_select0;
@@ -297,7 +278,6 @@ using System.ComponentModel;
              /// The _translating, _long and _veryLong texts are three separate values. This class
              /// has no logic that picks between them.
              /// </summary>
-             string _doctrans_translating0;
              public string doctrans_translating
              {
                get => _doctrans_translating0;
@@ -310,7 +290,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_translating_long0;
              public string doctrans_translating_long
              {
                get => _doctrans_translating_long0;
@@ -323,7 +302,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_translating_veryLong0;
              public string doctrans_translating_veryLong
              {
                get => _doctrans_translating_veryLong0;
@@ -336,7 +314,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _doctrans_translation_tone0;
              public string doctrans_translation_tone
              {
                get => _doctrans_translation_tone0;
@@ -349,7 +326,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_client_downloadFailed0;
              public string documents_error_client_downloadFailed
              {
                get => _documents_error_client_downloadFailed0;
@@ -362,7 +338,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_client_fileSizeZero0;
              public string documents_error_client_fileSizeZero
              {
                get => _documents_error_client_fileSizeZero0;
@@ -375,7 +350,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_client_permissionDenied0;
              public string documents_error_client_permissionDenied
              {
                get => _documents_error_client_permissionDenied0;
@@ -388,7 +362,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_client_uploadFailed0;
              public string documents_error_client_uploadFailed
              {
                get => _documents_error_client_uploadFailed0;
@@ -405,7 +378,6 @@ using System.ComponentModel;
              /// Error texts are stored verbatim. Nothing here checks for or fills in placeholders,
              /// so any formatting of arguments happens wherever the text is consumed.
              /// </summary>
-             string _documents_error_fileType_proOnly0;
              public string documents_error_fileType_proOnly
              {
                get => _documents_error_fileType_proOnly0;
@@ -418,7 +390,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_failedToOpen0;
              public string documents_error_translation_failedToOpen
              {
                get => _documents_error_translation_failedToOpen0;
@@ -435,7 +406,6 @@ using System.ComponentModel;
              /// The _continueWithPro text that follows is a separate property. Changing this quota
              /// text alone leaves the follow-up text unchanged in bound views.
              /// </summary>
-             string _documents_error_translation_freeQuotaReached0;
              public string documents_error_translation_freeQuotaReached
              {
                get => _documents_error_translation_freeQuotaReached0;
@@ -452,7 +422,6 @@ using System.ComponentModel;
              /// The event name is the full long identifier. Shortening the property without
              /// updating this string breaks bindings.
              /// </summary>
-             string _documents_error_translation_freeQuotaReached_continueWithPro0;
              public string documents_error_translation_freeQuotaReached_continueWithPro
              {
                get => _documents_error_translation_freeQuotaReached_continueWithPro0;
@@ -465,7 +434,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_internal0;
              public string documents_error_translation_internal
              {
                get => _documents_error_translation_internal0;
@@ -478,7 +446,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_languageIsNotSupported0;
              public string documents_error_translation_languageIsNotSupported
              {
                get => _documents_error_translation_languageIsNotSupported0;
@@ -491,7 +458,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_pdfEncrypted0;
              public string documents_error_translation_pdfEncrypted
              {
                get => _documents_error_translation_pdfEncrypted0;
@@ -504,7 +470,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_teamResourceExhausted0;
              public string documents_error_translation_teamResourceExhausted
              {
                get => _documents_error_translation_teamResourceExhausted0;
@@ -517,7 +482,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_tooLargeParagraph0;
              public string documents_error_translation_tooLargeParagraph
              {
                get => _documents_error_translation_tooLargeParagraph0;
@@ -534,7 +498,6 @@ using System.ComponentModel;
              /// The _free, _link and _pro texts notify independently. A view that combines them
              /// updates piece by piece as each one is replaced.
              /// </summary>
-             string _documents_error_translation_tooManyCharacters_free0;
              public string documents_error_translation_tooManyCharacters_free
              {
                get => _documents_error_translation_tooManyCharacters_free0;
@@ -547,7 +510,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_tooManyCharacters_link0;
              public string documents_error_translation_tooManyCharacters_link
              {
                get => _documents_error_translation_tooManyCharacters_link0;
@@ -560,7 +522,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_tooManyCharacters_pro0;
              public string documents_error_translation_tooManyCharacters_pro
              {
                get => _documents_error_translation_tooManyCharacters_pro0;
@@ -573,7 +534,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_tooManyErrorsInDocument0;
              public string documents_error_translation_tooManyErrorsInDocument
              {
                get => _documents_error_translation_tooManyErrorsInDocument0;
@@ -586,7 +546,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_unsupportedEncoding0;
              public string documents_error_translation_unsupportedEncoding
              {
                get => _documents_error_translation_unsupportedEncoding0;
@@ -599,7 +558,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_error_translation_xliffIssue0;
              public string documents_error_translation_xliffIssue
              {
                get => _documents_error_translation_xliffIssue0;
@@ -612,7 +570,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_languageSelection_detectedLanguage0;
              public string documents_languageSelection_detectedLanguage
              {
                get => _documents_languageSelection_detectedLanguage0;
@@ -625,7 +582,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_languageSelection_from0;
              public string documents_languageSelection_from
              {
                get => _documents_languageSelection_from0;
@@ -638,7 +594,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_languageSelection_translateFrom0;
              public string documents_languageSelection_translateFrom
              {
                get => _documents_languageSelection_translateFrom0;
@@ -651,7 +606,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_languageSelection_translateTo0;
              public string documents_languageSelection_translateTo
              {
                get => _documents_languageSelection_translateTo0;
@@ -664,7 +618,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documents_startTranslation_button0;
              public string documents_startTranslation_button
              {
                get => _documents_startTranslation_button0;
@@ -677,7 +630,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_includeMultipleUploads0;
              public string documentTranslationMigration_includeMultipleUploads
              {
                get => _documentTranslationMigration_includeMultipleUploads0;
@@ -694,7 +646,6 @@ using System.ComponentModel;
              /// The misspelled name is the binding key. Correcting it here alone, in the property
              /// or in the event string, would break views bound to the old name.
              /// </summary>
-             string _documentTranslationMigration_multipeUploadNotSupported0;
              public string documentTranslationMigration_multipeUploadNotSupported
              {
                get => _documentTranslationMigration_multipeUploadNotSupported0;
@@ -707,7 +658,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_notIncludeMultipleUploads0;
              public string documentTranslationMigration_notIncludeMultipleUploads
              {
                get => _documentTranslationMigration_notIncludeMultipleUploads0;
@@ -725,7 +675,6 @@ using System.ComponentModel;
              /// must also change both the field and the event name, or one property would overwrite
              /// another's text.
              /// </summary>
-             string _documentTranslationMigration_switchOldAndNew0;
              public string documentTranslationMigration_switchOldAndNew
              {
                get => _documentTranslationMigration_switchOldAndNew0;
@@ -738,7 +687,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_switchToNew0;
              public string documentTranslationMigration_switchToNew
              {
                get => _documentTranslationMigration_switchToNew0;
@@ -751,7 +699,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_switchToOld0;
              public string documentTranslationMigration_switchToOld
              {
                get => _documentTranslationMigration_switchToOld0;
@@ -764,7 +711,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_useNew0;
              public string documentTranslationMigration_useNew
              {
                get => _documentTranslationMigration_useNew0;
@@ -777,7 +723,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _documentTranslationMigration_useOld0;
              public string documentTranslationMigration_useOld
              {
                get => _documentTranslationMigration_useOld0;
@@ -794,7 +739,6 @@ using System.ComponentModel;
              /// A short, generic name like done is still matched exactly by bindings. Keep the
              /// event string identical to the property name.
              /// </summary>
-             string _done0;
              public string done
              {
                get => _done0;
@@ -811,7 +755,6 @@ using System.ComponentModel;
              /// The download_* texts are all independent. Setting download_failed does not clear
              /// download_finished or download_started. Which one is shown is decided by the caller.
              /// </summary>
-             string _download_failed0;
              public string download_failed
              {
                get => _download_failed0;
@@ -824,7 +767,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _download_file_failed0;
              public string download_file_failed
              {
                get => _download_file_failed0;
@@ -837,7 +779,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _download_file_finished0;
              public string download_file_finished
              {
                get => _download_file_finished0;
@@ -850,7 +791,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _download_finished0;
              public string download_finished
              {
                get => _download_finished0;
@@ -863,7 +803,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _download_show0;
              public string download_show
              {
                get => _download_show0;
@@ -876,7 +815,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _download_started0;
              public string download_started
              {
                get => _download_started0;
@@ -889,7 +827,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_browser_load0;
              public string error_browser_load
              {
                get => _error_browser_load0;
@@ -902,7 +839,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_system_text0;
              public string error_system_text
              {
                get => _error_system_text0;
@@ -915,7 +851,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_system_title0;
              public string error_system_title
              {
                get => _error_system_title0;
@@ -928,7 +863,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_title0;
              public string error_title
              {
                get => _error_title0;
@@ -945,7 +879,6 @@ using System.ComponentModel;
              /// This property sits out of alphabetical order with the other error_* texts. Order
              /// has no effect on behaviour, since lookups go by name.
              /// </summary>
-             string _error_browser_load_signUp0;
              public string error_browser_load_signUp
              {
                get => _error_browser_load_signUp0;
@@ -958,7 +891,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_file_too_large_for_free_user0;
              public string error_file_too_large_for_free_user
              {
                get => _error_file_too_large_for_free_user0;
@@ -971,7 +903,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_repair_failed_prompt_content0;
              public string error_repair_failed_prompt_content
              {
                get => _error_repair_failed_prompt_content0;
@@ -984,7 +915,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_repair_failed_prompt_content_generic0;
              public string error_repair_failed_prompt_content_generic
              {
                get => _error_repair_failed_prompt_content_generic0;
@@ -997,7 +927,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_repair_failed_prompt_title0;
              public string error_repair_failed_prompt_title
              {
                get => _error_repair_failed_prompt_title0;
@@ -1014,7 +943,6 @@ using System.ComponentModel;
              /// The _withoutProgress and _withProgress prompts are separate values. Neither is
              /// derived from the other.
              /// </summary>
-             string _error_repair_prompt_content_withoutProgress0;
              public string error_repair_prompt_content_withoutProgress
              {
                get => _error_repair_prompt_content_withoutProgress0;
@@ -1027,7 +955,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_repair_prompt_content_withProgress0;
              public string error_repair_prompt_content_withProgress
              {
                get => _error_repair_prompt_content_withProgress0;
@@ -1040,7 +967,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _error_repair_prompt_title0;
              public string error_repair_prompt_title
              {
                get => _error_repair_prompt_title0;
@@ -1057,7 +983,6 @@ using System.ComponentModel;
              /// This holds a single string. No plural forms are chosen here, so any pluralisation
              /// rule applies to the text after it is read.
              /// </summary>
-             string _example_pluralisation0;
              public string example_pluralisation
              {
                get => _example_pluralisation0;
@@ -1070,7 +995,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _exportLogFiles_error0;
              public string exportLogFiles_error
              {
                get => _exportLogFiles_error0;
@@ -1083,7 +1007,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _exportLogFiles_openFolder0;
              public string exportLogFiles_openFolder
              {
                get => _exportLogFiles_openFolder0;
@@ -1096,7 +1019,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _exportLogFiles_successful0;
              public string exportLogFiles_successful
              {
                get => _exportLogFiles_successful0;
@@ -1109,7 +1031,6 @@ using System.ComponentModel;
                   }
                 }
              }
-             string _exportLogFiles_title0;
              public string exportLogFiles_title
              {
                get => _exportLogFiles_title0;
@@ -1126,7 +1047,6 @@ using System.ComponentModel;
              /// The last property follows the same rule as the rest: one field, one change check,
              /// and one notification named after the property.
              /// </summary>
-             string _favorites_free_user_hint_description0;
              public string favorites_free_user_hint_description
              {
                get => _favorites_free_user_hint_description0;
