@@ -19,19 +19,19 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string featuresModal_shortcut_description_docTransHint_bold
             {
-                get => _featuresModal_shortcut_description_docTransHint_bold;
+                get => _featuresModal_shortcut_description_docTransHint_bold0;
                 set
                 {
                     // String inequality in C# compares content by ordinal value, not by reference.
                     // Assigning an identical text therefore raises no event, which prevents
                     // needless refreshes. A change from null to an empty string, or the reverse,
                     // counts as a difference and does raise the event.
-                    if (_featuresModal_shortcut_description_docTransHint_bold != value)
+                    if (_featuresModal_shortcut_description_docTransHint_bold0 != value)
                     {
                         // The field is written before the event is raised. Listeners that read the
                         // property from inside their handler then see the new text. Swapping these
                         // two lines would hand them the old value.
-                        _featuresModal_shortcut_description_docTransHint_bold = value;
+                        _featuresModal_shortcut_description_docTransHint_bold0 = value;
                         // nameof keeps the event argument equal to the property name, so renaming
                         // the property also renames the notification. A literal string here could
                         // drift from the name and silently stop the bound control from updating.
@@ -47,12 +47,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string featuresModal_shortcut_description_line1
             {
-                get => _featuresModal_shortcut_description_line1;
+                get => _featuresModal_shortcut_description_line10;
                 set
                 {
-                    if (_featuresModal_shortcut_description_line1 != value)
+                    if (_featuresModal_shortcut_description_line10 != value)
                     {
-                        _featuresModal_shortcut_description_line1 = value;
+                        _featuresModal_shortcut_description_line10 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line1)));
                     }
                 }
@@ -60,12 +60,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_description_line2
             {
-                get => _featuresModal_shortcut_description_line2;
+                get => _featuresModal_shortcut_description_line20;
                 set
                 {
-                    if (_featuresModal_shortcut_description_line2 != value)
+                    if (_featuresModal_shortcut_description_line20 != value)
                     {
-                        _featuresModal_shortcut_description_line2 = value;
+                        _featuresModal_shortcut_description_line20 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line2)));
                     }
                 }
@@ -73,12 +73,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_description_line2_translate
             {
-                get => _featuresModal_shortcut_description_line2_translate;
+                get => _featuresModal_shortcut_description_line2_translate0;
                 set
                 {
-                    if (_featuresModal_shortcut_description_line2_translate != value)
+                    if (_featuresModal_shortcut_description_line2_translate0 != value)
                     {
-                        _featuresModal_shortcut_description_line2_translate = value;
+                        _featuresModal_shortcut_description_line2_translate0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line2_translate)));
                     }
                 }
@@ -86,12 +86,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_description_line3
             {
-                get => _featuresModal_shortcut_description_line3;
+                get => _featuresModal_shortcut_description_line30;
                 set
                 {
-                    if (_featuresModal_shortcut_description_line3 != value)
+                    if (_featuresModal_shortcut_description_line30 != value)
                     {
-                        _featuresModal_shortcut_description_line3 = value;
+                        _featuresModal_shortcut_description_line30 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_line3)));
                     }
                 }
@@ -99,12 +99,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_description_top
             {
-                get => _featuresModal_shortcut_description_top;
+                get => _featuresModal_shortcut_description_top0;
                 set
                 {
-                    if (_featuresModal_shortcut_description_top != value)
+                    if (_featuresModal_shortcut_description_top0 != value)
                     {
-                        _featuresModal_shortcut_description_top = value;
+                        _featuresModal_shortcut_description_top0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_description_top)));
                     }
                 }
@@ -112,12 +112,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_item
             {
-                get => _featuresModal_shortcut_item;
+                get => _featuresModal_shortcut_item0;
                 set
                 {
-                    if (_featuresModal_shortcut_item != value)
+                    if (_featuresModal_shortcut_item0 != value)
                     {
-                        _featuresModal_shortcut_item = value;
+                        _featuresModal_shortcut_item0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_item)));
                     }
                 }
@@ -125,12 +125,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_shortcut_title
             {
-                get => _featuresModal_shortcut_title;
+                get => _featuresModal_shortcut_title0;
                 set
                 {
-                    if (_featuresModal_shortcut_title != value)
+                    if (_featuresModal_shortcut_title0 != value)
                     {
-                        _featuresModal_shortcut_title = value;
+                        _featuresModal_shortcut_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_shortcut_title)));
                     }
                 }
@@ -138,12 +138,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_sidebar_title
             {
-                get => _featuresModal_sidebar_title;
+                get => _featuresModal_sidebar_title0;
                 set
                 {
-                    if (_featuresModal_sidebar_title != value)
+                    if (_featuresModal_sidebar_title0 != value)
                     {
-                        _featuresModal_sidebar_title = value;
+                        _featuresModal_sidebar_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_sidebar_title)));
                     }
                 }
@@ -151,12 +151,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_description
             {
-                get => _featuresModal_write_description;
+                get => _featuresModal_write_description0;
                 set
                 {
-                    if (_featuresModal_write_description != value)
+                    if (_featuresModal_write_description0 != value)
                     {
-                        _featuresModal_write_description = value;
+                        _featuresModal_write_description0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_description)));
                     }
                 }
@@ -164,12 +164,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_subdescription1
             {
-                get => _featuresModal_write_subdescription1;
+                get => _featuresModal_write_subdescription10;
                 set
                 {
-                    if (_featuresModal_write_subdescription1 != value)
+                    if (_featuresModal_write_subdescription10 != value)
                     {
-                        _featuresModal_write_subdescription1 = value;
+                        _featuresModal_write_subdescription10 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subdescription1)));
                     }
                 }
@@ -177,12 +177,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_subdescription2
             {
-                get => _featuresModal_write_subdescription2;
+                get => _featuresModal_write_subdescription20;
                 set
                 {
-                    if (_featuresModal_write_subdescription2 != value)
+                    if (_featuresModal_write_subdescription20 != value)
                     {
-                        _featuresModal_write_subdescription2 = value;
+                        _featuresModal_write_subdescription20 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subdescription2)));
                     }
                 }
@@ -190,12 +190,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_subtitle1
             {
-                get => _featuresModal_write_subtitle1;
+                get => _featuresModal_write_subtitle10;
                 set
                 {
-                    if (_featuresModal_write_subtitle1 != value)
+                    if (_featuresModal_write_subtitle10 != value)
                     {
-                        _featuresModal_write_subtitle1 = value;
+                        _featuresModal_write_subtitle10 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subtitle1)));
                     }
                 }
@@ -203,12 +203,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_subtitle2
             {
-                get => _featuresModal_write_subtitle2;
+                get => _featuresModal_write_subtitle20;
                 set
                 {
-                    if (_featuresModal_write_subtitle2 != value)
+                    if (_featuresModal_write_subtitle20 != value)
                     {
-                        _featuresModal_write_subtitle2 = value;
+                        _featuresModal_write_subtitle20 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_subtitle2)));
                     }
                 }
@@ -216,12 +216,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_title
             {
-                get => _featuresModal_write_title;
+                get => _featuresModal_write_title0;
                 set
                 {
-                    if (_featuresModal_write_title != value)
+                    if (_featuresModal_write_title0 != value)
                     {
-                        _featuresModal_write_title = value;
+                        _featuresModal_write_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_title)));
                     }
                 }
@@ -229,12 +229,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string featuresModal_write_tryDeepLWrite
             {
-                get => _featuresModal_write_tryDeepLWrite;
+                get => _featuresModal_write_tryDeepLWrite0;
                 set
                 {
-                    if (_featuresModal_write_tryDeepLWrite != value)
+                    if (_featuresModal_write_tryDeepLWrite0 != value)
                     {
-                        _featuresModal_write_tryDeepLWrite = value;
+                        _featuresModal_write_tryDeepLWrite0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(featuresModal_write_tryDeepLWrite)));
                     }
                 }
@@ -246,12 +246,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string feedback_account
             {
-                get => _feedback_account;
+                get => _feedback_account0;
                 set
                 {
-                    if (_feedback_account != value)
+                    if (_feedback_account0 != value)
                     {
-                        _feedback_account = value;
+                        _feedback_account0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_account)));
                     }
                 }
@@ -259,12 +259,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_bug
             {
-                get => _feedback_bug;
+                get => _feedback_bug0;
                 set
                 {
-                    if (_feedback_bug != value)
+                    if (_feedback_bug0 != value)
                     {
-                        _feedback_bug = value;
+                        _feedback_bug0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug)));
                     }
                 }
@@ -272,12 +272,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_bug_message_header
             {
-                get => _feedback_bug_message_header;
+                get => _feedback_bug_message_header0;
                 set
                 {
-                    if (_feedback_bug_message_header != value)
+                    if (_feedback_bug_message_header0 != value)
                     {
-                        _feedback_bug_message_header = value;
+                        _feedback_bug_message_header0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_header)));
                     }
                 }
@@ -285,12 +285,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_bug_message_line1
             {
-                get => _feedback_bug_message_line1;
+                get => _feedback_bug_message_line10;
                 set
                 {
-                    if (_feedback_bug_message_line1 != value)
+                    if (_feedback_bug_message_line10 != value)
                     {
-                        _feedback_bug_message_line1 = value;
+                        _feedback_bug_message_line10 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_line1)));
                     }
                 }
@@ -298,12 +298,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_bug_message_line2
             {
-                get => _feedback_bug_message_line2;
+                get => _feedback_bug_message_line20;
                 set
                 {
-                    if (_feedback_bug_message_line2 != value)
+                    if (_feedback_bug_message_line20 != value)
                     {
-                        _feedback_bug_message_line2 = value;
+                        _feedback_bug_message_line20 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_bug_message_line2)));
                     }
                 }
@@ -311,12 +311,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_compliment
             {
-                get => _feedback_compliment;
+                get => _feedback_compliment0;
                 set
                 {
-                    if (_feedback_compliment != value)
+                    if (_feedback_compliment0 != value)
                     {
-                        _feedback_compliment = value;
+                        _feedback_compliment0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_compliment)));
                     }
                 }
@@ -328,12 +328,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string feedback_compliment_message_required
             {
-                get => _feedback_compliment_message_required;
+                get => _feedback_compliment_message_required0;
                 set
                 {
-                    if (_feedback_compliment_message_required != value)
+                    if (_feedback_compliment_message_required0 != value)
                     {
-                        _feedback_compliment_message_required = value;
+                        _feedback_compliment_message_required0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_compliment_message_required)));
                     }
                 }
@@ -341,12 +341,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_consent
             {
-                get => _feedback_consent;
+                get => _feedback_consent0;
                 set
                 {
-                    if (_feedback_consent != value)
+                    if (_feedback_consent0 != value)
                     {
-                        _feedback_consent = value;
+                        _feedback_consent0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_consent)));
                     }
                 }
@@ -354,12 +354,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_consent_tooltip
             {
-                get => _feedback_consent_tooltip;
+                get => _feedback_consent_tooltip0;
                 set
                 {
-                    if (_feedback_consent_tooltip != value)
+                    if (_feedback_consent_tooltip0 != value)
                     {
-                        _feedback_consent_tooltip = value;
+                        _feedback_consent_tooltip0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_consent_tooltip)));
                     }
                 }
@@ -367,12 +367,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_message_required
             {
-                get => _feedback_message_required;
+                get => _feedback_message_required0;
                 set
                 {
-                    if (_feedback_message_required != value)
+                    if (_feedback_message_required0 != value)
                     {
-                        _feedback_message_required = value;
+                        _feedback_message_required0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_message_required)));
                     }
                 }
@@ -380,12 +380,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_select_topic_required
             {
-                get => _feedback_select_topic_required;
+                get => _feedback_select_topic_required0;
                 set
                 {
-                    if (_feedback_select_topic_required != value)
+                    if (_feedback_select_topic_required0 != value)
                     {
-                        _feedback_select_topic_required = value;
+                        _feedback_select_topic_required0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_select_topic_required)));
                     }
                 }
@@ -393,12 +393,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_send
             {
-                get => _feedback_send;
+                get => _feedback_send0;
                 set
                 {
-                    if (_feedback_send != value)
+                    if (_feedback_send0 != value)
                     {
-                        _feedback_send = value;
+                        _feedback_send0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_send)));
                     }
                 }
@@ -406,12 +406,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_submit
             {
-                get => _feedback_submit;
+                get => _feedback_submit0;
                 set
                 {
-                    if (_feedback_submit != value)
+                    if (_feedback_submit0 != value)
                     {
-                        _feedback_submit = value;
+                        _feedback_submit0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_submit)));
                     }
                 }
@@ -419,12 +419,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_suggestion
             {
-                get => _feedback_suggestion;
+                get => _feedback_suggestion0;
                 set
                 {
-                    if (_feedback_suggestion != value)
+                    if (_feedback_suggestion0 != value)
                     {
-                        _feedback_suggestion = value;
+                        _feedback_suggestion0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_suggestion)));
                     }
                 }
@@ -432,12 +432,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_suggestion_message_required
             {
-                get => _feedback_suggestion_message_required;
+                get => _feedback_suggestion_message_required0;
                 set
                 {
-                    if (_feedback_suggestion_message_required != value)
+                    if (_feedback_suggestion_message_required0 != value)
                     {
-                        _feedback_suggestion_message_required = value;
+                        _feedback_suggestion_message_required0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_suggestion_message_required)));
                     }
                 }
@@ -445,12 +445,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_thankYou
             {
-                get => _feedback_thankYou;
+                get => _feedback_thankYou0;
                 set
                 {
-                    if (_feedback_thankYou != value)
+                    if (_feedback_thankYou0 != value)
                     {
-                        _feedback_thankYou = value;
+                        _feedback_thankYou0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_thankYou)));
                     }
                 }
@@ -458,12 +458,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_title
             {
-                get => _feedback_title;
+                get => _feedback_title0;
                 set
                 {
-                    if (_feedback_title != value)
+                    if (_feedback_title0 != value)
                     {
-                        _feedback_title = value;
+                        _feedback_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_title)));
                     }
                 }
@@ -471,12 +471,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string feedback_topic_question
             {
-                get => _feedback_topic_question;
+                get => _feedback_topic_question0;
                 set
                 {
-                    if (_feedback_topic_question != value)
+                    if (_feedback_topic_question0 != value)
                     {
-                        _feedback_topic_question = value;
+                        _feedback_topic_question0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(feedback_topic_question)));
                     }
                 }
@@ -488,12 +488,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string formality_automatic
             {
-                get => _formality_automatic;
+                get => _formality_automatic0;
                 set
                 {
-                    if (_formality_automatic != value)
+                    if (_formality_automatic0 != value)
                     {
-                        _formality_automatic = value;
+                        _formality_automatic0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_automatic)));
                     }
                 }
@@ -501,12 +501,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_formal
             {
-                get => _formality_formal;
+                get => _formality_formal0;
                 set
                 {
-                    if (_formality_formal != value)
+                    if (_formality_formal0 != value)
                     {
-                        _formality_formal = value;
+                        _formality_formal0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formal)));
                     }
                 }
@@ -514,12 +514,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_formal_tone
             {
-                get => _formality_formal_tone;
+                get => _formality_formal_tone0;
                 set
                 {
-                    if (_formality_formal_tone != value)
+                    if (_formality_formal_tone0 != value)
                     {
-                        _formality_formal_tone = value;
+                        _formality_formal_tone0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formal_tone)));
                     }
                 }
@@ -527,12 +527,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_formalInformal
             {
-                get => _formality_formalInformal;
+                get => _formality_formalInformal0;
                 set
                 {
-                    if (_formality_formalInformal != value)
+                    if (_formality_formalInformal0 != value)
                     {
-                        _formality_formalInformal = value;
+                        _formality_formalInformal0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_formalInformal)));
                     }
                 }
@@ -540,12 +540,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_informal
             {
-                get => _formality_informal;
+                get => _formality_informal0;
                 set
                 {
-                    if (_formality_informal != value)
+                    if (_formality_informal0 != value)
                     {
-                        _formality_informal = value;
+                        _formality_informal0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_informal)));
                     }
                 }
@@ -553,12 +553,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_informal_tone
             {
-                get => _formality_informal_tone;
+                get => _formality_informal_tone0;
                 set
                 {
-                    if (_formality_informal_tone != value)
+                    if (_formality_informal_tone0 != value)
                     {
-                        _formality_informal_tone = value;
+                        _formality_informal_tone0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_informal_tone)));
                     }
                 }
@@ -570,12 +570,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string formality_koreanJapaneseWarning
             {
-                get => _formality_koreanJapaneseWarning;
+                get => _formality_koreanJapaneseWarning0;
                 set
                 {
-                    if (_formality_koreanJapaneseWarning != value)
+                    if (_formality_koreanJapaneseWarning0 != value)
                     {
-                        _formality_koreanJapaneseWarning = value;
+                        _formality_koreanJapaneseWarning0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_koreanJapaneseWarning)));
                     }
                 }
@@ -583,12 +583,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_plain
             {
-                get => _formality_plain;
+                get => _formality_plain0;
                 set
                 {
-                    if (_formality_plain != value)
+                    if (_formality_plain0 != value)
                     {
-                        _formality_plain = value;
+                        _formality_plain0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_plain)));
                     }
                 }
@@ -596,12 +596,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_polite
             {
-                get => _formality_polite;
+                get => _formality_polite0;
                 set
                 {
-                    if (_formality_polite != value)
+                    if (_formality_polite0 != value)
                     {
-                        _formality_polite = value;
+                        _formality_polite0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_polite)));
                     }
                 }
@@ -609,12 +609,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string formality_politePlain
             {
-                get => _formality_politePlain;
+                get => _formality_politePlain0;
                 set
                 {
-                    if (_formality_politePlain != value)
+                    if (_formality_politePlain0 != value)
                     {
-                        _formality_politePlain = value;
+                        _formality_politePlain0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(formality_politePlain)));
                     }
                 }
@@ -622,12 +622,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string free_version_footer_text
             {
-                get => _free_version_footer_text;
+                get => _free_version_footer_text0;
                 set
                 {
-                    if (_free_version_footer_text != value)
+                    if (_free_version_footer_text0 != value)
                     {
-                        _free_version_footer_text = value;
+                        _free_version_footer_text0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(free_version_footer_text)));
                     }
                 }
@@ -635,12 +635,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string generalPreferences_checkForUpdate_button
             {
-                get => _generalPreferences_checkForUpdate_button;
+                get => _generalPreferences_checkForUpdate_button0;
                 set
                 {
-                    if (_generalPreferences_checkForUpdate_button != value)
+                    if (_generalPreferences_checkForUpdate_button0 != value)
                     {
-                        _generalPreferences_checkForUpdate_button = value;
+                        _generalPreferences_checkForUpdate_button0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(generalPreferences_checkForUpdate_button)));
                     }
                 }
@@ -648,12 +648,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string generalPreferences_checkForUpdate_noUpdatesAvailable
             {
-                get => _generalPreferences_checkForUpdate_noUpdatesAvailable;
+                get => _generalPreferences_checkForUpdate_noUpdatesAvailable0;
                 set
                 {
-                    if (_generalPreferences_checkForUpdate_noUpdatesAvailable != value)
+                    if (_generalPreferences_checkForUpdate_noUpdatesAvailable0 != value)
                     {
-                        _generalPreferences_checkForUpdate_noUpdatesAvailable = value;
+                        _generalPreferences_checkForUpdate_noUpdatesAvailable0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(generalPreferences_checkForUpdate_noUpdatesAvailable)));
                     }
                 }
@@ -665,12 +665,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string gigabytes_abbreviation
             {
-                get => _gigabytes_abbreviation;
+                get => _gigabytes_abbreviation0;
                 set
                 {
-                    if (_gigabytes_abbreviation != value)
+                    if (_gigabytes_abbreviation0 != value)
                     {
-                        _gigabytes_abbreviation = value;
+                        _gigabytes_abbreviation0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(gigabytes_abbreviation)));
                     }
                 }
@@ -678,12 +678,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_captureScreen_button
             {
-                get => _imageTranslation_captureScreen_button;
+                get => _imageTranslation_captureScreen_button0;
                 set
                 {
-                    if (_imageTranslation_captureScreen_button != value)
+                    if (_imageTranslation_captureScreen_button0 != value)
                     {
-                        _imageTranslation_captureScreen_button = value;
+                        _imageTranslation_captureScreen_button0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_captureScreen_button)));
                     }
                 }
@@ -691,12 +691,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_captureScreen_howItWorks
             {
-                get => _imageTranslation_captureScreen_howItWorks;
+                get => _imageTranslation_captureScreen_howItWorks0;
                 set
                 {
-                    if (_imageTranslation_captureScreen_howItWorks != value)
+                    if (_imageTranslation_captureScreen_howItWorks0 != value)
                     {
-                        _imageTranslation_captureScreen_howItWorks = value;
+                        _imageTranslation_captureScreen_howItWorks0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_captureScreen_howItWorks)));
                     }
                 }
@@ -704,12 +704,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_error_description
             {
-                get => _imageTranslation_error_description;
+                get => _imageTranslation_error_description0;
                 set
                 {
-                    if (_imageTranslation_error_description != value)
+                    if (_imageTranslation_error_description0 != value)
                     {
-                        _imageTranslation_error_description = value;
+                        _imageTranslation_error_description0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_description)));
                     }
                 }
@@ -722,12 +722,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string imageTranslation_error_description_bold
             {
-                get => _imageTranslation_error_description_bold;
+                get => _imageTranslation_error_description_bold0;
                 set
                 {
-                    if (_imageTranslation_error_description_bold != value)
+                    if (_imageTranslation_error_description_bold0 != value)
                     {
-                        _imageTranslation_error_description_bold = value;
+                        _imageTranslation_error_description_bold0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_description_bold)));
                     }
                 }
@@ -735,12 +735,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_error_title
             {
-                get => _imageTranslation_error_title;
+                get => _imageTranslation_error_title0;
                 set
                 {
-                    if (_imageTranslation_error_title != value)
+                    if (_imageTranslation_error_title0 != value)
                     {
-                        _imageTranslation_error_title = value;
+                        _imageTranslation_error_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_error_title)));
                     }
                 }
@@ -748,12 +748,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_header
             {
-                get => _imageTranslation_header;
+                get => _imageTranslation_header0;
                 set
                 {
-                    if (_imageTranslation_header != value)
+                    if (_imageTranslation_header0 != value)
                     {
-                        _imageTranslation_header = value;
+                        _imageTranslation_header0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_header)));
                     }
                 }
@@ -761,12 +761,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_initError
             {
-                get => _imageTranslation_initError;
+                get => _imageTranslation_initError0;
                 set
                 {
-                    if (_imageTranslation_initError != value)
+                    if (_imageTranslation_initError0 != value)
                     {
-                        _imageTranslation_initError = value;
+                        _imageTranslation_initError0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_initError)));
                     }
                 }
@@ -778,12 +778,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string imageTranslation_initError_bold
             {
-                get => _imageTranslation_initError_bold;
+                get => _imageTranslation_initError_bold0;
                 set
                 {
-                    if (_imageTranslation_initError_bold != value)
+                    if (_imageTranslation_initError_bold0 != value)
                     {
-                        _imageTranslation_initError_bold = value;
+                        _imageTranslation_initError_bold0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_initError_bold)));
                     }
                 }
@@ -791,12 +791,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_nudge_shortcutActivation
             {
-                get => _imageTranslation_nudge_shortcutActivation;
+                get => _imageTranslation_nudge_shortcutActivation0;
                 set
                 {
-                    if (_imageTranslation_nudge_shortcutActivation != value)
+                    if (_imageTranslation_nudge_shortcutActivation0 != value)
                     {
-                        _imageTranslation_nudge_shortcutActivation = value;
+                        _imageTranslation_nudge_shortcutActivation0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_shortcutActivation)));
                     }
                 }
@@ -804,12 +804,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_nudge_shortcutActivation_settings
             {
-                get => _imageTranslation_nudge_shortcutActivation_settings;
+                get => _imageTranslation_nudge_shortcutActivation_settings0;
                 set
                 {
-                    if (_imageTranslation_nudge_shortcutActivation_settings != value)
+                    if (_imageTranslation_nudge_shortcutActivation_settings0 != value)
                     {
-                        _imageTranslation_nudge_shortcutActivation_settings = value;
+                        _imageTranslation_nudge_shortcutActivation_settings0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_shortcutActivation_settings)));
                     }
                 }
@@ -817,12 +817,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_nudge_title
             {
-                get => _imageTranslation_nudge_title;
+                get => _imageTranslation_nudge_title0;
                 set
                 {
-                    if (_imageTranslation_nudge_title != value)
+                    if (_imageTranslation_nudge_title0 != value)
                     {
-                        _imageTranslation_nudge_title = value;
+                        _imageTranslation_nudge_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_nudge_title)));
                     }
                 }
@@ -830,12 +830,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_tabTitle
             {
-                get => _imageTranslation_tabTitle;
+                get => _imageTranslation_tabTitle0;
                 set
                 {
-                    if (_imageTranslation_tabTitle != value)
+                    if (_imageTranslation_tabTitle0 != value)
                     {
-                        _imageTranslation_tabTitle = value;
+                        _imageTranslation_tabTitle0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_tabTitle)));
                     }
                 }
@@ -843,12 +843,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_translatingProcess
             {
-                get => _imageTranslation_translatingProcess;
+                get => _imageTranslation_translatingProcess0;
                 set
                 {
-                    if (_imageTranslation_translatingProcess != value)
+                    if (_imageTranslation_translatingProcess0 != value)
                     {
-                        _imageTranslation_translatingProcess = value;
+                        _imageTranslation_translatingProcess0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_translatingProcess)));
                     }
                 }
@@ -856,12 +856,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string imageTranslation_uploadButton
             {
-                get => _imageTranslation_uploadButton;
+                get => _imageTranslation_uploadButton0;
                 set
                 {
-                    if (_imageTranslation_uploadButton != value)
+                    if (_imageTranslation_uploadButton0 != value)
                     {
-                        _imageTranslation_uploadButton = value;
+                        _imageTranslation_uploadButton0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(imageTranslation_uploadButton)));
                     }
                 }
@@ -869,12 +869,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string inactive_subscription_check
             {
-                get => _inactive_subscription_check;
+                get => _inactive_subscription_check0;
                 set
                 {
-                    if (_inactive_subscription_check != value)
+                    if (_inactive_subscription_check0 != value)
                     {
-                        _inactive_subscription_check = value;
+                        _inactive_subscription_check0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactive_subscription_check)));
                     }
                 }
@@ -888,12 +888,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string inactive_subscription_description
             {
-                get => _inactive_subscription_description;
+                get => _inactive_subscription_description0;
                 set
                 {
-                    if (_inactive_subscription_description != value)
+                    if (_inactive_subscription_description0 != value)
                     {
-                        _inactive_subscription_description = value;
+                        _inactive_subscription_description0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactive_subscription_description)));
                     }
                 }
@@ -905,12 +905,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string inactiveSubscription_description
             {
-                get => _inactiveSubscription_description;
+                get => _inactiveSubscription_description0;
                 set
                 {
-                    if (_inactiveSubscription_description != value)
+                    if (_inactiveSubscription_description0 != value)
                     {
-                        _inactiveSubscription_description = value;
+                        _inactiveSubscription_description0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_description)));
                     }
                 }
@@ -918,12 +918,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string inactiveSubscription_description_bold
             {
-                get => _inactiveSubscription_description_bold;
+                get => _inactiveSubscription_description_bold0;
                 set
                 {
-                    if (_inactiveSubscription_description_bold != value)
+                    if (_inactiveSubscription_description_bold0 != value)
                     {
-                        _inactiveSubscription_description_bold = value;
+                        _inactiveSubscription_description_bold0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_description_bold)));
                     }
                 }
@@ -931,12 +931,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string inactiveSubscription_renewSubscription
             {
-                get => _inactiveSubscription_renewSubscription;
+                get => _inactiveSubscription_renewSubscription0;
                 set
                 {
-                    if (_inactiveSubscription_renewSubscription != value)
+                    if (_inactiveSubscription_renewSubscription0 != value)
                     {
-                        _inactiveSubscription_renewSubscription = value;
+                        _inactiveSubscription_renewSubscription0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_renewSubscription)));
                     }
                 }
@@ -944,12 +944,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string inactiveSubscription_title
             {
-                get => _inactiveSubscription_title;
+                get => _inactiveSubscription_title0;
                 set
                 {
-                    if (_inactiveSubscription_title != value)
+                    if (_inactiveSubscription_title0 != value)
                     {
-                        _inactiveSubscription_title = value;
+                        _inactiveSubscription_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inactiveSubscription_title)));
                     }
                 }
@@ -961,12 +961,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string inputValidation_numberRangeError
             {
-                get => _inputValidation_numberRangeError;
+                get => _inputValidation_numberRangeError0;
                 set
                 {
-                    if (_inputValidation_numberRangeError != value)
+                    if (_inputValidation_numberRangeError0 != value)
                     {
-                        _inputValidation_numberRangeError = value;
+                        _inputValidation_numberRangeError0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inputValidation_numberRangeError)));
                     }
                 }
@@ -974,12 +974,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string inputValidation_textEmptyError
             {
-                get => _inputValidation_textEmptyError;
+                get => _inputValidation_textEmptyError0;
                 set
                 {
-                    if (_inputValidation_textEmptyError != value)
+                    if (_inputValidation_textEmptyError0 != value)
                     {
-                        _inputValidation_textEmptyError = value;
+                        _inputValidation_textEmptyError0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(inputValidation_textEmptyError)));
                     }
                 }
@@ -987,12 +987,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_button
             {
-                get => _install_voice_button;
+                get => _install_voice_button0;
                 set
                 {
-                    if (_install_voice_button != value)
+                    if (_install_voice_button0 != value)
                     {
-                        _install_voice_button = value;
+                        _install_voice_button0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_button)));
                     }
                 }
@@ -1000,12 +1000,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_button_progress
             {
-                get => _install_voice_button_progress;
+                get => _install_voice_button_progress0;
                 set
                 {
-                    if (_install_voice_button_progress != value)
+                    if (_install_voice_button_progress0 != value)
                     {
-                        _install_voice_button_progress = value;
+                        _install_voice_button_progress0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_button_progress)));
                     }
                 }
@@ -1013,12 +1013,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_description_header
             {
-                get => _install_voice_description_header;
+                get => _install_voice_description_header0;
                 set
                 {
-                    if (_install_voice_description_header != value)
+                    if (_install_voice_description_header0 != value)
                     {
-                        _install_voice_description_header = value;
+                        _install_voice_description_header0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_header)));
                     }
                 }
@@ -1026,12 +1026,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_description_option1
             {
-                get => _install_voice_description_option1;
+                get => _install_voice_description_option10;
                 set
                 {
-                    if (_install_voice_description_option1 != value)
+                    if (_install_voice_description_option10 != value)
                     {
-                        _install_voice_description_option1 = value;
+                        _install_voice_description_option10 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option1)));
                     }
                 }
@@ -1039,12 +1039,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_description_option2
             {
-                get => _install_voice_description_option2;
+                get => _install_voice_description_option20;
                 set
                 {
-                    if (_install_voice_description_option2 != value)
+                    if (_install_voice_description_option20 != value)
                     {
-                        _install_voice_description_option2 = value;
+                        _install_voice_description_option20 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option2)));
                     }
                 }
@@ -1057,12 +1057,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string install_voice_description_option2_short
             {
-                get => _install_voice_description_option2_short;
+                get => _install_voice_description_option2_short0;
                 set
                 {
-                    if (_install_voice_description_option2_short != value)
+                    if (_install_voice_description_option2_short0 != value)
                     {
-                        _install_voice_description_option2_short = value;
+                        _install_voice_description_option2_short0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_option2_short)));
                     }
                 }
@@ -1070,12 +1070,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_description_restart
             {
-                get => _install_voice_description_restart;
+                get => _install_voice_description_restart0;
                 set
                 {
-                    if (_install_voice_description_restart != value)
+                    if (_install_voice_description_restart0 != value)
                     {
-                        _install_voice_description_restart = value;
+                        _install_voice_description_restart0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_restart)));
                     }
                 }
@@ -1083,12 +1083,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_description_small
             {
-                get => _install_voice_description_small;
+                get => _install_voice_description_small0;
                 set
                 {
-                    if (_install_voice_description_small != value)
+                    if (_install_voice_description_small0 != value)
                     {
-                        _install_voice_description_small = value;
+                        _install_voice_description_small0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_description_small)));
                     }
                 }
@@ -1096,12 +1096,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_error
             {
-                get => _install_voice_error;
+                get => _install_voice_error0;
                 set
                 {
-                    if (_install_voice_error != value)
+                    if (_install_voice_error0 != value)
                     {
-                        _install_voice_error = value;
+                        _install_voice_error0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_error)));
                     }
                 }
@@ -1109,12 +1109,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_notAvailable
             {
-                get => _install_voice_notAvailable;
+                get => _install_voice_notAvailable0;
                 set
                 {
-                    if (_install_voice_notAvailable != value)
+                    if (_install_voice_notAvailable0 != value)
                     {
-                        _install_voice_notAvailable = value;
+                        _install_voice_notAvailable0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable)));
                     }
                 }
@@ -1122,12 +1122,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_notAvailable_more
             {
-                get => _install_voice_notAvailable_more;
+                get => _install_voice_notAvailable_more0;
                 set
                 {
-                    if (_install_voice_notAvailable_more != value)
+                    if (_install_voice_notAvailable_more0 != value)
                     {
-                        _install_voice_notAvailable_more = value;
+                        _install_voice_notAvailable_more0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable_more)));
                     }
                 }
@@ -1135,12 +1135,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_notAvailable_title
             {
-                get => _install_voice_notAvailable_title;
+                get => _install_voice_notAvailable_title0;
                 set
                 {
-                    if (_install_voice_notAvailable_title != value)
+                    if (_install_voice_notAvailable_title0 != value)
                     {
-                        _install_voice_notAvailable_title = value;
+                        _install_voice_notAvailable_title0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_notAvailable_title)));
                     }
                 }
@@ -1148,12 +1148,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_restartAsAdmin
             {
-                get => _install_voice_restartAsAdmin;
+                get => _install_voice_restartAsAdmin0;
                 set
                 {
-                    if (_install_voice_restartAsAdmin != value)
+                    if (_install_voice_restartAsAdmin0 != value)
                     {
-                        _install_voice_restartAsAdmin = value;
+                        _install_voice_restartAsAdmin0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_restartAsAdmin)));
                     }
                 }
@@ -1165,12 +1165,12 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             public string install_voice_title_long
             {
-                get => _install_voice_title_long;
+                get => _install_voice_title_long0;
                 set
                 {
-                    if (_install_voice_title_long != value)
+                    if (_install_voice_title_long0 != value)
                     {
-                        _install_voice_title_long = value;
+                        _install_voice_title_long0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_title_long)));
                     }
                 }
@@ -1178,113 +1178,18 @@ namespace ZalbeTec.ResXToViewModelGenerator
             
             public string install_voice_title_short
             {
-                get => _install_voice_title_short;
+                get => _install_voice_title_short0;
                 set
                 {
-                    if (_install_voice_title_short != value)
+                    if (_install_voice_title_short0 != value)
                     {
-                        _install_voice_title_short = value;
+                        _install_voice_title_short0 = value;
                         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(install_voice_title_short)));
                     }
                 }
             }
             
             #endregion
-
-            /// <summary>
-            /// The backing fields have no initializers, so every text is null until its setter is
-            /// first called. The first assignment of any non-null string therefore always raises
-            /// PropertyChanged. Code reading a property before that point gets null.
-            /// </summary>
-            private string _featuresModal_shortcut_description_docTransHint_bold;
-            private string _featuresModal_shortcut_description_line1;
-            private string _featuresModal_shortcut_description_line2;
-            private string _featuresModal_shortcut_description_line2_translate;
-            private string _featuresModal_shortcut_description_line3;
-            private string _featuresModal_shortcut_description_top;
-            private string _featuresModal_shortcut_item;
-            private string _featuresModal_shortcut_title;
-            private string _featuresModal_sidebar_title;
-            private string _featuresModal_write_description;
-            private string _featuresModal_write_subdescription1;
-            private string _featuresModal_write_subdescription2;
-            private string _featuresModal_write_subtitle1;
-            private string _featuresModal_write_subtitle2;
-            private string _featuresModal_write_title;
-            private string _featuresModal_write_tryDeepLWrite;
-            private string _feedback_account;
-            private string _feedback_bug;
-            private string _feedback_bug_message_header;
-            private string _feedback_bug_message_line1;
-            private string _feedback_bug_message_line2;
-            private string _feedback_compliment;
-            private string _feedback_compliment_message_required;
-            private string _feedback_consent;
-            private string _feedback_consent_tooltip;
-            private string _feedback_message_required;
-            private string _feedback_select_topic_required;
-            private string _feedback_send;
-            private string _feedback_submit;
-            private string _feedback_suggestion;
-            private string _feedback_suggestion_message_required;
-            private string _feedback_thankYou;
-            private string _feedback_title;
-            private string _feedback_topic_question;
-            private string _formality_automatic;
-            private string _formality_formal;
-            private string _formality_formal_tone;
-            private string _formality_formalInformal;
-            private string _formality_informal;
-            private string _formality_informal_tone;
-            private string _formality_koreanJapaneseWarning;
-            private string _formality_plain;
-            private string _formality_polite;
-            private string _formality_politePlain;
-            private string _free_version_footer_text;
-            private string _generalPreferences_checkForUpdate_button;
-            private string _generalPreferences_checkForUpdate_noUpdatesAvailable;
-            private string _gigabytes_abbreviation;
-            private string _imageTranslation_captureScreen_button;
-            private string _imageTranslation_captureScreen_howItWorks;
-            private string _imageTranslation_error_description;
-            private string _imageTranslation_error_description_bold;
-            private string _imageTranslation_error_title;
-            private string _imageTranslation_header;
-            private string _imageTranslation_initError;
-            private string _imageTranslation_initError_bold;
-            private string _imageTranslation_nudge_shortcutActivation;
-            private string _imageTranslation_nudge_shortcutActivation_settings;
-            private string _imageTranslation_nudge_title;
-            private string _imageTranslation_tabTitle;
-            private string _imageTranslation_translatingProcess;
-            private string _imageTranslation_uploadButton;
-            private string _inactive_subscription_check;
-            private string _inactive_subscription_description;
-            /// <summary>
-            /// This field backs inactiveSubscription_description. It is separate from
-            /// _inactive_subscription_description just above it.
-            /// </summary>
-            private string _inactiveSubscription_description;
-            private string _inactiveSubscription_description_bold;
-            private string _inactiveSubscription_renewSubscription;
-            private string _inactiveSubscription_title;
-            private string _inputValidation_numberRangeError;
-            private string _inputValidation_textEmptyError;
-            private string _install_voice_button;
-            private string _install_voice_button_progress;
-            private string _install_voice_description_header;
-            private string _install_voice_description_option1;
-            private string _install_voice_description_option2;
-            private string _install_voice_description_option2_short;
-            private string _install_voice_description_restart;
-            private string _install_voice_description_small;
-            private string _install_voice_error;
-            private string _install_voice_notAvailable;
-            private string _install_voice_notAvailable_more;
-            private string _install_voice_notAvailable_title;
-            private string _install_voice_restartAsAdmin;
-            private string _install_voice_title_long;
-            private string _install_voice_title_short;
         }
 
         #endregion

@@ -42,11 +42,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                 }
             }
             
-            /// <summary>
-            /// The field stays null until the first assignment. The null-forgiving default only
-            /// silences the nullable warning, so a read before any text is set returns null despite
-            /// the non-nullable string type.
-            /// </summary>
             public string account
             {
                 get => _account0;
@@ -69,7 +64,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
                 }
             }
             /// <summary>
-            /// Same rule as every text below: null until first set; a change is detected by ordinal
+            /// Same rule as every text below: a change is detected by ordinal
             /// value comparison; the field is written first, then PropertyChanged fires with this
             /// property's own name.
             /// </summary>

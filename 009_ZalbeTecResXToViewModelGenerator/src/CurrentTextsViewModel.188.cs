@@ -6,10 +6,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
     {
         private partial class ruTextsViewModel: ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
         {
-            /// <summary>
-            /// Every text starts as null until something assigns it, so a bound screen reads null
-            /// for any text not yet set.
-            /// </summary>
             public string instant_viewer_copy_success
             {
                 // The getter only reads the field, so reading a text never raises PropertyChanged.

@@ -8,12 +8,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
 		{
 
 			/// <summary>
-			/// Each backing field starts as null, so every getter returns null until its text is
-			/// assigned for the first time. Each field is read by exactly one property and written
-			/// only by that property's setter, so the field and its property must be renamed
-			/// together.
-			/// </summary>
-			/// <summary>
 			/// Each text is a property with a public getter and setter and no other logic. Setting
 			/// a different value stores it and notifies listeners, and setting an equal value does
 			/// nothing. A new text needs its own field, a property in this same shape, and its own

@@ -10,9 +10,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// Every property in this class follows one pattern: a private backing field plus a
             /// property whose setter stores the new text and raises PropertyChanged only when the
             /// text differs. Bound controls repaint only on that event, so a property that stores
-            /// without raising leaves stale text on screen after a language switch. The backing
-            /// fields start as null until something assigns them, so a binding read before the
-            /// first assignment sees null rather than an empty string.
+            /// without raising leaves stale text on screen after a language switch.
             /// </summary>
             /// <summary>
             /// The != test compares string contents, not references, so assigning an equal text

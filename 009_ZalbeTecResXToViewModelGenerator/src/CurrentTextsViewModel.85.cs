@@ -14,10 +14,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
       /// setter that raises PropertyChanged only when the value really changes. The backing field
       /// ends in "0" so its name never clashes with the property name.
       /// </summary>
-      /// <summary>
-      /// A new instance of this class holds null in every text until it is assigned. A view bound
-      /// to a text it reads before then gets null, not an empty string.
-      /// </summary>
       public string speech_documents_onboarding_close
       {
         get

@@ -8,10 +8,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
         {
             #region Property Fields
 
-            /// <summary>
-            /// Every backing field starts as null, so each getter returns null until its text has
-            /// been assigned through the matching setter.
-            /// </summary>
 
             #endregion
 
