@@ -3,4 +3,4 @@ namespace DeepL.Models.FeatureUsageHistory;
 /// <summary>
 /// Records which features each user used.
 /// </summary>
-public interface IFeatureUsageHistory;
+public interface IFeatureUsageHistory : IDisposable;
