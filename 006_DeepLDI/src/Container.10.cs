@@ -80,12 +80,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     // The method group is stored, not its result. No browser exists until the
@@ -118,12 +118,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     var involuntarilyLogoutBanner = Create_487;
@@ -158,7 +158,7 @@ namespace DeepL.DI
                     // On failure, the objects collected for this call are handed to the library's
                     // dispose handling together with the original exception, and whatever that
                     // call returns is thrown.
-                    throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                    throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                 }
                 finally
                 {
@@ -168,7 +168,7 @@ namespace DeepL.DI
                     // no resolution is in flight. Removing either call would unbalance the
                     // counter.
                     Interlocked.Decrement(ref resolutionCounter_1_21);
-                    global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             finally
@@ -232,12 +232,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     // The delegate is stored and is invoked later by the WriteWebView.
@@ -270,12 +270,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     var involuntarilyLogoutBanner = Create_487;
@@ -303,12 +303,12 @@ namespace DeepL.DI
                 }
                 catch(Exception e)
                 {
-                    throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                    throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref resolutionCounter_1_21);
-                    global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             finally
@@ -369,12 +369,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     // Only the delegate is captured here. Browsers come into being when the view
@@ -408,12 +408,12 @@ namespace DeepL.DI
                         }
                         catch(Exception e)
                         {
-                            throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                            throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                         }
                         finally
                         {
                             Interlocked.Decrement(ref resolutionCounter_1_21);
-                            global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                            global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                         }
                     }
                     var involuntarilyLogoutBanner = Create_487;
@@ -440,12 +440,12 @@ namespace DeepL.DI
                 }
                 catch(Exception e)
                 {
-                    throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                    throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref resolutionCounter_1_21);
-                    global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             finally
@@ -500,12 +500,12 @@ namespace DeepL.DI
                 }
                 catch(Exception e)
                 {
-                    throw global::ZalbeTec.DIE.DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, disposablesOfThisCall, createdObjects);
+                    throw global::ZalbeTec.DIE.DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, disposablesOfThisCall, createdObjects);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref resolutionCounter_1_21);
-                    global::ZalbeTec.DIE.DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    global::ZalbeTec.DIE.DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             finally

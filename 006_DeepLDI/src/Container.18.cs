@@ -24,12 +24,12 @@ internal sealed partial class Container
         {
             // The scheduler owner is the container's single instance, shared by all pages that
             // need the main scheduler.
-            return new global::DeepL.Views.Preferences.FilesAndTranslation.FilesAndTranslationPreferencesPageControl((global::DeepL.Utilities.Scheduling.IHaveMainScheduler)this._container.GetContainerInstanceDispatcherSchedulerOwner(), iFilesAndTranslationPreferencesPageViewModel);
+            return new global::DeepL.Views.Preferences.FilesAndTranslation.FilesAndTranslationPreferencesPageControl((global::DeepL.Utilities.Scheduling.IHaveMainScheduler)this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner(), iFilesAndTranslationPreferencesPageViewModel);
         }
 
         global::DeepL.Views.Preferences.Advanced.AdvancedPreferencesPageControl CreateAdvancedPreferencesPageControl(global::DeepL.ViewModels.Preferences.Advanced.IAdvancedPreferencesPageViewModel iAdvancedPreferencesPageViewModel, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this._container.GetContainerInstanceDispatcherSchedulerOwner();
+            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner();
             return new global::DeepL.Views.Preferences.Advanced.AdvancedPreferencesPageControl(iAdvancedPreferencesPageViewModel, (global::DeepL.Utilities.Scheduling.IHaveMainScheduler)dispatcherSchedulerOwner);
         }
 
@@ -50,8 +50,8 @@ internal sealed partial class Container
 
         global::DeepL.ViewModels.Preferences.FilesAndTranslation.OcrLanguageSettingViewModel CreateOcrLanguageSettingViewModel(global::System.Globalization.CultureInfo cultureInfo, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.ViewModels.Localization.Cultures cultures = (global::DeepL.ViewModels.Localization.Cultures)this._container.GetContainerInstanceCultures();
-            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this._container.GetContainerInstanceCurrentTextsViewModel();
+            global::DeepL.ViewModels.Localization.Cultures cultures = (global::DeepL.ViewModels.Localization.Cultures)this.Container_208_8.GetContainerInstanceCultures();
+            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this.Container_208_8.GetContainerInstanceCurrentTextsViewModel();
             global::DeepL.ViewModels.Preferences.FilesAndTranslation.OcrLanguageSettingViewModel result = new global::DeepL.ViewModels.Preferences.FilesAndTranslation.OcrLanguageSettingViewModel(cultureInfo, (global::DeepL.Models.Localization.ICultures)cultures, (global::ZalbeTec.ResXToViewModelGenerator.ICurrentTextsViewModel)currentTextsViewModel);
             // The view model is pushed on the singleton stack so that it is disposed along with
             // the scope that requested it.
@@ -61,13 +61,13 @@ internal sealed partial class Container
 
         global::DeepL.Views.Oidc.Browser.IOidcRedirectDetector CreateIOidcRedirectDetector(string string_Urls, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this._container.GetContainerInstanceDispatcherSchedulerOwner();
-            global::DeepL.Utilities.Logging.Logger logger = (global::DeepL.Utilities.Logging.Logger)this._container.GetContainerInstanceLogger();
-            global::DeepL.ViewModels.Routing.ServerInformation serverInformation = (global::DeepL.ViewModels.Routing.ServerInformation)this._container.GetContainerInstanceServerInformation();
-            global::DeepL.ViewModels.OptionsHandling.ReadDeveloperOptionsProxy readDeveloperOptionsProxy = (global::DeepL.ViewModels.OptionsHandling.ReadDeveloperOptionsProxy)this._container.GetContainerInstanceReadDeveloperOptionsProxy();
+            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner();
+            global::DeepL.Utilities.Logging.Logger logger = (global::DeepL.Utilities.Logging.Logger)this.Container_208_8.GetContainerInstanceLogger();
+            global::DeepL.ViewModels.Routing.ServerInformation serverInformation = (global::DeepL.ViewModels.Routing.ServerInformation)this.Container_208_8.GetContainerInstanceServerInformation();
+            global::DeepL.ViewModels.OptionsHandling.ReadDeveloperOptionsProxy readDeveloperOptionsProxy = (global::DeepL.ViewModels.OptionsHandling.ReadDeveloperOptionsProxy)this.Container_208_8.GetContainerInstanceReadDeveloperOptionsProxy();
             // A new proxy-handling view model is created for every detector. The underlying
             // instance proxy handling is the container's shared instance.
-            global::DeepL.ViewModels.Proxy.IInstanceProxyHandlingViewModel iinstanceProxyHandlingViewModel = new global::DeepL.ViewModels.Proxy.InstanceProxyHandlingViewModel((global::DeepL.Models.Proxy.IInstanceProxyHandling)this._container.GetContainerInstanceInstanceProxyHandling());
+            global::DeepL.ViewModels.Proxy.IInstanceProxyHandlingViewModel iinstanceProxyHandlingViewModel = new global::DeepL.ViewModels.Proxy.InstanceProxyHandlingViewModel((global::DeepL.Models.Proxy.IInstanceProxyHandling)this.Container_208_8.GetContainerInstanceInstanceProxyHandling());
             // Only the scheduler and the URLs go through the constructor. Logger, server
             // information, developer options and proxy handling are set afterwards as properties,
             // so they are still unset while the constructor runs.
@@ -83,17 +83,17 @@ internal sealed partial class Container
         {
             // HiddenMenuAvailable is created anew for each keyboard handler. The other
             // dependencies come from the container.
-            global::DeepL.ViewModels.HiddenMenu.Display.IHiddenMenuAvailable hiddenMenuAvailable = new global::DeepL.ViewModels.HiddenMenu.Display.HiddenMenuAvailable((global::DeepL.Models.App.IAppSpecificPaths)this._container.GetContainerInstanceAppSpecificPaths());
-            global::DeepL.ViewModels.Browser.Configuration.BrowserDeveloperToolsAvailable browserDeveloperToolsAvailable = (global::DeepL.ViewModels.Browser.Configuration.BrowserDeveloperToolsAvailable)this._container.GetContainerInstanceBrowserDeveloperToolsAvailable();
+            global::DeepL.ViewModels.HiddenMenu.Display.IHiddenMenuAvailable hiddenMenuAvailable = new global::DeepL.ViewModels.HiddenMenu.Display.HiddenMenuAvailable((global::DeepL.Models.App.IAppSpecificPaths)this.Container_208_8.GetContainerInstanceAppSpecificPaths());
+            global::DeepL.ViewModels.Browser.Configuration.BrowserDeveloperToolsAvailable browserDeveloperToolsAvailable = (global::DeepL.ViewModels.Browser.Configuration.BrowserDeveloperToolsAvailable)this.Container_208_8.GetContainerInstanceBrowserDeveloperToolsAvailable();
             // The key event raiser is requested for this particular browser, which is passed in.
-            global::DeepL.Views.Browser.CefToWpfKeyEventRaiser cefToWpfKeyEventRaiser = (global::DeepL.Views.Browser.CefToWpfKeyEventRaiser)this._container.GetContainerInstanceCefToWpfKeyEventRaiser(iDeepLBrowser);
-            global::DeepL.Views.HiddenMenu.DisplayHiddenMenu displayHiddenMenu = (global::DeepL.Views.HiddenMenu.DisplayHiddenMenu)this._container.GetContainerInstanceDisplayHiddenMenu();
+            global::DeepL.Views.Browser.CefToWpfKeyEventRaiser cefToWpfKeyEventRaiser = (global::DeepL.Views.Browser.CefToWpfKeyEventRaiser)this.Container_208_8.GetContainerInstanceCefToWpfKeyEventRaiser(iDeepLBrowser);
+            global::DeepL.Views.HiddenMenu.DisplayHiddenMenu displayHiddenMenu = (global::DeepL.Views.HiddenMenu.DisplayHiddenMenu)this.Container_208_8.GetContainerInstanceDisplayHiddenMenu();
             return new global::DeepL.Views.Browser.DeepLKeyboardHandler(iDeepLBrowser, hiddenMenuAvailable, (global::DeepL.ViewModels.Browser.Configuration.IBrowserDeveloperToolsAvailable)browserDeveloperToolsAvailable, (global::DeepL.Views.Browser.IKeyEventRaiser)cefToWpfKeyEventRaiser, (global::DeepL.ViewModels.HiddenMenu.Display.IDisplayHiddenMenu)displayHiddenMenu);
         }
 
         global::DeepL.Views.Browser.DeepLFocusHandler CreateDeepLFocusHandler(global::System.Windows.Forms.Integration.WindowsFormsHost windowsFormsHost, global::System.Windows.Window window, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this._container.GetContainerInstanceDispatcherSchedulerOwner();
+            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner();
             // The factory receives the host before the window, but the constructor takes the
             // window first.
             global::DeepL.Views.Browser.DeepLFocusHandler result = new global::DeepL.Views.Browser.DeepLFocusHandler(window, windowsFormsHost, (global::DeepL.Utilities.Scheduling.IHaveMainScheduler)dispatcherSchedulerOwner);
@@ -109,17 +109,17 @@ internal sealed partial class Container
         /// </summary>
         global::DeepL.ViewModels.Preferences.Advanced.IBlockedAppViewModel CreateIBlockedAppViewModel(global::DeepL.Utilities.ProcessInfo processInfo_IBlockedAppViewModel, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Persistence.Option.Handling.ProcessBlacklistHandling processBlacklistHandling = (global::DeepL.Persistence.Option.Handling.ProcessBlacklistHandling)this._container.GetContainerInstanceProcessBlacklistHandling();
-            global::DeepL.Utilities.Events.EventAggregator eventAggregator = (global::DeepL.Utilities.Events.EventAggregator)this._container.GetContainerInstanceEventAggregator();
+            global::DeepL.Persistence.Option.Handling.ProcessBlacklistHandling processBlacklistHandling = (global::DeepL.Persistence.Option.Handling.ProcessBlacklistHandling)this.Container_208_8.GetContainerInstanceProcessBlacklistHandling();
+            global::DeepL.Utilities.Events.EventAggregator eventAggregator = (global::DeepL.Utilities.Events.EventAggregator)this.Container_208_8.GetContainerInstanceEventAggregator();
             return new global::DeepL.ViewModels.Preferences.Advanced.BlockedAppViewModel(processInfo_IBlockedAppViewModel, (global::DeepL.Utilities.Blacklist.IProcessBlacklistHandling)processBlacklistHandling, (global::DeepL.Utilities.Events.IEventPublisher)eventAggregator);
         }
 
         global::DeepL.ViewModels.Preferences.Advanced.IAppListViewModel CreateIAppListViewModel(global::System.Collections.Generic.IEnumerable<global::DeepL.Utilities.ProcessInfo> ienumerable_ProcessInfo_IAppListViewModel, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this._container.GetContainerInstanceDispatcherSchedulerOwner();
-            global::DeepL.Utilities.Scheduling.AppIndependentSchedulersOwner appIndependentSchedulersOwner = (global::DeepL.Utilities.Scheduling.AppIndependentSchedulersOwner)this._container.GetContainerInstanceAppIndependentSchedulersOwner();
-            global::DeepL.Utilities.Logging.Logger logger = (global::DeepL.Utilities.Logging.Logger)this._container.GetContainerInstanceLogger();
-            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this._container.GetContainerInstanceCurrentTextsViewModel();
+            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner();
+            global::DeepL.Utilities.Scheduling.AppIndependentSchedulersOwner appIndependentSchedulersOwner = (global::DeepL.Utilities.Scheduling.AppIndependentSchedulersOwner)this.Container_208_8.GetContainerInstanceAppIndependentSchedulersOwner();
+            global::DeepL.Utilities.Logging.Logger logger = (global::DeepL.Utilities.Logging.Logger)this.Container_208_8.GetContainerInstanceLogger();
+            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this.Container_208_8.GetContainerInstanceCurrentTextsViewModel();
             // Each call of this factory is its own resolution, with fresh stacks and lists.
             // AppListViewModel can therefore create app view models long after this method
             // returns, and each one is still tracked for disposal by this scope.
@@ -157,17 +157,17 @@ internal sealed partial class Container
                     _disposal_208_5.Push(concurrentStack_Singletons_Local);
                     // Wait is called outside the try. If acquiring the lock fails, Release is
                     // never called for a lock that was never taken.
-                    this._container.transientScopeDisposalLock.Wait();
+                    this.Container_208_8.transientScopeDisposalLock_1_24.Wait();
                     try
                     {
                         // The transients go into the container-wide list, not a scope list.
                         // List<T> is not thread-safe, so every AddRange must happen while the lock
                         // is held.
-                        this._container.transientScopeDisposal.AddRange(transients);
+                        this.Container_208_8.transientScopeDisposal_1_23.AddRange(transients);
                     }
                     finally
                     {
-                        this._container.transientScopeDisposalLock.Release();
+                        this.Container_208_8.transientScopeDisposalLock_1_24.Release();
                     }
 
                     return result;
@@ -177,14 +177,14 @@ internal sealed partial class Container
                     // Whatever the call created so far, the local singletons and transients, is
                     // disposed here. The exception it returns is then thrown, so a failed
                     // resolution leaves nothing undisposed.
-                    throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, concurrentStack_Singletons_Local, transients);
+                    throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, concurrentStack_Singletons_Local, transients);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref this.resolutionCounter_208_6);
                     // This must run after the decrement. The counter it reads has to already
                     // exclude this finished resolution.
-                    DisposeUtility.ReleaseDisposeAsync(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
+                    DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
                 }
             };
             global::DeepL.ViewModels.Preferences.Advanced.IAppListViewModel appListViewModel = new global::DeepL.ViewModels.Preferences.Advanced.AppListViewModel(ienumerable_ProcessInfo_IAppListViewModel, (global::DeepL.Utilities.Scheduling.IHaveMainScheduler)dispatcherSchedulerOwner, (global::DeepL.Utilities.Scheduling.IHaveBackgroundScheduler)appIndependentSchedulersOwner, (global::DeepL.Utilities.Logging.ILogger)logger, (global::ZalbeTec.ResXToViewModelGenerator.ICurrentTextsViewModel)currentTextsViewModel, funcProcessInfoIAppViewModel);
@@ -196,7 +196,7 @@ internal sealed partial class Container
 
         global::DeepL.Views.Preferences.Advanced.AppListView CreateAppListView(global::DeepL.ViewModels.Preferences.Advanced.IAppListViewModel iAppListViewModel, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this._container.GetContainerInstanceDispatcherSchedulerOwner();
+            global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = this.Container_208_8.GetContainerInstanceDispatcherSchedulerOwner();
             return new global::DeepL.Views.Preferences.Advanced.AppListView(iAppListViewModel, (global::DeepL.Utilities.Scheduling.IHaveMainScheduler)dispatcherSchedulerOwner);
         }
 
@@ -239,26 +239,26 @@ internal sealed partial class Container
                             throw new ObjectDisposedException(@"DeepL.DI.Container.DIE_DefaultTransientScope", @"[DIE] This scope ""DeepL.DI.Container.DIE_DefaultTransientScope"" is already disposed, so it can't create a ""global::DeepL.ViewModels.MiniDeepL.QuickWrite.Nudge.IQuickWriteNudgeViewModel"" instance anymore.");
                         }
                         _disposal_208_5.Push(concurrentStack_Singletons_Local);
-                        this._container.transientScopeDisposalLock.Wait();
+                        this.Container_208_8.transientScopeDisposalLock_1_24.Wait();
                         try
                         {
-                            this._container.transientScopeDisposal.AddRange(transients);
+                            this.Container_208_8.transientScopeDisposal_1_23.AddRange(transients);
                         }
                         finally
                         {
-                            this._container.transientScopeDisposalLock.Release();
+                            this.Container_208_8.transientScopeDisposalLock_1_24.Release();
                         }
 
                         return result;
                     }
                     catch (Exception e)
                     {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, concurrentStack_Singletons_Local, transients);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, concurrentStack_Singletons_Local, transients);
                     }
                     finally
                     {
                         Interlocked.Decrement(ref this.resolutionCounter_208_6);
-                        DisposeUtility.ReleaseDisposeAsync(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
                     }
                 };
                 // Each call builds a new view for the given view model and window. The built
@@ -281,26 +281,26 @@ internal sealed partial class Container
                             throw new ObjectDisposedException(@"DeepL.DI.Container.DIE_DefaultTransientScope", @"[DIE] This scope ""DeepL.DI.Container.DIE_DefaultTransientScope"" is already disposed, so it can't create a ""global::DeepL.Views.MiniDeepL.QuickWrite.Nudge.QuickWriteNudgeView"" instance anymore.");
                         }
                         _disposal_208_5.Push(concurrentStack_Singletons_Local);
-                        this._container.transientScopeDisposalLock.Wait();
+                        this.Container_208_8.transientScopeDisposalLock_1_24.Wait();
                         try
                         {
-                            this._container.transientScopeDisposal.AddRange(transients);
+                            this.Container_208_8.transientScopeDisposal_1_23.AddRange(transients);
                         }
                         finally
                         {
-                            this._container.transientScopeDisposalLock.Release();
+                            this.Container_208_8.transientScopeDisposalLock_1_24.Release();
                         }
 
                         return result;
                     }
                     catch (Exception e)
                     {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, concurrentStack_Singletons_Local, transients);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, concurrentStack_Singletons_Local, transients);
                     }
                     finally
                     {
                         Interlocked.Decrement(ref this.resolutionCounter_208_6);
-                        DisposeUtility.ReleaseDisposeAsync(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
                     }
                 };
                 // The display receives this scope as IDisposable. Disposing it through the display
@@ -322,14 +322,14 @@ internal sealed partial class Container
             {
                 // Null is passed for transients because this method never created its own
                 // transient list.
-                throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, concurrentStack_Singletons_Local, null);
+                throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, concurrentStack_Singletons_Local, null);
             }
             finally
             {
                 Interlocked.Decrement(ref this.resolutionCounter_208_6);
                 // This runs on both success and failure, so the counter always returns to its
                 // value from before this resolution.
-                DisposeUtility.ReleaseDisposeAsync(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
+                DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref this._disposed_208_0, ref this.resolutionCounter_208_6, this.releaseDisposeAsync_208_7);
             }
         }
 
@@ -340,7 +340,7 @@ internal sealed partial class Container
 
         global::DeepL.ViewModels.Helper.Valiation.IntStringRangeValidator CreateIntStringRangeValidator(global::System.Tuple<int, int> tupleInt32Int32, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
-            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this._container.GetContainerInstanceCurrentTextsViewModel();
+            global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel currentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)this.Container_208_8.GetContainerInstanceCurrentTextsViewModel();
             // CurrentTextsViewModel is assigned after construction, so the validator's constructor
             // cannot use it.
             return new global::DeepL.ViewModels.Helper.Valiation.IntStringRangeValidator(tupleInt32Int32){CurrentTextsViewModel = (global::ZalbeTec.ResXToViewModelGenerator.ICurrentTextsViewModel)currentTextsViewModel};
@@ -350,14 +350,14 @@ internal sealed partial class Container
         {
             // Every parameter is ignored. Each caller gets the container-wide CurrentIdentity
             // instance.
-            return (global::DeepL.Models.Oidc.Api.ICurrentIdentity)this._container.GetContainerInstanceCurrentIdentity();
+            return (global::DeepL.Models.Oidc.Api.ICurrentIdentity)this.Container_208_8.GetContainerInstanceCurrentIdentity();
         }
 
         global::DeepL.Models.App.IAppInfo CreateIAppInfo(global::DeepL.ViewModels.Oidc.Browser.IOidcBrowserViewModel iOidcBrowserViewModel, global::System.Windows.Window window_Nullable, global::IdentityModel.OidcClient.Browser.BrowserOptions browserOptions, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)
         {
             // Every parameter is ignored, including the nullable window. Each caller gets the
             // container-wide AppInfo instance.
-            return (global::DeepL.Models.App.IAppInfo)this._container.GetContainerInstanceAppInfo();
+            return (global::DeepL.Models.App.IAppInfo)this.Container_208_8.GetContainerInstanceAppInfo();
         }
 
         global::DeepL.ViewModels.Preferences.Advanced.IAppViewModel CreateIAppViewModel(global::DeepL.Utilities.ProcessInfo processInfo, global::System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_Singletons, global::System.Collections.Generic.List<object> list_Transients)

@@ -125,14 +125,14 @@ namespace DeepL.DI
                     // On any failure, whatever already landed in this call's bags is disposed and
                     // the exception is rethrown. A half-built wrapper never reaches the caller,
                     // and its bags are never registered with the container.
-                    throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag);
+                    throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref resolutionCounter_1_21);
                     // This runs after the decrement so that a dispose waiting for resolutions to
                     // finish can continue once the counter is back to zero.
-                    DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             SessionManager sessionManager_171_17 = GetContainerInstanceSessionManager();
@@ -177,7 +177,7 @@ namespace DeepL.DI
         {
             // The transient scope goes into the caller's non-concurrent bag, so disposing the
             // caller's scope also disposes everything the assistant display pulled in.
-            DIE_DefaultTransientScope DIE_DefaultTransientScope = new DIE_DefaultTransientScope { Container = this };
+            DIE_DefaultTransientScope DIE_DefaultTransientScope = new DIE_DefaultTransientScope { Container_208_8 = this };
             DIE_NonConcurrentDisposableBag.Add(DIE_DefaultTransientScope);
             return DIE_DefaultTransientScope.CreateTransientScopeAssistantDisplay(DIE_NonConcurrentDisposableBag);
         }
@@ -225,14 +225,14 @@ namespace DeepL.DI
                 {
                     // The partly built tracker's bags are disposed before the exception
                     // propagates.
-                    throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, e, DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag);
+                    throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, e, DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag);
                 }
                 finally
                 {
                     Interlocked.Decrement(ref resolutionCounter_1_21);
                     // This runs after the decrement so that a dispose blocked on active
                     // resolutions can finish.
-                    DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                    DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                 }
             }
             // The concrete shared instance is fetched and then viewed through its interface. The
@@ -338,7 +338,7 @@ namespace DeepL.DI
         {
             // The scope is registered in the caller's bag before it creates anything, so it is
             // disposed with the caller even if creation throws.
-            DIE_DefaultTransientScope DIE_DefaultTransientScope = new DIE_DefaultTransientScope { Container = this };
+            DIE_DefaultTransientScope DIE_DefaultTransientScope = new DIE_DefaultTransientScope { Container_208_8 = this };
             DIE_NonConcurrentDisposableBag.Add(DIE_DefaultTransientScope);
             return DIE_DefaultTransientScope.CreateTransientScopePreferencesViewDisplay(showPreferencePage, DIE_NonConcurrentDisposableBag);
         }

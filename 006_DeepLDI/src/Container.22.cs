@@ -42,17 +42,6 @@ using DeepL.Views.SleepMode;
 using static ZalbeTec.DIE.DisposeUtility_0_0;
 namespace DeepL.DI
 {
-    [ContainerInstanceImplementationAggregation(typeof(ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel))]
-    [ConstructorChoice(typeof(ProcessInfo), typeof(int))]
-    [ConstructorChoice(typeof(TimeSpan), new Type[]{})]
-    [ConstructorChoice(typeof(NativeMessagingCommunication), typeof(Utilities.Scheduling.IHaveBackgroundScheduler), typeof(Func<NamedPipeServerStream, CancellationToken, INativeMessagingHostMessageReceiver, INativeMessagingConnection>), typeof(Utilities.Logging.ILogger))]
-    [ConstructorChoice(typeof(DamagedStoreDiagnosis), typeof(Utilities.Logging.ILogger))]
-    [ImplementationChoice(typeof(Utilities.Logging.ILogger), typeof(Utilities.Logging.Logger))]
-    [ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))]
-    [CreateFunction(typeof(Views.App), "CreateApp", new Type[0]{})]
-    [CreateFunction(typeof(IAppRemovalContext), "CreateAppRemovalContext", new Type[0]{})]
-    [CreateFunction(typeof(IInstallationSourceManager), "CreateInstallationSourceManager", new Type[0]{})]
-    [InitializedInstances(typeof(InitializeLoginTrigger), typeof(Views.Browser.Initialization.CefLibraryLoader), typeof(Utilities.Performance.OpenTelemetryPerformanceTransactionManager), typeof(DeepL.ViewModels.Localization.CultureInfoSettingsViewModel), typeof(DeepL.Models.FeatureGates.FeatureGatesManager), typeof(WakeUpObserver), typeof(BlockUsageListener), typeof(TranslatorShortcutObserver), typeof(RewriteShortcutObserver), typeof(DocTransShortcutObserver), typeof(DeepL.ViewModels.Notifications.SystemNotificationsListener), typeof(OidcNotifier), typeof(MainWindowHideAssistantTrigger), typeof(NativeMessagingCommunication), typeof(DeepL.Models.NativeMessaging.NativeMessagingConnectionListener))]
     internal sealed partial class Container
         :
         IDisposableRange_0_9,

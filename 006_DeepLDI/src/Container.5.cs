@@ -75,36 +75,7 @@ using global::DeepL.Views.Browser.Initialization;
 using global::DeepL.Views.Preferences;
 using global::DeepL.Views.SleepMode;
 using global::DeepL.Views.Theming;
-// The attributes configure the container. Constructor choices pin which overload is used for types
-// with several constructors. Implementation choices bind the logger and cryptography interfaces.
-// Create functions expose the root objects. Each initialized-instance type is created when the
-// container is set up, before any root is resolved.
-[ContainerInstanceImplementationAggregation(typeof(CurrentTextsViewModel))]
-[ConstructorChoice(typeof(ProcessInfo), typeof(int))]
-[ConstructorChoice(typeof(TimeSpan))]
-[ConstructorChoice(typeof(NativeMessagingCommunication), typeof(IHaveBackgroundScheduler), typeof(Func<System.IO.Pipes.NamedPipeServerStream, CancellationToken, INativeMessagingHostMessageReceiver, INativeMessagingConnection>), typeof(ILogger))]
-[ConstructorChoice(typeof(DamagedStoreDiagnosis), typeof(ILogger))]
-[ImplementationChoice(typeof(ILogger), typeof(Logger))]
-[ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))]
-[CreateFunction(typeof(App), nameof(CreateApp))]
-[CreateFunction(typeof(IAppRemovalContext), nameof(CreateAppRemovalContext))]
-[CreateFunction(typeof(IInstallationSourceManager), nameof(CreateInstallationSourceManager))]
-[InitializedInstances(typeof(InitializeLoginTrigger))]
-[InitializedInstances(typeof(CefLibraryLoader))]
-[InitializedInstances(typeof(OpenTelemetryPerformanceTransactionManager))]
-[InitializedInstances(typeof(CultureInfoSettingsViewModel))]
-[InitializedInstances(typeof(FeatureGatesManager))]
-[InitializedInstances(typeof(WakeUpObserver))]
-[InitializedInstances(typeof(BlockUsageListener))]
-[InitializedInstances(typeof(TranslatorShortcutObserver))]
-[InitializedInstances(typeof(RewriteShortcutObserver))]
-[InitializedInstances(typeof(DocTransShortcutObserver))]
-[InitializedInstances(typeof(SystemNotificationsListener))]
-[InitializedInstances(typeof(OidcNotifier))]
-[InitializedInstances(typeof(MainWindowHideAssistantTrigger))]
-[InitializedInstances(typeof(NativeMessagingCommunication))]
-[InitializedInstances(typeof(NativeMessagingConnectionListener))]
-internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, Container.ITransientScope, global::System.IAsyncDisposable, global::System.IDisposable {
+internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0_9, Container.ITransientScope_1_27, global::System.IAsyncDisposable, global::System.IDisposable {
     // This lazily creates the single shared feature-usage history, together with its database
     // repository, on the first call. Later calls return the same object. It throws
     // ObjectDisposedException once the container is disposed.
@@ -167,13 +138,13 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                 // On any failure, everything pushed so far is disposed. The original exception
                 // comes back from the helper and is rethrown. Because the field stays null, a
                 // later call retries the whole build.
-                throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_0, transientDisposables_0);
+                throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_0, transientDisposables_0);
             } finally {
                 global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
                 // This runs after the decrement and may let a pending asynchronous disposal
                 // continue once the counter reaches zero. Doing it in the finally block means a
                 // failed build also releases the waiting disposal.
-                DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
             // The lock is released in the outer finally so that a throw from the disposal check or
@@ -228,10 +199,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                         }
                         return iDefaultTrackShortcut_439;
                     } catch (global::System.Exception exception) {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_1, transientDisposables_1);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_1, transientDisposables_1);
                     } finally {
                         global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                        DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                     }
                 });
                 // This factory is the same as the one above, but it passes the given shortcut key
@@ -253,10 +224,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                         }
                         return iConfiguratedKeyTrackShortcut_440;
                     } catch (global::System.Exception exception) {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_1, transientDisposables_1);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_1, transientDisposables_1);
                     } finally {
                         global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                        DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                     }
                 });
                 // Both tracker factories are wrapped in one factory object, which the listener
@@ -281,10 +252,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                         }
                         return iFetchShortcutText_335;
                     } catch (global::System.Exception exception) {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_1, transientDisposables_1);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_1, transientDisposables_1);
                     } finally {
                         global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                        DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                     }
                 });
                 var iShortcutPreferencesHandling_18 = GetContainerInstanceShortcutPreferencesHandling_64_0();
@@ -300,10 +271,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                 }
                 _containerInstanceFieldRewriteShortcutListener_1_110 = rewriteShortcutListener_16;
             } catch (global::System.Exception exception) {
-                throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_0, transientDisposables_0);
+                throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_0, transientDisposables_0);
             } finally {
                 global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
             _containerInstanceLock_1_111?.Release();
@@ -366,10 +337,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                         }
                         return iTextTranslatorViewModel_331;
                     } catch (global::System.Exception exception) {
-                        throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_1, transientDisposables_1);
+                        throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_1, transientDisposables_1);
                     } finally {
                         global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                        DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                        DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
                     }
                 });
                 var displayExternalSites_3 = GetContainerInstanceDisplayExternalSites_132_0();
@@ -387,10 +358,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                 }
                 _containerInstanceFieldWriteViewModel_1_112 = writeViewModel_8;
             } catch (global::System.Exception exception) {
-                throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_0, transientDisposables_0);
+                throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_0, transientDisposables_0);
             } finally {
                 global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
             _containerInstanceLock_1_113?.Release();
@@ -424,10 +395,10 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange, 
                 }
                 _containerInstanceFieldDocTransShortcutUsageSpecification_1_114 = docTransShortcutUsageSpecification_6;
             } catch (global::System.Exception exception) {
-                throw DisposeUtility.DisposeExceptionHandlingSyncOnly(this, exception, disposal_0, transientDisposables_0);
+                throw DisposeUtility_0_0.DisposeExceptionHandlingSyncOnly_0_19(this, exception, disposal_0, transientDisposables_0);
             } finally {
                 global::System.Threading.Interlocked.Decrement(ref resolutionCounter_1_21);
-                DisposeUtility.ReleaseDisposeAsync(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
+                DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
             _containerInstanceLock_1_115?.Release();

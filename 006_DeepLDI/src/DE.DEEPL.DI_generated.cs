@@ -21,7 +21,6 @@ using Polly.Registry;
 using DeepL.Models.Diagnostics.Telemetry;
 using System.Collections.Immutable;
 using DeepL.Models.Diagnostics.TestChamber;
-using Microsoft.VisualStudio.Threading;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using DeepL.DI.Base;

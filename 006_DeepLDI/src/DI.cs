@@ -22,37 +22,6 @@ using IAppInfo = DeepL.Models.App.IAppInfo;
 
 namespace DeepL.DI;
 
-// Each attribute configures the source-generated container: CreateFunction names the generated
-// entry points, ConstructorChoice pins which constructor is used where a type has several,
-// ImplementationChoice fixes the single implementation for an interface, and InitializedInstances
-// are created when the container starts.
-[CreateFunction(typeof(Views.App), "CreateApp", [])]
-[CreateFunction(typeof(Views.IAppRemovalContext), "CreateAppRemovalContext", [])]
-[CreateFunction(typeof(IInstallationSourceManager), "CreateInstallationSourceManager", [])]
-[ConstructorChoice(typeof(Utilities.ProcessInfo), typeof(int))]
-[ConstructorChoice(typeof(TimeSpan))]
-[ConstructorChoice(typeof(Utilities.BrExt.NativeMessagingCommunication), typeof(Utilities.Scheduling.IHaveBackgroundScheduler), typeof(Func<System.IO.Pipes.NamedPipeServerStream, CancellationToken, Utilities.BrExt.INativeMessagingHostMessageReceiver, Utilities.BrExt.INativeMessagingConnection>), typeof(Utilities.Logging.ILogger))]
-[ConstructorChoice(typeof(Utilities.Integrity.DamagedStoreDiagnosis), typeof(Utilities.Logging.ILogger))]
-[ImplementationChoice(typeof(Utilities.Logging.ILogger), typeof(Utilities.Logging.Logger))]
-[ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))]
-[ContainerInstanceImplementationAggregation(typeof(ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel))]
-[InitializedInstances(
-    typeof(ViewModels.Oidc.InitializeLoginTrigger),
-    typeof(Views.Browser.Initialization.CefLibraryLoader),
-    typeof(Utilities.Performance.OpenTelemetryPerformanceTransactionManager),
-    typeof(ViewModels.Localization.CultureInfoSettingsViewModel),
-    typeof(Models.FeatureGates.FeatureGatesManager),
-    typeof(Views.SleepMode.WakeUpObserver),
-    typeof(ViewModels.B2B.BlockUsage.BlockUsageListener),
-    typeof(ViewModels.MainWindow.TranslatorShortcutObserver),
-    typeof(ViewModels.MainWindow.RewriteShortcutObserver),
-    typeof(ViewModels.MainWindow.DocTransShortcutObserver),
-    typeof(ViewModels.Notifications.SystemNotificationsListener),
-    typeof(ViewModels.Oidc.OidcNotifier),
-    typeof(ViewModels.MainWindow.MainWindowHideAssistantTrigger),
-    typeof(Utilities.BrExt.NativeMessagingCommunication),
-    typeof(Models.NativeMessaging.NativeMessagingConnectionListener)
-)]
 internal sealed partial class Container
 {
     private sealed partial class DIE_DefaultTransientScope

@@ -35,8 +35,6 @@ namespace DI
         readonly global::DeepL.Utilities.Program.IProgram DIE_Factory_Program;
         readonly global::DeepL.Utilities.Program.IProgramArguments DIE_Factory_ProgramArguments;
         readonly global::DeepL.Utilities.DI.IDisposeOnAppExit DIE_Factory_DisposeOnAppExit;
-        // Used only by the container itself; nothing outside it reads or writes this counter.
-        int resolutionCounter_1_21 = default;
         // Each "_initialized" field keeps the single instance of a type named in
         // InitializedInstances. It stays null until that instance has been created.
         global::DeepL.ViewModels.Oidc.InitializeLoginTrigger? _initializedInitializeLoginTrigger_1_6 = default;
@@ -381,10 +379,6 @@ namespace DI
         global::DeepL.ViewModels.Routing.UrlResolverFactory? _containerInstanceFieldUrlResolverFactory_1_638 = default;
         global::DeepL.Rpc.Ita.OneShot.InteractiveTextClientRequestFactory? _containerInstanceFieldInteractiveTextClientRequestFactory_1_640 = default;
         global::DeepL.Models.Routing.RegionalizedServiceMapper? _containerInstanceFieldRegionalizedServiceMapper_1_642 = default;
-        // Kept as an int rather than a bool; it records whether disposal has started. Both
-        // IDisposable and IAsyncDisposable are implemented, so either path may be the first to
-        // reach it.
-        int _disposed_1_0 = default;
     }
 }
 }
