@@ -25,17 +25,6 @@ using DeepL.Views.SleepMode;
 #nullable enable
 namespace DeepL.DI
 {
-    [ContainerInstanceImplementationAggregation(typeof(CurrentTextsViewModel))]
-    [ConstructorChoice(typeof(ProcessInfo), typeof(int))]
-    [ConstructorChoice(typeof(TimeSpan))]
-    [ConstructorChoice(typeof(NativeMessagingCommunication), typeof(IHaveBackgroundScheduler), typeof(Func<NamedPipeServerStream, CancellationToken, INativeMessagingHostMessageReceiver, INativeMessagingConnection>), typeof(ILogger))]
-    [ConstructorChoice(typeof(DamagedStoreDiagnosis), typeof(ILogger))]
-    [ImplementationChoice(typeof(ILogger), typeof(Logger))]
-    [ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))]
-    [CreateFunction(typeof(IAppRemovalContext), "CreateAppRemovalContext")]
-    [CreateFunction(typeof(App), "CreateApp")]
-    [CreateFunction(typeof(IInstallationSourceManager), "CreateInstallationSourceManager")]
-    [InitializedInstances(typeof(InitializeLoginTrigger), typeof(CefLibraryLoader), typeof(OpenTelemetryPerformanceTransactionManager), typeof(CultureInfoSettingsViewModel), typeof(FeatureGatesManager), typeof(WakeUpObserver), typeof(BlockUsageListener), typeof(TranslatorShortcutObserver), typeof(RewriteShortcutObserver), typeof(DocTransShortcutObserver), typeof(SystemNotificationsListener), typeof(OidcNotifier), typeof(MainWindowHideAssistantTrigger), typeof(NativeMessagingCommunication), typeof(NativeMessagingConnectionListener))]
     internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0_9, Container.ITransientScope_1_27, global::System.IAsyncDisposable, global::System.IDisposable
     {
         private sealed partial class DIE_DefaultTransientScope: global::ZalbeTec.DIE.IDisposableRange_0_9, Container.ITransientScope_1_27, global::System.IAsyncDisposable, global::System.IDisposable

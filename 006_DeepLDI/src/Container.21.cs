@@ -19,18 +19,6 @@ using CancellationToken = System.Threading.CancellationToken;
 #nullable enable
 namespace DeepL.DI
 {
-	[ContainerInstanceImplementationAggregation(typeof(CurrentTextsViewModel))]
-	[ConstructorChoice(typeof(Utilities.ProcessInfo), typeof(int))]
-	[ConstructorChoice(typeof(TimeSpan))]
-	[ConstructorChoice(typeof(Utilities.BrExt.NativeMessagingCommunication), typeof(Utilities.Scheduling.IHaveBackgroundScheduler), typeof(Func<System.IO.Pipes.NamedPipeServerStream, CancellationToken, Utilities.BrExt.INativeMessagingHostMessageReceiver, Utilities.BrExt.INativeMessagingConnection>), typeof(Utilities.Logging.ILogger))]
-	[ConstructorChoice(typeof(Utilities.Integrity.DamagedStoreDiagnosis), typeof(Utilities.Logging.ILogger))]
-	[ImplementationChoice(typeof(Utilities.Logging.ILogger), typeof(Utilities.Logging.Logger))]
-	[ImplementationChoice(typeof(ICryptography), typeof(HybridCryptographyAesGcm))]
-	[CreateFunction(typeof(App), "CreateApp")]
-	[CreateFunction(typeof(IAppRemovalContext), "CreateAppRemovalContext")]
-	[CreateFunction(typeof(IInstallationSourceManager), "CreateInstallationSourceManager")]
-	[InitializedInstances(typeof(InitializeLoginTrigger), typeof(CefLibraryLoader), typeof(Utilities.Performance.OpenTelemetryPerformanceTransactionManager), typeof(CultureInfoSettingsViewModel), typeof(FeatureGatesManager), typeof(WakeUpObserver), typeof(BlockUsageListener), typeof(TranslatorShortcutObserver), typeof(RewriteShortcutObserver)
-		, typeof(DocTransShortcutObserver), typeof(SystemNotificationsListener), typeof(OidcNotifier), typeof(MainWindowHideAssistantTrigger), typeof(Utilities.BrExt.NativeMessagingCommunication), typeof(NativeMessagingConnectionListener))]
 	[SuppressMessage("ReSharper", "ArrangeTypeModifiers")]
 	[SuppressMessage("ReSharper", "RedundantNameQualifier")]
 	[SuppressMessage("ReSharper", "ConvertToAutoPropertyWithPrivateSetter")]

@@ -1,16 +1,5 @@
 namespace DeepL.DI
 {
-	[global::ZalbeTec.DIE.Configuration.Attributes.ContainerInstanceImplementationAggregationAttribute(new[] { typeof(global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel)})]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ConstructorChoiceAttribute(typeof(global::DeepL.Utilities.ProcessInfo), new[] { typeof(int)})]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ConstructorChoiceAttribute(typeof(global::System.TimeSpan))]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ConstructorChoiceAttribute(typeof(global::DeepL.Utilities.BrExt.NativeMessagingCommunication), new[] { typeof(global::DeepL.Utilities.Scheduling.IHaveBackgroundScheduler), typeof(global::System.Func<global::System.IO.Pipes.NamedPipeServerStream, global::System.Threading.CancellationToken, global::DeepL.Utilities.BrExt.INativeMessagingHostMessageReceiver, global::DeepL.Utilities.BrExt.INativeMessagingConnection>), typeof(global::DeepL.Utilities.Logging.ILogger)})]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ConstructorChoiceAttribute(typeof(global::DeepL.Utilities.Integrity.DamagedStoreDiagnosis), new[] { typeof(global::DeepL.Utilities.Logging.ILogger)})]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ImplementationChoiceAttribute(typeof(global::DeepL.Utilities.Logging.ILogger), typeof(global::DeepL.Utilities.Logging.Logger))]
-	[global::ZalbeTec.DIE.Configuration.Attributes.ImplementationChoiceAttribute(typeof(global::DeepL.Models.Cryptography.ICryptography), typeof(global::DeepL.Models.Cryptography.HybridCryptographyAesGcm))]
-	[global::ZalbeTec.DIE.Configuration.Attributes.CreateFunctionAttribute(typeof(global::DeepL.Views.App), "CreateApp")]
-	[global::ZalbeTec.DIE.Configuration.Attributes.CreateFunctionAttribute(typeof(global::DeepL.Views.IAppRemovalContext), "CreateAppRemovalContext")]
-	[global::ZalbeTec.DIE.Configuration.Attributes.CreateFunctionAttribute(typeof(global::DeepL.Models.App.IInstallationSourceManager), "CreateInstallationSourceManager")]
-	[global::ZalbeTec.DIE.Configuration.Attributes.InitializedInstancesAttribute(new[] { typeof(global::DeepL.ViewModels.Oidc.InitializeLoginTrigger), typeof(global::DeepL.Views.Browser.Initialization.CefLibraryLoader), typeof(global::DeepL.Utilities.Performance.OpenTelemetryPerformanceTransactionManager), typeof(global::DeepL.ViewModels.Localization.CultureInfoSettingsViewModel), typeof(global::DeepL.Models.FeatureGates.FeatureGatesManager), typeof(global::DeepL.Views.SleepMode.WakeUpObserver), typeof(global::DeepL.ViewModels.B2B.BlockUsage.BlockUsageListener), typeof(global::DeepL.ViewModels.MainWindow.TranslatorShortcutObserver), typeof(global::DeepL.ViewModels.MainWindow.RewriteShortcutObserver), typeof(global::DeepL.ViewModels.MainWindow.DocTransShortcutObserver), typeof(global::DeepL.ViewModels.Notifications.SystemNotificationsListener), typeof(global::DeepL.ViewModels.Oidc.OidcNotifier), typeof(global::DeepL.ViewModels.MainWindow.MainWindowHideAssistantTrigger), typeof(global::DeepL.Utilities.BrExt.NativeMessagingCommunication), typeof(global::DeepL.Models.NativeMessaging.NativeMessagingConnectionListener)})]
 	internal sealed partial class Container : global::ZalbeTec.DIE.IDisposableRange_0_9
 	{
 		// Returns the one shared BlockAccountViewModelFactory, creating it on first use; throws

@@ -7,26 +7,6 @@ namespace DeepL
 {
 namespace DI
 {
-    // ZalbeTec.DIE reads these attributes to shape the container. The aggregation keeps a single
-    // CurrentTextsViewModel for the whole container. Each ConstructorChoice selects the
-    // constructor whose parameter list matches the given types, so changing one of those
-    // constructors' signatures means updating the matching attribute. ImplementationChoice ties
-    // ILogger to Logger and ICryptography to HybridCryptographyAesGcm. Each CreateFunction
-    // declares a public entry point under the given name. InitializedInstances lists the types
-    // built and initialized together with the container; that is how the login trigger, shortcut
-    // observers, notification listener and native messaging pieces start without being requested
-    // elsewhere.
-    [ContainerInstanceImplementationAggregation(typeof(global::ZalbeTec.ResXToViewModelGenerator.CurrentTextsViewModel))]
-    [ConstructorChoice(typeof(global::DeepL.Utilities.ProcessInfo), typeof(int))]
-    [ConstructorChoice(typeof(global::System.TimeSpan))]
-    [ConstructorChoice(typeof(global::DeepL.Utilities.BrExt.NativeMessagingCommunication), typeof(global::DeepL.Utilities.Scheduling.IHaveBackgroundScheduler), typeof(global::System.Func<global::System.IO.Pipes.NamedPipeServerStream, global::System.Threading.CancellationToken, global::DeepL.Utilities.BrExt.INativeMessagingHostMessageReceiver, global::DeepL.Utilities.BrExt.INativeMessagingConnection>), typeof(global::DeepL.Utilities.Logging.ILogger))]
-    [ConstructorChoice(typeof(global::DeepL.Utilities.Integrity.DamagedStoreDiagnosis), typeof(global::DeepL.Utilities.Logging.ILogger))]
-    [ImplementationChoice(typeof(global::DeepL.Utilities.Logging.ILogger), typeof(global::DeepL.Utilities.Logging.Logger))]
-    [ImplementationChoice(typeof(global::DeepL.Models.Cryptography.ICryptography), typeof(global::DeepL.Models.Cryptography.HybridCryptographyAesGcm))]
-    [CreateFunction(typeof(global::DeepL.Views.App), "CreateApp")]
-    [CreateFunction(typeof(global::DeepL.Views.IAppRemovalContext), "CreateAppRemovalContext")]
-    [CreateFunction(typeof(global::DeepL.Models.App.IInstallationSourceManager), "CreateInstallationSourceManager")]
-    [InitializedInstances(typeof(global::DeepL.ViewModels.Oidc.InitializeLoginTrigger), typeof(global::DeepL.Views.Browser.Initialization.CefLibraryLoader), typeof(global::DeepL.Utilities.Performance.OpenTelemetryPerformanceTransactionManager), typeof(global::DeepL.ViewModels.Localization.CultureInfoSettingsViewModel), typeof(global::DeepL.Models.FeatureGates.FeatureGatesManager), typeof(global::DeepL.Views.SleepMode.WakeUpObserver), typeof(global::DeepL.ViewModels.B2B.BlockUsage.BlockUsageListener), typeof(global::DeepL.ViewModels.MainWindow.TranslatorShortcutObserver), typeof(global::DeepL.ViewModels.MainWindow.RewriteShortcutObserver), typeof(global::DeepL.ViewModels.MainWindow.DocTransShortcutObserver), typeof(global::DeepL.ViewModels.Notifications.SystemNotificationsListener), typeof(global::DeepL.ViewModels.Oidc.OidcNotifier), typeof(global::DeepL.ViewModels.MainWindow.MainWindowHideAssistantTrigger), typeof(global::DeepL.Utilities.BrExt.NativeMessagingCommunication), typeof(global::DeepL.Models.NativeMessaging.NativeMessagingConnectionListener))]
     internal sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope_1_27, global::System.IAsyncDisposable, global::System.IDisposable
     {
         // These four readonly members are supplied from outside and held as they are, not built by
