@@ -28,10 +28,11 @@ internal sealed class Lockfile : IDisposable
     {
         try
         {
-            IsCreatedForThisProcess = true;
             // FileShare.None prevents other processes from opening or deleting the file while this
             // handle is open.
-            return new FileStream(filename, FileMode.CreateNew, FileAccess.ReadWrite, FileShare.None);
+            var holder = new FileStream(filename, FileMode.CreateNew, FileAccess.ReadWrite, FileShare.None);
+            IsCreatedForThisProcess = true;
+            return holder;
         }
         catch
         {
