@@ -353,7 +353,7 @@ namespace DeepL.DI
         private IReadOnlyList<IStatisticMirror> CreateIReadOnlyList(ConcurrentStack<object> DIE_ConcurrentDisposableBag, List<object> DIE_NonConcurrentDisposableBag)
         {
             // ToList takes a snapshot. Mirrors resolved later are not added to this list.
-            return new global::System.Collections.ObjectModel.ReadOnlyCollection<IStatisticMirror>(CreateMultiIEnumerable(DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag).ToList());
+            return new global::System.Collections.ObjectModel.ReadOnlyCollection<IStatisticMirror>(CreateMultiIEnumerable_379_2(DIE_ConcurrentDisposableBag, DIE_NonConcurrentDisposableBag).ToList());
         }
         private StatisticDispatcher CreateStatisticDispatcher(IReadOnlyList<global::DeepL.Rpc.Statistics.IStatisticMirror> statisticMirrors, global::DeepL.Rpc.Statistics.IPreparedStatisticSender statisticSender, ConcurrentStack<object> DIE_ConcurrentDisposableBag, List<object> DIE_NonConcurrentDisposableBag)
         {
