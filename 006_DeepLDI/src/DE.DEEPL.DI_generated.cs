@@ -22,7 +22,6 @@ using System.Collections.Immutable;
 using DeepL.Models.Diagnostics.TestChamber;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using DeepL.DI.Base;
 using DeepL.Models;
 using DeepL.Models.Assistant;
 using DeepL.Models.Assistant.Base;
