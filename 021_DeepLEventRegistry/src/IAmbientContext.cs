@@ -1,5 +1,5 @@
 using System;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry
@@ -14,7 +14,7 @@ namespace DeepL.EventRegistry
         /// <summary>
         /// The TriggerArea this ambient context instance belongs to.
         /// </summary>
-        ClientEvent.Types.TriggerArea TriggerArea { get; }
+        ClientEvent.TriggerArea TriggerArea { get; }
 
         /// <summary>
         /// Serialize set, non-null properties to a <see cref="Struct"/>.

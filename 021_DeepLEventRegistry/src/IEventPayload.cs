@@ -1,5 +1,5 @@
 using System;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry
@@ -18,7 +18,7 @@ namespace DeepL.EventRegistry
         /// <summary>
         /// Fixed for each payload type; it is read along with EventName to classify the event.
         /// </summary>
-        ClientEvent.Types.EventType EventType { get; }
+        ClientEvent.EventType EventType { get; }
 
         /// <summary>
         /// Serialize set, non-null properties to a <see cref="Struct"/>.

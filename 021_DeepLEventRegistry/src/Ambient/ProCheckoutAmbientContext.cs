@@ -1,5 +1,5 @@
 using DeepL.EventRegistry;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry.Ambient
@@ -13,7 +13,7 @@ namespace DeepL.EventRegistry.Ambient
         /// Public copy of the trigger area so callers can read it without an instance; it must
         /// match the explicit interface property below.
         /// </summary>
-        public const ClientEvent.Types.TriggerArea Area = ClientEvent.Types.TriggerArea.ProCheckout;
+        public const ClientEvent.TriggerArea Area = ClientEvent.TriggerArea.ProCheckout;
 
         public string? PageLabel { get; init; }
 
@@ -24,6 +24,6 @@ namespace DeepL.EventRegistry.Ambient
             .Set("page_label", PageLabel)
             .Build();
 
-        ClientEvent.Types.TriggerArea IAmbientContext.TriggerArea => ClientEvent.Types.TriggerArea.ProCheckout;
+        ClientEvent.TriggerArea IAmbientContext.TriggerArea => ClientEvent.TriggerArea.ProCheckout;
     }
 }

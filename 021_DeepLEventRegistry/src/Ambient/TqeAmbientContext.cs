@@ -1,6 +1,6 @@
 using System;
 using DeepL.EventRegistry;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry.Ambient
@@ -14,7 +14,7 @@ namespace DeepL.EventRegistry.Ambient
         /// Must stay equal to the value returned by the explicit TriggerArea property at the end of
         /// the class.
         /// </summary>
-        public const ClientEvent.Types.TriggerArea Area = ClientEvent.Types.TriggerArea.Tqe;
+        public const ClientEvent.TriggerArea Area = ClientEvent.TriggerArea.Tqe;
 
         public string? RequestId { get; init; }
 
@@ -72,7 +72,7 @@ namespace DeepL.EventRegistry.Ambient
             .Set("asset_id", AssetId)
             .Build();
 
-        ClientEvent.Types.TriggerArea IAmbientContext.TriggerArea => ClientEvent.Types.TriggerArea.Tqe;
+        ClientEvent.TriggerArea IAmbientContext.TriggerArea => ClientEvent.TriggerArea.Tqe;
     }
 
     /// <summary>

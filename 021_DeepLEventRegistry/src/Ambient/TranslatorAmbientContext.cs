@@ -1,5 +1,5 @@
 using DeepL.EventRegistry;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry.Ambient
@@ -13,7 +13,7 @@ namespace DeepL.EventRegistry.Ambient
         /// Must stay equal to the value returned by the explicit TriggerArea property at the end of
         /// the class.
         /// </summary>
-        public const ClientEvent.Types.TriggerArea Area = ClientEvent.Types.TriggerArea.Translator;
+        public const ClientEvent.TriggerArea Area = ClientEvent.TriggerArea.Translator;
 
         public string? SourceLang { get; init; }
 
@@ -102,6 +102,6 @@ namespace DeepL.EventRegistry.Ambient
             .Set("content_processing_mode", ContentProcessingMode)
             .Build();
 
-        ClientEvent.Types.TriggerArea IAmbientContext.TriggerArea => ClientEvent.Types.TriggerArea.Translator;
+        ClientEvent.TriggerArea IAmbientContext.TriggerArea => ClientEvent.TriggerArea.Translator;
     }
 }

@@ -1,5 +1,5 @@
 using DeepL.EventRegistry;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry.Ambient
@@ -13,7 +13,7 @@ namespace DeepL.EventRegistry.Ambient
         /// Must stay equal to the value returned by the explicit TriggerArea property at the end of
         /// the class.
         /// </summary>
-        public const ClientEvent.Types.TriggerArea Area = ClientEvent.Types.TriggerArea.VoiceTeams;
+        public const ClientEvent.TriggerArea Area = ClientEvent.TriggerArea.VoiceTeams;
 
         public string? SpokenLang { get; init; }
 
@@ -43,6 +43,6 @@ namespace DeepL.EventRegistry.Ambient
             .Set("theme", Theme)
             .Build();
 
-        ClientEvent.Types.TriggerArea IAmbientContext.TriggerArea => ClientEvent.Types.TriggerArea.VoiceTeams;
+        ClientEvent.TriggerArea IAmbientContext.TriggerArea => ClientEvent.TriggerArea.VoiceTeams;
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using DeepL.EventRegistry;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 namespace DeepL.EventRegistry.Ambient
@@ -14,7 +14,7 @@ namespace DeepL.EventRegistry.Ambient
         /// Must stay equal to the value returned by the explicit TriggerArea property at the end of
         /// the class.
         /// </summary>
-        public const ClientEvent.Types.TriggerArea Area = ClientEvent.Types.TriggerArea.Write;
+        public const ClientEvent.TriggerArea Area = ClientEvent.TriggerArea.Write;
 
         public string? SelectedLang { get; init; }
 
@@ -104,7 +104,7 @@ namespace DeepL.EventRegistry.Ambient
             .Set("is_input_review_ui_used", IsInputReviewUiUsed)
             .Build();
 
-        ClientEvent.Types.TriggerArea IAmbientContext.TriggerArea => ClientEvent.Types.TriggerArea.Write;
+        ClientEvent.TriggerArea IAmbientContext.TriggerArea => ClientEvent.TriggerArea.Write;
     }
 
     public static class WriteAmbientContextEnums

@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -17,12 +17,12 @@ public sealed class AccountPageUrlOpenedPayload : IEventPayload
     /// Must match the explicit EventType below, which repeats the literal instead of reading this
     /// constant.
     /// </summary>
-    public const DeepL.PB.Tracking.ClientEvent.EventType Type = DeepL.PB.Tracking.ClientEvent.EventType.Request;
+    public const DeepL.PB.Tracking.ClientEvent.EventType Type = DeepL.PB.Tracking.ClientEvent.EventType.Open;
 
     public string Url { get; init; }
 
     string IEventPayload.EventName => Name;
-    ClientEvent.EventType IEventPayload.EventType => DeepL.PB.Tracking.ClientEvent.EventType.Request;
+    ClientEvent.EventType IEventPayload.EventType => DeepL.PB.Tracking.ClientEvent.EventType.Open;
 
     public Struct ToStruct()
     {

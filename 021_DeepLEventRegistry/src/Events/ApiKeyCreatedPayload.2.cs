@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -10,7 +10,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class ApiKeyCreatedPayload : IEventPayload
 {
     public const string Name = "api_key_created";
-    public const DeepL.PB.Tracking.ClientEvent.EventType Type = DeepL.PB.Tracking.ClientEvent.EventType.Generate;
+    public const DeepL.PB.Tracking.ClientEvent.EventType Type = DeepL.PB.Tracking.ClientEvent.EventType.Trigger;
 
     /// <summary>
     /// Only the member names reach the wire. The numbers matter only for casts and for default,
@@ -45,7 +45,7 @@ public sealed class ApiKeyCreatedPayload : IEventPayload
     public CreatedFromValue? CreatedFrom { get; init; }
 
     string IEventPayload.EventName => Name;
-    ClientEvent.EventType IEventPayload.EventType => DeepL.PB.Tracking.ClientEvent.EventType.Generate;
+    ClientEvent.EventType IEventPayload.EventType => DeepL.PB.Tracking.ClientEvent.EventType.Trigger;
 
     public Struct ToStruct()
     {

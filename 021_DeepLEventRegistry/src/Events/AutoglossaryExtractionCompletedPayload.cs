@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 

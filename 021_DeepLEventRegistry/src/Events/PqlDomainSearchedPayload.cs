@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -8,7 +8,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PqlDomainSearchedPayload : IEventPayload
 {
     public const string Name = "pql_domain_searched";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Submit;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Submit;
 
     public string? Username { get; init; }
     public ActiveViewValue? ActiveView { get; init; }
@@ -32,7 +32,7 @@ public sealed class PqlDomainSearchedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 
     /// <summary>
     /// The wire string comes from the helper switch and not from the numeric value. Reordering

@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -7,7 +7,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PqlSfContactCreatedPayload : IEventPayload
 {
     public const string Name = "pql_sf_contact_created";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Complete;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Complete;
 
     public string? Username { get; init; }
     public string? SalesforceAccountId { get; init; }
@@ -26,7 +26,7 @@ public sealed class PqlSfContactCreatedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 
     /// <summary>
     /// This enum has to stay in step with the switch cases in PqlSfContactCreatedPayloadEnums. A

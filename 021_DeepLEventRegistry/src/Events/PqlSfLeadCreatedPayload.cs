@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -7,7 +7,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PqlSfLeadCreatedPayload : IEventPayload
 {
     public const string Name = "pql_sf_lead_created";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Complete;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Complete;
 
     public string? Username { get; init; }
     public string? SalesforceAccountId { get; init; }
@@ -26,7 +26,7 @@ public sealed class PqlSfLeadCreatedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 
     /// <summary>
     /// This enum must stay in step with PqlSfLeadCreatedPayloadEnums. A member that has no case

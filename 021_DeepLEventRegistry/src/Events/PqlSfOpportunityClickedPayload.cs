@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -7,7 +7,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PqlSfOpportunityClickedPayload : IEventPayload
 {
     public const string Name = "pql_sf_opportunity_clicked";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Click;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Click;
 
     public string? Username { get; init; }
     public string? SalesforceOpportunityId { get; init; }
@@ -32,5 +32,5 @@ public sealed class PqlSfOpportunityClickedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 }

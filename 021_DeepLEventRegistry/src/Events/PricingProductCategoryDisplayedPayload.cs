@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -7,7 +7,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PricingProductCategoryDisplayedPayload : IEventPayload
 {
     public const string Name = "pricing_product_category_displayed";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Impression;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Impression;
 
     public ProductCategoryValue? ProductCategory { get; init; }
 
@@ -19,7 +19,7 @@ public sealed class PricingProductCategoryDisplayedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 
     /// <summary>
     /// This is a separate type from the category enum of the selected payload, even though the

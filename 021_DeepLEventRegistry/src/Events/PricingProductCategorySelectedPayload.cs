@@ -1,5 +1,5 @@
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events;
 
@@ -7,7 +7,7 @@ namespace DeepL.EventRegistry.Events;
 public sealed class PricingProductCategorySelectedPayload : IEventPayload
 {
     public const string Name = "pricing_product_category_selected";
-    public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Click;
+    public const ClientEvent.EventType Type = ClientEvent.EventType.Click;
 
     public ProductCategoryValue? ProductCategory { get; init; }
 
@@ -20,7 +20,7 @@ public sealed class PricingProductCategorySelectedPayload : IEventPayload
         .Build();
 
     string IEventPayload.EventName => Name;
-    ClientEvent.Types.EventType IEventPayload.EventType => Type;
+    ClientEvent.EventType IEventPayload.EventType => Type;
 
     /// <summary>
     /// New members need a matching case in PricingProductCategorySelectedPayloadEnums, because

@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using ProtoEventType = DeepL.PB.Tracking.ClientEvent.Types.EventType;
+using ProtoEventType = DeepL.PB.Tracking.ClientEvent.EventType;
 
 namespace DeepL.EventRegistry.Events;
 

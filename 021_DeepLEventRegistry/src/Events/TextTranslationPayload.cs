@@ -1,7 +1,7 @@
 namespace DeepL.EventRegistry.Events;
 
 using System.Collections.Generic;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 using Google.Protobuf.WellKnownTypes;
 
 /// <summary>Payload for <c>text_translation</c>.</summary>

@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "voice_input_failed"</c></summary>
         public const string Name = "voice_input_failed";
         /// <summary><c>EventType = Error</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Error;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Error;
 
         /// <summary><c>voice_session_id</c> (string, unlimited)</summary>
         public string? VoiceSessionId { get; init; }
@@ -54,7 +54,7 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 
     /// <summary>Wire-format helpers. Throws on out-of-range [ToWire]; use [TryParse*] for untrusted input.</summary>

@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "voice_meeting_created"</c></summary>
         public const string Name = "voice_meeting_created";
         /// <summary><c>EventType = Complete</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Complete;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Complete;
 
         /// <summary> <c>creation_mode</c>. </summary>
         public enum CreationModeValue
@@ -39,7 +39,7 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 
     /// <summary>Wire-format helpers. Throws on out-of-range [ToWire]; use [TryParse*] for untrusted input.</summary>

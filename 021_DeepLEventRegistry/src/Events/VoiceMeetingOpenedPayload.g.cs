@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "voice_meeting_opened"</c></summary>
         public const string Name = "voice_meeting_opened";
         /// <summary><c>EventType = Open</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Open;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Open;
 
         /// <inheritdoc/>
         public Struct ToStruct()
@@ -19,6 +19,6 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 }

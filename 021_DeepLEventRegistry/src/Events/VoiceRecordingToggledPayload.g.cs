@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "voice_recording_toggled"</c></summary>
         public const string Name = "voice_recording_toggled";
         /// <summary><c>EventType = Change</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Change;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Change;
 
         /// <summary> <c>state</c>. </summary>
         public enum StateValue
@@ -44,7 +44,7 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 
     /// <summary>Wire-format helpers. Throws on out-of-range [ToWire]; use [TryParse*] for untrusted input.</summary>

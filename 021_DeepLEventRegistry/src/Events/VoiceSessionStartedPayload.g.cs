@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "voice_session_started"</c></summary>
         public const string Name = "voice_session_started";
         /// <summary><c>EventType = Start</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Start;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Start;
 
         /// <summary><c>voice_session_id</c> (string, unlimited)</summary>
         public string? VoiceSessionId { get; init; }
@@ -55,7 +55,7 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 
     /// <summary>Wire-format helpers. Throws on out-of-range [ToWire]; use [TryParse*] for untrusted input.</summary>

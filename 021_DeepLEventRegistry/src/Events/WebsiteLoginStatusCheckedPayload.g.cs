@@ -1,6 +1,6 @@
 using System;
 using Google.Protobuf.WellKnownTypes;
-using DeepL.PB.Tracking;
+using ClientEvent = DeepL.PB.Tracking.ClientEvent;
 
 namespace DeepL.EventRegistry.Events
 {
@@ -9,7 +9,7 @@ namespace DeepL.EventRegistry.Events
         /// <summary><c>Event = "website_login_status_checked"</c></summary>
         public const string Name = "website_login_status_checked";
         /// <summary><c>EventType = Trigger</c></summary>
-        public const ClientEvent.Types.EventType Type = ClientEvent.Types.EventType.Trigger;
+        public const ClientEvent.EventType Type = ClientEvent.EventType.Trigger;
 
         /// <summary> <c>check_trigger</c>. </summary>
         public enum CheckTriggerValue
@@ -76,6 +76,6 @@ namespace DeepL.EventRegistry.Events
         }
 
         string IEventPayload.EventName => Name;
-        ClientEvent.Types.EventType IEventPayload.EventType => Type;
+        ClientEvent.EventType IEventPayload.EventType => Type;
     }
 }
