@@ -4,7 +4,7 @@ namespace DeepL.PB.Account {
   /// Subscription details. Enum fields equal to their defaults (Product.Api, Unknown status and
   /// type) are not serialized, so a default and an absent value read back the same.
   /// </summary>
-  public sealed class AccountSubscriptionInfo : Google.Protobuf.IMessage<AccountSubscriptionInfo> {
+  public sealed partial class AccountSubscriptionInfo : Google.Protobuf.IMessage<AccountSubscriptionInfo> {
     private static readonly Google.Protobuf.MessageParser<AccountSubscriptionInfo> _parser = new Google.Protobuf.MessageParser<AccountSubscriptionInfo>(() => new AccountSubscriptionInfo());
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.MessageParser<AccountSubscriptionInfo> Parser { get { return _parser; } }

@@ -3,7 +3,7 @@ namespace DeepL.PB.Account {
   /// <summary>
   /// Request with no declared fields; unknown wire data is kept so it is written back unchanged.
   /// </summary>
-  public sealed class GetAccountInformationRequest : Google.Protobuf.IMessage<GetAccountInformationRequest> {
+  public sealed partial class GetAccountInformationRequest : Google.Protobuf.IMessage<GetAccountInformationRequest> {
     private static readonly Google.Protobuf.MessageParser<GetAccountInformationRequest> _parser = new Google.Protobuf.MessageParser<GetAccountInformationRequest>(() => new GetAccountInformationRequest());
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.MessageParser<GetAccountInformationRequest> Parser { get { return _parser; } }

@@ -4,7 +4,7 @@ namespace DeepL.PB.Account {
   /// Account details reply. Strings default to empty and are never null; the SSO provider lives in
   /// the "migration" oneof, so its presence is tracked separately from its value.
   /// </summary>
-  public sealed class GetAccountInformationResponse : Google.Protobuf.IMessage<GetAccountInformationResponse> {
+  public sealed partial class GetAccountInformationResponse : Google.Protobuf.IMessage<GetAccountInformationResponse> {
     private static readonly Google.Protobuf.MessageParser<GetAccountInformationResponse> _parser = new Google.Protobuf.MessageParser<GetAccountInformationResponse>(() => new GetAccountInformationResponse());
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.MessageParser<GetAccountInformationResponse> Parser { get { return _parser; } }

@@ -4,7 +4,7 @@ namespace DeepL.PB.Account {
   /// Message with no declared fields; anything read from the wire is kept as unknown fields so it
   /// survives a parse and re-serialize round trip.
   /// </summary>
-  public sealed class LogoutRequest : Google.Protobuf.IMessage<LogoutRequest> {
+  public sealed partial class LogoutRequest : Google.Protobuf.IMessage<LogoutRequest> {
     private static readonly Google.Protobuf.MessageParser<LogoutRequest> _parser = new Google.Protobuf.MessageParser<LogoutRequest>(() => new LogoutRequest());
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.MessageParser<LogoutRequest> Parser { get { return _parser; } }

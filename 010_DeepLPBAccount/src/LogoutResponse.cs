@@ -4,7 +4,7 @@ namespace DeepL.PB.Account {
   /// Message with no declared fields; unknown fields read from the wire are preserved for round
   /// trips.
   /// </summary>
-  public sealed class LogoutResponse : Google.Protobuf.IMessage<LogoutResponse> {
+  public sealed partial class LogoutResponse : Google.Protobuf.IMessage<LogoutResponse> {
     private static readonly Google.Protobuf.MessageParser<LogoutResponse> _parser = new Google.Protobuf.MessageParser<LogoutResponse>(() => new LogoutResponse());
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static Google.Protobuf.MessageParser<LogoutResponse> Parser { get { return _parser; } }
