@@ -4,6 +4,7 @@
 using pbr = global::Google.Protobuf.Reflection;
 namespace DeepL.Pb.Analytics.Web {
   #region Enums
+#if false // copies: TranslatorAnalytics.cs holds these enums
   /// <summary>
   /// The number of each member, not its name, is what goes on the wire. Renumbering a member makes
   /// events written earlier decode as a different error. No member has the value 14. An event
@@ -255,6 +256,7 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_CLICK")] Click = 1,
     [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_SHORTCUT")] Shortcut = 2,
   }
+#endif
 
   public enum TranslatorTranslationProgressModalClosedMethod {
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_PROGRESS_MODAL_CLOSED_METHOD_UNSPECIFIED")] Unspecified = 0,

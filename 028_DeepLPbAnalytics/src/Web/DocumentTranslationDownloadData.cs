@@ -108,7 +108,7 @@ namespace DeepL.Pb.Analytics.Web {
     }
 
     public const int TranslatorModeOptionFieldNumber = 4;
-    private global::DeepL.Pb.Analytics.Web.TranslatorModeOption translatorModeOption_ = global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unknown;
+    private global::DeepL.Pb.Analytics.Web.TranslatorModeOption translatorModeOption_ = global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::DeepL.Pb.Analytics.Web.TranslatorModeOption TranslatorModeOption {
@@ -151,7 +151,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (ChosenFileFormat.Length != 0) hash ^= ChosenFileFormat.GetHashCode();
       if (SelectedFileCount != 0) hash ^= SelectedFileCount.GetHashCode();
       if (DownloadTrigger != global::DeepL.Pb.Analytics.Web.DocumentTranslationDownloadTrigger.DownloadTriggerUnkown) hash ^= DownloadTrigger.GetHashCode();
-      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unknown) hash ^= TranslatorModeOption.GetHashCode();
+      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unspecified) hash ^= TranslatorModeOption.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -196,7 +196,7 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(24);
         output.WriteEnum((int) DownloadTrigger);
       }
-      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unknown) {
+      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unspecified) {
         // Tag 32 is (4 << 3) | 0, which is field 4 with varint wire type.
         output.WriteRawTag(32);
         output.WriteEnum((int) TranslatorModeOption);
@@ -228,7 +228,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (DownloadTrigger != global::DeepL.Pb.Analytics.Web.DocumentTranslationDownloadTrigger.DownloadTriggerUnkown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DownloadTrigger);
       }
-      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unknown) {
+      if (TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TranslatorModeOption);
       }
       if (_unknownFields != null) {
@@ -255,7 +255,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (other.DownloadTrigger != global::DeepL.Pb.Analytics.Web.DocumentTranslationDownloadTrigger.DownloadTriggerUnkown) {
         DownloadTrigger = other.DownloadTrigger;
       }
-      if (other.TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unknown) {
+      if (other.TranslatorModeOption != global::DeepL.Pb.Analytics.Web.TranslatorModeOption.Unspecified) {
         TranslatorModeOption = other.TranslatorModeOption;
       }
       // Unknown fields from both messages are combined rather than replaced.

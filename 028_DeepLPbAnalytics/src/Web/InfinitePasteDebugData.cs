@@ -20,7 +20,6 @@ namespace DeepL.Pb.Analytics.Web {
   public sealed class InfinitePasteDebugData : pb::IMessage<InfinitePasteDebugData>
       , pb::IBufferMessage
   {
-    [sd::DebuggerNonUserCode]
     [sco::GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<InfinitePasteDebugData> _parser = new pb::MessageParser<InfinitePasteDebugData>(() => new InfinitePasteDebugData());
     private pb::UnknownFieldSet _unknownFields;

@@ -9,6 +9,7 @@ namespace DeepL.Pb.Analytics.Web {
 
   #region Enums
 
+#if false // copies: web.cs and TranslatorAnalytics.cs hold these enums
   /// <summary>
   /// How a translator context menu was opened. These numbers are what goes over the wire, so a
   /// member must never be renumbered or have its number reused, or older readers will decode it as
@@ -197,6 +198,7 @@ namespace DeepL.Pb.Analytics.Web {
     /// </summary>
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARED_NOTIFICATION_ACTION_TYPE_ONBOARDING")] Onboarding = 3,
   }
+#endif
 
   /// <summary>
   ///*
@@ -220,6 +222,7 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_NUDGING_ACTION_OFF")] Off = 2,
   }
 
+#if false // copies: web.cs and TranslatorAnalytics.cs hold these enums
   /// <summary>
   ///*
   /// Possible toggle custom state.
@@ -241,6 +244,7 @@ namespace DeepL.Pb.Analytics.Web {
     /// </summary>
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_POSITION_LAYER")] Layer = 2,
   }
+#endif
 
   #endregion
 

@@ -156,7 +156,7 @@ namespace DeepL.Pb.Analytics.Web {
     /// The initial value Invalid equals the enum's zero value, so a new record reads back the same
     /// as one where the trigger was never sent.
     /// </summary>
-    private TranslatorFullTranslationTrigger trigger_ = global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Invalid;
+    private TranslatorFullTranslationTrigger trigger_ = global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Unspecified;
     /// <summary>
     /// what type of TF we had to begin with
     /// </summary>
@@ -186,7 +186,7 @@ namespace DeepL.Pb.Analytics.Web {
 
     /// <summary>Field number for the "formality_mode" field.</summary>
     public const int FormalityModeFieldNumber = 6;
-    private TranslatorFormalityMode formalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Invalid;
+    private TranslatorFormalityMode formalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified;
     /// <summary>
     /// formality information
     /// </summary>
@@ -204,7 +204,7 @@ namespace DeepL.Pb.Analytics.Web {
     /// <summary>
     /// The default here is None, the enum's zero value, and not an Invalid member.
     /// </summary>
-    private TranslatorCustomizationToggleMode customizationMode_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.None;
+    private TranslatorCustomizationToggleMode customizationMode_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified;
     /// <summary>
     /// how was customizations based on mode
     /// </summary>
@@ -688,7 +688,7 @@ namespace DeepL.Pb.Analytics.Web {
     /// <summary>
     /// Invalid is the zero value for this field, so it is never written.
     /// </summary>
-    private TranslatorStyleVariant styleVariant_ = global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Invalid;
+    private TranslatorStyleVariant styleVariant_ = global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Unspecified;
     /// <summary>
     /// the Hybrid Formality / Clarify "style variant" this specific translation was created with
     /// </summary>
@@ -776,10 +776,10 @@ namespace DeepL.Pb.Analytics.Web {
       if (languageData_ != null) hash ^= LanguageData.GetHashCode();
       if (TextSessionId.Length != 0) hash ^= TextSessionId.GetHashCode();
       if (DictionaryTriggered != false) hash ^= DictionaryTriggered.GetHashCode();
-      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Invalid) hash ^= Trigger.GetHashCode();
+      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Unspecified) hash ^= Trigger.GetHashCode();
       if (NumberOfCharacters != 0) hash ^= NumberOfCharacters.GetHashCode();
-      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Invalid) hash ^= FormalityMode.GetHashCode();
-      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.None) hash ^= CustomizationMode.GetHashCode();
+      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) hash ^= FormalityMode.GetHashCode();
+      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) hash ^= CustomizationMode.GetHashCode();
       if (NumberOfCustomizationEntriesForLangPair != 0) hash ^= NumberOfCustomizationEntriesForLangPair.GetHashCode();
       if (NumberOfCustomizations != 0) hash ^= NumberOfCustomizations.GetHashCode();
       if (NumberOfCustomizationsInTranslation != 0) hash ^= NumberOfCustomizationsInTranslation.GetHashCode();
@@ -810,7 +810,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (IsAdvancedModeSupported != false) hash ^= IsAdvancedModeSupported.GetHashCode();
       if (IsClarifySupported != false) hash ^= IsClarifySupported.GetHashCode();
       if (IsClarifySidebarOpen != false) hash ^= IsClarifySidebarOpen.GetHashCode();
-      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Invalid) hash ^= StyleVariant.GetHashCode();
+      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Unspecified) hash ^= StyleVariant.GetHashCode();
       // Unknown fields are part of the hash, to match the way Equals includes them.
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -852,7 +852,7 @@ namespace DeepL.Pb.Analytics.Web {
       }
       // An enum set to its zero value is skipped. The zero value therefore cannot be sent as a
       // deliberate choice, because it reads back the same as unset.
-      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Invalid) {
+      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Unspecified) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Trigger);
       }
@@ -860,11 +860,11 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(40);
         output.WriteInt32(NumberOfCharacters);
       }
-      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Invalid) {
+      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) FormalityMode);
       }
-      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.None) {
+      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
         output.WriteRawTag(56);
         output.WriteEnum((int) CustomizationMode);
       }
@@ -997,7 +997,7 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(176, 2);
         output.WriteBool(IsClarifySidebarOpen);
       }
-      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Invalid) {
+      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Unspecified) {
         output.WriteRawTag(184, 2);
         output.WriteEnum((int) StyleVariant);
       }
@@ -1028,7 +1028,7 @@ namespace DeepL.Pb.Analytics.Web {
         // A bool payload is always one varint byte, so a true flag costs 1 tag byte plus 1 byte.
         size += 1 + 1;
       }
-      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Invalid) {
+      if (Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Trigger);
       }
       if (NumberOfCharacters != 0) {
@@ -1036,10 +1036,10 @@ namespace DeepL.Pb.Analytics.Web {
         // -1 therefore costs 11 bytes here, while 300 costs 1 + 2 = 3 bytes.
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(NumberOfCharacters);
       }
-      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Invalid) {
+      if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FormalityMode);
       }
-      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.None) {
+      if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CustomizationMode);
       }
       if (NumberOfCustomizationEntriesForLangPair != 0) {
@@ -1134,7 +1134,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (IsClarifySidebarOpen != false) {
         size += 2 + 1;
       }
-      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Invalid) {
+      if (StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Unspecified) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) StyleVariant);
       }
       if (_unknownFields != null) {
@@ -1172,18 +1172,18 @@ namespace DeepL.Pb.Analytics.Web {
       }
       // Invalid is treated as "unset" for Trigger, so it can never be copied over a real trigger
       // by MergeFrom.
-      if (other.Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Invalid) {
+      if (other.Trigger != global::DeepL.Pb.Analytics.Web.TranslatorFullTranslationTrigger.Unspecified) {
         Trigger = other.Trigger;
       }
       if (other.NumberOfCharacters != 0) {
         NumberOfCharacters = other.NumberOfCharacters;
       }
-      if (other.FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Invalid) {
+      if (other.FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
         FormalityMode = other.FormalityMode;
       }
       // For this field the "unset" value is None, not Invalid. It is the zero value that the
       // proto3 rules use for this enum.
-      if (other.CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.None) {
+      if (other.CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
         CustomizationMode = other.CustomizationMode;
       }
       if (other.NumberOfCustomizationEntriesForLangPair != 0) {
@@ -1287,7 +1287,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (other.IsClarifySidebarOpen != false) {
         IsClarifySidebarOpen = other.IsClarifySidebarOpen;
       }
-      if (other.StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Invalid) {
+      if (other.StyleVariant != global::DeepL.Pb.Analytics.Web.TranslatorStyleVariant.Unspecified) {
         StyleVariant = other.StyleVariant;
       }
       // Unknown fields from both records are combined instead of replaced, so data from either

@@ -20,7 +20,6 @@ namespace DeepL.Pb.Analytics.Web {
   public sealed class TranslatorNetworkLatencyData : pb::IMessage<TranslatorNetworkLatencyData>
       , pb::IBufferMessage
   {
-    [sd::DebuggerNonUserCode]
     [sco::GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<TranslatorNetworkLatencyData> _parser = new pb::MessageParser<TranslatorNetworkLatencyData>(() => new TranslatorNetworkLatencyData());
     private pb::UnknownFieldSet _unknownFields;

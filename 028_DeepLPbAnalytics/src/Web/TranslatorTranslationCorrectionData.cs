@@ -152,7 +152,7 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
 
   /// <summary>Field number for the "formality_mode" field.</summary>
   public const int FormalityModeFieldNumber = 7;
-  private global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode formalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.TranslatorFormalityModeUnspecified;
+  private global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode formalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode FormalityMode {
@@ -164,7 +164,7 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
 
   /// <summary>Field number for the "customization_mode" field.</summary>
   public const int CustomizationModeFieldNumber = 8;
-  private global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode customizationMode_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.TranslatorCustomizationToggleModeUnspecified;
+  private global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode customizationMode_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode CustomizationMode {
@@ -325,8 +325,8 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
     if (NumberOfCharactersTargetBefore != 0) hash ^= NumberOfCharactersTargetBefore.GetHashCode();
     if (NumberOfCharactersTargetAfter != 0) hash ^= NumberOfCharactersTargetAfter.GetHashCode();
     if (CharacterDiff != 0) hash ^= CharacterDiff.GetHashCode();
-    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.TranslatorFormalityModeUnspecified) hash ^= FormalityMode.GetHashCode();
-    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.TranslatorCustomizationToggleModeUnspecified) hash ^= CustomizationMode.GetHashCode();
+    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) hash ^= FormalityMode.GetHashCode();
+    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) hash ^= CustomizationMode.GetHashCode();
     if (NumberOfCustomizationEntriesForLangPair != 0) hash ^= NumberOfCustomizationEntriesForLangPair.GetHashCode();
     if (NumberOfCustomizations != 0) hash ^= NumberOfCustomizations.GetHashCode();
     if (translatorCustomizationCollaborationState_ != null) hash ^= TranslatorCustomizationCollaborationState.GetHashCode();
@@ -389,11 +389,11 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
       output.WriteRawTag(48);
       output.WriteInt32(CharacterDiff);
     }
-    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.TranslatorFormalityModeUnspecified) {
+    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
       output.WriteRawTag(56);
       output.WriteEnum((int) FormalityMode);
     }
-    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.TranslatorCustomizationToggleModeUnspecified) {
+    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
       output.WriteRawTag(64);
       output.WriteEnum((int) CustomizationMode);
     }
@@ -466,10 +466,10 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
     if (CharacterDiff != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(CharacterDiff);
     }
-    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.TranslatorFormalityModeUnspecified) {
+    if (FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FormalityMode);
     }
-    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.TranslatorCustomizationToggleModeUnspecified) {
+    if (CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CustomizationMode);
     }
     if (NumberOfCustomizationEntriesForLangPair != 0) {
@@ -539,10 +539,10 @@ public sealed class TranslatorTranslationCorrectionData : pb::IMessage<Translato
     if (other.CharacterDiff != 0) {
       CharacterDiff = other.CharacterDiff;
     }
-    if (other.FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.TranslatorFormalityModeUnspecified) {
+    if (other.FormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
       FormalityMode = other.FormalityMode;
     }
-    if (other.CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.TranslatorCustomizationToggleModeUnspecified) {
+    if (other.CustomizationMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationToggleMode.Unspecified) {
       CustomizationMode = other.CustomizationMode;
     }
     if (other.NumberOfCustomizationEntriesForLangPair != 0) {

@@ -21,7 +21,6 @@ namespace DeepL.Pb.Analytics.Web {
   public sealed class WriteNetworkLatencyData : pb::IMessage<WriteNetworkLatencyData>
       , pb::IBufferMessage
   {
-    [sd::DebuggerNonUserCode]
     [sco::GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<WriteNetworkLatencyData> _parser = new pb::MessageParser<WriteNetworkLatencyData>(() => new WriteNetworkLatencyData());
     private pb::UnknownFieldSet _unknownFields;

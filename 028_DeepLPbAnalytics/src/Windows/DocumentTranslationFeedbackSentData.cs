@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DeepL.Pb.Analytics.Windows {
+namespace DeepL.Pb.Analytics.Web {
 
   /// <summary>The event feedbackSent happens when the user sends his feedback for the translation.</summary>
   public sealed partial class DocumentTranslationFeedbackSentData : pb::IMessage<DocumentTranslationFeedbackSentData>

@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DeepL.Pb.Analytics.Windows {
+namespace DeepL.Pb.Analytics.Web {
 
   /// <summary>The event performanceMetricsForTranslator happens every time one translation happens.</summary>
   public sealed partial class DocumentTranslatorTextareaPerformanceData : pb::IMessage<DocumentTranslatorTextareaPerformanceData>

@@ -5,7 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DeepL.Pb.Analytics.Windows {
+namespace DeepL.Pb.Analytics.Web {
 
   /// <summary>The event undoRedoClicked happens every time Undo or Redo is pressed in the DeepL window.</summary>
   public sealed partial class TranslatorUndoRedoData : pb::IMessage<TranslatorUndoRedoData>

@@ -22,7 +22,7 @@ namespace DeepL.Pb.Analytics.Windows {
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // The enum's Unspecified member is the zero value. An event with no type set writes no bytes
       // for field 1, not an explicit 0.
-      if (EventId != global::DeepL.Pb.Analytics.Windows.WindowsStatistic.Types.EventType.Unspecified) {
+      if (EventId != global::DeepL.Pb.Analytics.Windows.EventID.Unspecified) {
         // Each tag byte is (field number << 3) | wire type. Here 8 = (1 << 3) | 0, which is field
         // 1 as a varint; enums are encoded as varints.
         output.WriteRawTag(8);
@@ -44,7 +44,7 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteString(SessionId);
       }
       // Unspecified is the zero value of WindowsPage, so no page means no bytes for field 4.
-      if (PageId != global::DeepL.Pb.Analytics.Windows.WindowsPage.Unspecified) {
+      if (PageId != global::DeepL.Pb.Analytics.Windows.PageID.Unspecified) {
         // 32 = (4 << 3) | 0: field 4 as a varint.
         output.WriteRawTag(32);
         output.WriteEnum((int) PageId);

@@ -18,7 +18,7 @@ namespace DeepL.Pb.Analytics.Windows {
       // A field holding its zero default is left out of the wire data, so nothing is counted for
       // it. A reader that finds the field absent gets UnknownToClient back. If this check is
       // loosened, the computed size would exceed what is actually written.
-      if (EventId != global::DeepL.Pb.Analytics.Windows.Events.UnknownToClient) {
+      if (EventId != global::DeepL.Pb.Analytics.Windows.EventID.Unspecified) {
         // The 1 is the one-byte tag for a low-numbered field. ComputeEnumSize measures the value
         // as a varint: 1 byte for values 0 to 127, 2 bytes up to 16383. A negative enum value is
         // sign-extended and takes 10 bytes.
@@ -40,7 +40,7 @@ namespace DeepL.Pb.Analytics.Windows {
       }
       // PageId is skipped when it equals ActualUnknownToClient, the value compared as its default.
       // Any other value, including other "unknown"-sounding members, is counted and written.
-      if (PageId != global::DeepL.Pb.Analytics.Windows.Pages.ActualUnknownToClient) {
+      if (PageId != global::DeepL.Pb.Analytics.Windows.PageID.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PageId);
       }
       // The backing field is tested rather than the property, so only an explicitly assigned

@@ -48,7 +48,7 @@ namespace DeepL.Pb.Analytics.Windows {
           // A fresh instance is created and merged into rather than assigning other.ClientInfos
           // directly. Otherwise both messages would share one mutable object, and later edits to
           // either would show in both.
-          ClientInfos = new global::DeepL.Pb.Analytics.Web.ClientInfos();
+          ClientInfos = new global::DeepL.Pb.Analytics.Windows.ClientInfos();
         }
         // This is a recursive field-by-field merge, so a value set here survives unless the source
         // sets that same inner field.
@@ -57,7 +57,7 @@ namespace DeepL.Pb.Analytics.Windows {
       // UserInfos follows the same presence and no-aliasing rules as ClientInfos above.
       if (other.userInfos_ != null) {
         if (userInfos_ == null) {
-          UserInfos = new global::DeepL.Pb.Analytics.Web.UserInfos();
+          UserInfos = new global::DeepL.Pb.Analytics.Windows.UserInfos();
         }
         UserInfos.MergeFrom(other.UserInfos);
       }

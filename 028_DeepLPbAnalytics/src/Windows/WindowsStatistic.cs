@@ -23,7 +23,7 @@ namespace DeepL.Pb.Analytics.Windows {
     /// <summary>
     /// Enum field; when unset it holds the enum's zero value, which protobuf omits on the wire.
     /// </summary>
-    private global::DeepL.Pb.Analytics.Detail.EventID eventId_;
+    private global::DeepL.Pb.Analytics.Windows.EventID eventId_;
 
     /// <summary>Field number for the "instance_id" field.</summary>
     public const int InstanceIdFieldNumber = 2;
@@ -46,21 +46,21 @@ namespace DeepL.Pb.Analytics.Windows {
     /// Enum field defaulting to its zero value; field numbers 5 to 9 are unused between this and
     /// client_infos.
     /// </summary>
-    private global::DeepL.Pb.Analytics.Detail.PageID pageId_;
+    private global::DeepL.Pb.Analytics.Windows.PageID pageId_;
 
     /// <summary>Field number for the "client_infos" field.</summary>
     public const int ClientInfosFieldNumber = 10;
     /// <summary>
     /// Sub-message field that stays null until set; field number 10 leaves room after the page id.
     /// </summary>
-    private global::DeepL.Pb.Analytics.Detail.ClientInfos clientInfos_;
+    private global::DeepL.Pb.Analytics.Windows.ClientInfos clientInfos_;
 
     /// <summary>Field number for the "user_infos" field.</summary>
     public const int UserInfosFieldNumber = 11;
     /// <summary>
     /// Sub-message field that stays null until assigned, and is written only when present.
     /// </summary>
-    private global::DeepL.Pb.Analytics.Detail.UserInfos userInfos_;
+    private global::DeepL.Pb.Analytics.Windows.UserInfos userInfos_;
 
     /// <summary>Field number for the "client_experiments" field.</summary>
     public const int ClientExperimentsFieldNumber = 12;
@@ -68,7 +68,7 @@ namespace DeepL.Pb.Analytics.Windows {
     /// Readonly and created up front so callers add or clear entries instead of replacing the list;
     /// an empty list writes nothing.
     /// </summary>
-    private readonly pbc::RepeatedField<global::DeepL.Pb.Analytics.Core.ExperimentInfos> clientExperiments_ = new pbc::RepeatedField<global::DeepL.Pb.Analytics.Core.ExperimentInfos>();
+    private readonly pbc::RepeatedField<global::DeepL.Pb.Analytics.Windows.ExperimentInfos> clientExperiments_ = new pbc::RepeatedField<global::DeepL.Pb.Analytics.Windows.ExperimentInfos>();
 
     /// <summary>Field number for the "opened_data" field.</summary>
     public const int OpenedDataFieldNumber = 101;
