@@ -400,17 +400,17 @@ namespace DeepL.PB.DocumentTranslation.V2 {
     public const int IdAndKeyFieldNumber = 1;
     private global::DeepL.PB.DocumentTranslation.V2.DocumentIdAndKey idAndKey_;
     public const int SourceLanguageFieldNumber = 2;
-    private global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage sourceLanguage_ = global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified;
+    private global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage sourceLanguage_ = global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified;
     public const int TargetLanguageFieldNumber = 3;
-    private global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage targetLanguage_ = global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified;
+    private global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage targetLanguage_ = global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified;
     public const int FormalityFieldNumber = 4;
-    private global::DeepL.PB.DocumentTranslation.Common.Formality formality_ = global::DeepL.PB.DocumentTranslation.Common.Formality.FormalityUnspecified;
+    private global::DeepL.PB.DocumentTranslation.Common.Formality formality_ = global::DeepL.PB.DocumentTranslation.Common.Formality.Unspecified;
     public const int TermbaseFieldNumber = 5;
     private global::DeepL.PB.DocumentTranslation.V2.Termbase termbase_;
     public const int InputDocumentTypeFieldNumber = 6;
-    private global::DeepL.PB.DocumentTranslation.Common.DocumentType inputDocumentType_ = global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined;
+    private global::DeepL.PB.DocumentTranslation.Common.DocumentType inputDocumentType_ = global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified;
     public const int OutputDocumentTypeFieldNumber = 7;
-    private global::DeepL.PB.DocumentTranslation.Common.DocumentType outputDocumentType_ = global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined;
+    private global::DeepL.PB.DocumentTranslation.Common.DocumentType outputDocumentType_ = global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<TranslateDocumentRequest> Parser { get { return _parser; } }
@@ -531,12 +531,12 @@ namespace DeepL.PB.DocumentTranslation.V2 {
       int hash = 1;
       if (idAndKey_ != null) hash ^= IdAndKey.GetHashCode();
       // Only values that differ from the default are mixed in, matching what WriteTo emits.
-      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) hash ^= SourceLanguage.GetHashCode();
-      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) hash ^= TargetLanguage.GetHashCode();
-      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.FormalityUnspecified) hash ^= Formality.GetHashCode();
+      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) hash ^= SourceLanguage.GetHashCode();
+      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) hash ^= TargetLanguage.GetHashCode();
+      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.Unspecified) hash ^= Formality.GetHashCode();
       if (termbase_ != null) hash ^= Termbase.GetHashCode();
-      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) hash ^= InputDocumentType.GetHashCode();
-      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) hash ^= OutputDocumentType.GetHashCode();
+      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) hash ^= InputDocumentType.GetHashCode();
+      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) hash ^= OutputDocumentType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -556,15 +556,15 @@ namespace DeepL.PB.DocumentTranslation.V2 {
       }
       // Sending Unspecified is the same as sending nothing, so the receiver sees the default. 16
       // is field 2 with wire type 0 (varint).
-      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         output.WriteRawTag(16);
         output.WriteEnum((int) SourceLanguage);
       }
-      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         output.WriteRawTag(24);
         output.WriteEnum((int) TargetLanguage);
       }
-      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.FormalityUnspecified) {
+      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.Unspecified) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Formality);
       }
@@ -574,11 +574,11 @@ namespace DeepL.PB.DocumentTranslation.V2 {
         output.WriteMessage(Termbase);
       }
       // 48 and 56 are fields 6 and 7 as varints.
-      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         output.WriteRawTag(48);
         output.WriteEnum((int) InputDocumentType);
       }
-      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         output.WriteRawTag(56);
         output.WriteEnum((int) OutputDocumentType);
       }
@@ -593,24 +593,24 @@ namespace DeepL.PB.DocumentTranslation.V2 {
       if (idAndKey_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(IdAndKey);
       }
-      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         // An enum costs one tag byte plus its varint: value 5 takes 1 + 1 = 2 bytes, and a
         // negative value takes 1 + 10 = 11.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SourceLanguage);
       }
-      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TargetLanguage);
       }
-      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.FormalityUnspecified) {
+      if (Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Formality);
       }
       if (termbase_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(Termbase);
       }
-      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) InputDocumentType);
       }
-      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OutputDocumentType);
       }
       if (_unknownFields != null) {
@@ -632,13 +632,13 @@ namespace DeepL.PB.DocumentTranslation.V2 {
       }
       // A default value in other cannot reset a value already set here. To clear a field, assign
       // the default directly.
-      if (other.SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (other.SourceLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         SourceLanguage = other.SourceLanguage;
       }
-      if (other.TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.TranslationLanguageUnspecified) {
+      if (other.TargetLanguage != global::DeepL.PB.DocumentTranslation.Common.TranslationLanguage.Unspecified) {
         TargetLanguage = other.TargetLanguage;
       }
-      if (other.Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.FormalityUnspecified) {
+      if (other.Formality != global::DeepL.PB.DocumentTranslation.Common.Formality.Unspecified) {
         Formality = other.Formality;
       }
       if (other.termbase_ != null) {
@@ -647,10 +647,10 @@ namespace DeepL.PB.DocumentTranslation.V2 {
         }
         Termbase.MergeFrom(other.Termbase);
       }
-      if (other.InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (other.InputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         InputDocumentType = other.InputDocumentType;
       }
-      if (other.OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Undefined) {
+      if (other.OutputDocumentType != global::DeepL.PB.DocumentTranslation.Common.DocumentType.Unspecified) {
         OutputDocumentType = other.OutputDocumentType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
