@@ -1,8 +1,8 @@
 namespace DeepL.PB.Account {
 
   /// <summary>
-  /// Subscription details. Enum fields equal to their defaults (Product.Api, Unknown status and
-  /// type) are not serialized, so a default and an absent value read back the same.
+  /// Subscription details. Enum fields equal to their defaults (the Unspecified values) are not
+  /// serialized, so a default and an absent value read back the same.
   /// </summary>
   public sealed partial class AccountSubscriptionInfo : Google.Protobuf.IMessage<AccountSubscriptionInfo> {
     private static readonly Google.Protobuf.MessageParser<AccountSubscriptionInfo> _parser = new Google.Protobuf.MessageParser<AccountSubscriptionInfo>(() => new AccountSubscriptionInfo());
@@ -43,9 +43,9 @@ namespace DeepL.PB.Account {
     /// <summary>Field number for the "product" field.</summary>
     public const int ProductFieldNumber = 1;
     /// <summary>
-    /// The default is Product.Api, not Unknown; a parsed message lacking field 1 reports Api.
+    /// The default is Product.Unspecified; a parsed message lacking field 1 reports it.
     /// </summary>
-    private global::DeepL.PB.Account.Product product_ = global::DeepL.PB.Account.Product.Api;
+    private global::DeepL.PB.Account.Product product_ = global::DeepL.PB.Account.Product.Unspecified;
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::DeepL.PB.Account.Product Product {
       get { return product_; }
@@ -56,7 +56,7 @@ namespace DeepL.PB.Account {
 
     /// <summary>Field number for the "subscription_type" field.</summary>
     public const int SubscriptionTypeFieldNumber = 2;
-    private global::DeepL.PB.Account.SubscriptionType subscriptionType_ = global::DeepL.PB.Account.SubscriptionType.Unknown;
+    private global::DeepL.PB.Account.SubscriptionType subscriptionType_ = global::DeepL.PB.Account.SubscriptionType.Unspecified;
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::DeepL.PB.Account.SubscriptionType SubscriptionType {
       get { return subscriptionType_; }
@@ -84,7 +84,7 @@ namespace DeepL.PB.Account {
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 4;
-    private global::DeepL.PB.Account.SubscriptionStatus status_ = global::DeepL.PB.Account.SubscriptionStatus.Unknown;
+    private global::DeepL.PB.Account.SubscriptionStatus status_ = global::DeepL.PB.Account.SubscriptionStatus.Unspecified;
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::DeepL.PB.Account.SubscriptionStatus Status {
       get { return status_; }
@@ -120,10 +120,10 @@ namespace DeepL.PB.Account {
       int hash = 1;
       // Skipping default values keeps the hash equal between a default instance and one parsed
       // from empty input.
-      if (Product != global::DeepL.PB.Account.Product.Api) hash ^= Product.GetHashCode();
-      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unknown) hash ^= SubscriptionType.GetHashCode();
+      if (Product != global::DeepL.PB.Account.Product.Unspecified) hash ^= Product.GetHashCode();
+      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unspecified) hash ^= SubscriptionType.GetHashCode();
       hash ^= availableUpgrades_.GetHashCode();
-      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unknown) hash ^= Status.GetHashCode();
+      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unspecified) hash ^= Status.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -137,19 +137,19 @@ namespace DeepL.PB.Account {
 
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(Google.Protobuf.CodedOutputStream output) {
-      if (Product != global::DeepL.PB.Account.Product.Api) {
+      if (Product != global::DeepL.PB.Account.Product.Unspecified) {
         // Tag 8 is field 1 as a varint: (1 << 3) | 0; 16 and 32 follow the same rule for fields 2
         // and 4.
         output.WriteRawTag(8);
         output.WriteEnum((int) Product);
       }
-      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unknown) {
+      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unspecified) {
         output.WriteRawTag(16);
         output.WriteEnum((int) SubscriptionType);
       }
       // Writes one tagged entry per element; an empty list writes nothing.
       availableUpgrades_.WriteTo(output, _repeated_availableUpgrades_codec);
-      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unknown) {
+      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unspecified) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Status);
       }
@@ -161,14 +161,14 @@ namespace DeepL.PB.Account {
     [System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (Product != global::DeepL.PB.Account.Product.Api) {
+      if (Product != global::DeepL.PB.Account.Product.Unspecified) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Product);
       }
-      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unknown) {
+      if (SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unspecified) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) SubscriptionType);
       }
       size += availableUpgrades_.CalculateSize(_repeated_availableUpgrades_codec);
-      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unknown) {
+      if (Status != global::DeepL.PB.Account.SubscriptionStatus.Unspecified) {
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (_unknownFields != null) {
@@ -183,15 +183,15 @@ namespace DeepL.PB.Account {
         return;
       }
       // Defaults in the source do not overwrite, so a merge cannot reset Product back to Api.
-      if (other.Product != global::DeepL.PB.Account.Product.Api) {
+      if (other.Product != global::DeepL.PB.Account.Product.Unspecified) {
         Product = other.Product;
       }
-      if (other.SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unknown) {
+      if (other.SubscriptionType != global::DeepL.PB.Account.SubscriptionType.Unspecified) {
         SubscriptionType = other.SubscriptionType;
       }
       // Upgrades are appended, not replaced; merging the same message twice doubles the list.
       availableUpgrades_.Add(other.availableUpgrades_);
-      if (other.Status != global::DeepL.PB.Account.SubscriptionStatus.Unknown) {
+      if (other.Status != global::DeepL.PB.Account.SubscriptionStatus.Unspecified) {
         Status = other.Status;
       }
       _unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

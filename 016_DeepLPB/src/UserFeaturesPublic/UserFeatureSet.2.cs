@@ -17,6 +17,7 @@ namespace DeepL.PB.UserFeaturesPublic {
   {
     #region Nested types
     public static partial class Types {
+#if false // copy: 022_DeepLPB UserFeaturesPublic/DocumentTranslation.cs holds these members
       public sealed partial class DocumentTranslation : pb::IMessage<DocumentTranslation>
           , pb::IBufferMessage
       {
@@ -251,6 +252,7 @@ namespace DeepL.PB.UserFeaturesPublic {
         #endregion
 
       }
+#endif
 
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Glossary : pb::IMessage<Glossary>
@@ -320,7 +322,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "maxEntriesPerGlossary" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int MaxEntriesPerGlossaryFieldNumber = 1;
@@ -340,7 +341,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "maxGlossaries" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int MaxGlossariesFieldNumber = 2;
@@ -356,7 +356,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "termbaseService" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int TermbaseServiceFieldNumber = 3;
@@ -372,7 +371,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "sharing" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int SharingFieldNumber = 4;
@@ -388,7 +386,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "uploadAndDownload" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int UploadAndDownloadFieldNumber = 5;
@@ -404,7 +401,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "individualSharing" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int IndividualSharingFieldNumber = 6;
@@ -420,7 +416,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "creation" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int CreationFieldNumber = 7;
@@ -436,7 +431,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "apply" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int ApplyFieldNumber = 8;
@@ -453,7 +447,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "manage" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int ManageFieldNumber = 9;
@@ -469,15 +462,14 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "storage" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int StorageFieldNumber = 10;
         /// <summary>
-        /// Online is this field's default: it is the value a new message starts with, the value
+        /// Unspecified is this field's default: it is the value a new message starts with, the value
         /// omitted from the wire, and the one skipped in hashing and merging.
         /// </summary>
-        private global::DeepL.PB.UserFeaturesPublic.Storage storage_ = global::DeepL.PB.UserFeaturesPublic.Storage.Online;
+        private global::DeepL.PB.UserFeaturesPublic.Storage storage_ = global::DeepL.PB.UserFeaturesPublic.Storage.Unspecified;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -489,7 +481,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "fallbackEntriesPerGlossary" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int FallbackEntriesPerGlossaryFieldNumber = 11;
@@ -508,7 +499,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "fallbackMaxGlossaries" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int FallbackMaxGlossariesFieldNumber = 12;
@@ -524,7 +514,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "generate" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int GenerateFieldNumber = 13;
@@ -540,7 +529,6 @@ namespace DeepL.PB.UserFeaturesPublic {
         }
 
         /// <summary>Field number for the "merge" field.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGenerated]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public const int MergeFieldNumber = 14;
@@ -611,8 +599,8 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (Creation != false) hash ^= Creation.GetHashCode();
           hash ^= apply_.GetHashCode();
           if (Manage != false) hash ^= Manage.GetHashCode();
-          // Skips Online rather than the zero value, matching the default chosen for this field.
-          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Online) hash ^= Storage.GetHashCode();
+          // Skips Unspecified rather than the zero value, matching the default chosen for this field.
+          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Unspecified) hash ^= Storage.GetHashCode();
           if (fallbackEntriesPerGlossary_ != null) hash ^= FallbackEntriesPerGlossary.GetHashCode();
           if (fallbackMaxGlossaries_ != null) hash ^= FallbackMaxGlossaries.GetHashCode();
           if (Generate != false) hash ^= Generate.GetHashCode();
@@ -675,9 +663,9 @@ namespace DeepL.PB.UserFeaturesPublic {
             output.WriteRawTag(72);
             output.WriteBool(Manage);
           }
-          // Any Storage other than Online is written, including the enum's zero value if it
-          // differs from Online, since the check is against Online and not against 0.
-          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Online) {
+          // Any Storage other than Unspecified is written, including the enum's zero value if it
+          // differs from Unspecified, since the check is against Unspecified and not against 0.
+          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Unspecified) {
             output.WriteRawTag(80);
             output.WriteEnum((int) Storage);
           }
@@ -732,7 +720,7 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (Manage != false) {
             size += 1 + 1;
           }
-          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Online) {
+          if (Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Unspecified) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Storage);
           }
           if (fallbackEntriesPerGlossary_ != null) {
@@ -795,9 +783,9 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (other.Manage != false) {
             Manage = other.Manage;
           }
-          // Merging a source whose Storage is Online leaves this side unchanged, so Online can
+          // Merging a source whose Storage is Unspecified leaves this side unchanged, so Unspecified can
           // never overwrite another storage value by merge.
-          if (other.Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Online) {
+          if (other.Storage != global::DeepL.PB.UserFeaturesPublic.Storage.Unspecified) {
             Storage = other.Storage;
           }
           if (other.fallbackEntriesPerGlossary_ != null) {

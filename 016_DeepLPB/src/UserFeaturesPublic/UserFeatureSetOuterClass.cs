@@ -324,10 +324,10 @@ namespace DeepL.PB.UserFeaturesPublic {
             /// <summary>Field number for the "service" field.</summary>
             public const int ServiceFieldNumber = 1;
             /// <summary>
-            /// Denied is the enum default. A Service of Denied is never written, so after parsing
+            /// Unspecified is the enum default. A Service of Unspecified is never written, so after parsing
             /// it cannot be told apart from an absent field.
             /// </summary>
-            private global::DeepL.PB.UserFeaturesPublic.ServiceLevel service_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Denied;
+            private global::DeepL.PB.UserFeaturesPublic.ServiceLevel service_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -357,7 +357,7 @@ namespace DeepL.PB.UserFeaturesPublic {
 
             /// <summary>Field number for the "third_party_features" field.</summary>
             public const int ThirdPartyFeaturesFieldNumber = 3;
-            private global::DeepL.PB.UserFeaturesPublic.AccessRight thirdPartyFeatures_ = global::DeepL.PB.UserFeaturesPublic.AccessRight.Denied;
+            private global::DeepL.PB.UserFeaturesPublic.AccessRight thirdPartyFeatures_ = global::DeepL.PB.UserFeaturesPublic.AccessRight.Unspecified;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -531,9 +531,9 @@ namespace DeepL.PB.UserFeaturesPublic {
               int hash = 1;
               // Default values are skipped, matching the write side. They would contribute nothing
               // anyway, so equality still implies equal hashes.
-              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Denied) hash ^= Service.GetHashCode();
+              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) hash ^= Service.GetHashCode();
               if (TranscriptionGlossaries != false) hash ^= TranscriptionGlossaries.GetHashCode();
-              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Denied) hash ^= ThirdPartyFeatures.GetHashCode();
+              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Unspecified) hash ^= ThirdPartyFeatures.GetHashCode();
               if (DownloadTranscript != false) hash ^= DownloadTranscript.GetHashCode();
               if (transcriptRetention_ != null) hash ^= TranscriptRetention.GetHashCode();
               if (SpeakerDiarisation != false) hash ^= SpeakerDiarisation.GetHashCode();
@@ -570,7 +570,7 @@ namespace DeepL.PB.UserFeaturesPublic {
               // Each tag here is the field number shifted left by 3 with wire type 0 (varint), so
               // 8 = 1 << 3 and 96 = 12 << 3. All field numbers stay below 16, so every tag fits in
               // one byte.
-              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Denied) {
+              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
                 output.WriteRawTag(8);
                 output.WriteEnum((int) Service);
               }
@@ -578,7 +578,7 @@ namespace DeepL.PB.UserFeaturesPublic {
                 output.WriteRawTag(16);
                 output.WriteBool(TranscriptionGlossaries);
               }
-              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Denied) {
+              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Unspecified) {
                 output.WriteRawTag(24);
                 output.WriteEnum((int) ThirdPartyFeatures);
               }
@@ -629,7 +629,7 @@ namespace DeepL.PB.UserFeaturesPublic {
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public int CalculateSize() {
               int size = 0;
-              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Denied) {
+              if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
                 // ComputeEnumSize gives the varint length of the value, and a negative value takes
                 // 10 bytes.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Service);
@@ -639,7 +639,7 @@ namespace DeepL.PB.UserFeaturesPublic {
                 // when true.
                 size += 1 + 1;
               }
-              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Denied) {
+              if (ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Unspecified) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ThirdPartyFeatures);
               }
               if (DownloadTranscript != false) {
@@ -683,15 +683,15 @@ namespace DeepL.PB.UserFeaturesPublic {
                 return;
               }
               // A merge only copies non-default values. It can raise a flag to true or move
-              // Service away from Denied, but it never resets either. To clear a value, assign it
+              // Service away from Unspecified, but it never resets either. To clear a value, assign it
               // directly.
-              if (other.Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Denied) {
+              if (other.Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
                 Service = other.Service;
               }
               if (other.TranscriptionGlossaries != false) {
                 TranscriptionGlossaries = other.TranscriptionGlossaries;
               }
-              if (other.ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Denied) {
+              if (other.ThirdPartyFeatures != global::DeepL.PB.UserFeaturesPublic.AccessRight.Unspecified) {
                 ThirdPartyFeatures = other.ThirdPartyFeatures;
               }
               if (other.DownloadTranscript != false) {
@@ -755,7 +755,7 @@ namespace DeepL.PB.UserFeaturesPublic {
                   case 8: {
                     // The int is cast without a range check, so a number this build does not know
                     // is kept as an undefined enum value. It is written back unchanged unless it
-                    // equals Denied.
+                    // equals Unspecified.
                     Service = (global::DeepL.PB.UserFeaturesPublic.ServiceLevel) input.ReadEnum();
                     break;
                   }

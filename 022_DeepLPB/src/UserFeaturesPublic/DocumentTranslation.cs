@@ -51,10 +51,10 @@ public sealed partial class UserFeatureSet :
       /// </summary>
       public const int PdfFieldNumber = 2;
       /// <summary>
-      /// PdfStatusUnsupported is the zero value that counts as unset, so it is left out of the
+      /// Unspecified is the zero value that counts as unset, so it is left out of the
       /// output and never overwrites during a merge.
       /// </summary>
-      private global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus pdf_ = global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.PdfStatusUnsupported;
+      private global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus pdf_ = global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.Unspecified;
       /// <summary>
       /// Field number for the "formality" field.
       /// </summary>
@@ -215,7 +215,7 @@ public sealed partial class UserFeatureSet :
       public override int GetHashCode() {
         int hash = 1;
         if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) hash ^= Service.GetHashCode();
-        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.PdfStatusUnsupported) hash ^= Pdf.GetHashCode();
+        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.Unspecified) hash ^= Pdf.GetHashCode();
         if (Formality != false) hash ^= Formality.GetHashCode();
         // Maps always feed the hash, even when empty, so an empty map keeps the hash in line with
         // Equals.
@@ -255,7 +255,7 @@ public sealed partial class UserFeatureSet :
           output.WriteRawTag(8);
           output.WriteEnum((int) Service);
         }
-        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.PdfStatusUnsupported) {
+        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.Unspecified) {
           output.WriteRawTag(16);
           output.WriteEnum((int) Pdf);
         }
@@ -286,7 +286,7 @@ public sealed partial class UserFeatureSet :
         if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Service);
         }
-        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.PdfStatusUnsupported) {
+        if (Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.Unspecified) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Pdf);
         }
         if (Formality != false) {
@@ -319,7 +319,7 @@ public sealed partial class UserFeatureSet :
         if (other.Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
           Service = other.Service;
         }
-        if (other.Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.PdfStatusUnsupported) {
+        if (other.Pdf != global::DeepL.PB.UserFeaturesPublic.UserFeatureSet.Types.DocumentTranslation.Types.PdfStatus.Unspecified) {
           Pdf = other.Pdf;
         }
         if (other.Formality != false) {

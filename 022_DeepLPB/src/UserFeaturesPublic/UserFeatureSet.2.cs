@@ -45,6 +45,7 @@ namespace DeepL.PB.UserFeaturesPublic {
 
       }
 
+#if false // copy: 016_DeepLPB UserFeaturesPublic/UserFeatureSet.2.cs holds the fuller Glossary
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Glossary : pb::IMessage<Glossary>
           , pb::IBufferMessage
@@ -649,6 +650,7 @@ namespace DeepL.PB.UserFeaturesPublic {
           }
         }
       }
+#endif
 
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Speech : pb::IMessage<Speech>

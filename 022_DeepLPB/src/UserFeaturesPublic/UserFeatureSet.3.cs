@@ -399,7 +399,7 @@ namespace DeepL.PB.UserFeaturesPublic {
 
         /// <summary>Field number for the "service" field.</summary>
         public const int ServiceFieldNumber = 2;
-        private global::DeepL.PB.UserFeaturesPublic.ServiceLevel service_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled;
+        private global::DeepL.PB.UserFeaturesPublic.ServiceLevel service_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::DeepL.PB.UserFeaturesPublic.ServiceLevel Service {
@@ -424,7 +424,7 @@ namespace DeepL.PB.UserFeaturesPublic {
 
         /// <summary>Field number for the "service_cat_tools" field.</summary>
         public const int ServiceCatToolsFieldNumber = 4;
-        private global::DeepL.PB.UserFeaturesPublic.ServiceLevel serviceCatTools_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled;
+        private global::DeepL.PB.UserFeaturesPublic.ServiceLevel serviceCatTools_ = global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public global::DeepL.PB.UserFeaturesPublic.ServiceLevel ServiceCatTools {
@@ -503,9 +503,9 @@ namespace DeepL.PB.UserFeaturesPublic {
           // hash equally.
           int hash = 1;
           if (ManageKeys != false) hash ^= ManageKeys.GetHashCode();
-          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) hash ^= Service.GetHashCode();
+          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) hash ^= Service.GetHashCode();
           if (CatToolsOnly != false) hash ^= CatToolsOnly.GetHashCode();
-          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) hash ^= ServiceCatTools.GetHashCode();
+          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) hash ^= ServiceCatTools.GetHashCode();
           if (MaxActiveApiKeys != 0) hash ^= MaxActiveApiKeys.GetHashCode();
           if (ManageAdminKeys != false) hash ^= ManageAdminKeys.GetHashCode();
           if (MaxActiveAdminApiKeys != 0) hash ^= MaxActiveAdminApiKeys.GetHashCode();
@@ -535,9 +535,9 @@ namespace DeepL.PB.UserFeaturesPublic {
             output.WriteRawTag(8);
             output.WriteBool(ManageKeys);
           }
-          // Disabled is the enum's zero value and the field default, so it is omitted from the
-          // output. A reader that sees no tag 16 gets Disabled back.
-          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          // Unspecified is the enum's zero value and the field default, so it is omitted from the
+          // output. A reader that sees no tag 16 gets Unspecified back.
+          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             output.WriteRawTag(16);
             output.WriteEnum((int) Service);
           }
@@ -545,7 +545,7 @@ namespace DeepL.PB.UserFeaturesPublic {
             output.WriteRawTag(24);
             output.WriteBool(CatToolsOnly);
           }
-          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             output.WriteRawTag(32);
             output.WriteEnum((int) ServiceCatTools);
           }
@@ -573,7 +573,7 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (ManageKeys != false) {
             size += 1 + 1;
           }
-          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          if (Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             // The enum is sent as an int32 varint. A negative value would take ten bytes, while
             // small non-negative values take one.
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Service);
@@ -581,7 +581,7 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (CatToolsOnly != false) {
             size += 1 + 1;
           }
-          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          if (ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ServiceCatTools);
           }
           if (MaxActiveApiKeys != 0) {
@@ -609,11 +609,11 @@ namespace DeepL.PB.UserFeaturesPublic {
             return;
           }
           // Every field merges with the proto3 rule: only non-default values from the other
-          // message overwrite. False, Disabled and 0 never reset a value already held here.
+          // message overwrite. False, Unspecified and 0 never reset a value already held here.
           if (other.ManageKeys != false) {
             ManageKeys = other.ManageKeys;
           }
-          if (other.Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          if (other.Service != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             Service = other.Service;
           }
           // CatToolsOnly is marked obsolete, but it is still merged, compared and serialised like
@@ -621,7 +621,7 @@ namespace DeepL.PB.UserFeaturesPublic {
           if (other.CatToolsOnly != false) {
             CatToolsOnly = other.CatToolsOnly;
           }
-          if (other.ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Disabled) {
+          if (other.ServiceCatTools != global::DeepL.PB.UserFeaturesPublic.ServiceLevel.Unspecified) {
             ServiceCatTools = other.ServiceCatTools;
           }
           if (other.MaxActiveApiKeys != 0) {

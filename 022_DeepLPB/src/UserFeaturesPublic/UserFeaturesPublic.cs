@@ -3,6 +3,7 @@ using Google.Protobuf.Reflection;
 
 namespace DeepL.PB.UserFeaturesPublic
 {
+#if false // copy: 016_DeepLPB UserFeaturesReflection.cs holds the newer descriptor of this file
     /// <summary>
     /// Holds the file descriptor for the user feature messages. Reflection-based code, such as JSON
     /// formatting or descriptor lookups, reaches the message and enum types through it.
@@ -318,13 +319,14 @@ namespace DeepL.PB.UserFeaturesPublic
                 }));
         }
     }
+#endif
 
     #region Enumerations and Extensions
     
     /// <summary>
     /// This proto3 enum is shared by several feature groups, such as translator, document
     /// translation, write and voice, to report the tier they run at. In proto3 an absent field
-    /// reads as 0, so ServiceLevelUnspecified is what callers see when the sender never set the
+    /// reads as 0, so Unspecified is what callers see when the sender never set the
     /// value. It must not be taken as a tier.
     /// </summary>
     public enum ServiceLevel
@@ -333,18 +335,18 @@ namespace DeepL.PB.UserFeaturesPublic
         /// This must stay 0, because proto3 requires the first enum value to be zero and uses it as
         /// the default. Treat it as "not stated" rather than as Free or None.
         /// </summary>
-        ServiceLevelUnspecified = 0,
+        Unspecified = 0,
         /// <summary>
         /// Numbers are part of the wire format. Renaming a member is safe, but renumbering or
         /// reusing a number changes how stored and in-flight messages decode.
         /// </summary>
-        ServiceLevelFree = 1,
-        ServiceLevelPro = 2,
+        Free = 1,
+        Pro = 2,
         /// <summary>
         /// This explicitly states "no service", unlike Unspecified, which only means the field was
         /// absent. Callers that must tell the two apart should test for this value, not for 0.
         /// </summary>
-        ServiceLevelNone = 3,
+        None = 3,
     }
 
     /// <summary>
@@ -358,38 +360,38 @@ namespace DeepL.PB.UserFeaturesPublic
         /// This reads as 0 whenever the field was not sent. It means "not stated" and is distinct
         /// from an explicit No.
         /// </summary>
-        AccessRightUnspecified = 0,
-        AccessRightNo = 1,
+        Unspecified = 0,
+        No = 1,
         /// <summary>
         /// Only this value grants access outright. ConsentIfNeeded grants it only once consent has
         /// been obtained.
         /// </summary>
-        AccessRightYes = 2,
+        Yes = 2,
         /// <summary>
         /// The feature is allowed only after the user consents. Code that checks just for
-        /// AccessRightYes will deny it.
+        /// Yes will deny it.
         /// </summary>
-        AccessRightConsentIfNeeded = 3,
+        ConsentIfNeeded = 3,
     }
 
     /// <summary>
     /// This says where a feature keeps its data. It is used by glossaries, saved translations and
-    /// custom rules. An unset field reads as StorageUnspecified (0), not StorageNone.
+    /// custom rules. An unset field reads as Unspecified (0), not None.
     /// </summary>
     public enum Storage
     {
-        StorageUnspecified = 0,
+        Unspecified = 0,
         /// <summary>
         /// This explicitly states that nothing is stored. It differs from Unspecified, which only
         /// means the sender left the field out.
         /// </summary>
-        StorageNone = 1,
-        StorageLocally = 2,
+        None = 1,
+        Locally = 2,
         /// <summary>
         /// As with the other enums, these numbers are fixed on the wire. Add new storage kinds with
         /// new numbers rather than reusing these.
         /// </summary>
-        StorageCloud = 3,
+        Cloud = 3,
     }
     #endregion
 }
