@@ -52,9 +52,9 @@ public sealed partial class UsageEvent : pb::IMessage<UsageEvent>
           output.WriteRawTag(24);
           output.WriteInt64(SubscriptionConfigUpdateTimeNanoseconds);
         }
-        // Countable is the enum's zero value, so it is never written. A reader that finds no tag
-        // 32 sees Countable.
-        if (NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Countable) {
+        // Unspecified is the enum's zero value, so it is never written. A reader that finds no tag
+        // 32 sees Unspecified.
+        if (NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Unspecified) {
           output.WriteRawTag(32);
           output.WriteEnum((int) NotCountedReason);
         }
@@ -181,7 +181,7 @@ public sealed partial class UsageEvent : pb::IMessage<UsageEvent>
         if (SubscriptionConfigUpdateTimeNanoseconds != 0L) {
           size += 1 + pb::CodedOutputStream.ComputeInt64Size(SubscriptionConfigUpdateTimeNanoseconds);
         }
-        if (NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Countable) {
+        if (NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Unspecified) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) NotCountedReason);
         }
         if (infoCase_ == InfoOneofCase.FrontendTranslationRequestInfo) {
@@ -282,11 +282,11 @@ public sealed partial class UsageEvent : pb::IMessage<UsageEvent>
           CombinedWriteAndTranslateApikeyCodePointsLimit = other.CombinedWriteAndTranslateApikeyCodePointsLimit;
         }
         // Scalars are copied only when non-default in other. A merge can therefore never reset a
-        // value back to 0, empty or Countable.
+        // value back to 0, empty or Unspecified.
         if (other.SubscriptionConfigUpdateTimeNanoseconds != 0L) {
           SubscriptionConfigUpdateTimeNanoseconds = other.SubscriptionConfigUpdateTimeNanoseconds;
         }
-        if (other.NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Countable) {
+        if (other.NotCountedReason != global::DeepL.PB.UsageAggregation.UsageEvent.Types.NotCountedReason.Unspecified) {
           NotCountedReason = other.NotCountedReason;
         }
         if (other.SourceLanguages.Length != 0) {

@@ -10,6 +10,7 @@ namespace DeepL.PB.UsageAggregation {
 #region Messages
 public sealed partial class UsageEvent : pb::IMessage<UsageEvent>, pb::IBufferMessage {
 
+#if false // copy: UsageEvent.cs declares this enum
   /// <summary>
   /// Each case value equals the field number of that member of the usage oneof, and None (0) means
   /// no member is set. Renumbering a case breaks the mapping to the wire field numbers.
@@ -20,6 +21,7 @@ public sealed partial class UsageEvent : pb::IMessage<UsageEvent>, pb::IBufferMe
     UsagePeriodChange = 22,
     UsageAggregationRestart = 23,
   }
+#endif
 
   #region Nested types
   /// <summary>Container for nested types declared in the UsageEvent message type.</summary>

@@ -51,7 +51,7 @@ namespace DeepL.PB.UsageAggregation {
 
     /// <summary>Field number for the "client_type" field.</summary>
     public const int ClientTypeFieldNumber = 26;
-    private global::DeepL.PB.AccountCommon.ClientType clientType_ = global::DeepL.PB.AccountCommon.ClientType.Unknown;
+    private global::DeepL.PB.AccountCommon.ClientType clientType_ = global::DeepL.PB.AccountCommon.ClientType.Unspecified;
 
     /// <summary>Field number for the "account_id" field.</summary>
     public const int AccountIdFieldNumber = 8;
@@ -560,7 +560,7 @@ namespace DeepL.PB.UsageAggregation {
       if (TraceId.Length != 0) hash ^= TraceId.GetHashCode();
       if (ClientIp.Length != 0) hash ^= ClientIp.GetHashCode();
       if (UserAgent.Length != 0) hash ^= UserAgent.GetHashCode();
-      if (ClientType != global::DeepL.PB.AccountCommon.ClientType.Unknown) hash ^= ClientType.GetHashCode();
+      if (ClientType != global::DeepL.PB.AccountCommon.ClientType.Unspecified) hash ^= ClientType.GetHashCode();
       if (AccountId.Length != 0) hash ^= AccountId.GetHashCode();
       if (ApiKeyId.Length != 0) hash ^= ApiKeyId.GetHashCode();
       if (SubscriptionId.Length != 0) hash ^= SubscriptionId.GetHashCode();
@@ -604,7 +604,7 @@ namespace DeepL.PB.UsageAggregation {
     }
     /// <summary>
     /// Fields are written in ascending field-number order. A field holding its default value (0,
-    /// empty string, false, or ClientType.Unknown) is skipped, except the two fields with explicit
+    /// empty string, false, or ClientType.Unspecified) is skipped, except the two fields with explicit
     /// presence. Each tag is (field number &lt;&lt; 3) | wire type, where wire type 0 is varint and
     /// 2 is length-delimited. For example, field 1 as a varint gives 1&lt;&lt;3|0 = 8, and field 4
     /// as a string gives 4&lt;&lt;3|2 = 34.
@@ -716,7 +716,7 @@ namespace DeepL.PB.UsageAggregation {
       // ClientType is declared among the early fields but has field number 26, so it is written
       // last to keep numeric order. Its tag is 26<<3 = 208, encoded as 208, 1. The Unknown value
       // is never written.
-      if (ClientType != global::DeepL.PB.AccountCommon.ClientType.Unknown) {
+      if (ClientType != global::DeepL.PB.AccountCommon.ClientType.Unspecified) {
         output.WriteRawTag(208, 1);
         output.WriteEnum((int) ClientType);
       }
