@@ -207,8 +207,8 @@ namespace DeepL.PB.Voice.Adapter.Con {
     public const int KeepAliveRequestFieldNumber = 5;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::DeepL.PB.Voice.Adapter.Con.KeepAliveRequest KeepAliveRequest {
-      get { return requestCase_ == RequestOneofCase.KeepAliveRequest ? (global::DeepL.PB.Voice.Adapter.Con.KeepAliveRequest) request_ : null; }
+    public global::DeepL.PB.Voice.KeepAliveRequest KeepAliveRequest {
+      get { return requestCase_ == RequestOneofCase.KeepAliveRequest ? (global::DeepL.PB.Voice.KeepAliveRequest) request_ : null; }
       set {
         request_ = value;
         requestCase_ = value == null ? RequestOneofCase.None : RequestOneofCase.KeepAliveRequest;
@@ -500,7 +500,7 @@ namespace DeepL.PB.Voice.Adapter.Con {
           break;
         case RequestOneofCase.KeepAliveRequest:
           if (KeepAliveRequest == null) {
-            KeepAliveRequest = new global::DeepL.PB.Voice.Adapter.Con.KeepAliveRequest();
+            KeepAliveRequest = new global::DeepL.PB.Voice.KeepAliveRequest();
           }
           KeepAliveRequest.MergeFrom(other.KeepAliveRequest);
           break;
@@ -581,7 +581,7 @@ namespace DeepL.PB.Voice.Adapter.Con {
             break;
           }
           case 42: {
-            global::DeepL.PB.Voice.Adapter.Con.KeepAliveRequest subBuilder = new global::DeepL.PB.Voice.Adapter.Con.KeepAliveRequest();
+            global::DeepL.PB.Voice.KeepAliveRequest subBuilder = new global::DeepL.PB.Voice.KeepAliveRequest();
             if (requestCase_ == RequestOneofCase.KeepAliveRequest) {
               subBuilder.MergeFrom(KeepAliveRequest);
             }

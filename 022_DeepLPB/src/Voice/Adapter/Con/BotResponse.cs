@@ -235,8 +235,8 @@ namespace DeepL.PB.Voice.Adapter.Con {
 
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::DeepL.PB.Voice.Adapter.Con.ErrorMessage ErrorMessage {
-      get { return responseCase_ == ResponseOneofCase.ErrorMessage ? (global::DeepL.PB.Voice.Adapter.Con.ErrorMessage) response_ : null; }
+    public global::DeepL.PB.Voice.ErrorMessage ErrorMessage {
+      get { return responseCase_ == ResponseOneofCase.ErrorMessage ? (global::DeepL.PB.Voice.ErrorMessage) response_ : null; }
       set {
         response_ = value;
         responseCase_ = value == null ? ResponseOneofCase.None : ResponseOneofCase.ErrorMessage;
@@ -485,7 +485,7 @@ namespace DeepL.PB.Voice.Adapter.Con {
           break;
         case ResponseOneofCase.ErrorMessage:
           if (ErrorMessage == null) {
-            ErrorMessage = new global::DeepL.PB.Voice.Adapter.Con.ErrorMessage();
+            ErrorMessage = new global::DeepL.PB.Voice.ErrorMessage();
           }
           ErrorMessage.MergeFrom(other.ErrorMessage);
           break;

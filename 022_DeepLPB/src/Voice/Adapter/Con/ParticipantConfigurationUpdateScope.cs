@@ -1,0 +1,18 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace DeepL.PB.Voice.Adapter.Con {
+
+  public enum ParticipantConfigurationUpdateScope {
+    [pbr::OriginalName("PARTICIPANT_CONFIGURATION_UPDATE_SCOPE_UNSPECIFIED")] Unspecified = 0,
+    [pbr::OriginalName("PARTICIPANT_CONFIGURATION_UPDATE_SCOPE_SELF")] Self = 1,
+    [pbr::OriginalName("PARTICIPANT_CONFIGURATION_UPDATE_SCOPE_CONFERENCE")] Conference = 2,
+  }
+
+}
+
+#endregion Designer generated code
