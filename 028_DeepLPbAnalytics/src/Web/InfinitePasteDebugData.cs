@@ -32,7 +32,7 @@ namespace DeepL.Pb.Analytics.Web {
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 167 must match this message's position in the shared descriptor file; if messages
       // are reordered there, this lookup returns a different type.
-      get { return WebSharedReflection.Descriptor.MessageTypes[167]; }
+      get { return WebSharedReflection.Descriptor.MessageTypes[34]; }
     }
 
     [sd::DebuggerNonUserCode]

@@ -36,7 +36,7 @@ public sealed class SavedTranslationsCloseByChangingLanguagesData : pb::IMessage
     public static pbr::MessageDescriptor Descriptor {
         // Index 151 must match this message's position in the file descriptor, just after the
         // delete message at 150.
-        get { return global::DeepL.Pb.Analytics.Web.WebSharedReflection.Descriptor.MessageTypes[151]; }
+        get { return global::DeepL.Pb.Analytics.Web.WebSharedReflection.Descriptor.MessageTypes[53]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

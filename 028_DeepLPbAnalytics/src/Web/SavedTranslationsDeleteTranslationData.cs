@@ -53,7 +53,7 @@ public sealed class SavedTranslationsDeleteTranslationData : pb::IMessage<SavedT
     public static pbr::MessageDescriptor Descriptor {
         // Index 150 must match this message's position in the file descriptor; if messages are
         // reordered, reflection and JSON output would describe the wrong type.
-        get { return global::DeepL.Pb.Analytics.Web.WebSharedReflection.Descriptor.MessageTypes[150]; }
+        get { return global::DeepL.Pb.Analytics.Web.WebSharedReflection.Descriptor.MessageTypes[55]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

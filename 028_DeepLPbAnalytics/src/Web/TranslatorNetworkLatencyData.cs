@@ -31,7 +31,7 @@ namespace DeepL.Pb.Analytics.Web {
     [sco::GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 168 must match this message's position in the shared descriptor file.
-      get { return WebSharedReflection.Descriptor.MessageTypes[168]; }
+      get { return WebSharedReflection.Descriptor.MessageTypes[112]; }
     }
 
     [sd::DebuggerNonUserCode]

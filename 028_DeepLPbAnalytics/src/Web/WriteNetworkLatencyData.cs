@@ -32,7 +32,7 @@ namespace DeepL.Pb.Analytics.Web {
     [sco::GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 169 must match this message's position in the shared descriptor file.
-      get { return WebSharedReflection.Descriptor.MessageTypes[169]; }
+      get { return WebSharedReflection.Descriptor.MessageTypes[134]; }
     }
 
     [sd::DebuggerNonUserCode]

@@ -41,7 +41,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public AppConfigurationInfos(AppConfigurationInfos other) : this() {
-      appConfigurationB2BblockFreeUsage_ = other.appConfigurationB2BblockFreeUsage_;
+      appConfigurationB2BBlockFreeUsage_ = other.appConfigurationB2BBlockFreeUsage_;
       appConfigurationInstallerSuppressInstallationPage_ = other.appConfigurationInstallerSuppressInstallationPage_;
       appConfigurationInstallerSuppressUninstallPage_ = other.appConfigurationInstallerSuppressUninstallPage_;
       appConfigurationLoginInternalBrowser_ = other.appConfigurationLoginInternalBrowser_;
@@ -57,15 +57,15 @@ namespace DeepL.Pb.Analytics.Windows {
       return new AppConfigurationInfos(this);
     }
 
-    /// <summary>Field number for the "app_configuration_b2_bblock_free_usage" field.</summary>
-    public const int AppConfigurationB2BblockFreeUsageFieldNumber = 1;
-    private global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel appConfigurationB2BblockFreeUsage_ = global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified;
+    /// <summary>Field number for the "app_configuration_b2b_block_free_usage" field.</summary>
+    public const int AppConfigurationB2BBlockFreeUsageFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel appConfigurationB2BBlockFreeUsage_ = global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel AppConfigurationB2BblockFreeUsage {
-      get { return appConfigurationB2BblockFreeUsage_; }
+    public global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel AppConfigurationB2BBlockFreeUsage {
+      get { return appConfigurationB2BBlockFreeUsage_; }
       set {
-        appConfigurationB2BblockFreeUsage_ = value;
+        appConfigurationB2BBlockFreeUsage_ = value;
       }
     }
 
@@ -156,7 +156,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (AppConfigurationB2BblockFreeUsage != other.AppConfigurationB2BblockFreeUsage) return false;
+      if (AppConfigurationB2BBlockFreeUsage != other.AppConfigurationB2BBlockFreeUsage) return false;
       if (AppConfigurationInstallerSuppressInstallationPage != other.AppConfigurationInstallerSuppressInstallationPage) return false;
       if (AppConfigurationInstallerSuppressUninstallPage != other.AppConfigurationInstallerSuppressUninstallPage) return false;
       if (AppConfigurationLoginInternalBrowser != other.AppConfigurationLoginInternalBrowser) return false;
@@ -170,7 +170,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (AppConfigurationB2BblockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) hash ^= AppConfigurationB2BblockFreeUsage.GetHashCode();
+      if (AppConfigurationB2BBlockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) hash ^= AppConfigurationB2BBlockFreeUsage.GetHashCode();
       if (AppConfigurationInstallerSuppressInstallationPage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) hash ^= AppConfigurationInstallerSuppressInstallationPage.GetHashCode();
       if (AppConfigurationInstallerSuppressUninstallPage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) hash ^= AppConfigurationInstallerSuppressUninstallPage.GetHashCode();
       if (AppConfigurationLoginInternalBrowser != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) hash ^= AppConfigurationLoginInternalBrowser.GetHashCode();
@@ -198,9 +198,9 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (AppConfigurationB2BblockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
+      if (AppConfigurationB2BBlockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
         output.WriteRawTag(8);
-        output.WriteEnum((int) AppConfigurationB2BblockFreeUsage);
+        output.WriteEnum((int) AppConfigurationB2BBlockFreeUsage);
       }
       if (AppConfigurationInstallerSuppressInstallationPage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
         output.WriteRawTag(16);
@@ -235,8 +235,8 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (AppConfigurationB2BblockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
-        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AppConfigurationB2BblockFreeUsage);
+      if (AppConfigurationB2BBlockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AppConfigurationB2BBlockFreeUsage);
       }
       if (AppConfigurationInstallerSuppressInstallationPage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AppConfigurationInstallerSuppressInstallationPage);
@@ -268,8 +268,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
-      if (other.AppConfigurationB2BblockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
-        AppConfigurationB2BblockFreeUsage = other.AppConfigurationB2BblockFreeUsage;
+      if (other.AppConfigurationB2BBlockFreeUsage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
+        AppConfigurationB2BBlockFreeUsage = other.AppConfigurationB2BBlockFreeUsage;
       }
       if (other.AppConfigurationInstallerSuppressInstallationPage != global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel.Unspecified) {
         AppConfigurationInstallerSuppressInstallationPage = other.AppConfigurationInstallerSuppressInstallationPage;
@@ -312,7 +312,7 @@ namespace DeepL.Pb.Analytics.Windows {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 8: {
-            AppConfigurationB2BblockFreeUsage = (global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel) input.ReadEnum();
+            AppConfigurationB2BBlockFreeUsage = (global::DeepL.Pb.Analytics.Windows.AppConfigurationSettingUsageLevel) input.ReadEnum();
             break;
           }
           case 16: {

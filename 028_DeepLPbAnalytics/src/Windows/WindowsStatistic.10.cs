@@ -11,8 +11,6 @@ namespace DeepL.Pb.Analytics.Windows {
       , pb::IBufferMessage {
     private static readonly pb::MessageParser<WindowsStatistic> _parser = new pb::MessageParser<WindowsStatistic>(() => new WindowsStatistic());
 
-    partial void OnConstruction();
-
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WindowsStatistic Clone() {

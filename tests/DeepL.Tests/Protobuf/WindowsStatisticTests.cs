@@ -43,4 +43,17 @@ public class WindowsStatisticTests
         Assert.Null(received.ClickoutData);
         Assert.Equal(CopyTrigger.Shortcut, received.CopyData.CopyTrigger);
     }
+
+    [Fact]
+    public void StatisticJsonFromAWebViewParses()
+    {
+        // Web views hand statistics over as JSON, which is read through the message descriptors.
+        var parser = new JsonParser(JsonParser.Settings.Default.WithIgnoreUnknownFields(true));
+
+        var statistic = parser.Parse<WindowsStatistic>(
+            "{\"eventId\":\"EVENT_ID_ACCOUNT_CLICKOUT\",\"clickoutData\":{\"cid\":\"cid\"},\"notInTheSchema\":1}");
+
+        Assert.Equal(EventID.AccountClickout, statistic.EventId);
+        Assert.Equal("cid", statistic.ClickoutData.Cid);
+    }
 }
