@@ -6,11 +6,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
     {
         private partial class ruTextsViewModel: ITextsViewModel, INotifyPropertyChanged, ISettableTextsViewModel
         {
-            /// <summary>
-            /// Every text starts as null until something assigns it, so a bound screen reads null
-            /// for any text not yet set.
-            /// </summary>
-            private string _instant_viewer_copy_success0;
             public string instant_viewer_copy_success
             {
                 // The getter only reads the field, so reading a text never raises PropertyChanged.
@@ -33,7 +28,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_description0;
             public string instant_viewer_description
             {
                 get => _instant_viewer_description0;
@@ -48,7 +42,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_insert0;
             public string instant_viewer_insert
             {
                 get => _instant_viewer_insert0;
@@ -61,7 +54,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_insert_failed0;
             public string instant_viewer_insert_failed
             {
                 get => _instant_viewer_insert_failed0;
@@ -76,7 +68,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_change_settings0;
             public string instant_viewer_onboarding_change_settings
             {
                 get => _instant_viewer_onboarding_change_settings0;
@@ -89,7 +80,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_change_settings_description0;
             public string instant_viewer_onboarding_change_settings_description
             {
                 get => _instant_viewer_onboarding_change_settings_description0;
@@ -102,7 +92,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_description0;
             public string instant_viewer_onboarding_description
             {
                 get => _instant_viewer_onboarding_description0;
@@ -115,7 +104,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_onboarding_example0;
             public string instant_viewer_onboarding_example
             {
                 get => _instant_viewer_onboarding_example0;
@@ -128,7 +116,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_tooltip0;
             public string instant_viewer_tooltip
             {
                 get => _instant_viewer_tooltip0;
@@ -141,7 +128,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_error0;
             public string instant_viewer_translate_error
             {
                 get => _instant_viewer_translate_error0;
@@ -154,7 +140,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_limit0;
             /// <summary>
             /// instant_viewer_translate_limit and instant_viewer_translate_limit_free are separate
             /// properties with separate events. Changing one never notifies bindings of the other.
@@ -171,7 +156,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _instant_viewer_translate_limit_free0;
             public string instant_viewer_translate_limit_free
             {
                 get => _instant_viewer_translate_limit_free0;
@@ -184,7 +168,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_ctrl0;
             /// <summary>
             /// The key_ texts are plain strings like the rest. This class does not tie them to any
             /// key codes, so changing one only changes what is displayed.
@@ -201,7 +184,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_alt0;
             public string key_alt
             {
                 get => _key_alt0;
@@ -214,7 +196,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_shift0;
             public string key_shift
             {
                 get => _key_shift0;
@@ -227,7 +208,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _key_win0;
             public string key_win
             {
                 get => _key_win0;
@@ -240,7 +220,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _kilobytes_abbreviation0;
             /// <summary>
             /// kilobytes_abbreviation holds only the unit label. No size is computed in this class.
             /// </summary>
@@ -256,7 +235,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ace0;
             /// <summary>
             /// Each language_name_ property has its own backing field and event name. Adding a
             /// language means adding another block with the same three parts kept in step.
@@ -273,7 +251,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_af0;
             public string language_name_af
             {
                 get => _language_name_af0;
@@ -286,7 +263,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_am0;
             public string language_name_am
             {
                 get => _language_name_am0;
@@ -299,7 +275,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_an0;
             public string language_name_an
             {
                 get => _language_name_an0;
@@ -312,7 +287,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ar0;
             public string language_name_ar
             {
                 get => _language_name_ar0;
@@ -325,7 +299,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_as0;
             public string language_name_as
             {
                 get => _language_name_as0;
@@ -338,7 +311,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ay0;
             public string language_name_ay
             {
                 get => _language_name_ay0;
@@ -351,7 +323,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_az0;
             public string language_name_az
             {
                 get => _language_name_az0;
@@ -364,7 +335,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ba0;
             public string language_name_ba
             {
                 get => _language_name_ba0;
@@ -377,7 +347,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_be0;
             public string language_name_be
             {
                 get => _language_name_be0;
@@ -390,7 +359,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bg0;
             public string language_name_bg
             {
                 get => _language_name_bg0;
@@ -403,7 +371,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bho0;
             public string language_name_bho
             {
                 get => _language_name_bho0;
@@ -416,7 +383,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bm0;
             public string language_name_bm
             {
                 get => _language_name_bm0;
@@ -429,7 +395,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bn0;
             public string language_name_bn
             {
                 get => _language_name_bn0;
@@ -442,7 +407,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bo0;
             public string language_name_bo
             {
                 get => _language_name_bo0;
@@ -455,7 +419,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_br0;
             public string language_name_br
             {
                 get => _language_name_br0;
@@ -468,7 +431,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_bs0;
             public string language_name_bs
             {
                 get => _language_name_bs0;
@@ -481,7 +443,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ca0;
             public string language_name_ca
             {
                 get => _language_name_ca0;
@@ -494,7 +455,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ceb0;
             public string language_name_ceb
             {
                 get => _language_name_ceb0;
@@ -507,7 +467,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ckb0;
             public string language_name_ckb
             {
                 get => _language_name_ckb0;
@@ -520,7 +479,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cs0;
             public string language_name_cs
             {
                 get => _language_name_cs0;
@@ -533,7 +491,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cv0;
             public string language_name_cv
             {
                 get => _language_name_cv0;
@@ -546,7 +503,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_cy0;
             public string language_name_cy
             {
                 get => _language_name_cy0;
@@ -559,7 +515,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_da0;
             public string language_name_da
             {
                 get => _language_name_da0;
@@ -572,7 +527,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_de0;
             public string language_name_de
             {
                 get => _language_name_de0;
@@ -585,7 +539,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_din0;
             public string language_name_din
             {
                 get => _language_name_din0;
@@ -598,7 +551,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ee0;
             public string language_name_ee
             {
                 get => _language_name_ee0;
@@ -611,7 +563,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_el0;
             public string language_name_el
             {
                 get => _language_name_el0;
@@ -624,7 +575,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en0;
             public string language_name_en
             {
                 get => _language_name_en0;
@@ -637,7 +587,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en_gb0;
             /// <summary>
             /// en_gb and en_us are independent of en. Setting language_name_en leaves both region
             /// variants and their bindings untouched.
@@ -654,7 +603,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_en_us0;
             public string language_name_en_us
             {
                 get => _language_name_en_us0;
@@ -667,7 +615,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_eo0;
             public string language_name_eo
             {
                 get => _language_name_eo0;
@@ -680,7 +627,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_es0;
             public string language_name_es
             {
                 get => _language_name_es0;
@@ -698,7 +644,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// property here. For es_419 this gives _language_name_es_4190, where the final 0 is
             /// that suffix and not part of the region code.
             /// </summary>
-            private string _language_name_es_4190;
             public string language_name_es_419
             {
                 get => _language_name_es_4190;
@@ -711,7 +656,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_es_es0;
             /// <summary>
             /// es_es and es_419 are separate from es, so each of the three Spanish names must be
             /// set on its own.
@@ -728,7 +672,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_et0;
             public string language_name_et
             {
                 get => _language_name_et0;
@@ -741,7 +684,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_eu0;
             public string language_name_eu
             {
                 get => _language_name_eu0;
@@ -754,7 +696,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fa0;
             public string language_name_fa
             {
                 get => _language_name_fa0;
@@ -767,7 +708,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fi0;
             public string language_name_fi
             {
                 get => _language_name_fi0;
@@ -780,7 +720,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_fr0;
             public string language_name_fr
             {
                 get => _language_name_fr0;
@@ -793,7 +732,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ga0;
             public string language_name_ga
             {
                 get => _language_name_ga0;
@@ -806,7 +744,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gd0;
             public string language_name_gd
             {
                 get => _language_name_gd0;
@@ -819,7 +756,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gl0;
             public string language_name_gl
             {
                 get => _language_name_gl0;
@@ -832,7 +768,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gn0;
             public string language_name_gn
             {
                 get => _language_name_gn0;
@@ -845,7 +780,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gom0;
             public string language_name_gom
             {
                 get => _language_name_gom0;
@@ -858,7 +792,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_gu0;
             public string language_name_gu
             {
                 get => _language_name_gu0;
@@ -871,7 +804,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ha0;
             public string language_name_ha
             {
                 get => _language_name_ha0;
@@ -884,7 +816,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_he0;
             public string language_name_he
             {
                 get => _language_name_he0;
@@ -897,7 +828,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hi0;
             public string language_name_hi
             {
                 get => _language_name_hi0;
@@ -910,7 +840,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hr0;
             public string language_name_hr
             {
                 get => _language_name_hr0;
@@ -923,7 +852,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ht0;
             public string language_name_ht
             {
                 get => _language_name_ht0;
@@ -936,7 +864,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hu0;
             public string language_name_hu
             {
                 get => _language_name_hu0;
@@ -949,7 +876,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_hy0;
             public string language_name_hy
             {
                 get => _language_name_hy0;
@@ -962,7 +888,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ia0;
             public string language_name_ia
             {
                 get => _language_name_ia0;
@@ -975,7 +900,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_id0;
             public string language_name_id
             {
                 get => _language_name_id0;
@@ -988,7 +912,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ig0;
             public string language_name_ig
             {
                 get => _language_name_ig0;
@@ -1001,7 +924,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_io0;
             public string language_name_io
             {
                 get => _language_name_io0;
@@ -1014,7 +936,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_is0;
             public string language_name_is
             {
                 get => _language_name_is0;
@@ -1027,7 +948,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_it0;
             public string language_name_it
             {
                 get => _language_name_it0;
@@ -1040,7 +960,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ja0;
             /// <summary>
             /// The equality check means a full reload of every text raises events only for texts
             /// whose contents actually differ. For example, setting all names when only ja changed
@@ -1058,7 +977,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_jv0;
             public string language_name_jv
             {
                 get => _language_name_jv0;
@@ -1071,7 +989,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ka0;
             public string language_name_ka
             {
                 get => _language_name_ka0;
@@ -1084,7 +1001,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kk0;
             public string language_name_kk
             {
                 get => _language_name_kk0;
@@ -1097,7 +1013,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_km0;
             public string language_name_km
             {
                 get => _language_name_km0;
@@ -1110,7 +1025,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kmr0;
             public string language_name_kmr
             {
                 get => _language_name_kmr0;
@@ -1123,7 +1037,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kn0;
             public string language_name_kn
             {
                 get => _language_name_kn0;
@@ -1136,7 +1049,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ko0;
             public string language_name_ko
             {
                 get => _language_name_ko0;
@@ -1149,7 +1061,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_kok0;
             /// <summary>
             /// kok and gom are distinct keys with their own fields and events. Updating one never
             /// updates the other.
@@ -1166,7 +1077,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ks0;
             public string language_name_ks
             {
                 get => _language_name_ks0;
@@ -1179,7 +1089,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ku0;
             /// <summary>
             /// ku, kmr and ckb are three separate properties. A binding to one is never notified by
             /// changes to the others.
@@ -1196,7 +1105,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ky0;
             public string language_name_ky
             {
                 get => _language_name_ky0;
@@ -1209,7 +1117,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_la0;
             public string language_name_la
             {
                 get => _language_name_la0;
@@ -1222,7 +1129,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lb0;
             public string language_name_lb
             {
                 get => _language_name_lb0;
@@ -1235,7 +1141,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lg0;
             public string language_name_lg
             {
                 get => _language_name_lg0;
@@ -1248,7 +1153,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lmo0;
             public string language_name_lmo
             {
                 get => _language_name_lmo0;
@@ -1261,7 +1165,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_ln0;
             public string language_name_ln
             {
                 get => _language_name_ln0;
@@ -1274,7 +1177,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lo0;
             public string language_name_lo
             {
                 get => _language_name_lo0;
@@ -1287,7 +1189,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lt0;
             public string language_name_lt
             {
                 get => _language_name_lt0;
@@ -1300,7 +1201,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lug0;
             /// <summary>
             /// lg and lug are also separate keys, each with its own notification.
             /// </summary>
@@ -1316,7 +1216,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_lv0;
             public string language_name_lv
             {
                 get => _language_name_lv0;
@@ -1329,7 +1228,6 @@ namespace ZalbeTec.ResXToViewModelGenerator
                     }
                 }
             }
-            private string _language_name_mai0;
             public string language_name_mai
             {
                 get => _language_name_mai0;
