@@ -132,10 +132,10 @@ namespace DeepL.Pb.Analytics.Windows {
 
     /// <summary>Field number for the "translator_formality_mode" field.</summary>
     public const int TranslatorFormalityModeFieldNumber = 7;
-    private global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode translatorFormalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified;
+    private global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode translatorFormalityMode_ = global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode TranslatorFormalityMode {
+    public global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode TranslatorFormalityMode {
       get { return translatorFormalityMode_; }
       set {
         translatorFormalityMode_ = value;
@@ -190,7 +190,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (TranslatedCharacterCount != 0) hash ^= TranslatedCharacterCount.GetHashCode();
       if (ElapsedTranslationTimeMs != 0) hash ^= ElapsedTranslationTimeMs.GetHashCode();
       if (Error.Length != 0) hash ^= Error.GetHashCode();
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) hash ^= TranslatorFormalityMode.GetHashCode();
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) hash ^= TranslatorFormalityMode.GetHashCode();
       if (TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) hash ^= TranslatorGlossaryMode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -237,7 +237,7 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(50);
         output.WriteString(Error);
       }
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         output.WriteRawTag(56);
         output.WriteEnum((int) TranslatorFormalityMode);
       }
@@ -272,7 +272,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (Error.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Error);
       }
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TranslatorFormalityMode);
       }
       if (TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) {
@@ -308,7 +308,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other.Error.Length != 0) {
         Error = other.Error;
       }
-      if (other.TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (other.TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         TranslatorFormalityMode = other.TranslatorFormalityMode;
       }
       if (other.TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) {
@@ -361,7 +361,7 @@ namespace DeepL.Pb.Analytics.Windows {
             break;
           }
           case 56: {
-            TranslatorFormalityMode = (global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode) input.ReadEnum();
+            TranslatorFormalityMode = (global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode) input.ReadEnum();
             break;
           }
           case 64: {

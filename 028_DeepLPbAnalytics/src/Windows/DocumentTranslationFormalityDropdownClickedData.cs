@@ -53,10 +53,10 @@ namespace DeepL.Pb.Analytics.Windows {
 
     /// <summary>Field number for the "translator_formality_mode" field.</summary>
     public const int TranslatorFormalityModeFieldNumber = 1;
-    private global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode translatorFormalityMode_ = global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified;
+    private global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode translatorFormalityMode_ = global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode TranslatorFormalityMode {
+    public global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode TranslatorFormalityMode {
       get { return translatorFormalityMode_; }
       set {
         translatorFormalityMode_ = value;
@@ -86,7 +86,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) hash ^= TranslatorFormalityMode.GetHashCode();
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) hash ^= TranslatorFormalityMode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -108,7 +108,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         output.WriteRawTag(8);
         output.WriteEnum((int) TranslatorFormalityMode);
       }
@@ -121,7 +121,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TranslatorFormalityMode);
       }
       if (_unknownFields != null) {
@@ -136,7 +136,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
-      if (other.TranslatorFormalityMode != global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode.Unspecified) {
+      if (other.TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
         TranslatorFormalityMode = other.TranslatorFormalityMode;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -162,7 +162,7 @@ namespace DeepL.Pb.Analytics.Windows {
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 8: {
-            TranslatorFormalityMode = (global::DeepL.Pb.Analytics.Web.TranslatorFormalityMode) input.ReadEnum();
+            TranslatorFormalityMode = (global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode) input.ReadEnum();
             break;
           }
         }
