@@ -101,7 +101,7 @@ public class ProgramArgumentsTests
     [Fact]
     public void MessageOutsideTheTempFolderIsRefused()
     {
-        var outside = Path.Combine(AppContext.BaseDirectory, $"nm-{Guid.NewGuid():N}.json");
+        var outside = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), $"nm-{Guid.NewGuid():N}.json");
         File.WriteAllText(outside, "secret");
         try
         {
