@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Input;
 
 namespace DeepL.Views.Browser

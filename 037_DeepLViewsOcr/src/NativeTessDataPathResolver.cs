@@ -57,7 +57,7 @@ internal sealed class NativeTessDataPathResolver : INativeTessDataPathResolver, 
             if (NeedsStaging(dataFolderPath, stagingFolder))
             {
                 if (fileSystem.IsDirectoryExists(stagingFolder))
-                    fileSystem.DeleteDirectory(stagingFolder, recursive: false);
+                    fileSystem.DeleteDirectory(stagingFolder);
 
                 fileSystem.CreateDirectory(stagingFolder);
                 CopyStoreFiles(dataFolderPath, stagingFolder);
@@ -182,7 +182,7 @@ internal sealed class NativeTessDataPathResolver : INativeTessDataPathResolver, 
 
         // The directory is removed only after its marker is gone.
         if (fileSystem.TryDeleteFile(markerFullFilename))
-            fileSystem.DeleteDirectory(stagingFolder, recursive: true);
+            fileSystem.DeleteDirectory(stagingFolder);
     }
 
     private bool IsAbandoned(string stagingFolder)

@@ -35,8 +35,7 @@ namespace DeepL.Views.Browser.Initialization
         }
 
         /// <summary>
-        /// True only once the wrapper holds a diagnosis. Repair depends on this because it
-        /// dereferences DamagedInstallation with the null-forgiving operator.
+        /// True only once the wrapper holds a diagnosis, which the repair offer then repairs.
         /// </summary>
         public bool IsAvailable => cefWrapper.DamagedInstallation != null;
 
@@ -47,11 +46,12 @@ namespace DeepL.Views.Browser.Initialization
             SetRepairPending(true);
             try
             {
-                RepairOutcome outcome = await repairOffer.OfferRepair(cefWrapper.DamagedInstallation!);
-                // Any other outcome leaves the app running.
-                if (outcome is RepairOutcome.Repaired or RepairOutcome.RestartPending)
+                // The offer asks through a native prompt, so it runs off the UI thread.
+                RepairOutcome outcome = await Task.Run(repairOffer.OfferRepair);
+                // An accepted repair has started and needs the app closed; any other outcome leaves the app running.
+                if (outcome is RepairOutcome.Accepted)
                 {
-                    shutdown.Initiate();
+                    shutdown.ShutdownApplication();
                 }
             }
             finally
