@@ -1,0 +1,107 @@
+using System.Diagnostics;
+using System.IO;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.FileSystem;
+using DeepL.Utilities.Logging;
+using DeepL.Utilities.Program;
+using DeepL.ViewModels.App;
+using DeepL.ViewModels.Helper;
+using DeepL.Models.OptionsHandling;
+using ZeroInstall.Model;
+
+namespace DeepL.Views.Installer;
+
+/// <summary>
+/// The app as Zero Install deploys it: 0install installs and updates it, and runs it with
+/// --on-removal before it removes it. Update checks go through the 0install command line.
+/// </summary>
+internal sealed class Installer : IInstaller, IContainerInstance
+{
+    private const string updateArguments = "update-all --batch";
+    private static readonly TimeSpan updateWaitLimit = TimeSpan.FromSeconds(60);
+
+    private readonly IProgramArguments programArguments;
+    private readonly IDialogConfigurationHandling dialogConfigurationHandling;
+    private readonly IAppViewModel appViewModel;
+    private readonly IAppSpecificPathsViewModel appSpecificPaths;
+    private readonly IFileSystem fileSystem;
+    private readonly ILogger logger;
+    private Process? updateProcess;
+
+    public Installer(IProgramArguments programArguments, IDialogConfigurationHandling dialogConfigurationHandling, IAppViewModel appViewModel,
+        IAppSpecificPathsViewModel appSpecificPaths, IFileSystem fileSystem, ILogger logger)
+    {
+        this.programArguments = programArguments;
+        this.dialogConfigurationHandling = dialogConfigurationHandling;
+        this.appViewModel = appViewModel;
+        this.appSpecificPaths = appSpecificPaths;
+        this.fileSystem = fileSystem;
+        this.logger = logger;
+    }
+
+    /// <summary>
+    /// The installer starts the app with the installation source once it has installed it; the
+    /// hidden menu can ask for the first run again.
+    /// </summary>
+    public bool IsFirstRun => !string.IsNullOrEmpty(programArguments.InstallationSource) || dialogConfigurationHandling.IsManualFirstStart;
+
+    public bool IsUpdateActive => updateProcess is { HasExited: false };
+
+    public bool CanRestart => Environment.ProcessPath != null;
+
+    /// <summary>
+    /// A check while one runs is dropped; a failure to start 0install is only logged.
+    /// </summary>
+    public void CheckForUpdates()
+    {
+        if (IsUpdateActive)
+            return;
+
+        var executable = ZeroInstallEnvironment.Cli ?? "0install";
+        try
+        {
+            updateProcess = Process.Start(new ProcessStartInfo(executable, updateArguments) { UseShellExecute = false, CreateNoWindow = true });
+            logger.Info("Checking for updates with {Executable} {Arguments}", executable, updateArguments);
+        }
+        catch (Exception exception)
+        {
+            logger.Warning(exception, "Could not check for updates with {Executable}", executable);
+        }
+    }
+
+    public void DoFirstRunRoutine()
+    {
+        dialogConfigurationHandling.IsManualFirstStart = false;
+        appViewModel.PublishInstalledStatistic();
+    }
+
+    /// <summary>
+    /// Starts the app anew; the caller exits this instance.
+    /// </summary>
+    public void Restart(RestartAdminMode restartAdminMode)
+    {
+        logger.Info("Restarting {Executable} ({Mode})", Environment.ProcessPath, restartAdminMode);
+        Process.Start(new ProcessStartInfo(Environment.ProcessPath!) { UseShellExecute = true });
+    }
+
+    public void WaitUntilUpdateComplete()
+    {
+        if (updateProcess is { } process && !process.WaitForExit(updateWaitLimit))
+            logger.Warning("The update check did not end within {Seconds} s", updateWaitLimit.TotalSeconds);
+    }
+
+    /// <summary>
+    /// 0install removes the app and its desktop integration itself; the app removes the data it
+    /// keeps under local app data, as far as it can: files still in use, such as the open log, stay.
+    /// </summary>
+    public void OnRemoval()
+    {
+        foreach (var directory in new[] { appSpecificPaths.DeepLLocalAppDataDirectory, appSpecificPaths.DeepLLocalAppDataExecutableDirectory })
+        {
+            if (fileSystem.IsDirectoryExists(directory))
+                fileSystem.DeleteDirectory(directory, continueOnError: true);
+        }
+
+        logger.Info("Removed the app's local data");
+    }
+}
