@@ -21,7 +21,6 @@ namespace DeepL.Pb.Analytics.Web {
   public sealed class WriteNetworkLatencyData : pb::IMessage<WriteNetworkLatencyData>
       , pb::IBufferMessage
   {
-    [sd::DebuggerNonUserCode]
     [sco::GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<WriteNetworkLatencyData> _parser = new pb::MessageParser<WriteNetworkLatencyData>(() => new WriteNetworkLatencyData());
     private pb::UnknownFieldSet _unknownFields;
@@ -33,7 +32,7 @@ namespace DeepL.Pb.Analytics.Web {
     [sco::GeneratedCode("protoc", null)]
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 169 must match this message's position in the shared descriptor file.
-      get { return WebSharedReflection.Descriptor.MessageTypes[169]; }
+      get { return WebSharedReflection.Descriptor.MessageTypes[134]; }
     }
 
     [sd::DebuggerNonUserCode]
