@@ -6,7 +6,6 @@ using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
 using DeepL.ViewModels.App;
 using DeepL.ViewModels.Helper;
-using DeepL.Models.OptionsHandling;
 using ZeroInstall.Model;
 
 namespace DeepL.Views.Installer;
@@ -21,18 +20,16 @@ internal sealed class Installer : IInstaller, IContainerInstance
     private static readonly TimeSpan updateWaitLimit = TimeSpan.FromSeconds(60);
 
     private readonly IProgramArguments programArguments;
-    private readonly IDialogConfigurationHandling dialogConfigurationHandling;
     private readonly IAppViewModel appViewModel;
     private readonly IAppSpecificPathsViewModel appSpecificPaths;
     private readonly IFileSystem fileSystem;
     private readonly ILogger logger;
     private Process? updateProcess;
 
-    public Installer(IProgramArguments programArguments, IDialogConfigurationHandling dialogConfigurationHandling, IAppViewModel appViewModel,
+    public Installer(IProgramArguments programArguments, IAppViewModel appViewModel,
         IAppSpecificPathsViewModel appSpecificPaths, IFileSystem fileSystem, ILogger logger)
     {
         this.programArguments = programArguments;
-        this.dialogConfigurationHandling = dialogConfigurationHandling;
         this.appViewModel = appViewModel;
         this.appSpecificPaths = appSpecificPaths;
         this.fileSystem = fileSystem;
@@ -40,10 +37,9 @@ internal sealed class Installer : IInstaller, IContainerInstance
     }
 
     /// <summary>
-    /// The installer starts the app with the installation source once it has installed it; the
-    /// hidden menu can ask for the first run again.
+    /// The installer starts the app with the installation source once it has installed it.
     /// </summary>
-    public bool IsFirstRun => !string.IsNullOrEmpty(programArguments.InstallationSource) || dialogConfigurationHandling.IsManualFirstStart;
+    public bool IsFirstRun => !string.IsNullOrEmpty(programArguments.InstallationSource);
 
     public bool IsUpdateActive => updateProcess is { HasExited: false };
 
@@ -69,11 +65,7 @@ internal sealed class Installer : IInstaller, IContainerInstance
         }
     }
 
-    public void DoFirstRunRoutine()
-    {
-        dialogConfigurationHandling.IsManualFirstStart = false;
-        appViewModel.PublishInstalledStatistic();
-    }
+    public void DoFirstRunRoutine() => appViewModel.PublishInstalledStatistic();
 
     /// <summary>
     /// Starts the app anew; the caller exits this instance.
