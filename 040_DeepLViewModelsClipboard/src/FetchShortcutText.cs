@@ -124,7 +124,7 @@ internal sealed class FetchShortcutText : IFetchShortcutText, IDisposable, ITran
                 // before the timeout is resolved.
                 ct.ThrowIfCancellationRequested();
 
-                _ = mainScheduler.ScheduleAsync(() => ResolveListeningTimeoutAsync(ct, generation));
+                mainScheduler.ScheduleAsync(() => ResolveListeningTimeoutAsync(ct, generation));
             }
             catch (OperationCanceledException)
             {
@@ -421,7 +421,7 @@ internal sealed class FetchShortcutText : IFetchShortcutText, IDisposable, ITran
             var generation = fetchGeneration;
             var waitToken = waitCancelTokenSource.Token;
 
-            _ = mainScheduler.ScheduleAsync(() => ArmAndInjectCopyAsync(generation, activeWindow, processId, waitToken));
+            mainScheduler.ScheduleAsync(() => ArmAndInjectCopyAsync(generation, activeWindow, processId, waitToken));
         }
         catch (Exception exception)
         {
@@ -486,7 +486,7 @@ internal sealed class FetchShortcutText : IFetchShortcutText, IDisposable, ITran
         }
 
         // The wait must not stall the program, so a modifier that stays held costs at most the configured bound.
-        var stopwatch = Stopwatch.StartNew();
+        var stopwatch = System.Diagnostics.Stopwatch.StartNew();
         // A zero or negative configured interval would make the loop spin without delay, so it
         // falls back to 1 ms.
         var pollInterval = modifierReleasePollInterval > TimeSpan.Zero

@@ -1,7 +1,6 @@
-using DeepL.Models.Services.Data;
 using System;
 
-namespace DeepL.ViewModels.Clipboard
+namespace DeepL.Models.Browser
 {
     /// <summary>
     /// Emits texts captured through the shortcut; dispose it to stop listening.

@@ -1,12 +1,10 @@
-namespace DeepL.ViewModels.Observers;
+namespace DeepL.ViewModels.Statistics;
 
 using System;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
-using Models.Domain.Statistics;
 using Models.Services.ABExperimentation;
-using Models.Services.Statistics;
-using Models.Services.Statistics.Enricher;
+using Models.Statistics;
 using Utilities.Events;
 using Utilities.Extensions;
 using Utilities.Logging;
@@ -54,7 +52,7 @@ internal sealed class StatisticHub : IDisposable {
 
     // Enrichment changes the statistic in place before it is sent.
     this.statisticEnricher.Enrich(statistic);
-    this.statisticSender.SendStatistic(statistic);
+    this.statisticSender.SendStatisticInBackground(statistic);
   }
 
   /// <summary>

@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.Translator.Bridge;
+
+/// <summary>
+/// The view model behind the text translator page.
+/// </summary>
+public interface ITextTranslatorViewModel
+{
+}

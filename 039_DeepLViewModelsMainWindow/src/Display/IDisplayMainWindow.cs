@@ -1,0 +1,6 @@
+namespace DeepL.ViewModels.MainWindow.Display;
+
+public interface IDisplayMainWindow
+{
+    void DisplayWindow(MainWindowPage page);
+}

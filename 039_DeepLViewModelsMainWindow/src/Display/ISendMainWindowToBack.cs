@@ -1,0 +1,6 @@
+namespace DeepL.ViewModels.MainWindow.Display;
+
+public interface ISendMainWindowToBack
+{
+    void SendToBack();
+}
