@@ -46,7 +46,7 @@ namespace DeepL.ViewModels.Browser
             public string Name { get; set; }
             public string Path { get; set; }
             public string Value { get; set; }
-            public DateTime? Expires { get; set; }
+            public DateTime Expires { get; set; }
             public bool Secure { get; } = true;
             public bool HttpOnly { get; }
             public bool Discard { get; }

@@ -1,7 +1,7 @@
 using System.IO;
-using DeepL.Models.Domain.Helper;
+using DeepL.Models.App;
 
-namespace DeepL.ViewModels.HiddenMenu
+namespace DeepL.ViewModels.HiddenMenu.Display
 {
     /// <summary>
     /// The hidden menu is offered only while its folder exists on disk.

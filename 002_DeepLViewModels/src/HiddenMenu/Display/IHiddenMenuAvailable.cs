@@ -1,0 +1,6 @@
+namespace DeepL.ViewModels.HiddenMenu.Display;
+
+public interface IHiddenMenuAvailable
+{
+    bool IsHiddenMenuAvailable { get; }
+}
