@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.Assistant;
+
+/// <summary>
+/// The one-time introductory hint beside the assistant.
+/// </summary>
+public interface IAssistantNudgeViewModel
+{
+}

@@ -1,0 +1,6 @@
+namespace DeepL.ViewModels.Assistant;
+
+public interface IAssistantUsageSpecification
+{
+    bool IsAllowed();
+}

@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.Assistant;
+
+/// <summary>
+/// The view models one assistant window binds to.
+/// </summary>
+public interface IAssistantViewContext
+{
+}

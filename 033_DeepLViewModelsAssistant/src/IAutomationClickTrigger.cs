@@ -1,0 +1,6 @@
+namespace DeepL.ViewModels.Assistant;
+
+public interface IAutomationClickTrigger
+{
+    bool IsPrimaryMouseButtonPressed { get; }
+}
