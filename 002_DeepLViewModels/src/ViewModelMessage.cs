@@ -1,4 +1,4 @@
-using DeepL.Models.Domain.Messages;
+using DeepL.ViewModels.Messages;
 
 namespace DeepL.ViewModels;
 

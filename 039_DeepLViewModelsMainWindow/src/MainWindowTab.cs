@@ -1,0 +1,10 @@
+namespace DeepL.ViewModels.MainWindow;
+
+public enum MainWindowTab
+{
+    Text,
+    Image,
+    Document,
+    Writing,
+    History
+}

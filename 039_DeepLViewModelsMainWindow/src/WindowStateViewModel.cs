@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.MainWindow;
+
+public enum WindowStateViewModel
+{
+    Normal,
+    Minimized,
+    Maximized
+}
