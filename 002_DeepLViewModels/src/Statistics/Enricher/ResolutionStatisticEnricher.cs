@@ -1,10 +1,8 @@
 using System;
-using DeepL.Models.Domain.Statistics;
-using DeepL.Models.Domain.Statistics.Information;
-using DeepL.Models.Services.Statistics.Enricher;
+using DeepL.Models.Statistics;
 using DeepL.Utilities.Geometry;
 
-namespace DeepL.ViewModels.Statistics.Enricher
+namespace DeepL.ViewModels.Statistics
 {
     internal sealed class ResolutionStatisticEnricher : IStatisticEnricher
     {
