@@ -1,7 +1,7 @@
 using System;
-using DeepL.Models.Domain.Helper;
+using DeepL.Models.App;
 using DeepL.Utilities.Extensions;
-using DeepL.Utilities.Logging.Sentry;
+using DeepL.Utilities.Sentry.Logging;
 
 namespace DeepL.ViewModels.Helper
 {
