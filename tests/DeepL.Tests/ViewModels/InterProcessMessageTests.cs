@@ -2,6 +2,7 @@ using DeepL.Models.Messages;
 using DeepL.Models.Oidc.OidcScheme;
 using DeepL.Utilities.BrExt;
 using DeepL.Utilities.Events;
+using DeepL.Utilities.Ipc;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.MainWindow.Display;
@@ -55,6 +56,22 @@ public class InterProcessMessageTests
         Assert.Single(shown);
         Assert.Empty(schemeCalls);
         File.Delete(file);
+    }
+
+    [Fact]
+    public void TheCommandLineCrossesThePipeWhole()
+    {
+        var factory = new IpcReaderWriterFactory();
+        using var stream = new MemoryStream();
+        using (var writer = factory.CreateWriter(stream))
+        {
+            writer.Write(new InterProcessCallMessage(["--on-removal", "a b.docx"]));
+        }
+
+        stream.Position = 0;
+        using var reader = factory.CreateReader(stream);
+
+        Assert.Equal(["--on-removal", "a b.docx"], reader.Read<InterProcessCallMessage>().Arguments);
     }
 
     [Fact]
