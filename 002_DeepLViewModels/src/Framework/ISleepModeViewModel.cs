@@ -1,7 +1,7 @@
 using System;
 using System.Reactive;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.SleepMode
 {
     /// <summary>
     /// Emits when the machine wakes from sleep.
@@ -9,5 +9,7 @@ namespace DeepL.ViewModels.Framework
     public interface ISleepModeViewModel
     {
         IObservable<Unit> ObserveWakeUp { get; }
+
+        void OnWakeUp();
     }
 }
