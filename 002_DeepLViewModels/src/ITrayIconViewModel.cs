@@ -1,6 +1,6 @@
 using System.Windows.Input;
 
-namespace DeepL.ViewModels
+namespace DeepL.ViewModels.TrayIcon
 {
     /// <summary>
     /// Tray icon contract, with a click command and a way to stop.

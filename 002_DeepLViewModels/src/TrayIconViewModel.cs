@@ -1,10 +1,10 @@
 using System.Windows.Input;
-using DeepL.Models.Domain.Statistics;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.Helper;
-using DeepL.ViewModels.MainWindow;
+using DeepL.ViewModels.MainWindow.Display;
 
-namespace DeepL.ViewModels
+namespace DeepL.ViewModels.TrayIcon
 {
     public class TrayIconViewModel : ITrayIconViewModel
     {
