@@ -1,4 +1,4 @@
-namespace DeepL.ViewModels
+namespace DeepL.ViewModels.HiddenMenu.Display
 {
     /// <summary>
     /// Shows a menu that is hidden by default.
