@@ -2,7 +2,7 @@ using System;
 using System.Reactive;
 using DeepL.Models.Services.Interfaces;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.SleepMode
 {
 	internal class SleepMode : ISleepMode
 	{
