@@ -1,6 +1,6 @@
 using System;
 
-namespace DeepL.ViewModels.Helper
+namespace DeepL.ViewModels.App
 {
     /// <summary>
     /// Name and version of the app.
