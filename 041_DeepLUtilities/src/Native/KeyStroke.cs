@@ -1,0 +1,5 @@
+using DeepL.Utilities.Data;
+
+namespace DeepL.Utilities.Native;
+
+public sealed record KeyStroke(Key PrimaryKey);

@@ -1,0 +1,8 @@
+namespace DeepL.Utilities.Native;
+
+public enum MouseButtonKind
+{
+    Left,
+    Right,
+    Middle,
+}
