@@ -34,10 +34,10 @@ public interface IProcessBlacklistHandling {
 }
 
 /// <summary>
-/// SilentlyBlocked is kept apart from Blocked so callers can tell the two outcomes apart.
+/// Preinstalled is kept apart from Configured so callers can tell the two outcomes apart.
 /// </summary>
 public enum ProcessBlacklistResult {
-  NotBlocked,
-  Blocked,
-  SilentlyBlocked
+  NotBlacklisted,
+  Configured,
+  Preinstalled
 }
