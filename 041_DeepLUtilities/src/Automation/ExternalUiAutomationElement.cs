@@ -24,7 +24,7 @@ internal sealed class ExternalUiAutomationElement : IExternalUiElement
     public ExternalUiAutomationElement(AutomationElement automationElement)
     {
         SourceProcessId = automationElement.Current.ProcessId;
-        sourceProcess = new Lazy<ProcessInfo>(() => ReadProcessInfo(SourceProcessId));
+        sourceProcess = new Lazy<ProcessInfo>(() => new ProcessInfo(SourceProcessId));
         try
         {
             if (!automationElement.TryGetCurrentPattern(TextPattern.Pattern, out var pattern))
@@ -48,21 +48,6 @@ internal sealed class ExternalUiAutomationElement : IExternalUiElement
         catch (Exception exception) when (exception is ElementNotAvailableException or InvalidOperationException)
         {
             TextSelection = null;
-        }
-    }
-
-    /// <summary>
-    /// A process that has exited gives the instance with empty names.
-    /// </summary>
-    private static ProcessInfo ReadProcessInfo(int processId)
-    {
-        try
-        {
-            return new ProcessInfo(processId);
-        }
-        catch (Exception exception) when (exception is ArgumentException or InvalidOperationException)
-        {
-            return new ProcessInfo(-1);
         }
     }
 }
