@@ -1,5 +1,6 @@
 using System.Security.Cryptography;
 using System.Text;
+using DeepL.Models.Cryptography;
 using DeepL.Utilities.DI;
 
 namespace DeepL.Utilities.Security;
