@@ -1,3 +1,4 @@
+using DeepL.Models.Browser;
 using DeepL.Models.Services.Data;
 using System;
 using System.Reactive;

@@ -1,4 +1,5 @@
 using DeepL.Models.Domain.Configuration;
+using DeepL.Models.Browser;
 using DeepL.Models.Services.Data;
 using DeepL.Models.Services.Interfaces;
 using System;

@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace DeepL.Models.Services.Data
+namespace DeepL.Models.Browser
 {
     public class ClipboardShortcutText : ShortcutText
     {

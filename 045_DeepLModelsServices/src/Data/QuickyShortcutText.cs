@@ -1,3 +1,5 @@
+using DeepL.Models.Browser;
+
 namespace DeepL.Models.Services.Data
 {
     public class QuickyShortcutText : ShortcutText

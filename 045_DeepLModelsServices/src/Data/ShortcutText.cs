@@ -4,7 +4,7 @@ using System;
 
 #endregion
 
-namespace DeepL.Models.Services.Data {
+namespace DeepL.Models.Browser {
     /// <summary>
     /// Base for text captured by a shortcut, along with the source process and window it came from.
     /// </summary>

@@ -1,0 +1,18 @@
+using DeepL.Models.Oidc.Api;
+
+namespace DeepL.Models.Oidc;
+
+/// <summary>
+/// The products a user's plan gives access to, and whether they are all free ones.
+/// </summary>
+public sealed class UserFeatures(IReadOnlyCollection<UserProduct> products, bool onlyFreeProducts) : IUserFeatures
+{
+    /// <summary>
+    /// Without an account the free products are open.
+    /// </summary>
+    public static UserFeatures Anonymous { get; } = new([UserProduct.Translate, UserProduct.Write], true);
+
+    public bool CanAccessProduct(UserProduct product) => products.Contains(product);
+
+    public bool UsesOnlyFreeProducts() => onlyFreeProducts;
+}
