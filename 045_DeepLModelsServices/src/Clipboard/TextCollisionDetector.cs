@@ -1,4 +1,3 @@
-using DeepL.Models.Browser;
 using DeepL.Models.Services.Data;
 using System;
 using System.Reactive;

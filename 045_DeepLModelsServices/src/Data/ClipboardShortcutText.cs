@@ -1,6 +1,7 @@
+using DeepL.Models.Browser;
 using System.Linq;
 
-namespace DeepL.Models.Browser
+namespace DeepL.Models.Services.Data
 {
     public class ClipboardShortcutText : ShortcutText
     {
