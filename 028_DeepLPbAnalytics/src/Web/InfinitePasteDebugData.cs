@@ -20,7 +20,6 @@ namespace DeepL.Pb.Analytics.Web {
   public sealed class InfinitePasteDebugData : pb::IMessage<InfinitePasteDebugData>
       , pb::IBufferMessage
   {
-    [sd::DebuggerNonUserCode]
     [sco::GeneratedCode("protoc", null)]
     static readonly pb::MessageParser<InfinitePasteDebugData> _parser = new pb::MessageParser<InfinitePasteDebugData>(() => new InfinitePasteDebugData());
     private pb::UnknownFieldSet _unknownFields;
@@ -33,7 +32,7 @@ namespace DeepL.Pb.Analytics.Web {
     public static pb::Reflection.MessageDescriptor Descriptor {
       // Index 167 must match this message's position in the shared descriptor file; if messages
       // are reordered there, this lookup returns a different type.
-      get { return WebSharedReflection.Descriptor.MessageTypes[167]; }
+      get { return WebSharedReflection.Descriptor.MessageTypes[34]; }
     }
 
     [sd::DebuggerNonUserCode]
