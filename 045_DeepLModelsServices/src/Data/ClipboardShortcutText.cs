@@ -1,3 +1,4 @@
+using DeepL.Models.Browser;
 using System.Linq;
 
 namespace DeepL.Models.Services.Data
