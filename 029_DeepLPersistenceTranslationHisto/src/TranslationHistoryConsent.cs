@@ -15,7 +15,7 @@ using LiteDB;
 /// other id is a pro user. All cache and repository access goes through ioLock.
 /// </summary>
 internal sealed class TranslationHistoryConsent(ITranslationHistoryUserConsentDatabaseRepository userConsentDatabase)
-    : ITranslationHistoryConsent, IContainerInstance
+    : ITranslationHistoryConsent, IContainerInstance, IDisposable
 {
     /// <summary>
     /// A pro user with no stored consent reads as Unknown, so no pro history is saved and any

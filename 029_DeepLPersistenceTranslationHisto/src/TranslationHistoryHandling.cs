@@ -20,7 +20,7 @@ using DeepL.Utilities.Logging;
 /// with entries told apart by UserId. Bulk changes are queued in cachedChanges and sent to
 /// observers later by FireCachedChanges.
 /// </summary>
-internal sealed class TranslationHistoryHandling : ITranslationHistoryHandling, IContainerInstance
+internal sealed class TranslationHistoryHandling : ITranslationHistoryHandling, IContainerInstance, IDisposable
 {
     private readonly object ioLock = new();
     private readonly object cachedChangesLock = new();
