@@ -119,19 +119,19 @@ internal sealed class ClientEventSender : GrpcClientBase<ClientEventServiceClien
 
             switch (response.Code)
             {
-                case ResponseCode.AcceptedWithWarnings:
+                case ResponseCode.OkWithWarnings:
                     Context.Logger.Debug(
                         "Client event {EventName} accepted with warnings: {Message}",
                         clientEvent.EventName, response.InvalidMessageDetails);
                     break;
 
-                case ResponseCode.Invalid:
+                case ResponseCode.InvalidMessage:
                     Context.Logger.Error(
                         "Client event {EventName} rejected as invalid: {Message}",
                         clientEvent.EventName, response.InvalidMessageDetails);
                     break;
 
-                case ResponseCode.Accepted:
+                case ResponseCode.Ok:
                     break;
 
                 default:

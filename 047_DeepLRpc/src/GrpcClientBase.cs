@@ -39,7 +39,6 @@ namespace DeepL.Rpc
         /// </summary>
         private const int defaultRetryDelayMillis = 10_000;
 
-        private readonly Lazy<IMetadataProvider> metadataProvider;
         private readonly AsyncRetryPolicy retryTimesPolicy;
         private readonly AsyncRetryPolicy retryForeverPolicy;
 
@@ -47,10 +46,14 @@ namespace DeepL.Rpc
         protected ChannelBase Channel { get; }
         protected IDateTimeSource DateTimeSource { get; }
         /// <summary>
+        /// The logger, metadata and channel factory that every client shares.
+        /// </summary>
+        protected IGrpcClientBaseContext Context { get; }
+        /// <summary>
         /// Read on each access, so a call picks up whatever metadata the provider holds at that
         /// moment, including login changes.
         /// </summary>
-        protected Metadata Metadata => metadataProvider.Value.Metadata;
+        protected Metadata Metadata => Context.Metadata;
 
         /// <summary>
         /// Used only by GetDeadline; changing it affects deadlines computed afterwards.
@@ -64,22 +67,19 @@ namespace DeepL.Rpc
         private const int maxRetries = 5;
 
         protected GrpcClientBase(
-            Func<ChannelBase, T> tFactory,
+            Func<CallInvoker, T> tFactory,
             IUrl url,
-            IDateTimeSource dateTimeSource,
-            Lazy<IMetadataProvider> metadataProvider,
-            IChannelFactory channelFactory,
-            IGrpcProxyInitializer proxyInitializer,
-            ILogger logger
+            IGrpcClientBaseContext context
         )
         {
-            DateTimeSource = dateTimeSource;
-            this.metadataProvider = metadataProvider;
+            Context = context;
+            DateTimeSource = context.DateTimeSource;
+            var logger = context.Logger;
 
             logger.Info("Using GRPC address for {Name}: {Address}", GetType().Name, url.FullPathWithQuery);
 
-            Channel = channelFactory.CreateChannel(url);
-            Client = tFactory(Channel)
+            Channel = context.ChannelFactory.CreateChannel(url);
+            Client = tFactory(Channel.CreateCallInvoker())
                 .WithHost(url.Host);
 
             // Never gives up on a retryable status, so an awaited call can hang indefinitely while
@@ -133,12 +133,21 @@ namespace DeepL.Rpc
                 .ExecuteAsync(async () => await grpcAction());
         }
 
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
         /// <summary>
         /// Blocks until the channel has shut down.
         /// </summary>
-        public virtual void Dispose()
+        protected virtual void Dispose(bool disposing)
         {
-            Channel.ShutdownAsync().GetAwaiter().GetResult();
+            if (disposing)
+            {
+                Channel.ShutdownAsync().GetAwaiter().GetResult();
+            }
         }
     }
 }

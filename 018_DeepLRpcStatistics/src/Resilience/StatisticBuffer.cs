@@ -68,7 +68,7 @@ internal sealed class StatisticBuffer : IStatisticBuffer, IDisposable
             {
                 cancellationToken.ThrowIfCancellationRequested();
 
-                var pushStatisticResult = await statisticReceiver.OnStatisticBufferDequeueAsync(statistic);
+                var pushStatisticResult = await statisticReceiver.OnStatisticBufferDequeueAsync(statistic, cancellationToken);
 
                 cancellationToken.ThrowIfCancellationRequested();
 

@@ -1,9 +1,10 @@
 using System;
 using System.Linq;
+using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 using DeepL.Utilities.Url;
 using Grpc.Core;
+using Grpc.Net.Client;
 
 namespace DeepL.Rpc.Channel
 {
@@ -17,50 +18,40 @@ namespace DeepL.Rpc.Channel
             var requiresTls = uri.Scheme.EndsWith("s", StringComparison.OrdinalIgnoreCase);
 
             // Store roots are used only when the url asks for them and the store holds at least
-            // one certificate. Otherwise the library's default roots apply.
-            var channelCredentials = !requiresTls
-                ? ChannelCredentials.Insecure
-                : url.IsCertificateFromStoreRequired && GetDeepLCertificatesFromStore() is {} certificates && certificates.Any()
-                    ? new SslCredentials(CertificatesToText(certificates))
-                    : new SslCredentials();
+            // one certificate. Otherwise the system's default roots apply.
+            var httpHandler = requiresTls && url.IsCertificateFromStoreRequired && GetDeepLCertificatesFromStore() is {} certificates && certificates.Any()
+                ? CreateHandlerTrusting(certificates)
+                : null;
 
-            // Uri.Port is -1 for a scheme with no known default port. In that case the host-only
-            // overload is used.
-            return uri.Port > 0
-                ? new Grpc.Core.Channel(uri.DnsSafeHost, uri.Port, channelCredentials)
-                : new Grpc.Core.Channel(uri.DnsSafeHost, channelCredentials);
+            // The channel speaks HTTP/2 over http or https; a port of -1 (a scheme with no known
+            // default port) becomes the default port of that scheme.
+            var address = new UriBuilder(uri) { Scheme = requiresTls ? Uri.UriSchemeHttps : Uri.UriSchemeHttp }.Uri;
+
+            return GrpcChannel.ForAddress(address, new GrpcChannelOptions { HttpHandler = httpHandler, DisposeHttpClient = true });
         }
 
         /// <summary>
         /// Returns every certificate in the current user's Root store, with no filtering.
         /// </summary>
-        private static X509Certificate[] GetDeepLCertificatesFromStore()
+        private static X509Certificate2[] GetDeepLCertificatesFromStore()
         {
             var store = new X509Store(StoreName.Root);
             store.Open(OpenFlags.ReadOnly);
 
             return store.Certificates
-                .OfType<X509Certificate>()
+                .OfType<X509Certificate2>()
                 .ToArray();
         }
 
         /// <summary>
-        /// Joins the certificates as PEM blocks one after another. InsertLineBreaks wraps the
-        /// base64 at 76 characters.
+        /// A handler that accepts a server certificate only when it chains up to one of the given roots.
         /// </summary>
-        private static string CertificatesToText(X509Certificate[] certificates)
+        private static HttpMessageHandler CreateHandlerTrusting(X509Certificate2[] certificates)
         {
-            return certificates
-                .Aggregate(
-                    new StringBuilder(),
-                    (sb, c) =>
-                    {
-                        sb.AppendLine("-----BEGIN CERTIFICATE-----");
-                        sb.AppendLine(Convert.ToBase64String(c.Export(X509ContentType.Cert), Base64FormattingOptions.InsertLineBreaks));
-                        sb.AppendLine("-----END CERTIFICATE-----");
-                        return sb;
-                    })
-                .ToString();
+            var handler = new SocketsHttpHandler();
+            handler.SslOptions.CertificateChainPolicy = new X509ChainPolicy { TrustMode = X509ChainTrustMode.CustomRootTrust };
+            handler.SslOptions.CertificateChainPolicy.CustomTrustStore.AddRange(certificates);
+            return handler;
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace DeepL.Models.Statistics.Domain;
+
+/// <summary>The formality chosen for a document translation.</summary>
+public enum DocTransStatisticFormality
+{
+    Default,
+    Formal,
+    Informal,
+}
