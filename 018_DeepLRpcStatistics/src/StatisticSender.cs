@@ -126,7 +126,7 @@ internal sealed class StatisticSender : GrpcClientBase<StatisticsService.Statist
       cancellationToken);
     // A non-success response code is only logged and does not throw, so the statistic counts as
     // sent.
-    if (response.Code != ResponseCode.Success)
+    if (response.Code is not (ResponseCode.Ok or ResponseCode.OkWithWarnings))
     {
       Context.Logger.Warning(
         "SendStatistic returned {Code}: {Message}",

@@ -5,6 +5,8 @@ using DeepL.Pb.Analytics.Windows;
 using DeepL.Rpc.ClientEvents.Mapping;
 using DeepL.Rpc.Statistics;
 using DeepL.Utilities.Logging;
+using Response = DeepL.PB.Tracking.ClientEvent.Response;
+using ResponseCode = DeepL.PB.Tracking.ClientEvent.ResponseCode;
 
 namespace DeepL.Rpc.ClientEvents;
 

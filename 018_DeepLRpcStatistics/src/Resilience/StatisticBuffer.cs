@@ -39,7 +39,7 @@ internal sealed class StatisticBuffer : IStatisticBuffer, IDisposable
         this.logger = logger;
         scheduler = schedulerFactory.CreateSchedulerWithDedicatedThread(
             ThreadPriority.BelowNormal,
-            startScheduler: true);
+            isBackground: true);
         scheduler.ScheduleAsync(ProcessStatisticsAsync);
     }
 
