@@ -18,7 +18,7 @@ using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Http;
 using DeepL.Utilities.Logging;
 
-namespace DeepL.Rpc
+namespace DeepL.Rpc.Http
 {
     /// <summary>
     /// Used as a dictionary key in the store; record value equality compares the delegates by

@@ -4,7 +4,7 @@ using System.Net;
 using System.Net.Http;
 using DeepL.Models.Domain.Account;
 
-namespace DeepL.Rpc
+namespace DeepL.Rpc.Http
 {
     /// <summary>
     /// Each With method returns a builder so calls can chain. Create produces the build.

@@ -1,4 +1,4 @@
-namespace DeepL.Rpc
+namespace DeepL.Rpc.Http
 {
     /// <summary>
     /// Hands out one build per configuration through GetOrAdd.
