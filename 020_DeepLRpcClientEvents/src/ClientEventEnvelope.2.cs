@@ -115,7 +115,7 @@ internal static class ClientEventEnvelope
         // Without UserInfos the service level stays unset, rather than being sent as level zero.
         if (userInfos is not null)
         {
-            state.ServiceLevel = new UserServiceLevel
+            state.ServiceLevel = new DeepL.PB.Tracking.ClientEvent.UserServiceLevel
             {
                 Translator = ServiceLevelOf(userInfos.ServiceLevelTranslator),
                 Write = ServiceLevelOf(userInfos.ServiceLevelWrite),
@@ -126,7 +126,7 @@ internal static class ClientEventEnvelope
     }
 
     /// <summary>The subscription levels share one set of numbers in both definitions.</summary>
-    private static ServiceLevel ServiceLevelOf(UserServiceLevel serviceLevel) => (ServiceLevel)serviceLevel;
+    private static ServiceLevel ServiceLevelOf(DeepL.Pb.Analytics.Windows.UserServiceLevel serviceLevel) => (ServiceLevel)serviceLevel;
 
     private static string AppearanceLabel(UiTheme theme) => theme switch
     {
