@@ -1,37 +1,48 @@
 using System.IO;
+using DeepL.Utilities.DI;
 using DeepL.Utilities.Program;
 
 namespace DeepL.Utilities.UiTest;
 
 /// <summary>
-/// The files of a UI test go to a folder of the temp directory named after the test id, which the test
-/// harness reads.
+/// Keeps the files of the UI test run given by <c>--uitest=&lt;id&gt;</c> in a folder of its own
+/// under the temporary folder.
 /// </summary>
-public sealed class UiTestManager(IProgramArguments programArguments) : IUiTestManager
+internal sealed class UiTestManager : IUiTestManager, IContainerInstance
 {
-    public bool IsUiTestActive => programArguments.IsUiTest;
-
-    public string DataDirectory { get; } = Path.Combine(Path.GetTempPath(), "DeepL", "UiTest", programArguments.UiTestId.ToString());
-
-    public void AppendFile(string path, string content)
+    public UiTestManager(IProgramArguments programArguments)
     {
-        Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path))!);
-        File.AppendAllText(path, content + System.Environment.NewLine);
+        IsUiTestActive = programArguments.IsUiTest;
+        DataDirectory = Path.Combine(Path.GetTempPath(), "DeepL", "UiTest", programArguments.UiTestId.ToString());
     }
+
+    public bool IsUiTestActive { get; }
+
+    public string DataDirectory { get; }
 
     public void TouchFile(string fileName)
     {
-        var path = Path.Combine(DataDirectory, fileName);
-        Directory.CreateDirectory(DataDirectory);
-        using (File.Open(path, FileMode.Append))
-        {
-        }
+        if (!IsUiTestActive)
+            return;
 
-        File.SetLastWriteTimeUtc(path, DateTime.UtcNow);
+        Directory.CreateDirectory(DataDirectory);
+        var filePath = Path.Combine(DataDirectory, fileName);
+        using (File.Open(filePath, FileMode.OpenOrCreate)) { }
+        File.SetLastWriteTimeUtc(filePath, DateTime.UtcNow);
     }
 
     public void DeleteFile(string fileName)
     {
-        File.Delete(Path.Combine(DataDirectory, fileName));
+        if (IsUiTestActive)
+            File.Delete(Path.Combine(DataDirectory, fileName));
+    }
+
+    public void AppendFile(string filePath, string text)
+    {
+        if (!IsUiTestActive)
+            return;
+
+        Directory.CreateDirectory(Path.GetDirectoryName(filePath)!);
+        File.AppendAllText(filePath, text + System.Environment.NewLine);
     }
 }
