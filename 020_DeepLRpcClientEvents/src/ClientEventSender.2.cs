@@ -92,7 +92,7 @@ internal sealed class ClientEventSender : GrpcClientBase<ClientEventServiceClien
         {
             // Returns null when the gate is off, when no mapping is registered for the id, or when
             // the mapping declines the statistic.
-            if (!featureGatesManager.IsOn(FeatureGate.ClientEvents) ||
+            if (!featureGatesManager.IsOn(FeatureGate.ClientEventTrackingGate) ||
                 !mappings.TryGet(eventId, out ClientEventMapping? map) ||
                 map(statistic.WindowsStatistic) is not {} clientEvent)
             {

@@ -18,7 +18,7 @@ public sealed class ClientEventsTests
         await using var server = await LoopbackGrpcServer.StartAsync();
         using var legacySender = Pipeline.Sender(server.Address, Pipeline.SentStatistics());
         using var mirror = new ClientEventSender(new Routes(server.Address), new Gates(isGateOn), new ClientEventMappings(), Pipeline.Context());
-        var dispatcher = new StatisticDispatcher(legacySender, [mirror], Pipeline.Preparer(new FeaturesModalStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
+        using var dispatcher = new StatisticDispatcher(legacySender, [mirror], Pipeline.Preparer(new FeaturesModalStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
         var statistic = new FeaturesModalStatistic
         {
             UserAction = FeaturesModalStatistic.Action.Opened, From = FeaturesModalStatistic.OpenedFrom.DesktopApp, SessionId = Guid.NewGuid(),

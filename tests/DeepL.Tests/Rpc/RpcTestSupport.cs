@@ -102,7 +102,7 @@ internal sealed class NullLogger : ILogger
 internal sealed class Gates(bool clientEventsOn) : IFeatureGatesManager
 {
     public IObservable<System.Reactive.Unit> ObserveGatesLoaded => System.Reactive.Linq.Observable.Never<System.Reactive.Unit>();
-    public bool IsOn(FeatureGate featureGate) => featureGate == FeatureGate.ClientEvents && clientEventsOn;
+    public bool IsOn(FeatureGate featureGate) => featureGate == FeatureGate.ClientEventTrackingGate && clientEventsOn;
 }
 
 internal sealed class Routes(string address) : IRouteConfiguration

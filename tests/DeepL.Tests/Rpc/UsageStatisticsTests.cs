@@ -19,7 +19,7 @@ public sealed class UsageStatisticsTests
         await using var server = await LoopbackGrpcServer.StartAsync();
         var sentStatistics = Pipeline.SentStatistics();
         using var sender = Pipeline.Sender(server.Address, sentStatistics);
-        var dispatcher = new StatisticDispatcher(sender, [], Pipeline.Preparer(new AppQuitStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
+        using var dispatcher = new StatisticDispatcher(sender, [], Pipeline.Preparer(new AppQuitStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
         var statistic = new AppQuitStatistic { SessionId = Guid.NewGuid() };
 
         dispatcher.SendStatisticInBackground(statistic);
