@@ -42,7 +42,7 @@ internal sealed class StatisticPreparer(
       var windowsStatistic = windowsStatisticConverter.Convert(statistic);
       // A null result or an Unknown event id means there is no mapping for this statistic type, so
       // it is dropped.
-      if (windowsStatistic is null || windowsStatistic.EventId == EventID.Unknown)
+      if (windowsStatistic is null || windowsStatistic.EventId == EventID.Unspecified)
       {
         logger.Error("Unknown Statistic {Statistic}", statistic.GetType().Name);
         return null;

@@ -205,9 +205,9 @@ internal sealed class WindowsStatisticConverter(
             UseCaptureScreen = clientSettingsInformation.UseCaptureScreen,
             TranslationHistoryActivation = clientSettingsInformation.TranslationHistoryActivation switch
             {
-                TranslationHistoryUserConsentState.Activated
+                TranslationHistoryUserConsentState.Enabled
                     => TranslationHistoryActivation.Activated,
-                TranslationHistoryUserConsentState.Deactivated
+                TranslationHistoryUserConsentState.Disabled
                     => TranslationHistoryActivation.Deactivated,
                 _ => TranslationHistoryActivation.Unknown
             },

@@ -53,8 +53,8 @@ internal static class ClientEventEnvelope
     {
         PlatformProperties platform = new()
         {
-            ClientType = ClientType.Desktop,
-            PlatformCategory = PlatformCategory.App,
+            ClientType = ClientType.WindowsApp,
+            PlatformCategory = PlatformCategory.Desktop,
             PlatformVersion = clientInfos.AppFullVersion,
             Os = "windows",
             OsVersion = clientInfos.OsVersion,
@@ -63,7 +63,7 @@ internal static class ClientEventEnvelope
                 null,
 
             AutostartEnabled = clientInfos.IsAutorunEnabled,
-            ElevatedPrivileges = clientInfos.AdminStatus == AdminStatus.CurrentIsAdmin,
+            ElevatedPrivileges = clientInfos.AdminStatus == AdminStatus.IsAdmin,
             Appearance = AppearanceLabel(clientInfos.UiTheme),
             OsAppearance = AppearanceLabel(clientInfos.OsTheme),
             DynamicTextSize = clientInfos.TextScaleFactor == 0.0 ?
@@ -98,7 +98,7 @@ internal static class ClientEventEnvelope
     {
         UserState state = new()
         {
-            UserLoggedIn = userInfos is not null && userInfos.LoginState >= UserLoginState.CompleteLogin,
+            UserLoggedIn = userInfos is not null && userInfos.LoginState >= LoginState.FreeUser,
             ProUser = userInfos?.ProUser ?? false,
             SsoUser = userInfos?.SsoUser ?? false,
             TranslationHistoryEnabled = settingsInfos.TranslationHistoryActivation ==
@@ -138,31 +138,31 @@ internal static class ClientEventEnvelope
 
     private static string InstallModeLabel(InstallationMode installationMode) => installationMode switch
     {
-        InstallationMode.NoneInstalled => "none",
-        InstallationMode.UserInstallation => "user",
-        InstallationMode.MachineInstallation => "machine",
+        InstallationMode.None => "none",
+        InstallationMode.User => "user",
+        InstallationMode.Machine => "machine",
         _ => string.Empty,
     };
 
     private static string AppFlavorLabel(InstallationSource installationSource) => installationSource switch
     {
-        InstallationSource.Standalone => "direct",
-        InstallationSource.MicrosoftStore => "store",
+        InstallationSource.Default => "direct",
+        InstallationSource.Msstore => "store",
         _ => string.Empty,
     };
 
     private static string BrowserExtensionStatusLabel(BrowserExtensionStatus status) => status switch
     {
         BrowserExtensionStatus.NotInstalled => "not_installed",
-        BrowserExtensionStatus.Deactivated => "deactivated",
+        BrowserExtensionStatus.Deactived => "deactivated",
         BrowserExtensionStatus.Active => "active",
         _ => string.Empty,
     };
 
     private static string QuickAccessModeLabel(QuickAccessMode quickAccessMode) => quickAccessMode switch
     {
-        QuickAccessMode.MiniWindow => "mini_window",
-        QuickAccessMode.App => "app",
+        QuickAccessMode.UseMiniDeeplWindow => "mini_window",
+        QuickAccessMode.UseApp => "app",
         _ => string.Empty,
     };
 

@@ -1,3 +1,4 @@
+using DeepL.Models.Statistics.Domain;
 using DeepL.Pb.Analytics.Windows;
 using LocalNotificationStatistics = DeepL.Models.Statistics.Domain.LocalNotificationStatistic;
 

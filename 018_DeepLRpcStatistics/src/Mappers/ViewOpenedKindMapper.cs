@@ -11,7 +11,7 @@ static internal class ViewOpenedKindMapper
     /// <summary>
     /// Maps <see cref="ViewOpenedKind"/> to <see cref="PageID"/>
     /// </summary>
-    public static PageID Map(ViewOpenedKind kind)
+    public static PageID Map(this ViewOpenedKind kind)
     {
         // Any kind without an arm here, including values cast from integers outside the enum,
         // falls through to PageID.Unknown instead of throwing. A new ViewOpenedKind therefore

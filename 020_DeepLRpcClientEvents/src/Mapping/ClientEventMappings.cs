@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using DeepL.EventRegistry.Types;
 using DeepL.Pb.Analytics.Windows;
 using DeepL.Rpc.ClientEvents.Mapping.Events;
 using DeepL.Utilities.DI;

@@ -1,4 +1,3 @@
-using DeepL.EventRegistry.Types;
 using DeepL.Pb.Analytics.Windows;
 using DeepL.Pb.Analytics.Web;
 using DeepL.EventRegistry.Events;

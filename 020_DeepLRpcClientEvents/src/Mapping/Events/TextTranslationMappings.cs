@@ -157,7 +157,7 @@ internal static class TextTranslationMappings
         TranslatorLanguageData? languageData,
         double? charCount,
         string? textSessionId,
-        TranslatorFormalityMode? formalityMode,
+        DeepL.Pb.Analytics.Web.TranslatorFormalityMode? formalityMode,
         bool? dictionaryTriggered,
         bool? advancedMode,
         bool? advancedModeSupported,
@@ -324,7 +324,7 @@ internal static class TextTranslationMappings
     /// enum depends on the label strings and not on the numeric values of the Windows enum.
     /// </summary>
     private static TextTranslationPayload.FormalityValue? FormalityOf(
-        TranslatorFormalityMode? formalityMode) =>
+        DeepL.Pb.Analytics.Web.TranslatorFormalityMode? formalityMode) =>
         Wire.ToEnum<TextTranslationPayload.FormalityValue>(
             LegacyDecode.FormalityLabel(formalityMode));
 
