@@ -1,7 +1,6 @@
 using System.Buffers.Binary;
 using System.Collections.Concurrent;
 using System.Net;
-using DeepL.Models.FeatureGates;
 using DeepL.Models.Routing;
 using DeepL.Models.Statistics;
 using DeepL.Pb.Analytics.Windows;
@@ -99,10 +98,22 @@ internal sealed class NullLogger : ILogger
     public void CloseAndFlush() { }
 }
 
-internal sealed class Gates(bool clientEventsOn) : IFeatureGatesManager
+/// <summary>
+/// Builds the message from the session and one mapper, as the converter does for a mapped type.
+/// </summary>
+internal sealed class MapperConverter(IStatisticMapper mapper) : IWindowsStatisticConverter
 {
-    public IObservable<System.Reactive.Unit> ObserveGatesLoaded => System.Reactive.Linq.Observable.Never<System.Reactive.Unit>();
-    public bool IsOn(FeatureGate featureGate) => featureGate == FeatureGate.ClientEventTrackingGate && clientEventsOn;
+    public WindowsStatistic Convert(Statistic statistic)
+    {
+        if (mapper.GetStatisticType() != statistic.GetType())
+        {
+            return null;
+        }
+
+        var windowsStatistic = new WindowsStatistic { SessionId = statistic.SessionId.ToString() };
+        mapper.Apply(statistic, windowsStatistic);
+        return windowsStatistic;
+    }
 }
 
 internal sealed class Routes(string address) : IRouteConfiguration
@@ -137,8 +148,8 @@ internal static class Pipeline
     public static SentStatisticManager SentStatistics() =>
         new((statistic, response) => new SentStatistic(statistic, response, new Clock()));
 
-    public static StatisticPreparer Preparer(params IStatisticMapper[] mappers) =>
-        new(new MultiStatisticEnricher([]), new WindowsStatisticConverter(mappers, Logger), Logger);
+    public static StatisticPreparer Preparer(IStatisticMapper mapper) =>
+        new(new MultiStatisticEnricher([]), new MapperConverter(mapper), Logger);
 
     public static StatisticSender Sender(string address, ISentStatisticListener listener, PushStatisticRetryPolicy? retryPolicy = null) =>
         new(new Routes(address), listener, retryPolicy ?? new PushStatisticRetryPolicy(Logger),

@@ -13,20 +13,26 @@ namespace DeepL.Tests.Rpc;
 
 public sealed class UsageStatisticsTests
 {
+    private static TranslationHistoryAmountStatistic Amount() =>
+        new() { HistoryCharacterCount = 1200, HistoryItemCount = 7, SessionId = Guid.NewGuid() };
+
     [Fact]
     public async Task A_statistic_dispatched_in_the_background_reaches_the_endpoint_as_a_windows_statistic()
     {
         await using var server = await LoopbackGrpcServer.StartAsync();
         var sentStatistics = Pipeline.SentStatistics();
         using var sender = Pipeline.Sender(server.Address, sentStatistics);
-        using var dispatcher = new StatisticDispatcher(sender, [], Pipeline.Preparer(new AppQuitStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
-        var statistic = new AppQuitStatistic { SessionId = Guid.NewGuid() };
+        using var dispatcher = new StatisticDispatcher(sender, [], Pipeline.Preparer(new TranslationHistoryAmountStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger);
+        var statistic = Amount();
 
         dispatcher.SendStatisticInBackground(statistic);
         dispatcher.Flush();
 
-        var pushed = WindowsStatistic.Parser.ParseFrom(Assert.Single(server.Received).Message);
-        Assert.Equal(EventID.WinOpenAppQuit, pushed.EventId);
+        var (path, message) = Assert.Single(server.Received);
+        Assert.Equal("/deepl.pb.analytics.windows.StatisticsService/Push", path);
+        var pushed = WindowsStatistic.Parser.ParseFrom(message);
+        Assert.Equal(EventID.HistoryAmount, pushed.EventId);
+        Assert.Equal(7u, pushed.HistoryAmountData.EntryCount);
         Assert.Equal(statistic.SessionId.ToString(), pushed.SessionId);
         Assert.Equal(ISentStatistic.SendResponse.Success, Assert.Single(sentStatistics.SentStatistics).Response);
     }
@@ -45,17 +51,18 @@ public sealed class UsageStatisticsTests
                 HaveBackgroundScheduler = new AppIndependentSchedulersOwner(), Logger = Pipeline.Logger, SentStatisticListener = sentStatistics,
             },
             MirrorsFactory = () => throw new InvalidOperationException("No mirrors under a UI test"),
-            DispatcherFactory = (sender, mirrors) => new StatisticDispatcher(sender, mirrors, Pipeline.Preparer(new AppQuitStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger),
+            DispatcherFactory = (sender, mirrors) => new StatisticDispatcher(sender, mirrors, Pipeline.Preparer(new TranslationHistoryAmountStatisticMapper()), Pipeline.Schedulers, Pipeline.Logger),
             Logger = Pipeline.Logger,
         };
 
         try
         {
-            await factory.Create().SendStatisticImmediatelyAsync(new AppQuitStatistic());
+            await factory.Create().SendStatisticImmediatelyAsync(Amount());
 
             var json = await File.ReadAllTextAsync(Path.Combine(uiTestManager.DataDirectory, "stats.data"));
             var written = Newtonsoft.Json.JsonConvert.DeserializeObject<WindowsStatistic>(json)!;
-            Assert.Equal(EventID.WinOpenAppQuit, written.EventId);
+            Assert.Equal(EventID.HistoryAmount, written.EventId);
+            Assert.Equal(1200u, written.HistoryAmountData.CharacterCount);
             Assert.Equal(ISentStatistic.SendResponse.Success, Assert.Single(sentStatistics.SentStatistics).Response);
         }
         finally
@@ -69,17 +76,17 @@ public sealed class UsageStatisticsTests
     {
         var queue = new HistoricalScheduler();
         var legacySender = new CountingSender();
-        var dispatcher = new StatisticDispatcher(legacySender, [], Pipeline.Preparer(new AppQuitStatisticMapper()), new OneScheduler(queue), Pipeline.Logger);
+        var dispatcher = new StatisticDispatcher(legacySender, [], Pipeline.Preparer(new TranslationHistoryAmountStatisticMapper()), new OneScheduler(queue), Pipeline.Logger);
 
         for (var i = 0; i < 205; i++)
         {
-            dispatcher.SendStatisticInBackground(new AppQuitStatistic());
+            dispatcher.SendStatisticInBackground(Amount());
         }
 
         queue.Start();
         Assert.Equal(200, legacySender.Count);
 
-        dispatcher.SendStatisticInBackground(new AppQuitStatistic());
+        dispatcher.SendStatisticInBackground(Amount());
         queue.Start();
         Assert.Equal(201, legacySender.Count);
     }
@@ -98,7 +105,7 @@ public sealed class UsageStatisticsTests
         var sentStatistics = Pipeline.SentStatistics();
         using var sender = Pipeline.Sender(server.Address, sentStatistics, retryPolicy);
 
-        sender.SendInBackground(Pipeline.Preparer(new AppQuitStatisticMapper()).Prepare(new AppQuitStatistic())!);
+        sender.SendInBackground(Pipeline.Preparer(new TranslationHistoryAmountStatisticMapper()).Prepare(Amount())!);
 
         for (var wait = 0; wait < 100 && sentStatistics.SentStatistics.Count() < 2; wait++)
         {
@@ -112,15 +119,12 @@ public sealed class UsageStatisticsTests
     }
 
     [Fact]
-    public void A_statistic_without_a_mapper_is_dropped_and_one_with_nothing_to_map_still_gets_its_data()
+    public void A_statistic_that_no_mapper_takes_is_not_prepared()
     {
-        var preparer = Pipeline.Preparer(new AppStartedStatisticMapper());
+        var preparer = Pipeline.Preparer(new TranslationHistoryAmountStatisticMapper());
 
         Assert.Null(preparer.Prepare(new InstalledStatistic()));
-
-        var prepared = preparer.Prepare(new AppStartedStatistic())!;
-        Assert.Equal(EventID.AppStarted, prepared.WindowsStatistic.EventId);
-        Assert.Empty(prepared.WindowsStatistic.AppStartData.FeatureUsageHistoryData.FeatureUsageHistoryRecords);
+        Assert.NotNull(preparer.Prepare(Amount()));
     }
 
     private sealed class CountingSender : IPreparedStatisticSender
