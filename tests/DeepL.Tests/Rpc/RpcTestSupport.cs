@@ -82,22 +82,6 @@ internal sealed class LoopbackGrpcServer : IAsyncDisposable
     public async ValueTask DisposeAsync() => await app.DisposeAsync();
 }
 
-internal sealed class NullLogger : ILogger
-{
-    public bool IsEnabled(Severity severity) => false;
-    public void Log(Severity severity, string messageTemplate, params object[] arguments) { }
-    public void Log(Severity severity, Exception exception, string messageTemplate, params object[] arguments) { }
-    public void Debug(string messageTemplate, params object[] arguments) { }
-    public void Info(string messageTemplate, params object[] arguments) { }
-    public void Warning(string messageTemplate, params object[] arguments) { }
-    public void Warning(Exception exception, string messageTemplate, params object[] arguments) { }
-    public void Error(string messageTemplate, params object[] arguments) { }
-    public void Error(Exception exception, string messageTemplate, params object[] arguments) { }
-    public void Fatal(string messageTemplate, params object[] arguments) { }
-    public void Fatal(Exception exception) { }
-    public void CloseAndFlush() { }
-}
-
 /// <summary>
 /// Builds the message from the session and one mapper, as the converter does for a mapped type.
 /// </summary>
@@ -135,10 +119,17 @@ internal sealed class Clock : IDateTimeSource, IDateTimeOffsetSource
     DateTimeOffset IDateTimeOffsetSource.UtcNow => DateTimeOffset.UtcNow;
 }
 
+/// <summary>A logger that drops every call; no call it gets returns a value.</summary>
+public class SilentLogger : System.Reflection.DispatchProxy
+{
+    protected override object? Invoke(System.Reflection.MethodInfo? targetMethod, object?[]? args) =>
+        targetMethod?.ReturnType is { IsValueType: true } type && type != typeof(void) ? Activator.CreateInstance(type) : null;
+}
+
 /// <summary>Builds the statistics pipeline the way the container joins it.</summary>
 internal static class Pipeline
 {
-    public static readonly ILogger Logger = new NullLogger();
+    public static readonly ILogger Logger = System.Reflection.DispatchProxy.Create<ILogger, SilentLogger>();
 
     public static readonly ICreateSchedulerWithDedicatedThread Schedulers = new AppIndependentSchedulersOwner();
 

@@ -9,6 +9,8 @@ using DeepL.Utilities.Program;
 using DeepL.Utilities.Scheduling;
 using DeepL.Utilities.UiTest;
 
+using Xunit;
+
 namespace DeepL.Tests.Rpc;
 
 public sealed class UsageStatisticsTests
@@ -60,7 +62,9 @@ public sealed class UsageStatisticsTests
             await factory.Create().SendStatisticImmediatelyAsync(Amount());
 
             var json = await File.ReadAllTextAsync(Path.Combine(uiTestManager.DataDirectory, "stats.data"));
-            var written = Newtonsoft.Json.JsonConvert.DeserializeObject<WindowsStatistic>(json)!;
+            // Nulls are skipped: each empty member of a oneof would otherwise clear the one that is set.
+            var written = Newtonsoft.Json.JsonConvert.DeserializeObject<WindowsStatistic>(
+                json, new Newtonsoft.Json.JsonSerializerSettings { NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore })!;
             Assert.Equal(EventID.HistoryAmount, written.EventId);
             Assert.Equal(1200u, written.HistoryAmountData.CharacterCount);
             Assert.Equal(ISentStatistic.SendResponse.Success, Assert.Single(sentStatistics.SentStatistics).Response);
