@@ -33,20 +33,20 @@ internal static class Ambients
     };
 
     /// <summary>The onboarding context, carrying only the page the user was on.</summary>
-    public static OnboardingAmbientContext? Onboarding(WindowsStatistic statistic) => NullIfEmpty(new()
+    public static OnboardingAmbientContext? Onboarding(WindowsStatistic statistic) => NullIfEmpty<OnboardingAmbientContext>(new()
     {
         PageLabel = LegacyDecode.PageLabel(statistic.PageId),
     });
 
     /// <summary>The Pro checkout context, carrying only the page the user was on.</summary>
-    public static ProCheckoutAmbientContext? ProCheckout(WindowsStatistic statistic) => NullIfEmpty(new()
+    public static ProCheckoutAmbientContext? ProCheckout(WindowsStatistic statistic) => NullIfEmpty<ProCheckoutAmbientContext>(new()
     {
         PageLabel = LegacyDecode.PageLabel(statistic.PageId),
     });
 
     /// <summary>The navigation context, carrying the source application and the page the user was on.</summary>
     public static NavigationAmbientContext? Navigation(WindowsStatistic statistic, string? sourceApplication = null) =>
-        NullIfEmpty(new()
+        NullIfEmpty<NavigationAmbientContext>(new()
         {
             SourceApplication = sourceApplication,
             PageLabel = LegacyDecode.PageLabel(statistic.PageId),
@@ -54,7 +54,7 @@ internal static class Ambients
 
     /// <summary>The account context, carrying the days since the last login and the page the user was on.</summary>
     public static AccountAmbientContext? Account(WindowsStatistic statistic, double? daysSinceLastLogin = null) =>
-        NullIfEmpty(new()
+        NullIfEmpty<AccountAmbientContext>(new()
         {
             DaysSinceLastLogin = daysSinceLastLogin,
             PageLabel = LegacyDecode.PageLabel(statistic.PageId),
@@ -64,7 +64,7 @@ internal static class Ambients
     public static DocumentAmbientContext? Document(
         WindowsStatistic statistic,
         TranslatorFormalityMode? formalityMode = null,
-        TranslatorGlossaryMode? glossaryMode = null) => NullIfEmpty(new()
+        TranslatorGlossaryMode? glossaryMode = null) => NullIfEmpty<DocumentAmbientContext>(new()
         {
             FormalityMode = LegacyDecode.FormalityModeLabel(formalityMode),
             GlossaryMode = LegacyDecode.GlossaryModeLabel(glossaryMode),
@@ -79,7 +79,7 @@ internal static class Ambients
         WindowsStatistic statistic,
         string? selectedLang = null,
         string? detectedLang = null,
-        string? sourceApplication = null) => NullIfEmpty(new()
+        string? sourceApplication = null) => NullIfEmpty<WriteAmbientContext>(new()
         {
             SelectedLang = Wire.NullIfEmpty(selectedLang),
             DetectedLang = Wire.NullIfEmpty(detectedLang),
@@ -109,7 +109,7 @@ internal static class Ambients
         QuickTranslateTrigger? invocationMethod = null,
         string? ttsLanguage = null,
         double? savedTranslationsCount = null,
-        MiniDeepLWindowPage? activeView = null) => NullIfEmpty(new()
+        MiniDeepLWindowPage? activeView = null) => NullIfEmpty<TranslatorAmbientContext>(new()
         {
             SourceLang = Wire.NullIfEmpty(sourceLang),
             TargetLang = Wire.NullIfEmpty(targetLang),
