@@ -5,6 +5,8 @@ using DeepL.Pb.Analytics.Windows;
 using DeepL.Rpc.ClientEvents.Mapping;
 using DeepL.Rpc.Statistics;
 using DeepL.Utilities.Logging;
+using Response = DeepL.PB.Tracking.ClientEvent.Response;
+using ResponseCode = DeepL.PB.Tracking.ClientEvent.ResponseCode;
 
 namespace DeepL.Rpc.ClientEvents;
 
@@ -90,7 +92,7 @@ internal sealed class ClientEventSender : GrpcClientBase<ClientEventServiceClien
         {
             // Returns null when the gate is off, when no mapping is registered for the id, or when
             // the mapping declines the statistic.
-            if (!featureGatesManager.IsOn(FeatureGate.ClientEvents) ||
+            if (!featureGatesManager.IsOn(FeatureGate.ClientEventTrackingGate) ||
                 !mappings.TryGet(eventId, out ClientEventMapping? map) ||
                 map(statistic.WindowsStatistic) is not {} clientEvent)
             {
@@ -119,19 +121,19 @@ internal sealed class ClientEventSender : GrpcClientBase<ClientEventServiceClien
 
             switch (response.Code)
             {
-                case ResponseCode.AcceptedWithWarnings:
+                case ResponseCode.OkWithWarnings:
                     Context.Logger.Debug(
                         "Client event {EventName} accepted with warnings: {Message}",
                         clientEvent.EventName, response.InvalidMessageDetails);
                     break;
 
-                case ResponseCode.Invalid:
+                case ResponseCode.InvalidMessage:
                     Context.Logger.Error(
                         "Client event {EventName} rejected as invalid: {Message}",
                         clientEvent.EventName, response.InvalidMessageDetails);
                     break;
 
-                case ResponseCode.Accepted:
+                case ResponseCode.Ok:
                     break;
 
                 default:

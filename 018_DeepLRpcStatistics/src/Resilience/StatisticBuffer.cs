@@ -39,7 +39,7 @@ internal sealed class StatisticBuffer : IStatisticBuffer, IDisposable
         this.logger = logger;
         scheduler = schedulerFactory.CreateSchedulerWithDedicatedThread(
             ThreadPriority.BelowNormal,
-            startScheduler: true);
+            isBackground: true);
         scheduler.ScheduleAsync(ProcessStatisticsAsync);
     }
 
@@ -68,7 +68,7 @@ internal sealed class StatisticBuffer : IStatisticBuffer, IDisposable
             {
                 cancellationToken.ThrowIfCancellationRequested();
 
-                var pushStatisticResult = await statisticReceiver.OnStatisticBufferDequeueAsync(statistic);
+                var pushStatisticResult = await statisticReceiver.OnStatisticBufferDequeueAsync(statistic, cancellationToken);
 
                 cancellationToken.ThrowIfCancellationRequested();
 
