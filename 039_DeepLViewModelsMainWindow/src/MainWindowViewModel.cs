@@ -4,7 +4,6 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Windows.Input;
-using DeepL.Models.Close;
 using DeepL.Models.Localization;
 using DeepL.Models.Oidc.Api;
 using DeepL.Models.OptionsHandling;

@@ -2,6 +2,7 @@ using System.Reactive;
 using DeepL.Utilities;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 
 namespace DeepL.ViewModels.Clipboard

@@ -2,6 +2,7 @@ using System.Collections.Immutable;
 using System.Reactive.Linq;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 using DeepL.Utilities.Scheduling;
 

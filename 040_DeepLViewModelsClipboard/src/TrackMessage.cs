@@ -1,3 +1,4 @@
+using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 
 namespace DeepL.ViewModels.Clipboard

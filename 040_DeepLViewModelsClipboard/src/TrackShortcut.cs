@@ -1,4 +1,5 @@
 using DeepL.Utilities.Extensions;
+using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 using DeepL.Utilities.Scheduling;
 using System;

@@ -6,6 +6,7 @@ using DeepL.Models.Browser;
 using DeepL.Models.Session;
 using DeepL.Utilities;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 using DeepL.Utilities.Native.ActiveWindow;
 using DeepL.Utilities.Program;
@@ -84,7 +85,7 @@ public class TranslateShortcutTests
                     ["get_TimeoutDurationForClipboardListening"] = _ => TimeSpan.FromSeconds(30),
                     ["get_ModifierReleasePollInterval"] = _ => TimeSpan.FromMilliseconds(10)
                 }),
-                Fake.Of<IActiveWindowProvider>(new H { ["get_ActiveWindow"] = _ => new ActiveWindow(4242, 77) }),
+                Fake.Of<IActiveWindowProvider>(new H { ["get_ActiveWindow"] = _ => new ActiveWindow(77, 4242, false) }),
                 Fake.Of<INativeMethods>(new H
                 {
                     ["GetClipboardSequenceNumber"] = _ => SequenceNumber,

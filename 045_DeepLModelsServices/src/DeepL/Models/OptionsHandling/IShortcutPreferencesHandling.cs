@@ -1,4 +1,5 @@
 using System.Reactive;
+using DeepL.Utilities.Native;
 
 namespace DeepL.Models.OptionsHandling;
 
@@ -12,4 +13,10 @@ public interface IShortcutPreferencesHandling
     bool IsRewriteTextEnabled { get; }
 
     bool IsCustomTranslateTextKeyEnabled { get; }
+
+    IObservable<Unit> ObserveCustomShortcutKeyChanges { get; }
+
+    ShortcutKey TranslateTextCustomKey { get; }
+
+    ShortcutKey RewriteTextKey { get; }
 }

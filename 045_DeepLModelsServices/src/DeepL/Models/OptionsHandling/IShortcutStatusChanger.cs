@@ -6,4 +6,6 @@ namespace DeepL.Models.OptionsHandling;
 public interface IShortcutStatusChanger
 {
     bool IsShortcutEnabled { get; }
+
+    IObservable<bool> ObserveChanges { get; }
 }

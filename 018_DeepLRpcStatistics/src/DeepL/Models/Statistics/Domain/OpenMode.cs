@@ -11,4 +11,6 @@ public enum OpenMode
     NoPerUserInstall,
     IncorrectInstallFolder,
     UnelevatedAdministrator,
+    Click,
+    Document,
 }
