@@ -1,0 +1,7 @@
+namespace DeepL.ViewModels.Helper;
+
+public enum UiStringWeight
+{
+    Normal,
+    Bold,
+}
