@@ -4,6 +4,7 @@ using DeepL.Models.Domain.Statistics;
 using DeepL.Models.Services.Account;
 using DeepL.Models.Services.Statistics;
 using DeepL.Utilities.Events;
+using DeepL.ViewModels.App;
 
 namespace DeepL.ViewModels
 {

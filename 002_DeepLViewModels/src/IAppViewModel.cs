@@ -1,4 +1,4 @@
-namespace DeepL.ViewModels
+namespace DeepL.ViewModels.App
 {
     /// <summary>
     /// App-wide actions for activity tracking, statistics and session handling.
@@ -15,5 +15,10 @@ namespace DeepL.ViewModels
         /// Signs out when the user chose not to stay logged in.
         /// </summary>
         void LogoutIfNotKeepLogin();
+
+        /// <summary>
+        /// Sends the statistics still buffered, before the app exits.
+        /// </summary>
+        void FlushBufferedStatistics();
     }
 }
