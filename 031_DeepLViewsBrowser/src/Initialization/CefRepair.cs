@@ -4,6 +4,7 @@ using System.Windows.Controls;
 
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Integrity;
+using DeepL.ViewModels;
 using DeepL.ViewModels.Helper;
 
 namespace DeepL.Views.Browser.Initialization
