@@ -8,6 +8,7 @@ public enum Key
 {
     C = 0x43,
     Q = 0x51,
+    V = 0x56,
     LeftWin = 0x5B,
     LeftWinKey = LeftWin,
     RightWin = 0x5C,

@@ -20,6 +20,13 @@ public interface INativeMethods
     /// </summary>
     void SendCopyKeyWithModifiersReleased();
 
+    /// <summary>
+    /// Releases the modifiers still held, then sends Ctrl+V, all marked as programmatic input.
+    /// </summary>
+    void SendPasteKeyWithModifiersReleased();
+
+    bool SetForegroundWindow(IntPtr windowHandle);
+
     int GetClipboardSequenceNumber();
 
     bool IsTextAvailableOnClipboard();
