@@ -6,8 +6,13 @@ namespace DeepL.Utilities.Data;
 /// </summary>
 public enum Key
 {
+    Tab = 0x09,
+    Escape = 0x1B,
+    Delete = 0x2E,
     C = 0x43,
+    L = 0x4C,
     Q = 0x51,
+    F4 = 0x73,
     LeftWin = 0x5B,
     LeftWinKey = LeftWin,
     RightWin = 0x5C,
