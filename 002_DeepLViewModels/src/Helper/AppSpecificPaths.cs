@@ -1,11 +1,12 @@
 using System;
 using System.IO;
-using DeepL.Models.Domain.Helper;
+using DeepL.Models.App;
 using DeepL.Utilities.Environment;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
+using DeepL.ViewModels.Helper;
 
-namespace DeepL.ViewModels.Helper
+namespace DeepL.ViewModels.App
 {
 	/// <summary>
 	/// Central source of file-system locations. Most paths are rebuilt on each read, but the three
@@ -26,6 +27,27 @@ namespace DeepL.ViewModels.Helper
 		public string ABExperimentationFile => Path.Combine(UserSettingsDirectory, abExperimentationFile);
 		public string SavedTranslationsFile => Path.Combine(UserSettingsDirectory, savedTranslationsFile);
 		public string SavedDocumentTranslationsFile => Path.Combine(UserSettingsDirectory, savedDocumentsTranslationsFile);
+		public string FeatureGatesDatabaseFile => Path.Combine(UserSettingsDirectory, featureGatesDatabaseFile);
+		public string FeatureUsageHistoryDatabaseFile => Path.Combine(UserSettingsDirectory, featureUsageHistoryDatabaseFile);
+		public string StatsigStorageDirectory => Path.Combine(DeepLLocalAppDataDirectory, statsigDirectory);
+		public string HiddenMenuEnvironmentConfigFile => Path.Combine(HiddenMenuFolder, hiddenMenuEnvironmentFileName);
+
+		/// <summary>
+		/// One database per user, all in one folder.
+		/// </summary>
+		public string DetermineTranslationHistoryFile(Guid userId)
+			=> Path.Combine(UserSettingsDirectory, translationHistoryDirectory, $"{userId}.db");
+
+		/// <summary>
+		/// Read before any container exists, by the program's single-instance check. The folder is
+		/// created here, so the lock file can be created on the first start.
+		/// </summary>
+		public static string DeepLLockFile => Path.Combine(Directory.CreateDirectory(LocalAppDataDirectory).FullName, lockFileName);
+
+		/// <summary>
+		/// The browser engine keeps its lock file in the root of its cache folder.
+		/// </summary>
+		public static string CefSharpLockFile => Path.Combine(LocalAppDataDirectory, cacheDirectory, cefLockFileName);
 
 		/// <summary>
 		/// For example, "beta" gives "&lt;MyDocuments&gt;\DeepLHiddenMenu\settings.beta.xml".
@@ -43,7 +65,8 @@ namespace DeepL.ViewModels.Helper
 		/// Property initializers run before the constructor body, so this is already set when the
 		/// constructor reads it.
 		/// </summary>
-		public string DeepLLocalAppDataDirectory { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), companyFolderName);
+		public string DeepLLocalAppDataDirectory { get; } = LocalAppDataDirectory;
+		private static string LocalAppDataDirectory => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), companyFolderName);
 		public string DeepLLocalAppDataExecutableDirectory { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), companyExecutableFolderName);
 		public string DeepLRoamingAppDataDirectory { get; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), companyFolderName);
 
@@ -66,6 +89,13 @@ namespace DeepL.ViewModels.Helper
 		private const string savedTranslationsFile = "translations.json";
 		private const string savedDocumentsTranslationsFile = "documents.json";
 		private const string developerOptionsFile = "developerOptions.json";
+		private const string featureGatesDatabaseFile = "featureGates.db";
+		private const string featureUsageHistoryDatabaseFile = "featureUsageHistory.db";
+		private const string translationHistoryDirectory = "TranslationHistory";
+		private const string hiddenMenuEnvironmentFileName = "environment.json";
+		private const string statsigDirectory = "statsig";
+		private const string lockFileName = "app.lock";
+		private const string cefLockFileName = "lockfile";
 
 		private const string logDirectory = "logs";
 		private const string cacheDirectory = "cache";

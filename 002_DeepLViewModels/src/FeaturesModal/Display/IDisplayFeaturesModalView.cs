@@ -1,0 +1,9 @@
+namespace DeepL.ViewModels.FeaturesModal.Display;
+
+/// <summary>
+/// Shows the features dialog on the given page.
+/// </summary>
+public interface IDisplayFeaturesModalView
+{
+    void Show(FeaturesModalPageIdentifier pageIdentifier, FeaturesModalOpenedFrom openedFrom);
+}

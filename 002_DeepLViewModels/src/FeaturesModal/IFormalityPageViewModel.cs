@@ -1,0 +1,3 @@
+namespace DeepL.ViewModels.FeaturesModal;
+
+public interface IFormalityPageViewModel : IFeaturesModalPageViewModel;
