@@ -22,7 +22,7 @@ public sealed class FeaturesModalViewModel : ViewModelBase, IFeaturesModalViewMo
     {
         this.openedFrom = openedFrom;
         currentPage = pageIdentifier;
-        NextPageCommand = new SimpleCommand(() => MoveBy(1), () => IndexOfCurrentPage() < FeaturesModalPageOrder.Pages.Count - 1);
+        NextPageCommand = new SimpleCommand(() => MoveBy(1), () => IndexOfCurrentPage() is var index && index >= 0 && index < FeaturesModalPageOrder.Pages.Count - 1);
         PreviousPageCommand = new SimpleCommand(() => MoveBy(-1), () => IndexOfCurrentPage() > 0);
     }
 
@@ -86,8 +86,9 @@ public sealed class FeaturesModalViewModel : ViewModelBase, IFeaturesModalViewMo
 
     private void MoveBy(int step)
     {
-        var index = IndexOfCurrentPage() + step;
-        if (index >= 0 && index < FeaturesModalPageOrder.Pages.Count)
+        var current = IndexOfCurrentPage();
+        var index = current + step;
+        if (current >= 0 && index >= 0 && index < FeaturesModalPageOrder.Pages.Count)
         {
             CurrentPage = FeaturesModalPageOrder.Pages[index];
         }
