@@ -6,4 +6,6 @@ namespace DeepL.ViewModels.Routing;
 public enum RouteServerViewModel
 {
     Production,
+    Test,
+    Local,
 }
