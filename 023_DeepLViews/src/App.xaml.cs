@@ -17,6 +17,7 @@ using DeepL.Utilities.UiTest;
 using DeepL.Views.Browser.Initialization;
 using DeepL.Views.Helper;
 using DeepL.Views.MainWindow;
+using DeepL.ViewModels;
 using DeepL.ViewModels.App;
 using DeepL.ViewModels.Assistant;
 using DeepL.ViewModels.Helper;
@@ -443,6 +444,8 @@ namespace DeepL.Views
 
             return false;
         }
+
+        void IRestart.Restart() => Restart(RestartAdminMode.POSSIBLE);
 
         /// <summary>
         /// The restart is hooked to program exit so the new instance starts only after this one has

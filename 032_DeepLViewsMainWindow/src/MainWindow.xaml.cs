@@ -11,6 +11,7 @@ using DeepL.Utilities.DI;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Native;
+using DeepL.ViewModels;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.MainWindow.Display;
