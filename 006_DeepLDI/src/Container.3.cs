@@ -240,7 +240,7 @@ namespace DeepL.DI
         {
             return GetContainerInstanceAutomationIdToolTipChecker_484_0();
         }
-        private DeepL.Utilities.Automation.IExternalUiElement CreateIExternalUiElement_443_3(FlaUI.Core.AutomationElements.AutomationElement automationElement_443_0, System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_443_1, System.Collections.Generic.List<object> list_443_2)
+        private DeepL.Utilities.Automation.IExternalUiElement CreateIExternalUiElement_443_3(System.Windows.Automation.AutomationElement automationElement_443_0, System.Collections.Concurrent.ConcurrentStack<object> concurrentStack_443_1, System.Collections.Generic.List<object> list_443_2)
         {
             return new DeepL.Utilities.Automation.ExternalUiAutomationElement(automationElement_443_0);
         }

@@ -1,50 +1,60 @@
-using DeepL.Utilities.Extensions;
+using DeepL.Utilities.FileSystem;
+using DeepL.Utilities.Logging;
 using System;
 using System.Diagnostics;
 
 
 namespace DeepL.Utilities.Process
 {
-    public static class ProcessHelper
+    public sealed class ProcessHelper
     {
-        public static void OpenExternalWebsite(Uri uri)
+        private readonly IFileSystem fileSystem;
+        private readonly ILogger logger;
+
+        public ProcessHelper(IFileSystem fileSystem, ILogger logger)
+        {
+            this.fileSystem = fileSystem;
+            this.logger = logger;
+        }
+
+        public void OpenExternalWebsite(Uri uri)
         {
             try
             {
-                System.Diagnostics.Process.Start(new ProcessStartInfo(uri.AbsoluteUri));
+                System.Diagnostics.Process.Start(new ProcessStartInfo(uri.AbsoluteUri) { UseShellExecute = true });
             }
-            catch (Exception)
+            catch (Exception e)
             {
-                // do nothing
-            }
-        }
-
-        public static void OpenFolder(string directory)
-        {
-            if (directory.IsExistingFolder())
-            {
-                try
-                {
-                    System.Diagnostics.Process.Start(directory);
-                }
-                catch (Exception)
-                {
-                    // do nothing
-                }
+                logger.Error("Opening {Uri} failed: {Exception}", uri, e);
             }
         }
 
-        public static void OpenFile(string file)
+        public void OpenFolder(string directory)
         {
-            if (file.IsExistingFile())
+            if (fileSystem.IsDirectoryExists(directory))
             {
                 try
                 {
-                    System.Diagnostics.Process.Start(new ProcessStartInfo(file));
+                    System.Diagnostics.Process.Start(new ProcessStartInfo(directory) { UseShellExecute = true });
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
-                    // do nothing
+                    logger.Error("Opening folder {Directory} failed: {Exception}", directory, e);
+                }
+            }
+        }
+
+        public void OpenFile(string file)
+        {
+            if (fileSystem.IsFileExists(file))
+            {
+                try
+                {
+                    System.Diagnostics.Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
+                }
+                catch (Exception e)
+                {
+                    logger.Error("Opening file {File} failed: {Exception}", file, e);
                 }
             }
         }
