@@ -22,7 +22,7 @@ namespace DeepL
                 // CefSharp ships per-architecture binaries, so the folder is picked by process
                 // bitness, e.g. "<exe dir>\x64\CefSharp.Core.dll" in a 64-bit process.
                 var filePath = Path.Combine(
-                    Path.GetDirectoryName(typeof(App).Assembly.Location),
+                    Path.GetDirectoryName(typeof(AssemblyResolver).Assembly.Location),
                     Environment.Is64BitProcess ? "x64" : "x86",
                     assemblyPath);
                 if (!File.Exists(filePath))
