@@ -10,6 +10,6 @@ internal class PdfFileDroppedStatisticMapper : IStatisticMapper<PdfFileDroppedSt
 {
     public void Apply(PdfFileDroppedStatistic statisticToMap, WindowsStatistic statisticToSend)
     {
-        statisticToSend.EventId = EventID.Pdffiledropped;
+        statisticToSend.EventId = EventID.PdfFileDropped;
     }
 }

@@ -11,7 +11,7 @@ internal class TabSwitchStatisticMapper : IStatisticMapper<TabSwitchStatistic>
 {
     public void Apply(TabSwitchStatistic statisticToMap, WindowsStatistic statisticToSend)
     {
-        statisticToSend.EventId = EventID.Translatortabswitch;
+        statisticToSend.EventId = EventID.TranslatorTabSwitch;
 
         statisticToSend.TranslatorTabSwitchData = new TranslatorTabSwitchData
         {

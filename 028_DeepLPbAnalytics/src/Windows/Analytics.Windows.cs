@@ -42,6 +42,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_TYPE_NATIVE")] Native = 1,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_TYPE_WEB")] Web = 2,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_TYPE_DOCUMENT_TRANSLATION_VIEW_IS_USED")] DocumentTranslationViewIsUsed = 3,
   }
 
   public enum AppStartType {
@@ -59,18 +60,27 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_NOT_INSTALLED")] NotInstalled = 1,
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_DEACTIVED")] Deactived = 2,
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_ACTIVE")] Active = 3,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_CONNECTED")] Connected = 4,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_INSTALLED")] Installed = 5,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_UNKNOWN")] Unknown = 6,
   }
 
   public enum CopiedText {
     [pbr::OriginalName("COPIED_TEXT_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("COPIED_TEXT_FULL")] Full = 1,
     [pbr::OriginalName("COPIED_TEXT_PARTIAL")] Partial = 2,
+    [pbr::OriginalName("COPIED_TEXT_LEFT")] Left = 3,
+    [pbr::OriginalName("COPIED_TEXT_RIGHT")] Right = 4,
+    [pbr::OriginalName("COPIED_TEXT_UNDEFINED")] Undefined = 5,
   }
 
   public enum CopyTrigger {
     [pbr::OriginalName("COPY_TRIGGER_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("COPY_TRIGGER_CLICK")] Click = 1,
     [pbr::OriginalName("COPY_TRIGGER_SHORTCUT")] Shortcut = 2,
+    [pbr::OriginalName("COPY_TRIGGER_COPY_BUTTON")] CopyButton = 3,
+    [pbr::OriginalName("COPY_TRIGGER_CTRL_C")] CtrlC = 4,
+    [pbr::OriginalName("COPY_TRIGGER_UNDEFINED")] Undefined = 5,
   }
 
   /// <summary>
@@ -85,12 +95,22 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_ENVIRONMENT_VARIABLE")] EnvironmentVariable = 4,
     [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_USER_REGISTRY")] UserRegistry = 5,
     [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_MACHINE_REGISTRY")] MachineRegistry = 6,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_FORMERLY_USED")] FormerlyUsed = 7,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_INDETERMINATE")] Indeterminate = 8,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_INHERITED")] Inherited = 9,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_NON_DEFAULT")] NonDefault = 10,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_NON_DEFAULT_OVERRIDE")] NonDefaultOverride = 11,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_NONE_VALUE")] NoneValue = 12,
+    [pbr::OriginalName("APP_CONFIGURATION_SETTING_USAGE_LEVEL_SUPPORT_ASSISTED")] SupportAssisted = 13,
   }
 
   public enum AdminStatus {
     [pbr::OriginalName("ADMIN_STATUS_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("ADMIN_STATUS_NOT_ADMIN")] NotAdmin = 1,
     [pbr::OriginalName("ADMIN_STATUS_IS_ADMIN")] IsAdmin = 2,
+    [pbr::OriginalName("ADMIN_STATUS_ADMIN")] Admin = 3,
+    [pbr::OriginalName("ADMIN_STATUS_UNKNOWN")] Unknown = 4,
+    [pbr::OriginalName("ADMIN_STATUS_USER")] User = 5,
   }
 
   /// <summary>

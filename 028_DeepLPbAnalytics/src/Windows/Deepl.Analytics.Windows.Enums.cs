@@ -18,6 +18,9 @@ public enum ExcludedApplicationScenario {
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_SHORTCUT")] Shortcut = 1,
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_FLOATING_ICON")] FloatingIcon = 2,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_COPY_IN_EXCLUDED_APP")] CopyInExcludedApp = 3,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_OPEN_IN_EXCLUDED_APP")] OpenInExcludedApp = 4,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_UNDEFINED")] Undefined = 5,
 }
 
 /// <summary>
@@ -29,11 +32,17 @@ public enum FeatureIntroductionClosedTrigger {
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_X_BUTTON")] XButton = 1,
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_OK_BUTTON")] OkButton = 2,
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_SETTINGS_BUTTON")] SettingsButton = 3,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_OUTSIDE_OF_OVERLAY")] ClickOutsideOfOverlay = 4,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_X_BTN")] ClickXBtn = 5,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_FINISHED")] Finished = 6,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_UNDEFINED_TRIGGER")] UndefinedTrigger = 7,
 }
 
 public enum FeatureIntroductionPage {
   [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_FLOATING_ICON")] FloatingIcon = 1,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_FI_PAGE_ONE")] FiPageOne = 2,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_PAGE_FI_PAGE_TWO")] FiPageTwo = 3,
 }
 
 /// <summary>
@@ -49,6 +58,14 @@ public enum FeatureModalDisplayFrom {
   [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_IMAGE_TRANSLATION")] ImageTranslation = 5,
   [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_IMAGE_TRANSLATION_ERROR")] ImageTranslationError = 6,
   [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_WRITE_TOOLBAR")] WriteToolbar = 7,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_BROWSER_TRANSLATOR")] BrowserTranslator = 8,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_DESKTOP_APP")] DesktopApp = 9,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_EXTENSION")] Extension = 10,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_MACOS")] Macos = 11,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_NO_FEATURE_MODAL_DISPLAY_FROM_SET")] NoFeatureModalDisplayFromSet = 12,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_NOTIFICATION")] Notification = 13,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_SETTINGS")] Settings = 14,
+  [pbr::OriginalName("FEATURE_MODAL_DISPLAY_FROM_TRANSLATABLE_APP")] TranslatableApp = 15,
 }
 
 public enum FeedbackTopic {
@@ -62,24 +79,36 @@ public enum FloatingIconDeactivationTrigger {
   [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_CONTEXT_MENU")] ContextMenu = 1,
   [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_SETTINGS")] Settings = 2,
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_CLOSE")] Close = 3,
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_SHRINK")] Shrink = 4,
+  [pbr::OriginalName("FLOATING_ICON_DEACTIVATION_TRIGGER_UNDEFINED")] Undefined = 5,
 }
 
 public enum ImageTranslationError {
   [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_GENERIC")] Generic = 1,
   [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_NO_TEXT")] NoText = 2,
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_NO_ERROR")] NoError = 3,
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_SKIPPED_EMPTY_TEXT")] SkippedEmptyText = 4,
+  [pbr::OriginalName("IMAGE_TRANSLATION_ERROR_SKIPPED_FILE_TOO_BIG")] SkippedFileTooBig = 5,
 }
 
 public enum ImageTranslationTrigger {
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_SELECTED_FILE")] SelectedFile = 1,
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROPPED_FILE")] DroppedFile = 2,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROP")] Drop = 3,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_NO_TRIGGER")] NoTrigger = 4,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_OPEN_MENU")] OpenMenu = 5,
 }
 
 public enum InsertToTrigger {
   [pbr::OriginalName("INSERT_TO_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSERT_TO_TRIGGER_CLICK")] Click = 1,
   [pbr::OriginalName("INSERT_TO_TRIGGER_SHORTCUT")] Shortcut = 2,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_NO_TRIGGER")] NoTrigger = 3,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_PASTE")] Paste = 4,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_REPLACE")] Replace = 5,
 }
 
 /// <summary>
@@ -91,24 +120,37 @@ public enum InstallationMode {
   [pbr::OriginalName("INSTALLATION_MODE_NONE")] None = 1,
   [pbr::OriginalName("INSTALLATION_MODE_USER")] User = 2,
   [pbr::OriginalName("INSTALLATION_MODE_MACHINE")] Machine = 3,
+  [pbr::OriginalName("INSTALLATION_MODE_CITRIX_MANAGED")] CitrixManaged = 4,
+  [pbr::OriginalName("INSTALLATION_MODE_MANAGED")] Managed = 5,
+  [pbr::OriginalName("INSTALLATION_MODE_STANDARD")] Standard = 6,
+  [pbr::OriginalName("INSTALLATION_MODE_UNKNOWN")] Unknown = 7,
 }
 
 public enum InstallationSource {
   [pbr::OriginalName("INSTALLATION_SOURCE_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSTALLATION_SOURCE_DEFAULT")] Default = 1,
   [pbr::OriginalName("INSTALLATION_SOURCE_MSSTORE")] Msstore = 2,
+  [pbr::OriginalName("INSTALLATION_SOURCE_MICROSOFT")] Microsoft = 3,
+  [pbr::OriginalName("INSTALLATION_SOURCE_UNKNOWN")] Unknown = 4,
+  [pbr::OriginalName("INSTALLATION_SOURCE_WEB")] Web = 5,
 }
 
 public enum InstalledDirectory {
   [pbr::OriginalName("INSTALLED_DIRECTORY_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSTALLED_DIRECTORY_DEFAULT")] Default = 1,
   [pbr::OriginalName("INSTALLED_DIRECTORY_CUSTOM")] Custom = 2,
+  [pbr::OriginalName("INSTALLED_DIRECTORY_LOCAL")] Local = 3,
+  [pbr::OriginalName("INSTALLED_DIRECTORY_PROGRAM_FILES")] ProgramFiles = 4,
+  [pbr::OriginalName("INSTALLED_DIRECTORY_UNKNOWN")] Unknown = 5,
 }
 
 public enum Installer {
   [pbr::OriginalName("INSTALLER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSTALLER_SQUIRREL")] Squirrel = 1,
   [pbr::OriginalName("INSTALLER_ZEROINSTALL")] Zeroinstall = 2,
+  [pbr::OriginalName("INSTALLER_UNKNOWN")] Unknown = 3,
+  [pbr::OriginalName("INSTALLER_V1")] V1 = 4,
+  [pbr::OriginalName("INSTALLER_V2")] V2 = 5,
 }
 
 public enum InstantReplaceTrigger {
@@ -129,6 +171,11 @@ public enum LoginState {
   [pbr::OriginalName("LOGIN_STATE_PRO_USER")] ProUser = 3,
   [pbr::OriginalName("LOGIN_STATE_IP_USER")] IpUser = 4,
   [pbr::OriginalName("LOGIN_STATE_USER_WITH_ORGID")] UserWithOrgid = 5,
+  [pbr::OriginalName("LOGIN_STATE_LOGGED_IN")] LoggedIn = 6,
+  [pbr::OriginalName("LOGIN_STATE_LOGGED_IN_FREE")] LoggedInFree = 7,
+  [pbr::OriginalName("LOGIN_STATE_LOGGED_IN_TRANSLATOR_PRO_ONE_MONTH")] LoggedInTranslatorProOneMonth = 8,
+  [pbr::OriginalName("LOGIN_STATE_LOGGED_OUT")] LoggedOut = 9,
+  [pbr::OriginalName("LOGIN_STATE_UNKNOWN")] Unknown = 10,
 }
 
 /// <summary>
@@ -142,6 +189,11 @@ public enum MiniDeepLWindowCloseReason {
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_CLOSE_SHORTCUT")] UserPressedCloseShortcut = 2,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_X_BUTTON")] UserPressedXButton = 3,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_SETTINGS_OPENED")] SettingsOpened = 4,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 5,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 6,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 7,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_UNDEFINED")] Undefined = 8,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 9,
 }
 
 public enum MiniDeepLWindowOpenReason {
@@ -149,12 +201,19 @@ public enum MiniDeepLWindowOpenReason {
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_SHORTCUT")] ByShortcut = 1,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_FLOATING_BUTTON")] ByFloatingButton = 2,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_ONBOARDING_FLOW")] ByOnboardingFlow = 3,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_HAMBURGER")] Hamburger = 4,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_SHORTCUT")] Shortcut = 5,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_TRAY")] Tray = 6,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_UNDEFINED")] Undefined = 7,
 }
 
 public enum MiniDeepLWindowPage {
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_TRANSLATE")] Translate = 1,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_WRITE")] Write = 2,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_SEARCH")] Search = 3,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_TRANSLATION")] Translation = 4,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_PAGE_UNDEFINED")] Undefined = 5,
 }
 
 /// <summary>
@@ -166,6 +225,9 @@ public enum NativeMessageAction {
   [pbr::OriginalName("NATIVE_MESSAGE_ACTION_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("NATIVE_MESSAGE_ACTION_HANDSHAKE")] Handshake = 1,
   [pbr::OriginalName("NATIVE_MESSAGE_ACTION_TRANSLATE")] Translate = 2,
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_RECONNECT")] Reconnect = 3,
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_RESTART_EXTENSION_UPDATE")] RestartExtensionUpdate = 4,
+  [pbr::OriginalName("NATIVE_MESSAGE_ACTION_UNDEFINED")] Undefined = 5,
 }
 
 /// <summary>
@@ -179,6 +241,8 @@ public enum NativeMessageSourceBrowser {
   [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_FIREFOX")] Firefox = 3,
   [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_BRAVE")] Brave = 4,
   [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_OPERA")] Opera = 5,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_SAFARI")] Safari = 6,
+  [pbr::OriginalName("NATIVE_MESSAGE_SOURCE_BROWSER_UNDEFINED")] Undefined = 7,
 }
 
 public enum OnboardingWizardQuickTranslateCloseReason {
@@ -187,6 +251,11 @@ public enum OnboardingWizardQuickTranslateCloseReason {
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_CLICKED_X_BUTTON")] ClickedXButton = 2,
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_PRESSED_SHORTCUT")] PressedShortcut = 3,
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_LOST_FOCUS")] LostFocus = 4,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 5,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 6,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 7,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_UNDEFINED")] Undefined = 8,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 9,
 }
 
 /// <summary>
@@ -202,6 +271,13 @@ public enum OnboardingWizardStep {
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QUICK_TRANSLATE_OPEN_FOR_TRANSLATE_SHORTCUT")] QuickTranslateOpenForTranslateShortcut = 4,
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_CONTINUE_FOR_TRANSLATE_SHORTCUT")] ContinueForTranslateShortcut = 5,
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_BLOCK_FREE_USAGE_LOGIN")] BlockFreeUsageLogin = 6,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_ADDITIONALAPPS")] Additionalapps = 7,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_CA")] Ca = 8,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_DEFAULTAPP")] Defaultapp = 9,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_NOTSTARTED")] Notstarted = 10,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QTS")] Qts = 11,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_UNDEFINED")] Undefined = 12,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_WELCOME")] Welcome = 13,
 }
 
 /// <summary>
@@ -224,6 +300,15 @@ public enum OpenedEventFrom {
   [pbr::OriginalName("OPENED_EVENT_FROM_QUICK_TRANSLATE_V2_TEXT_TOO_LONG")] QuickTranslateV2TextTooLong = 8,
   [pbr::OriginalName("OPENED_EVENT_FROM_FLOATING_ICON")] FloatingIcon = 9,
   [pbr::OriginalName("OPENED_EVENT_FROM_DOCUMENT_SHORTCUT")] DocumentShortcut = 10,
+  [pbr::OriginalName("OPENED_EVENT_FROM_DOWNLOADED")] Downloaded = 11,
+  [pbr::OriginalName("OPENED_EVENT_FROM_ERROR_HANDLING")] ErrorHandling = 12,
+  [pbr::OriginalName("OPENED_EVENT_FROM_INCORRECT_INSTALL_FOLDER")] IncorrectInstallFolder = 13,
+  [pbr::OriginalName("OPENED_EVENT_FROM_INITIATED")] Initiated = 14,
+  [pbr::OriginalName("OPENED_EVENT_FROM_LOGIN")] Login = 15,
+  [pbr::OriginalName("OPENED_EVENT_FROM_NO_PER_USER_INSTALL")] NoPerUserInstall = 16,
+  [pbr::OriginalName("OPENED_EVENT_FROM_UNELEVATED_ADMINISTRATOR")] UnelevatedAdministrator = 17,
+  [pbr::OriginalName("OPENED_EVENT_FROM_UNKNOWN")] Unknown = 18,
+  [pbr::OriginalName("OPENED_EVENT_FROM_UPDATED")] Updated = 19,
 }
 
 /// <summary>
@@ -265,12 +350,39 @@ public enum PageID {
   [pbr::OriginalName("PAGE_ID_INACTIVE_SUBSCRIPTION_WARNING")] InactiveSubscriptionWarning = 25,
   [pbr::OriginalName("PAGE_ID_ONBOARDING_WIZARD")] OnboardingWizard = 26,
   [pbr::OriginalName("PAGE_ID_FEATURE_INTRODUCTION_WIZARD")] FeatureIntroductionWizard = 27,
+  [pbr::OriginalName("PAGE_ID_ABOUT_DIALOG")] AboutDialog = 28,
+  [pbr::OriginalName("PAGE_ID_AUDIO_TRANSLATIONS")] AudioTranslations = 29,
+  [pbr::OriginalName("PAGE_ID_DOCUMENT")] Document = 30,
+  [pbr::OriginalName("PAGE_ID_IMMERSIVE_MODE")] ImmersiveMode = 31,
+  [pbr::OriginalName("PAGE_ID_LOGIN_PAGE_DOCKED")] LoginPageDocked = 32,
+  [pbr::OriginalName("PAGE_ID_LOGIN_PAGE_UNDOCKED")] LoginPageUndocked = 33,
+  [pbr::OriginalName("PAGE_ID_LOGOUT")] Logout = 34,
+  [pbr::OriginalName("PAGE_ID_LOGOUT_PAGE_DOCKED")] LogoutPageDocked = 35,
+  [pbr::OriginalName("PAGE_ID_LOGOUT_PAGE_UNDOCKED")] LogoutPageUndocked = 36,
+  [pbr::OriginalName("PAGE_ID_NOT_SPECIFIED_PAGE")] NotSpecifiedPage = 37,
+  [pbr::OriginalName("PAGE_ID_POST_UPDATE")] PostUpdate = 38,
+  [pbr::OriginalName("PAGE_ID_RECENTS")] Recents = 39,
+  [pbr::OriginalName("PAGE_ID_SETTINGS_ABOUT")] SettingsAbout = 40,
+  [pbr::OriginalName("PAGE_ID_SETTINGS_DIAGNOSTIC")] SettingsDiagnostic = 41,
+  [pbr::OriginalName("PAGE_ID_SETTINGS_GENERAL")] SettingsGeneral = 42,
+  [pbr::OriginalName("PAGE_ID_SETTINGS_TIPS")] SettingsTips = 43,
+  [pbr::OriginalName("PAGE_ID_SETTINGS_UPDATING")] SettingsUpdating = 44,
+  [pbr::OriginalName("PAGE_ID_TEXT")] Text = 45,
+  [pbr::OriginalName("PAGE_ID_TEXT_IMPROVER")] TextImprover = 46,
+  [pbr::OriginalName("PAGE_ID_TRANSLATE_FROM_EXE")] TranslateFromExe = 47,
+  [pbr::OriginalName("PAGE_ID_TRANSLATED_DOCUMENT_PAGE")] TranslatedDocumentPage = 48,
+  [pbr::OriginalName("PAGE_ID_TRANSLATED_FILE")] TranslatedFile = 49,
+  [pbr::OriginalName("PAGE_ID_UNAUTH_TRANSLATED_DOCUMENT_PAGE")] UnauthTranslatedDocumentPage = 50,
+  [pbr::OriginalName("PAGE_ID_UNKNOWN")] Unknown = 51,
 }
 
 public enum QuickAccessMode {
   [pbr::OriginalName("QUICK_ACCESS_MODE_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("QUICK_ACCESS_MODE_USE_MINI_DEEPL_WINDOW")] UseMiniDeeplWindow = 1,
   [pbr::OriginalName("QUICK_ACCESS_MODE_USE_APP")] UseApp = 2,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_ALWAYS_ON")] AlwaysOn = 3,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_APPS_TO_WATCH")] AppsToWatch = 4,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_UNKNOWN")] Unknown = 5,
 }
 
 /// <summary>
@@ -295,6 +407,14 @@ public enum QuickTranslateCloseType {
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_LOGIN_BUTTON")] LoginButton = 13,
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_HARD_BLOCK")] HardBlock = 14,
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_UPGRADE_BUTTON")] UpgradeButton = 15,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CLEAR")] Clear = 16,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_COLLAPSE")] Collapse = 17,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CONTEXT_LOST")] ContextLost = 18,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_EXPAND")] Expand = 19,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_INVALID_TEXT")] InvalidText = 20,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_MANUAL")] Manual = 21,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_NO_CLOSE_TYPE")] NoCloseType = 22,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_OTHER")] Other = 23,
 }
 
 /// <summary>
@@ -309,12 +429,21 @@ public enum QuickTranslateError {
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_USAGE_LIMIT_REACHED")] UsageLimitReached = 4,
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_SAME_SOURCE_AND_TARGET_LANGUAGE")] SameSourceAndTargetLanguage = 5,
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_DISCONNECT")] Disconnect = 7,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_FAILED")] Failed = 8,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_ERROR")] NoError = 9,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_TARGET")] NoTarget = 10,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_USAGE")] NoUsage = 11,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_RETRY_LIMIT")] RetryLimit = 12,
 }
 
 public enum QuickTranslateTrigger {
   [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_KEYBOARD_SHORTCUT")] KeyboardShortcut = 1,
   [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_BUTTON_PRESS")] ButtonPress = 2,
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_CONTEXT")] Context = 3,
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_MAIN_WINDOW")] MainWindow = 4,
+  [pbr::OriginalName("QUICK_TRANSLATE_TRIGGER_NO_TRIGGER")] NoTrigger = 5,
 }
 
 /// <summary>
@@ -331,6 +460,14 @@ public enum QuickWriteCloseReason {
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_APP_OPENED")] AppOpened = 6,
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_SIGNUP_OPENED")] SignupOpened = 7,
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UPGRADE_OPENED")] UpgradeOpened = 8,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_CLOSE_SHORTCUT")] CloseShortcut = 9,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_CLOSED_VIA3_DOTS")] ClosedVia3Dots = 10,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_DESKTOP_SHORTCUT")] DesktopShortcut = 11,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_ML_SHORTCUT")] MlShortcut = 12,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_REOPEN_SHORTCUT")] ReopenShortcut = 13,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TRANSLATION_WINDOW_SHORTCUT")] TranslationWindowShortcut = 14,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UNDEFINED")] Undefined = 15,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_WRITE_SHORTCUT")] WriteShortcut = 16,
 }
 
 /// <summary>
@@ -345,12 +482,21 @@ public enum QuickWriteError {
   [pbr::OriginalName("QUICK_WRITE_ERROR_INVOLUNARY_LOGOUT")] InvolunaryLogout = 4,
   [pbr::OriginalName("QUICK_WRITE_ERROR_USAGE_LIMIT_REACHED")] UsageLimitReached = 5,
   [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_INTERNAL_ERROR")] InternalError = 7,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_INVALID_AUTH_KEY")] InvalidAuthKey = 8,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_NO_ERROR")] NoError = 9,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_EXCEEDED")] QuotaExceeded = 10,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_READING_SELECTED_TEXT_ERROR")] ReadingSelectedTextError = 11,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_UNDEFINED")] Undefined = 12,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_UNSUPPORTED_LANGUAGE_DETECTED")] UnsupportedLanguageDetected = 13,
 }
 
 public enum QuickWriteTrigger {
   [pbr::OriginalName("QUICK_WRITE_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("QUICK_WRITE_TRIGGER_KEYBOARD_SHORTCUT")] KeyboardShortcut = 1,
   [pbr::OriginalName("QUICK_WRITE_TRIGGER_MOUSE_CLICK")] MouseClick = 2,
+  [pbr::OriginalName("QUICK_WRITE_TRIGGER_BUTTON")] Button = 3,
+  [pbr::OriginalName("QUICK_WRITE_TRIGGER_SHORTCUT")] Shortcut = 4,
 }
 
 /// <summary>

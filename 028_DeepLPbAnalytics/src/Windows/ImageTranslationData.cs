@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class ImageTranslationData : pb::IMessage<ImageTranslationData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<ImageTranslationData> _parser = new pb::MessageParser<ImageTranslationData>(() => new ImageTranslationData());
     private pb::UnknownFieldSet _unknownFields;
@@ -46,6 +48,8 @@ namespace DeepL.Pb.Analytics.Windows {
       characterCount_ = other.characterCount_;
       fileExtension_ = other.fileExtension_;
       fileSizeBytes_ = other.fileSizeBytes_;
+      error_ = other.error_;
+      trigger_ = other.trigger_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -115,6 +119,30 @@ namespace DeepL.Pb.Analytics.Windows {
       }
     }
 
+    /// <summary>Field number for the "error" field.</summary>
+    public const int ErrorFieldNumber = 6;
+    private global::DeepL.Pb.Analytics.Windows.ImageTranslationError error_ = global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.ImageTranslationError Error {
+      get { return error_; }
+      set {
+        error_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "trigger" field.</summary>
+    public const int TriggerFieldNumber = 7;
+    private global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger trigger_ = global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger Trigger {
+      get { return trigger_; }
+      set {
+        trigger_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -135,6 +163,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (CharacterCount != other.CharacterCount) return false;
       if (FileExtension != other.FileExtension) return false;
       if (FileSizeBytes != other.FileSizeBytes) return false;
+      if (Error != other.Error) return false;
+      if (Trigger != other.Trigger) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -147,6 +177,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (CharacterCount != 0) hash ^= CharacterCount.GetHashCode();
       if (FileExtension.Length != 0) hash ^= FileExtension.GetHashCode();
       if (FileSizeBytes != 0) hash ^= FileSizeBytes.GetHashCode();
+      if (Error != global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified) hash ^= Error.GetHashCode();
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified) hash ^= Trigger.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -162,9 +194,44 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (SourceLanguage.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(SourceLanguage);
+      }
+      if (TargetLanguage.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(TargetLanguage);
+      }
+      if (CharacterCount != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(CharacterCount);
+      }
+      if (FileExtension.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(FileExtension);
+      }
+      if (FileSizeBytes != 0) {
+        output.WriteRawTag(40);
+        output.WriteUInt32(FileSizeBytes);
+      }
+      if (Error != global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified) {
+        output.WriteRawTag(48);
+        output.WriteEnum((int) Error);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified) {
+        output.WriteRawTag(56);
+        output.WriteEnum((int) Trigger);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -188,10 +255,19 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(40);
         output.WriteUInt32(FileSizeBytes);
       }
+      if (Error != global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified) {
+        output.WriteRawTag(48);
+        output.WriteEnum((int) Error);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified) {
+        output.WriteRawTag(56);
+        output.WriteEnum((int) Trigger);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -211,6 +287,12 @@ namespace DeepL.Pb.Analytics.Windows {
       }
       if (FileSizeBytes != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(FileSizeBytes);
+      }
+      if (Error != global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Error);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Trigger);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -239,15 +321,65 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other.FileSizeBytes != 0) {
         FileSizeBytes = other.FileSizeBytes;
       }
+      if (other.Error != global::DeepL.Pb.Analytics.Windows.ImageTranslationError.Unspecified) {
+        Error = other.Error;
+      }
+      if (other.Trigger != global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger.Unspecified) {
+        Trigger = other.Trigger;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            SourceLanguage = input.ReadString();
+            break;
+          }
+          case 18: {
+            TargetLanguage = input.ReadString();
+            break;
+          }
+          case 24: {
+            CharacterCount = input.ReadUInt32();
+            break;
+          }
+          case 34: {
+            FileExtension = input.ReadString();
+            break;
+          }
+          case 40: {
+            FileSizeBytes = input.ReadUInt32();
+            break;
+          }
+          case 48: {
+            Error = (global::DeepL.Pb.Analytics.Windows.ImageTranslationError) input.ReadEnum();
+            break;
+          }
+          case 56: {
+            Trigger = (global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -281,9 +413,18 @@ namespace DeepL.Pb.Analytics.Windows {
             FileSizeBytes = input.ReadUInt32();
             break;
           }
+          case 48: {
+            Error = (global::DeepL.Pb.Analytics.Windows.ImageTranslationError) input.ReadEnum();
+            break;
+          }
+          case 56: {
+            Trigger = (global::DeepL.Pb.Analytics.Windows.ImageTranslationTrigger) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

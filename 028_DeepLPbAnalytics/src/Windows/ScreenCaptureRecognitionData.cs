@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class ScreenCaptureRecognitionData : pb::IMessage<ScreenCaptureRecognitionData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<ScreenCaptureRecognitionData> _parser = new pb::MessageParser<ScreenCaptureRecognitionData>(() => new ScreenCaptureRecognitionData());
     private pb::UnknownFieldSet _unknownFields;
@@ -45,6 +47,8 @@ namespace DeepL.Pb.Analytics.Windows {
       ocrLanguage_ = other.ocrLanguage_;
       ocrConfidence_ = other.ocrConfidence_;
       imageSize_ = other.imageSize_ != null ? other.imageSize_.Clone() : null;
+      trigger_ = other.trigger_;
+      ocrDetectionLanguages_ = other.ocrDetectionLanguages_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -102,6 +106,30 @@ namespace DeepL.Pb.Analytics.Windows {
       }
     }
 
+    /// <summary>Field number for the "trigger" field.</summary>
+    public const int TriggerFieldNumber = 5;
+    private global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger trigger_ = global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger Trigger {
+      get { return trigger_; }
+      set {
+        trigger_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ocr_detection_languages" field.</summary>
+    public const int OcrDetectionLanguagesFieldNumber = 6;
+    private string ocrDetectionLanguages_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string OcrDetectionLanguages {
+      get { return ocrDetectionLanguages_; }
+      set {
+        ocrDetectionLanguages_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -121,6 +149,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (OcrLanguage != other.OcrLanguage) return false;
       if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(OcrConfidence, other.OcrConfidence)) return false;
       if (!object.Equals(ImageSize, other.ImageSize)) return false;
+      if (Trigger != other.Trigger) return false;
+      if (OcrDetectionLanguages != other.OcrDetectionLanguages) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -132,6 +162,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (OcrLanguage.Length != 0) hash ^= OcrLanguage.GetHashCode();
       if (OcrConfidence != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OcrConfidence);
       if (imageSize_ != null) hash ^= ImageSize.GetHashCode();
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger) hash ^= Trigger.GetHashCode();
+      if (OcrDetectionLanguages.Length != 0) hash ^= OcrDetectionLanguages.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -147,9 +179,40 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (CharacterCount != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(CharacterCount);
+      }
+      if (OcrLanguage.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(OcrLanguage);
+      }
+      if (OcrConfidence != 0F) {
+        output.WriteRawTag(29);
+        output.WriteFloat(OcrConfidence);
+      }
+      if (imageSize_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(ImageSize);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) Trigger);
+      }
+      if (OcrDetectionLanguages.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(OcrDetectionLanguages);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -169,10 +232,19 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(34);
         output.WriteMessage(ImageSize);
       }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) Trigger);
+      }
+      if (OcrDetectionLanguages.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(OcrDetectionLanguages);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -189,6 +261,12 @@ namespace DeepL.Pb.Analytics.Windows {
       }
       if (imageSize_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(ImageSize);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Trigger);
+      }
+      if (OcrDetectionLanguages.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(OcrDetectionLanguages);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -217,15 +295,64 @@ namespace DeepL.Pb.Analytics.Windows {
         }
         ImageSize.MergeFrom(other.ImageSize);
       }
+      if (other.Trigger != global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger.NoTrigger) {
+        Trigger = other.Trigger;
+      }
+      if (other.OcrDetectionLanguages.Length != 0) {
+        OcrDetectionLanguages = other.OcrDetectionLanguages;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            CharacterCount = input.ReadUInt32();
+            break;
+          }
+          case 18: {
+            OcrLanguage = input.ReadString();
+            break;
+          }
+          case 29: {
+            OcrConfidence = input.ReadFloat();
+            break;
+          }
+          case 34: {
+            if (imageSize_ == null) {
+              ImageSize = new global::DeepL.Pb.Analytics.Windows.Size();
+            }
+            input.ReadMessage(ImageSize);
+            break;
+          }
+          case 40: {
+            Trigger = (global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger) input.ReadEnum();
+            break;
+          }
+          case 50: {
+            OcrDetectionLanguages = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -258,9 +385,18 @@ namespace DeepL.Pb.Analytics.Windows {
             input.ReadMessage(ImageSize);
             break;
           }
+          case 40: {
+            Trigger = (global::DeepL.Pb.Analytics.Windows.ScreenCaptureTrigger) input.ReadEnum();
+            break;
+          }
+          case 50: {
+            OcrDetectionLanguages = input.ReadString();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TranslationHistoryData : pb::IMessage<TranslationHistoryData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<TranslationHistoryData> _parser = new pb::MessageParser<TranslationHistoryData>(() => new TranslationHistoryData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslationHistoryData(TranslationHistoryData other) : this() {
+      historyEntryCount_ = other.historyEntryCount_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslationHistoryData Clone() {
       return new TranslationHistoryData(this);
+    }
+
+    /// <summary>Field number for the "history_entry_count" field.</summary>
+    public const int HistoryEntryCountFieldNumber = 1;
+    private uint historyEntryCount_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint HistoryEntryCount {
+      get { return historyEntryCount_; }
+      set {
+        historyEntryCount_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (HistoryEntryCount != other.HistoryEntryCount) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (HistoryEntryCount != 0) hash ^= HistoryEntryCount.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (HistoryEntryCount != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(HistoryEntryCount);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (HistoryEntryCount != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(HistoryEntryCount);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (HistoryEntryCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(HistoryEntryCount);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
+      if (other.HistoryEntryCount != 0) {
+        HistoryEntryCount = other.HistoryEntryCount;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            HistoryEntryCount = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Windows {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            HistoryEntryCount = input.ReadUInt32();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 
