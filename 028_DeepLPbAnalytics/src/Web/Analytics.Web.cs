@@ -59,6 +59,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("WRITE_REPHRASE_RESULT_COPY_TYPE_OF_TEXTAREA_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("WRITE_REPHRASE_RESULT_COPY_TYPE_OF_TEXTAREA_SOURCE")] Source = 1,
     [pbr::OriginalName("WRITE_REPHRASE_RESULT_COPY_TYPE_OF_TEXTAREA_TARGET")] Target = 2,
+    [pbr::OriginalName("WRITE_REPHRASE_RESULT_COPY_TYPE_OF_TEXTAREA_WRITE_REPHRASE_RESULT_COPY_TEXTAREA_SOURCE")] WriteRephraseResultCopyTextareaSource = 3,
+    [pbr::OriginalName("WRITE_REPHRASE_RESULT_COPY_TYPE_OF_TEXTAREA_WRITE_REPHRASE_RESULT_COPY_TEXTAREA_TARGET")] WriteRephraseResultCopyTextareaTarget = 4,
   }
 
   /// <summary>
@@ -77,6 +79,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("WRITE_SUGGESTION_DROPDOWN_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("WRITE_SUGGESTION_DROPDOWN_TYPE_ALTERNATIVES")] Alternatives = 1,
     [pbr::OriginalName("WRITE_SUGGESTION_DROPDOWN_TYPE_SENTENCE_ALTERNATIVES")] SentenceAlternatives = 2,
+    [pbr::OriginalName("WRITE_SUGGESTION_DROPDOWN_TYPE_ONE")] One = 3,
+    [pbr::OriginalName("WRITE_SUGGESTION_DROPDOWN_TYPE_TWO")] Two = 4,
   }
 
   public enum WriteTextLengthModificationExitReasonType {

@@ -266,6 +266,8 @@ namespace DeepL.Pb.Analytics.Web {
     /// </summary>
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_PROGRESS_MODAL_CLOSED_METHOD_USER_STOPPED")] UserStopped = 1,
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_PROGRESS_MODAL_CLOSED_METHOD_TRANSLATION_FINISHED")] TranslationFinished = 2,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_PROGRESS_MODAL_CLOSED_METHOD_DISMISSED")] Dismissed = 3,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_PROGRESS_MODAL_CLOSED_METHOD_TIMED")] Timed = 4,
   }
 
   public enum TranslatorTranslationResultCopyMethod {
@@ -311,6 +313,9 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("VOICE_SPEED_SLOWER")] Slower = 2,
     [pbr::OriginalName("VOICE_SPEED_DEFAULT")] Default = 3,
     [pbr::OriginalName("VOICE_SPEED_FASTER")] Faster = 4,
+    [pbr::OriginalName("VOICE_SPEED_EXTRA_FAST")] ExtraFast = 5,
+    [pbr::OriginalName("VOICE_SPEED_EXTRA_SLOW")] ExtraSlow = 6,
+    [pbr::OriginalName("VOICE_SPEED_VERY_EXTRA_SLOW")] VeryExtraSlow = 7,
   }
 
   public enum WriteCopyResultFeatureUsed {
@@ -341,6 +346,9 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_FULL_PASTE")] FullPaste = 1,
     [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_PREFILLED")] Prefilled = 2,
     [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_TEXT_DROP")] TextDrop = 3,
+    [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_FULL_REPHRASE_BUTTON")] FullRephraseButton = 4,
+    [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_WRITE_WITH_DEEPL_INHERIT_EMPHASIS")] WriteWithDeeplInheritEmphasis = 5,
+    [pbr::OriginalName("WRITE_FULL_REPHRASE_TRIGGER_WRITE_WITH_DEEPL_RESET_EMPHASIS")] WriteWithDeeplResetEmphasis = 6,
   }
 
   #endregion

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class DesktopAppUndoRedoData : pb::IMessage<DesktopAppUndoRedoData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<DesktopAppUndoRedoData> _parser = new pb::MessageParser<DesktopAppUndoRedoData>(() => new DesktopAppUndoRedoData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DesktopAppUndoRedoData(DesktopAppUndoRedoData other) : this() {
+      source_ = other.source_;
+      trigger_ = other.trigger_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,30 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DesktopAppUndoRedoData Clone() {
       return new DesktopAppUndoRedoData(this);
+    }
+
+    /// <summary>Field number for the "source" field.</summary>
+    public const int SourceFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorTextareaType source_ = global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorTextareaType Source {
+      get { return source_; }
+      set {
+        source_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "trigger" field.</summary>
+    public const int TriggerFieldNumber = 2;
+    private global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger trigger_ = global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger Trigger {
+      get { return trigger_; }
+      set {
+        trigger_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +93,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Source != other.Source) return false;
+      if (Trigger != other.Trigger) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +102,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Source != global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified) hash ^= Source.GetHashCode();
+      if (Trigger != global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified) hash ^= Trigger.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +119,51 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (Source != global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Source);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Trigger);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Source != global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Source);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Trigger);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Source != global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Source);
+      }
+      if (Trigger != global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Trigger);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +176,45 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.Source != global::DeepL.Pb.Analytics.Web.TranslatorTextareaType.Unspecified) {
+        Source = other.Source;
+      }
+      if (other.Trigger != global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger.Unspecified) {
+        Trigger = other.Trigger;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Source = (global::DeepL.Pb.Analytics.Web.TranslatorTextareaType) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Trigger = (global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +228,18 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            Source = (global::DeepL.Pb.Analytics.Web.TranslatorTextareaType) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Trigger = (global::DeepL.Pb.Analytics.Web.DesktopAppUndoRedoTrigger) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

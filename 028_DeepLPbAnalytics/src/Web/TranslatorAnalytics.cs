@@ -30,18 +30,24 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_FORMALITY_BUTTON_MODE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_FORMALITY_BUTTON_MODE_OPEN")] Open = 1,
     [pbr::OriginalName("TRANSLATOR_FORMALITY_BUTTON_MODE_CLOSE")] Close = 2,
+    [pbr::OriginalName("TRANSLATOR_FORMALITY_BUTTON_MODE_TRANSLATOR_FORMALITY_BUTTON_MODE_CLOSE")] TranslatorFormalityButtonModeClose = 3,
+    [pbr::OriginalName("TRANSLATOR_FORMALITY_BUTTON_MODE_TRANSLATOR_FORMALITY_BUTTON_MODE_OPEN")] TranslatorFormalityButtonModeOpen = 4,
   }
 
   public enum TranslatorTextareaType {
     [pbr::OriginalName("TRANSLATOR_TEXTAREA_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_TEXTAREA_TYPE_SOURCE")] Source = 1,
     [pbr::OriginalName("TRANSLATOR_TEXTAREA_TYPE_TARGET")] Target = 2,
+    [pbr::OriginalName("TRANSLATOR_TEXTAREA_TYPE_TRANSLATOR_TEXT_TYPE_SOURCE")] TranslatorTextTypeSource = 3,
+    [pbr::OriginalName("TRANSLATOR_TEXTAREA_TYPE_TRANSLATOR_TEXT_TYPE_TARGET")] TranslatorTextTypeTarget = 4,
   }
 
   public enum TranslatorSuggestionDropdownType {
     [pbr::OriginalName("TRANSLATOR_SUGGESTION_DROPDOWN_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_SUGGESTION_DROPDOWN_TYPE_ALTERNATIVES")] Alternatives = 1,
     [pbr::OriginalName("TRANSLATOR_SUGGESTION_DROPDOWN_TYPE_AUTOCOMPLETION")] Autocompletion = 2,
+    [pbr::OriginalName("TRANSLATOR_SUGGESTION_DROPDOWN_TYPE_ONE")] One = 3,
+    [pbr::OriginalName("TRANSLATOR_SUGGESTION_DROPDOWN_TYPE_TWO")] Two = 4,
   }
 
   public enum TranslatorErrorDisplayedTrigger {
@@ -60,6 +66,9 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_FULL_PASTE")] FullPaste = 1,
     [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_PREFILLED")] Prefilled = 2,
     [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_TEXT_DROP")] TextDrop = 3,
+    [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_ADVANCED_MODE")] AdvancedMode = 4,
+    [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_CONFIRM_CLICK")] ConfirmClick = 5,
+    [pbr::OriginalName("TRANSLATOR_FULL_TRANSLATION_TRIGGER_HISTORY_TRANSLATION_SELECTED")] HistoryTranslationSelected = 6,
   }
 
   public enum TranslatorToolbarButtonTrigger {
@@ -89,6 +98,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_SPEAKER_BUTTON_SIDE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_SPEAKER_BUTTON_SIDE_SOURCE")] Source = 1,
     [pbr::OriginalName("TRANSLATOR_SPEAKER_BUTTON_SIDE_TARGET")] Target = 2,
+    [pbr::OriginalName("TRANSLATOR_SPEAKER_BUTTON_SIDE_TRANSLATOR_SPEAKER_BUTTON_SOURCE_SIDE")] TranslatorSpeakerButtonSourceSide = 3,
+    [pbr::OriginalName("TRANSLATOR_SPEAKER_BUTTON_SIDE_TRANSLATOR_SPEAKER_BUTTON_TARGET_SIDE")] TranslatorSpeakerButtonTargetSide = 4,
   }
 
   public enum TranslatorStyleDropdownMode {
@@ -119,6 +130,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_MODE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_MODE_ON")] On = 1,
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_MODE_OFF")] Off = 2,
+    [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_MODE_DISABLED")] Disabled = 3,
+    [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_TOGGLE_MODE_ENABLED")] Enabled = 4,
   }
 
   public enum TranslatorNetworkLatencyType {
@@ -132,6 +145,9 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_SECTION")] Section = 1,
     [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_SOURCE_CONTEXTMENU")] SourceContextmenu = 2,
     [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_TARGET_CONTEXTMENU")] TargetContextmenu = 3,
+    [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_TRANSLATOR_DICTIONARY_SOURCE_TYPE_SECTION")] TranslatorDictionarySourceTypeSection = 4,
+    [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_TRANSLATOR_DICTIONARY_SOURCE_TYPE_SOURCE_CONTEXTMENU")] TranslatorDictionarySourceTypeSourceContextmenu = 5,
+    [pbr::OriginalName("TRANSLATOR_DICTIONARY_SOURCE_TYPE_TRANSLATOR_DICTIONARY_SOURCE_TYPE_TARGET_CONTEXTMENU")] TranslatorDictionarySourceTypeTargetContextmenu = 6,
   }
 
   public enum TranslatorCustomizationSharedNotificationActionType {
@@ -149,6 +165,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_ON")] On = 1,
     [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_OFF")] Off = 2,
+    [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_DISABLED")] Disabled = 3,
+    [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_SHARE_TOGGLE_MODE_TYPE_ENABLED")] Enabled = 4,
   }
 
   public enum TranslatorDocumentTranslationSelectionMode {
@@ -174,6 +192,7 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_OUTCOME_DOCUMENT_STATUS_OTHER_UNSPECIFIED")] DocumentStatusOtherUnspecified = 0,
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_OUTCOME_DOCUMENT_STATUS_READY")] DocumentStatusReady = 1,
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_OUTCOME_DOCUMENT_STATUS_ERROR")] DocumentStatusError = 2,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_OUTCOME_DOCUMENT_STATUS_OTHER_FAILED")] Failed = 3,
   }
 
   public enum TranslatorDocumentTranslationRetryReason {
@@ -263,6 +282,19 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_CONVERSION_TO_IMAGE_FAILED")] ConversionToImageFailed = 63,
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_CONVERSION_FROM_DOC_FAILED")] ConversionFromDocFailed = 64,
     [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_ECOSYSTEM_DOWNLOAD_FAILED")] EcosystemDownloadFailed = 65,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_BLOCKED_AND_NOT_AUTHORIZED")] BlockedAndNotAuthorized = 66,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_CONTAINS_LARGE_PARAGRAPH")] ContainsLargeParagraph = 67,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_CONTAINS_TOO_MANY_CHARS_FOR_FREE_TIER")] ContainsTooManyCharsForFreeTier = 68,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_CONTAINS_TOO_MANY_CHARS_FOR_PRO_TIER")] ContainsTooManyCharsForProTier = 69,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_CURRENTLY_UNAVAILBLE")] CurrentlyUnavailble = 70,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_FILE_TOO_LARGE_FREE_TIER")] FileTooLargeFreeTier = 71,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_FILE_TOO_LARGE_PRO_TIER")] FileTooLargeProTier = 72,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_GLOBAL_HEAVY_PDF_USAGE_RESTRICTED")] GlobalHeavyPdfUsageRestricted = 73,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_INFLIGHT_LIMIT_REACHED")] InflightLimitReached = 74,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_INVALID_DUE_TO_PREVIOUS_ERROR")] InvalidDueToPreviousError = 75,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_TOO_MANY_NON_DOWNLOADED_DOCUMENTS")] TooManyNonDownloadedDocuments = 76,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_TOO_MANY_REQUESTS")] TooManyRequests = 77,
+    [pbr::OriginalName("TRANSLATOR_DOCUMENT_TRANSLATION_ERROR_TYPE_UNKNOWN_SERVER_ERROR_VIOLATES_PROCESSING_CONSTRAINT")] ViolatesProcessingConstraint = 78,
   }
 
   public enum TranslatorDocumentTranslationBatchZipFallbackReason {

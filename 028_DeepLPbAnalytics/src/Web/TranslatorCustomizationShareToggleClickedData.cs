@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TranslatorCustomizationShareToggleClickedData : pb::IMessage<TranslatorCustomizationShareToggleClickedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<TranslatorCustomizationShareToggleClickedData> _parser = new pb::MessageParser<TranslatorCustomizationShareToggleClickedData>(() => new TranslatorCustomizationShareToggleClickedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationShareToggleClickedData(TranslatorCustomizationShareToggleClickedData other) : this() {
+      customizationShareToggleMode_ = other.customizationShareToggleMode_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationShareToggleClickedData Clone() {
       return new TranslatorCustomizationShareToggleClickedData(this);
+    }
+
+    /// <summary>Field number for the "customization_share_toggle_mode" field.</summary>
+    public const int CustomizationShareToggleModeFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType customizationShareToggleMode_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType CustomizationShareToggleMode {
+      get { return customizationShareToggleMode_; }
+      set {
+        customizationShareToggleMode_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (CustomizationShareToggleMode != other.CustomizationShareToggleMode) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (CustomizationShareToggleMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified) hash ^= CustomizationShareToggleMode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (CustomizationShareToggleMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) CustomizationShareToggleMode);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CustomizationShareToggleMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) CustomizationShareToggleMode);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (CustomizationShareToggleMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CustomizationShareToggleMode);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.CustomizationShareToggleMode != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType.Unspecified) {
+        CustomizationShareToggleMode = other.CustomizationShareToggleMode;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            CustomizationShareToggleMode = (global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            CustomizationShareToggleMode = (global::DeepL.Pb.Analytics.Web.TranslatorCustomizationShareToggleModeType) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class WritePartialRephraseData : pb::IMessage<WritePartialRephraseData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<WritePartialRephraseData> _parser = new pb::MessageParser<WritePartialRephraseData>(() => new WritePartialRephraseData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,9 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WritePartialRephraseData(WritePartialRephraseData other) : this() {
+      languageData_ = other.languageData_ != null ? other.languageData_.Clone() : null;
+      numberOfCharactersBefore_ = other.numberOfCharactersBefore_;
+      numberOfCharactersAfter_ = other.numberOfCharactersAfter_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +53,42 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WritePartialRephraseData Clone() {
       return new WritePartialRephraseData(this);
+    }
+
+    /// <summary>Field number for the "language_data" field.</summary>
+    public const int LanguageDataFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.WriteLanguageDropdownData languageData_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.WriteLanguageDropdownData LanguageData {
+      get { return languageData_; }
+      set {
+        languageData_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "number_of_characters_before" field.</summary>
+    public const int NumberOfCharactersBeforeFieldNumber = 2;
+    private uint numberOfCharactersBefore_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint NumberOfCharactersBefore {
+      get { return numberOfCharactersBefore_; }
+      set {
+        numberOfCharactersBefore_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "number_of_characters_after" field.</summary>
+    public const int NumberOfCharactersAfterFieldNumber = 3;
+    private uint numberOfCharactersAfter_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint NumberOfCharactersAfter {
+      get { return numberOfCharactersAfter_; }
+      set {
+        numberOfCharactersAfter_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +106,9 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(LanguageData, other.LanguageData)) return false;
+      if (NumberOfCharactersBefore != other.NumberOfCharactersBefore) return false;
+      if (NumberOfCharactersAfter != other.NumberOfCharactersAfter) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +116,9 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (languageData_ != null) hash ^= LanguageData.GetHashCode();
+      if (NumberOfCharactersBefore != 0) hash ^= NumberOfCharactersBefore.GetHashCode();
+      if (NumberOfCharactersAfter != 0) hash ^= NumberOfCharactersAfter.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +134,62 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (languageData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguageData);
+      }
+      if (NumberOfCharactersBefore != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(NumberOfCharactersBefore);
+      }
+      if (NumberOfCharactersAfter != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(NumberOfCharactersAfter);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (languageData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguageData);
+      }
+      if (NumberOfCharactersBefore != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(NumberOfCharactersBefore);
+      }
+      if (NumberOfCharactersAfter != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(NumberOfCharactersAfter);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (languageData_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LanguageData);
+      }
+      if (NumberOfCharactersBefore != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(NumberOfCharactersBefore);
+      }
+      if (NumberOfCharactersAfter != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(NumberOfCharactersAfter);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +202,58 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.languageData_ != null) {
+        if (languageData_ == null) {
+          LanguageData = new global::DeepL.Pb.Analytics.Web.WriteLanguageDropdownData();
+        }
+        LanguageData.MergeFrom(other.LanguageData);
+      }
+      if (other.NumberOfCharactersBefore != 0) {
+        NumberOfCharactersBefore = other.NumberOfCharactersBefore;
+      }
+      if (other.NumberOfCharactersAfter != 0) {
+        NumberOfCharactersAfter = other.NumberOfCharactersAfter;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (languageData_ == null) {
+              LanguageData = new global::DeepL.Pb.Analytics.Web.WriteLanguageDropdownData();
+            }
+            input.ReadMessage(LanguageData);
+            break;
+          }
+          case 16: {
+            NumberOfCharactersBefore = input.ReadUInt32();
+            break;
+          }
+          case 24: {
+            NumberOfCharactersAfter = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +267,25 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (languageData_ == null) {
+              LanguageData = new global::DeepL.Pb.Analytics.Web.WriteLanguageDropdownData();
+            }
+            input.ReadMessage(LanguageData);
+            break;
+          }
+          case 16: {
+            NumberOfCharactersBefore = input.ReadUInt32();
+            break;
+          }
+          case 24: {
+            NumberOfCharactersAfter = input.ReadUInt32();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

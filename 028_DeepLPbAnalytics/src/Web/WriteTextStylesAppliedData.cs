@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class WriteTextStylesAppliedData : pb::IMessage<WriteTextStylesAppliedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<WriteTextStylesAppliedData> _parser = new pb::MessageParser<WriteTextStylesAppliedData>(() => new WriteTextStylesAppliedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WriteTextStylesAppliedData(WriteTextStylesAppliedData other) : this() {
+      domain_ = other.domain_;
+      tones_ = other.tones_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,29 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public WriteTextStylesAppliedData Clone() {
       return new WriteTextStylesAppliedData(this);
+    }
+
+    /// <summary>Field number for the "domain" field.</summary>
+    public const int DomainFieldNumber = 1;
+    private string domain_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Domain {
+      get { return domain_; }
+      set {
+        domain_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "tones" field.</summary>
+    public const int TonesFieldNumber = 2;
+    private static readonly pb::FieldCodec<string> _repeated_tones_codec
+        = pb::FieldCodec.ForString(18);
+    private readonly pbc::RepeatedField<string> tones_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> Tones {
+      get { return tones_; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +92,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (Domain != other.Domain) return false;
+      if(!tones_.Equals(other.tones_)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +101,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (Domain.Length != 0) hash ^= Domain.GetHashCode();
+      hash ^= tones_.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +118,43 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (Domain.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Domain);
+      }
+      tones_.WriteTo(output, _repeated_tones_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (Domain.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Domain);
+      }
+      tones_.WriteTo(ref output, _repeated_tones_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (Domain.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Domain);
+      }
+      size += tones_.CalculateSize(_repeated_tones_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +167,43 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.Domain.Length != 0) {
+        Domain = other.Domain;
+      }
+      tones_.Add(other.tones_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Domain = input.ReadString();
+            break;
+          }
+          case 18: {
+            tones_.AddEntriesFrom(input, _repeated_tones_codec);
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +217,18 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            Domain = input.ReadString();
+            break;
+          }
+          case 18: {
+            tones_.AddEntriesFrom(ref input, _repeated_tones_codec);
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -145,6 +145,10 @@ public enum TextFontSize {
   [pbr::OriginalName("TEXT_FONT_SIZE_DEFAULT")] Default = 3,
   [pbr::OriginalName("TEXT_FONT_SIZE_LARGER")] Larger = 4,
   [pbr::OriginalName("TEXT_FONT_SIZE_VERY_LARGE")] VeryLarge = 5,
+  [pbr::OriginalName("TEXT_FONT_SIZE_EXTRA_LARGE")] ExtraLarge = 6,
+  [pbr::OriginalName("TEXT_FONT_SIZE_EXTRA_SMALL")] ExtraSmall = 7,
+  [pbr::OriginalName("TEXT_FONT_SIZE_VERY_EXTRA_LARGE")] VeryExtraLarge = 8,
+  [pbr::OriginalName("TEXT_FONT_SIZE_VERY_EXTRA_SMALL")] VeryExtraSmall = 9,
 }
 
 public enum FormattingShortcut {
@@ -250,6 +254,7 @@ public enum InterventionId {
   /// </summary>
   [pbr::OriginalName("INTERVENTION_ID_DOC_TRANS_MULTI_PRODUCT_ADOPTION_NUDGE_INFO_BANNER")] DocTransMultiProductAdoptionNudgeInfoBanner = 68,
   [pbr::OriginalName("INTERVENTION_ID_DOC_TRANS_LONG_TEXT_NUDGE_INFO_BANNER")] DocTransLongTextNudgeInfoBanner = 69,
+  [pbr::OriginalName("INTERVENTION_ID_SSO_SERVER_ERROR_MODAL")] SsoServerErrorModal = 70,
 }
 
 public enum TranslatorCustomizationRightsType {

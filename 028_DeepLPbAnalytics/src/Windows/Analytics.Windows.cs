@@ -26,12 +26,25 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_TEAM_MEMBER")] CancelProTeamMember = 10,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_TEAM_ADMIN")] CancelProTeamAdmin = 11,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_ORGANIZATION_BLOCK")] CancelProOrganizationBlock = 12,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL")] DocumentTranslationPrivacyPolicyModalButtonStateCancel = 13,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_FREE")] DocumentTranslationPrivacyPolicyModalButtonStateCancelFree = 14,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_ORGANIZATION_BLOCK")] DocumentTranslationPrivacyPolicyModalButtonStateCancelProOrganizationBlock = 15,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_TEAM_ADMIN")] DocumentTranslationPrivacyPolicyModalButtonStateCancelProTeamAdmin = 16,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_TEAM_MEMBER")] DocumentTranslationPrivacyPolicyModalButtonStateCancelProTeamMember = 17,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CANCEL_PRO_USER")] DocumentTranslationPrivacyPolicyModalButtonStateCancelProUser = 18,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CONFIRM_ONCE")] DocumentTranslationPrivacyPolicyModalButtonStateConfirmOnce = 19,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CONFIRM_SAVE")] DocumentTranslationPrivacyPolicyModalButtonStateConfirmSave = 20,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CONTACT_SALES")] DocumentTranslationPrivacyPolicyModalButtonStateContactSales = 21,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_CONTINUE")] DocumentTranslationPrivacyPolicyModalButtonStateContinue = 22,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_GO_TO_SETTINGS")] DocumentTranslationPrivacyPolicyModalButtonStateGoToSettings = 23,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_DOCUMENT_TRANSLATION_PRIVACY_POLICY_MODAL_BUTTON_STATE_UNDO_CONFIRM")] DocumentTranslationPrivacyPolicyModalButtonStateUndoConfirm = 24,
   }
 
   public enum DocumentTranslationViewSwitchSource {
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_SWITCH_SOURCE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_SWITCH_SOURCE_DROP_DOWN_MENU")] DropDownMenu = 1,
     [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_SWITCH_SOURCE_SETTINGS")] Settings = 2,
+    [pbr::OriginalName("DOCUMENT_TRANSLATION_VIEW_SWITCH_SOURCE_MENU")] Menu = 3,
   }
 
   /// <summary>
@@ -61,17 +74,20 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_DEACTIVED")] Deactived = 2,
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_ACTIVE")] Active = 3,
     [pbr::OriginalName("BROWSER_EXTENSION_STATUS_CONNECTED")] Connected = 4,
-    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_INSTALLED")] Installed = 5,
-    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_UNKNOWN")] Unknown = 6,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_DEACTIVATED")] Deactivated = 5,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_INSTALLED")] Installed = 6,
+    [pbr::OriginalName("BROWSER_EXTENSION_STATUS_UNKNOWN")] Unknown = 7,
   }
 
   public enum CopiedText {
     [pbr::OriginalName("COPIED_TEXT_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("COPIED_TEXT_FULL")] Full = 1,
     [pbr::OriginalName("COPIED_TEXT_PARTIAL")] Partial = 2,
-    [pbr::OriginalName("COPIED_TEXT_LEFT")] Left = 3,
-    [pbr::OriginalName("COPIED_TEXT_RIGHT")] Right = 4,
-    [pbr::OriginalName("COPIED_TEXT_UNDEFINED")] Undefined = 5,
+    [pbr::OriginalName("COPIED_TEXT_COPIED_TEXT_FULL")] CopiedTextFull = 3,
+    [pbr::OriginalName("COPIED_TEXT_COPIED_TEXT_PARTIAL")] CopiedTextPartial = 4,
+    [pbr::OriginalName("COPIED_TEXT_LEFT")] Left = 5,
+    [pbr::OriginalName("COPIED_TEXT_RIGHT")] Right = 6,
+    [pbr::OriginalName("COPIED_TEXT_UNDEFINED")] Undefined = 7,
   }
 
   public enum CopyTrigger {
@@ -79,8 +95,10 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("COPY_TRIGGER_CLICK")] Click = 1,
     [pbr::OriginalName("COPY_TRIGGER_SHORTCUT")] Shortcut = 2,
     [pbr::OriginalName("COPY_TRIGGER_COPY_BUTTON")] CopyButton = 3,
-    [pbr::OriginalName("COPY_TRIGGER_CTRL_C")] CtrlC = 4,
-    [pbr::OriginalName("COPY_TRIGGER_UNDEFINED")] Undefined = 5,
+    [pbr::OriginalName("COPY_TRIGGER_COPY_TRIGGER_CLICK")] CopyTriggerClick = 4,
+    [pbr::OriginalName("COPY_TRIGGER_COPY_TRIGGER_SHORTCUT")] CopyTriggerShortcut = 5,
+    [pbr::OriginalName("COPY_TRIGGER_CTRL_C")] CtrlC = 6,
+    [pbr::OriginalName("COPY_TRIGGER_UNDEFINED")] Undefined = 7,
   }
 
   /// <summary>
@@ -109,8 +127,9 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("ADMIN_STATUS_NOT_ADMIN")] NotAdmin = 1,
     [pbr::OriginalName("ADMIN_STATUS_IS_ADMIN")] IsAdmin = 2,
     [pbr::OriginalName("ADMIN_STATUS_ADMIN")] Admin = 3,
-    [pbr::OriginalName("ADMIN_STATUS_UNKNOWN")] Unknown = 4,
-    [pbr::OriginalName("ADMIN_STATUS_USER")] User = 5,
+    [pbr::OriginalName("ADMIN_STATUS_RUN_AS_ADMIN")] RunAsAdmin = 4,
+    [pbr::OriginalName("ADMIN_STATUS_UNKNOWN")] Unknown = 5,
+    [pbr::OriginalName("ADMIN_STATUS_USER")] User = 6,
   }
 
   /// <summary>
@@ -121,12 +140,16 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("B2B_QUESTIONAIRE_ANSWER_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("B2B_QUESTIONAIRE_ANSWER_NO")] No = 1,
     [pbr::OriginalName("B2B_QUESTIONAIRE_ANSWER_YES")] Yes = 2,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ANSWER_UNKNOWN")] Unknown = 3,
   }
 
   public enum B2BQuestionaireUserType {
     [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_NEW_USER")] NewUser = 1,
     [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_EXISTING_USER")] ExistingUser = 2,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_INDIVIDUAL_USER")] IndividualUser = 3,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_ORGANISATION")] Organisation = 4,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_USER_TYPE_UNKNOWN")] Unknown = 5,
   }
 
   /// <summary>
@@ -141,6 +164,12 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_FROM_10_TO_499")] From10To499 = 3,
     [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_FROM_500_TO_4999")] From500To4999 = 4,
     [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_MORE_THAN_5000")] MoreThan5000 = 5,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_BETWEEN1000_AND2999")] Between1000And2999 = 6,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_BETWEEN20_AND249")] Between20And249 = 7,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_BETWEEN250_AND999")] Between250And999 = 8,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_MORE_THAN3000")] MoreThan3000 = 9,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_UNKNOWN")] Unknown = 10,
+    [pbr::OriginalName("B2B_QUESTIONAIRE_ORGANISATION_SIZE_UPTO19_PEOPLE")] Upto19People = 11,
   }
 
   #endregion

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class B2BQuestionaireData : pb::IMessage<B2BQuestionaireData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<B2BQuestionaireData> _parser = new pb::MessageParser<B2BQuestionaireData>(() => new B2BQuestionaireData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public B2BQuestionaireData(B2BQuestionaireData other) : this() {
+      userType_ = other.userType_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public B2BQuestionaireData Clone() {
       return new B2BQuestionaireData(this);
+    }
+
+    /// <summary>Field number for the "user_type" field.</summary>
+    public const int UserTypeFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType userType_ = global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType UserType {
+      get { return userType_; }
+      set {
+        userType_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (UserType != other.UserType) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (UserType != global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified) hash ^= UserType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (UserType != global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) UserType);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (UserType != global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) UserType);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (UserType != global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) UserType);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
+      if (other.UserType != global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType.Unspecified) {
+        UserType = other.UserType;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            UserType = (global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Windows {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            UserType = (global::DeepL.Pb.Analytics.Windows.B2BQuestionaireUserType) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

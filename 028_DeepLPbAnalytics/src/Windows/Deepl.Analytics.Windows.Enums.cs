@@ -19,8 +19,10 @@ public enum ExcludedApplicationScenario {
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_SHORTCUT")] Shortcut = 1,
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_FLOATING_ICON")] FloatingIcon = 2,
   [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_COPY_IN_EXCLUDED_APP")] CopyInExcludedApp = 3,
-  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_OPEN_IN_EXCLUDED_APP")] OpenInExcludedApp = 4,
-  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_UNDEFINED")] Undefined = 5,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_EXCLUDED_APPLICATION_SCENARIO_FLOATING_ICON_CLICK")] ExcludedApplicationScenarioFloatingIconClick = 4,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_EXCLUDED_APPLICATION_SCENARIO_SHORTCUT_TRIGGER")] ExcludedApplicationScenarioShortcutTrigger = 5,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_OPEN_IN_EXCLUDED_APP")] OpenInExcludedApp = 6,
+  [pbr::OriginalName("EXCLUDED_APPLICATION_SCENARIO_UNDEFINED")] Undefined = 7,
 }
 
 /// <summary>
@@ -32,10 +34,13 @@ public enum FeatureIntroductionClosedTrigger {
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_X_BUTTON")] XButton = 1,
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_OK_BUTTON")] OkButton = 2,
   [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_SETTINGS_BUTTON")] SettingsButton = 3,
-  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_OUTSIDE_OF_OVERLAY")] ClickOutsideOfOverlay = 4,
-  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_X_BTN")] ClickXBtn = 5,
-  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_FINISHED")] Finished = 6,
-  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_UNDEFINED_TRIGGER")] UndefinedTrigger = 7,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CANCELED_FROM_NOTIFICATION_WINDOW")] CanceledFromNotificationWindow = 4,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_OUTSIDE_OF_OVERLAY")] ClickOutsideOfOverlay = 5,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLICK_X_BTN")] ClickXBtn = 6,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_CLOSED_BY_USER")] ClosedByUser = 7,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_COMPLETED")] Completed = 8,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_FINISHED")] Finished = 9,
+  [pbr::OriginalName("FEATURE_INTRODUCTION_CLOSED_TRIGGER_UNDEFINED_TRIGGER")] UndefinedTrigger = 10,
 }
 
 public enum FeatureIntroductionPage {
@@ -73,6 +78,7 @@ public enum FeedbackTopic {
   [pbr::OriginalName("FEEDBACK_TOPIC_SUGGESTION")] Suggestion = 1,
   [pbr::OriginalName("FEEDBACK_TOPIC_BUG")] Bug = 2,
   [pbr::OriginalName("FEEDBACK_TOPIC_COMPLIMENT")] Compliment = 3,
+  [pbr::OriginalName("FEEDBACK_TOPIC_BUG_REPORT")] BugReport = 4,
 }
 
 public enum FloatingIconDeactivationTrigger {
@@ -97,18 +103,21 @@ public enum ImageTranslationTrigger {
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_SELECTED_FILE")] SelectedFile = 1,
   [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROPPED_FILE")] DroppedFile = 2,
-  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROP")] Drop = 3,
-  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_NO_TRIGGER")] NoTrigger = 4,
-  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_OPEN_MENU")] OpenMenu = 5,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DRAG_AND_DROP")] DragAndDrop = 3,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_DROP")] Drop = 4,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_FILE_PICKER")] FilePicker = 5,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_NO_TRIGGER")] NoTrigger = 6,
+  [pbr::OriginalName("IMAGE_TRANSLATION_TRIGGER_OPEN_MENU")] OpenMenu = 7,
 }
 
 public enum InsertToTrigger {
   [pbr::OriginalName("INSERT_TO_TRIGGER_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSERT_TO_TRIGGER_CLICK")] Click = 1,
   [pbr::OriginalName("INSERT_TO_TRIGGER_SHORTCUT")] Shortcut = 2,
-  [pbr::OriginalName("INSERT_TO_TRIGGER_NO_TRIGGER")] NoTrigger = 3,
-  [pbr::OriginalName("INSERT_TO_TRIGGER_PASTE")] Paste = 4,
-  [pbr::OriginalName("INSERT_TO_TRIGGER_REPLACE")] Replace = 5,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_BUTTON")] Button = 3,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_NO_TRIGGER")] NoTrigger = 4,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_PASTE")] Paste = 5,
+  [pbr::OriginalName("INSERT_TO_TRIGGER_REPLACE")] Replace = 6,
 }
 
 /// <summary>
@@ -130,9 +139,11 @@ public enum InstallationSource {
   [pbr::OriginalName("INSTALLATION_SOURCE_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("INSTALLATION_SOURCE_DEFAULT")] Default = 1,
   [pbr::OriginalName("INSTALLATION_SOURCE_MSSTORE")] Msstore = 2,
-  [pbr::OriginalName("INSTALLATION_SOURCE_MICROSOFT")] Microsoft = 3,
-  [pbr::OriginalName("INSTALLATION_SOURCE_UNKNOWN")] Unknown = 4,
-  [pbr::OriginalName("INSTALLATION_SOURCE_WEB")] Web = 5,
+  [pbr::OriginalName("INSTALLATION_SOURCE_DIRECT")] Direct = 3,
+  [pbr::OriginalName("INSTALLATION_SOURCE_MICROSOFT")] Microsoft = 4,
+  [pbr::OriginalName("INSTALLATION_SOURCE_MICROSOFT_STORE")] MicrosoftStore = 5,
+  [pbr::OriginalName("INSTALLATION_SOURCE_UNKNOWN")] Unknown = 6,
+  [pbr::OriginalName("INSTALLATION_SOURCE_WEB")] Web = 7,
 }
 
 public enum InstalledDirectory {
@@ -175,7 +186,8 @@ public enum LoginState {
   [pbr::OriginalName("LOGIN_STATE_LOGGED_IN_FREE")] LoggedInFree = 7,
   [pbr::OriginalName("LOGIN_STATE_LOGGED_IN_TRANSLATOR_PRO_ONE_MONTH")] LoggedInTranslatorProOneMonth = 8,
   [pbr::OriginalName("LOGIN_STATE_LOGGED_OUT")] LoggedOut = 9,
-  [pbr::OriginalName("LOGIN_STATE_UNKNOWN")] Unknown = 10,
+  [pbr::OriginalName("LOGIN_STATE_LOGGEDIN")] Loggedin = 10,
+  [pbr::OriginalName("LOGIN_STATE_UNKNOWN")] Unknown = 11,
 }
 
 /// <summary>
@@ -189,11 +201,14 @@ public enum MiniDeepLWindowCloseReason {
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_CLOSE_SHORTCUT")] UserPressedCloseShortcut = 2,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_USER_PRESSED_X_BUTTON")] UserPressedXButton = 3,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_SETTINGS_OPENED")] SettingsOpened = 4,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 5,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 6,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 7,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_UNDEFINED")] Undefined = 8,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 9,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_CLOSE_ICON")] CloseIcon = 5,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_FOCUS_LOST")] FocusLost = 6,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 7,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_SHORTCUT")] Shortcut = 8,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 9,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 10,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_UNDEFINED")] Undefined = 11,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 12,
 }
 
 public enum MiniDeepLWindowOpenReason {
@@ -201,10 +216,12 @@ public enum MiniDeepLWindowOpenReason {
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_SHORTCUT")] ByShortcut = 1,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_FLOATING_BUTTON")] ByFloatingButton = 2,
   [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_BY_ONBOARDING_FLOW")] ByOnboardingFlow = 3,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_HAMBURGER")] Hamburger = 4,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_SHORTCUT")] Shortcut = 5,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_TRAY")] Tray = 6,
-  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_UNDEFINED")] Undefined = 7,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_FLOATING_BUTTON")] FloatingButton = 4,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_HAMBURGER")] Hamburger = 5,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_ONBOARDING_FLOW")] OnboardingFlow = 6,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_SHORTCUT")] Shortcut = 7,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_TRAY")] Tray = 8,
+  [pbr::OriginalName("MINI_DEEP_L_WINDOW_OPEN_REASON_UNDEFINED")] Undefined = 9,
 }
 
 public enum MiniDeepLWindowPage {
@@ -251,11 +268,15 @@ public enum OnboardingWizardQuickTranslateCloseReason {
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_CLICKED_X_BUTTON")] ClickedXButton = 2,
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_PRESSED_SHORTCUT")] PressedShortcut = 3,
   [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_LOST_FOCUS")] LostFocus = 4,
-  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 5,
-  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 6,
-  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 7,
-  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_UNDEFINED")] Undefined = 8,
-  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 9,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_COMPLETED")] Completed = 5,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_HAMBURGER_HOTKEY")] HamburgerHotkey = 6,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_SKIPPED")] Skipped = 7,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_CLICK_HOTKEY")] TrayClickHotkey = 8,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TRAY_HOTKEY")] TrayHotkey = 9,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TUTORIAL_CANCELLED")] TutorialCancelled = 10,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_TUTORIAL_FINISHED")] TutorialFinished = 11,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_UNDEFINED")] Undefined = 12,
+  [pbr::OriginalName("ONBOARDING_WIZARD_QUICK_TRANSLATE_CLOSE_REASON_WINDOW_SHORTCUT")] WindowShortcut = 13,
 }
 
 /// <summary>
@@ -273,11 +294,15 @@ public enum OnboardingWizardStep {
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_BLOCK_FREE_USAGE_LOGIN")] BlockFreeUsageLogin = 6,
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_ADDITIONALAPPS")] Additionalapps = 7,
   [pbr::OriginalName("ONBOARDING_WIZARD_STEP_CA")] Ca = 8,
-  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_DEFAULTAPP")] Defaultapp = 9,
-  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_NOTSTARTED")] Notstarted = 10,
-  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QTS")] Qts = 11,
-  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_UNDEFINED")] Undefined = 12,
-  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_WELCOME")] Welcome = 13,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_CONTINUE")] Continue = 9,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_DEFAULTAPP")] Defaultapp = 10,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_NOTSTARTED")] Notstarted = 11,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QTS")] Qts = 12,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_QUICK_TRANSLATE_OPEN")] QuickTranslateOpen = 13,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_SHORTCUT_PRESS")] ShortcutPress = 14,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_TEXT_SELECTION")] TextSelection = 15,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_UNDEFINED")] Undefined = 16,
+  [pbr::OriginalName("ONBOARDING_WIZARD_STEP_WELCOME")] Welcome = 17,
 }
 
 /// <summary>
@@ -381,8 +406,10 @@ public enum QuickAccessMode {
   [pbr::OriginalName("QUICK_ACCESS_MODE_USE_MINI_DEEPL_WINDOW")] UseMiniDeeplWindow = 1,
   [pbr::OriginalName("QUICK_ACCESS_MODE_USE_APP")] UseApp = 2,
   [pbr::OriginalName("QUICK_ACCESS_MODE_ALWAYS_ON")] AlwaysOn = 3,
-  [pbr::OriginalName("QUICK_ACCESS_MODE_APPS_TO_WATCH")] AppsToWatch = 4,
-  [pbr::OriginalName("QUICK_ACCESS_MODE_UNKNOWN")] Unknown = 5,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_APP")] App = 4,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_APPS_TO_WATCH")] AppsToWatch = 5,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_MINI_WINDOW")] MiniWindow = 6,
+  [pbr::OriginalName("QUICK_ACCESS_MODE_UNKNOWN")] Unknown = 7,
 }
 
 /// <summary>
@@ -407,14 +434,22 @@ public enum QuickTranslateCloseType {
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_LOGIN_BUTTON")] LoginButton = 13,
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_HARD_BLOCK")] HardBlock = 14,
   [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_UPGRADE_BUTTON")] UpgradeButton = 15,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CLEAR")] Clear = 16,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_COLLAPSE")] Collapse = 17,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CONTEXT_LOST")] ContextLost = 18,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_EXPAND")] Expand = 19,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_INVALID_TEXT")] InvalidText = 20,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_MANUAL")] Manual = 21,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_NO_CLOSE_TYPE")] NoCloseType = 22,
-  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_OTHER")] Other = 23,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_BUTTON_CLOSE")] ButtonClose = 16,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CLEAR")] Clear = 17,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_COLLAPSE")] Collapse = 18,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_CONTEXT_LOST")] ContextLost = 19,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_EXPAND")] Expand = 20,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_FEATURE_DEACTIVATED")] FeatureDeactivated = 21,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_ICON_CLOSE")] IconClose = 22,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_INVALID_TEXT")] InvalidText = 23,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_LOGIN")] Login = 24,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_MANUAL")] Manual = 25,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_NO_CLOSE_TYPE")] NoCloseType = 26,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_OTHER")] Other = 27,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_SETTINGS_OPENED")] SettingsOpened = 28,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_SIGN_UP")] SignUp = 29,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_TRY_PRO")] TryPro = 30,
+  [pbr::OriginalName("QUICK_TRANSLATE_CLOSE_TYPE_UPGRADE")] Upgrade = 31,
 }
 
 /// <summary>
@@ -429,12 +464,19 @@ public enum QuickTranslateError {
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_USAGE_LIMIT_REACHED")] UsageLimitReached = 4,
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_SAME_SOURCE_AND_TARGET_LANGUAGE")] SameSourceAndTargetLanguage = 5,
   [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_DISCONNECT")] Disconnect = 7,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_FAILED")] Failed = 8,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_ERROR")] NoError = 9,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_TARGET")] NoTarget = 10,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_USAGE")] NoUsage = 11,
-  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_RETRY_LIMIT")] RetryLimit = 12,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_CHARACTERS_QUOTA_REACHED")] CharactersQuotaReached = 7,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_DISCONNECT")] Disconnect = 8,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_FAILED")] Failed = 9,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_ERROR")] NoError = 10,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_TARGET")] NoTarget = 11,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_NO_USAGE")] NoUsage = 12,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_GENERIC")] QuickTranslateErrorGeneric = 13,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_INVOLUNTARY_LOGOUT")] QuickTranslateErrorInvoluntaryLogout = 14,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_QUOTA_LIMIT_REACHED")] QuickTranslateErrorQuotaLimitReached = 15,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_SAME_SOURCE_AND_TARGET_LANGUAGE")] QuickTranslateErrorSameSourceAndTargetLanguage = 16,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_TEXT_TOO_LONG")] QuickTranslateErrorTextTooLong = 17,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_QUICK_TRANSLATE_ERROR_USAGE_LIMIT_REACHED")] QuickTranslateErrorUsageLimitReached = 18,
+  [pbr::OriginalName("QUICK_TRANSLATE_ERROR_RETRY_LIMIT")] RetryLimit = 19,
 }
 
 public enum QuickTranslateTrigger {
@@ -463,11 +505,16 @@ public enum QuickWriteCloseReason {
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_CLOSE_SHORTCUT")] CloseShortcut = 9,
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_CLOSED_VIA3_DOTS")] ClosedVia3Dots = 10,
   [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_DESKTOP_SHORTCUT")] DesktopShortcut = 11,
-  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_ML_SHORTCUT")] MlShortcut = 12,
-  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_REOPEN_SHORTCUT")] ReopenShortcut = 13,
-  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TRANSLATION_WINDOW_SHORTCUT")] TranslationWindowShortcut = 14,
-  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UNDEFINED")] Undefined = 15,
-  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_WRITE_SHORTCUT")] WriteShortcut = 16,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_HARD_BLOCK")] HardBlock = 12,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_LOGIN")] Login = 13,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_ML_SHORTCUT")] MlShortcut = 14,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_REOPEN_SHORTCUT")] ReopenShortcut = 15,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_SIGN_UP")] SignUp = 16,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TRANSLATION_WINDOW_SHORTCUT")] TranslationWindowShortcut = 17,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_TRY_PRO")] TryPro = 18,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UNDEFINED")] Undefined = 19,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_UPGRADE")] Upgrade = 20,
+  [pbr::OriginalName("QUICK_WRITE_CLOSE_REASON_WRITE_SHORTCUT")] WriteShortcut = 21,
 }
 
 /// <summary>
@@ -484,11 +531,13 @@ public enum QuickWriteError {
   [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_LIMIT_REACHED")] QuotaLimitReached = 6,
   [pbr::OriginalName("QUICK_WRITE_ERROR_INTERNAL_ERROR")] InternalError = 7,
   [pbr::OriginalName("QUICK_WRITE_ERROR_INVALID_AUTH_KEY")] InvalidAuthKey = 8,
-  [pbr::OriginalName("QUICK_WRITE_ERROR_NO_ERROR")] NoError = 9,
-  [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_EXCEEDED")] QuotaExceeded = 10,
-  [pbr::OriginalName("QUICK_WRITE_ERROR_READING_SELECTED_TEXT_ERROR")] ReadingSelectedTextError = 11,
-  [pbr::OriginalName("QUICK_WRITE_ERROR_UNDEFINED")] Undefined = 12,
-  [pbr::OriginalName("QUICK_WRITE_ERROR_UNSUPPORTED_LANGUAGE_DETECTED")] UnsupportedLanguageDetected = 13,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_INVOLUNTARY_LOGOUT")] InvoluntaryLogout = 9,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_NO_ERROR")] NoError = 10,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_QUOTA_EXCEEDED")] QuotaExceeded = 11,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_READING_SELECTED_TEXT_ERROR")] ReadingSelectedTextError = 12,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_TECHNICAL_ERROR")] TechnicalError = 13,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_UNDEFINED")] Undefined = 14,
+  [pbr::OriginalName("QUICK_WRITE_ERROR_UNSUPPORTED_LANGUAGE_DETECTED")] UnsupportedLanguageDetected = 15,
 }
 
 public enum QuickWriteTrigger {

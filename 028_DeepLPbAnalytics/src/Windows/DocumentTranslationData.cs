@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class DocumentTranslationData : pb::IMessage<DocumentTranslationData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<DocumentTranslationData> _parser = new pb::MessageParser<DocumentTranslationData>(() => new DocumentTranslationData());
     private pb::UnknownFieldSet _unknownFields;
@@ -49,6 +51,7 @@ namespace DeepL.Pb.Analytics.Windows {
       error_ = other.error_;
       translatorFormalityMode_ = other.translatorFormalityMode_;
       translatorGlossaryMode_ = other.translatorGlossaryMode_;
+      detailedErrorCode_ = other.detailedErrorCode_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -154,6 +157,18 @@ namespace DeepL.Pb.Analytics.Windows {
       }
     }
 
+    /// <summary>Field number for the "detailed_error_code" field.</summary>
+    public const int DetailedErrorCodeFieldNumber = 9;
+    private string detailedErrorCode_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DetailedErrorCode {
+      get { return detailedErrorCode_; }
+      set {
+        detailedErrorCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -177,6 +192,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (Error != other.Error) return false;
       if (TranslatorFormalityMode != other.TranslatorFormalityMode) return false;
       if (TranslatorGlossaryMode != other.TranslatorGlossaryMode) return false;
+      if (DetailedErrorCode != other.DetailedErrorCode) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -192,6 +208,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (Error.Length != 0) hash ^= Error.GetHashCode();
       if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) hash ^= TranslatorFormalityMode.GetHashCode();
       if (TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) hash ^= TranslatorGlossaryMode.GetHashCode();
+      if (DetailedErrorCode.Length != 0) hash ^= DetailedErrorCode.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -207,9 +224,52 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (FileType.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(FileType);
+      }
+      if (TargetLanguage.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(TargetLanguage);
+      }
+      if (FileSizeBytes != 0) {
+        output.WriteRawTag(24);
+        output.WriteUInt32(FileSizeBytes);
+      }
+      if (TranslatedCharacterCount != 0) {
+        output.WriteRawTag(32);
+        output.WriteUInt32(TranslatedCharacterCount);
+      }
+      if (ElapsedTranslationTimeMs != 0) {
+        output.WriteRawTag(40);
+        output.WriteUInt32(ElapsedTranslationTimeMs);
+      }
+      if (Error.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(Error);
+      }
+      if (TranslatorFormalityMode != global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode.Unspecified) {
+        output.WriteRawTag(56);
+        output.WriteEnum((int) TranslatorFormalityMode);
+      }
+      if (TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) {
+        output.WriteRawTag(64);
+        output.WriteEnum((int) TranslatorGlossaryMode);
+      }
+      if (DetailedErrorCode.Length != 0) {
+        output.WriteRawTag(74);
+        output.WriteString(DetailedErrorCode);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -245,10 +305,15 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(64);
         output.WriteEnum((int) TranslatorGlossaryMode);
       }
+      if (DetailedErrorCode.Length != 0) {
+        output.WriteRawTag(74);
+        output.WriteString(DetailedErrorCode);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -277,6 +342,9 @@ namespace DeepL.Pb.Analytics.Windows {
       }
       if (TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TranslatorGlossaryMode);
+      }
+      if (DetailedErrorCode.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(DetailedErrorCode);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -314,15 +382,70 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other.TranslatorGlossaryMode != global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode.Unspecified) {
         TranslatorGlossaryMode = other.TranslatorGlossaryMode;
       }
+      if (other.DetailedErrorCode.Length != 0) {
+        DetailedErrorCode = other.DetailedErrorCode;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            FileType = input.ReadString();
+            break;
+          }
+          case 18: {
+            TargetLanguage = input.ReadString();
+            break;
+          }
+          case 24: {
+            FileSizeBytes = input.ReadUInt32();
+            break;
+          }
+          case 32: {
+            TranslatedCharacterCount = input.ReadUInt32();
+            break;
+          }
+          case 40: {
+            ElapsedTranslationTimeMs = input.ReadUInt32();
+            break;
+          }
+          case 50: {
+            Error = input.ReadString();
+            break;
+          }
+          case 56: {
+            TranslatorFormalityMode = (global::DeepL.Pb.Analytics.Windows.TranslatorFormalityMode) input.ReadEnum();
+            break;
+          }
+          case 64: {
+            TranslatorGlossaryMode = (global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode) input.ReadEnum();
+            break;
+          }
+          case 74: {
+            DetailedErrorCode = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -368,9 +491,14 @@ namespace DeepL.Pb.Analytics.Windows {
             TranslatorGlossaryMode = (global::DeepL.Pb.Analytics.Windows.TranslatorGlossaryMode) input.ReadEnum();
             break;
           }
+          case 74: {
+            DetailedErrorCode = input.ReadString();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

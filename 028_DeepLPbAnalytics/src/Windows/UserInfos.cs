@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class UserInfos : pb::IMessage<UserInfos>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<UserInfos> _parser = new pb::MessageParser<UserInfos>(() => new UserInfos());
     private pb::UnknownFieldSet _unknownFields;
@@ -47,6 +49,8 @@ namespace DeepL.Pb.Analytics.Windows {
       serviceLevelWrite_ = other.serviceLevelWrite_;
       accountTeamStatusData_ = other.accountTeamStatusData_;
       accountData_ = other.accountData_ != null ? other.accountData_.Clone() : null;
+      ssoUser_ = other.ssoUser_;
+      b2BQuestionaire_ = other.b2BQuestionaire_ != null ? other.b2BQuestionaire_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -128,6 +132,30 @@ namespace DeepL.Pb.Analytics.Windows {
       }
     }
 
+    /// <summary>Field number for the "sso_user" field.</summary>
+    public const int SsoUserFieldNumber = 7;
+    private bool ssoUser_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool SsoUser {
+      get { return ssoUser_; }
+      set {
+        ssoUser_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "b2_b_questionaire" field.</summary>
+    public const int B2BQuestionaireFieldNumber = 8;
+    private global::DeepL.Pb.Analytics.Windows.B2BQuestionaire b2BQuestionaire_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.B2BQuestionaire B2BQuestionaire {
+      get { return b2BQuestionaire_; }
+      set {
+        b2BQuestionaire_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -149,6 +177,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ServiceLevelWrite != other.ServiceLevelWrite) return false;
       if (AccountTeamStatusData != other.AccountTeamStatusData) return false;
       if (!object.Equals(AccountData, other.AccountData)) return false;
+      if (SsoUser != other.SsoUser) return false;
+      if (!object.Equals(B2BQuestionaire, other.B2BQuestionaire)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -162,6 +192,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ServiceLevelWrite != global::DeepL.Pb.Analytics.Windows.UserServiceLevel.Unknown) hash ^= ServiceLevelWrite.GetHashCode();
       if (AccountTeamStatusData != global::DeepL.Pb.Analytics.Windows.UserAccountTeamStatus.Unknown) hash ^= AccountTeamStatusData.GetHashCode();
       if (accountData_ != null) hash ^= AccountData.GetHashCode();
+      if (SsoUser != false) hash ^= SsoUser.GetHashCode();
+      if (b2BQuestionaire_ != null) hash ^= B2BQuestionaire.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -177,9 +209,48 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (LoginState != global::DeepL.Pb.Analytics.Windows.LoginState.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) LoginState);
+      }
+      if (ProUser != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(ProUser);
+      }
+      if (ServiceLevelTranslator != global::DeepL.Pb.Analytics.Windows.UserServiceLevel.Unknown) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) ServiceLevelTranslator);
+      }
+      if (ServiceLevelWrite != global::DeepL.Pb.Analytics.Windows.UserServiceLevel.Unknown) {
+        output.WriteRawTag(32);
+        output.WriteEnum((int) ServiceLevelWrite);
+      }
+      if (AccountTeamStatusData != global::DeepL.Pb.Analytics.Windows.UserAccountTeamStatus.Unknown) {
+        output.WriteRawTag(40);
+        output.WriteEnum((int) AccountTeamStatusData);
+      }
+      if (accountData_ != null) {
+        output.WriteRawTag(50);
+        output.WriteMessage(AccountData);
+      }
+      if (SsoUser != false) {
+        output.WriteRawTag(56);
+        output.WriteBool(SsoUser);
+      }
+      if (b2BQuestionaire_ != null) {
+        output.WriteRawTag(66);
+        output.WriteMessage(B2BQuestionaire);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -207,10 +278,19 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(50);
         output.WriteMessage(AccountData);
       }
+      if (SsoUser != false) {
+        output.WriteRawTag(56);
+        output.WriteBool(SsoUser);
+      }
+      if (b2BQuestionaire_ != null) {
+        output.WriteRawTag(66);
+        output.WriteMessage(B2BQuestionaire);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -233,6 +313,12 @@ namespace DeepL.Pb.Analytics.Windows {
       }
       if (accountData_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(AccountData);
+      }
+      if (SsoUser != false) {
+        size += 1 + 1;
+      }
+      if (b2BQuestionaire_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(B2BQuestionaire);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -267,15 +353,78 @@ namespace DeepL.Pb.Analytics.Windows {
         }
         AccountData.MergeFrom(other.AccountData);
       }
+      if (other.SsoUser != false) {
+        SsoUser = other.SsoUser;
+      }
+      if (other.b2BQuestionaire_ != null) {
+        if (b2BQuestionaire_ == null) {
+          B2BQuestionaire = new global::DeepL.Pb.Analytics.Windows.B2BQuestionaire();
+        }
+        B2BQuestionaire.MergeFrom(other.B2BQuestionaire);
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            LoginState = (global::DeepL.Pb.Analytics.Windows.LoginState) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            ProUser = input.ReadBool();
+            break;
+          }
+          case 24: {
+            ServiceLevelTranslator = (global::DeepL.Pb.Analytics.Windows.UserServiceLevel) input.ReadEnum();
+            break;
+          }
+          case 32: {
+            ServiceLevelWrite = (global::DeepL.Pb.Analytics.Windows.UserServiceLevel) input.ReadEnum();
+            break;
+          }
+          case 40: {
+            AccountTeamStatusData = (global::DeepL.Pb.Analytics.Windows.UserAccountTeamStatus) input.ReadEnum();
+            break;
+          }
+          case 50: {
+            if (accountData_ == null) {
+              AccountData = new global::DeepL.Pb.Analytics.Windows.UserAccountData();
+            }
+            input.ReadMessage(AccountData);
+            break;
+          }
+          case 56: {
+            SsoUser = input.ReadBool();
+            break;
+          }
+          case 66: {
+            if (b2BQuestionaire_ == null) {
+              B2BQuestionaire = new global::DeepL.Pb.Analytics.Windows.B2BQuestionaire();
+            }
+            input.ReadMessage(B2BQuestionaire);
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -316,9 +465,21 @@ namespace DeepL.Pb.Analytics.Windows {
             input.ReadMessage(AccountData);
             break;
           }
+          case 56: {
+            SsoUser = input.ReadBool();
+            break;
+          }
+          case 66: {
+            if (b2BQuestionaire_ == null) {
+              B2BQuestionaire = new global::DeepL.Pb.Analytics.Windows.B2BQuestionaire();
+            }
+            input.ReadMessage(B2BQuestionaire);
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -82,24 +82,6 @@ internal sealed class LoopbackGrpcServer : IAsyncDisposable
     public async ValueTask DisposeAsync() => await app.DisposeAsync();
 }
 
-/// <summary>
-/// Builds the message from the session and one mapper, as the converter does for a mapped type.
-/// </summary>
-internal sealed class MapperConverter(IStatisticMapper mapper) : IWindowsStatisticConverter
-{
-    public WindowsStatistic Convert(Statistic statistic)
-    {
-        if (mapper.GetStatisticType() != statistic.GetType())
-        {
-            return null;
-        }
-
-        var windowsStatistic = new WindowsStatistic { SessionId = statistic.SessionId.ToString() };
-        mapper.Apply(statistic, windowsStatistic);
-        return windowsStatistic;
-    }
-}
-
 internal sealed class Routes(string address) : IRouteConfiguration
 {
     public IUrl StatisticsUrl { get; } = new Url(address);
@@ -140,7 +122,7 @@ internal static class Pipeline
         new((statistic, response) => new SentStatistic(statistic, response, new Clock()));
 
     public static StatisticPreparer Preparer(IStatisticMapper mapper) =>
-        new(new MultiStatisticEnricher([]), new MapperConverter(mapper), Logger);
+        new(new MultiStatisticEnricher([]), new WindowsStatisticConverter([mapper], Logger), Logger);
 
     public static StatisticSender Sender(string address, ISentStatisticListener listener, PushStatisticRetryPolicy? retryPolicy = null) =>
         new(new Routes(address), listener, retryPolicy ?? new PushStatisticRetryPolicy(Logger),

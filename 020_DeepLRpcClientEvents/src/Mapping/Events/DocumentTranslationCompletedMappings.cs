@@ -35,7 +35,7 @@ internal static class DocumentTranslationCompletedMappings
             GlossaryCount = web?.NumberOfCustomizations
         };
         return Target.Of(payload, TriggerArea.TranslatorInputArea, statistic,
-            web?.Outcome == TranslatorDocumentTranslationOutcome.Failed ? EventResult.Failed : EventResult.Success);
+            web?.Outcome == TranslatorDocumentTranslationOutcome.Failed ? EventResult.Failure : EventResult.Success);
     }
 
     /// <summary>
@@ -72,6 +72,6 @@ internal static class DocumentTranslationCompletedMappings
             [EventID.DocumentTranslationCompletedWithFailure] = new(s => Target.Of(
                 NativeTranslation(s.DocumentTranslationData, emptyToOther: true),
                 TriggerArea.TranslatorInputArea,
-                s, EventResult.Failed))
+                s, EventResult.Failure))
         };
 }

@@ -17,6 +17,6 @@ internal static class FileDownloadCompletedMappings
             },
             TriggerArea.clipboard,
             s,
-            s.DownloadData?.IsSuccess == true ? EventResult.success : EventResult.failure))
+            s.DownloadData?.IsSuccess == true ? EventResult.Success : EventResult.Failure))
     };
 }

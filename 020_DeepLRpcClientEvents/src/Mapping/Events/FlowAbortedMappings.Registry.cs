@@ -47,7 +47,7 @@ internal static partial class FlowAbortedMappings
                 FlowCompletedMappings.Flow("feature_introduction_wizard"),
                 TriggerArea.floating_icon,
                 statistic,
-                EventResult.success);
+                EventResult.Success);
         }
 
         // Any other trigger, or missing data, gives no abort reason, but the abort is still

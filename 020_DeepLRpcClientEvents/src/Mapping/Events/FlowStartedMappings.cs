@@ -42,8 +42,8 @@ internal static class FlowStartedMappings
     // Windows QuickWriteTrigger: 1 = Keyboardshortcut, 2 = Mouseclick.
     private static string? QuickWriteEntryPoint(QuickWriteTrigger? trigger) => trigger switch
     {
-        QuickWriteTrigger.Keyboardshortcut => "keyboard_shortcut",
-        QuickWriteTrigger.Mouseclick => "mouse_click",
+        QuickWriteTrigger.KeyboardShortcut => "keyboard_shortcut",
+        QuickWriteTrigger.MouseClick => "mouse_click",
         _ => null, // Unspecified
     };
 

@@ -34,10 +34,6 @@ namespace DeepL.PB.Tracking.ClientEvent {
     /// TypeInitializationException.
     /// </summary>
     static ClientEventReflection() {
-      // The schema is stored as base64 text split into fixed-width string pieces and joined with
-      // string.Concat before decoding. Any change to a single character makes the bytes unparsable
-      // or describes a different schema. Edit the schema source and regenerate rather than editing
-      // these pieces by hand.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Cih0cmFja2luZy9jbGllbnRfZXZlbnQvY2xpZW50X2V2ZW50LnByb3RvEh5k",
@@ -121,7 +117,7 @@ namespace DeepL.PB.Tracking.ClientEvent {
             "RVIQChITCg9FVkVOVF9UWVBFX1ZJRVcQCyqTAQoLRXZlbnRSZXN1bHQSHAoY",
             "RVZFTlRfUkVTVUxUX1VOU1BFQ0lGSUVEEAASGAoURVZFTlRfUkVTVUxUX1NV",
             "Q0NFU1MQARIYChRFVkVOVF9SRVNVTFRfRkFJTFVSRRACEhgKFEVWRU5UX1JF",
-            "U1VMVF9CTE9DS0VEEAMSGAoURVZFTlRfUkVTVUxUX1BBUlRJQUwQBCq8BgoL",
+            "U1VMVF9CTE9DS0VEEAMSGAoURVZFTlRfUkVTVUxUX1BBUlRJQUwQBCr0DgoL",
             "VHJpZ2dlckFyZWESHAoYVFJJR0dFUl9BUkVBX1VOU1BFQ0lGSUVEEAASGwoX",
             "VFJJR0dFUl9BUkVBX1RSQU5TTEFUT1IQARIWChJUUklHR0VSX0FSRUFfV1JJ",
             "VEUQAhIZChVUUklHR0VSX0FSRUFfRE9DVU1FTlQQAxIdChlUUklHR0VSX0FS",
@@ -140,7 +136,31 @@ namespace DeepL.PB.Tracking.ClientEvent {
             "X1BST0pFQ1RTEBYSFQoRVFJJR0dFUl9BUkVBX0ZMT1cQFxIUChBUUklHR0VS",
             "X0FSRUFfSFVCEBgSHgoaVFJJR0dFUl9BUkVBX0NVU1RPTUlaQVRJT04QGRIa",
             "ChZUUklHR0VSX0FSRUFfQkFDS1NUQUdFEBoSIQodVFJJR0dFUl9BUkVBX1ZP",
-            "SUNFX0RFTU9fUk9PTVMQGyqtBQoKQ2xpZW50VHlwZRIbChdDTElFTlRfVFlQ",
+            "SUNFX0RFTU9fUk9PTVMQGxIdChlUUklHR0VSX0FSRUFfQVBQX1NFVFRJTkdT",
+            "EBwSIAocVFJJR0dFUl9BUkVBX0NPTVBPU0lUSU9OX0JPWBAdEiMKH1RSSUdH",
+            "RVJfQVJFQV9DVVNUT01JWkFUSU9OX01FTlUQHhIlCiFUUklHR0VSX0FSRUFf",
+            "RE9DVU1FTlRfVFJBTlNMQVRJT04QHxIkCiBUUklHR0VSX0FSRUFfRE9DVU1F",
+            "TlRfVFJBTlNMQVRPUhAgEhkKFVRSSUdHRVJfQVJFQV9EUk9QRE9XThAhEhUK",
+            "EVRSSUdHRVJfQVJFQV9NQUlOECISHAoYVFJJR0dFUl9BUkVBX01BSU5fV0lO",
+            "RE9XECMSHAoYVFJJR0dFUl9BUkVBX01JTklfV0lORE9XECQSFgoSVFJJR0dF",
+            "Ul9BUkVBX01PREFMECUSFQoRVFJJR0dFUl9BUkVBX05PTkUQJhIYChRUUklH",
+            "R0VSX0FSRUFfT1NfTUVOVRAnEhgKFFRSSUdHRVJfQVJFQV9PVkVSTEFZECgS",
+            "FwoTVFJJR0dFUl9BUkVBX1BPUF9VUBApEiAKHFRSSUdHRVJfQVJFQV9RVUlD",
+            "S19UUkFOU0xBVEUQKhIaChZUUklHR0VSX0FSRUFfU0VMRUNUSU9OECsSGQoV",
+            "VFJJR0dFUl9BUkVBX1NFVFRJTkdTECwSFgoSVFJJR0dFUl9BUkVBX1NFVFVQ",
+            "EC0SFwoTVFJJR0dFUl9BUkVBX1NZU1RFTRAuEhkKFVRSSUdHRVJfQVJFQV9U",
+            "RVhUX0JPWBAvEhgKFFRSSUdHRVJfQVJFQV9UT09MQkFSEDASIQodVFJJR0dF",
+            "Ul9BUkVBX1RSQU5TTEFURV9IRUFERVIQMRI2CjJUUklHR0VSX0FSRUFfVFJB",
+            "TlNMQVRPUl9BUFBMSUVEX0dMT1NTQVJZX0lORElDQVRPUhAyEiYKIlRSSUdH",
+            "RVJfQVJFQV9UUkFOU0xBVE9SX0lOUFVUX0FSRUEQMxIYChRUUklHR0VSX0FS",
+            "RUFfVU5LTk9XThA0EiwKKFRSSUdHRVJfQVJFQV9VUERBVEVfVFJBTlNMQVRJ",
+            "T05fU0VUVElOR1MQNRIXChNUUklHR0VSX0FSRUFfVVBTRUxMEDYSHgoaVFJJ",
+            "R0dFUl9BUkVBX1VTRVJfU0VUVElOR1MQNxIfChtUUklHR0VSX0FSRUFfV0VC",
+            "X1RSQU5TTEFUT1IQOBIaChZUUklHR0VSX0FSRUFfV1JJVEVfQVBQEDkSHgoa",
+            "VFJJR0dFUl9BUkVBX0ZMT0FUSU5HX0lDT04QOhIWChJUUklHR0VSX0FSRUFf",
+            "UEFORUwQOxIjCh9UUklHR0VSX0FSRUFfVFJBTlNMQVRFX0RPQ1VNRU5UEDwS",
+            "HwobVFJJR0dFUl9BUkVBX1RSQU5TTEFURV9URVhUED0SGwoXVFJJR0dFUl9B",
+            "UkVBX1dSSVRFX1RFWFQQPirGBQoKQ2xpZW50VHlwZRIbChdDTElFTlRfVFlQ",
             "RV9VTlNQRUNJRklFRBAAEhMKD0NMSUVOVF9UWVBFX1dFQhABEhoKFkNMSUVO",
             "VF9UWVBFX01BQ19PU19BUFAQAhIbChdDTElFTlRfVFlQRV9XSU5ET1dTX0FQ",
             "UBADEhcKE0NMSUVOVF9UWVBFX0lPU19BUFAQBBIbChdDTElFTlRfVFlQRV9B",
@@ -155,34 +175,30 @@ namespace DeepL.PB.Tracking.ClientEvent {
             "ChFDTElFTlRfVFlQRV9WT0lDRRASEhUKEUNMSUVOVF9UWVBFX0ZMT1dTEBMS",
             "FwoTQ0xJRU5UX1RZUEVfTElOR1VFRRAUEhkKFUNMSUVOVF9UWVBFX0JBQ0tT",
             "VEFHRRAVEiEKHUNMSUVOVF9UWVBFX0RPQ1VNRU5UX0FOQUxZU0lTEBYSHwob",
-            "Q0xJRU5UX1RZUEVfRUNPU1lTVEVNX0FHRU5UEBcqdAoMU2VydmljZUxldmVs",
-            "Eh0KGVNFUlZJQ0VfTEVWRUxfVU5TUEVDSUZJRUQQABIWChJTRVJWSUNFX0xF",
-            "VkVMX0ZSRUUQARIVChFTRVJWSUNFX0xFVkVMX1BSTxACEhYKElNFUlZJQ0Vf",
-            "TEVWRUxfTk9ORRADKokBCgtTZXJ2aWNlVGllchIcChhTRVJWSUNFX1RJRVJf",
-            "VU5TUEVDSUZJRUQQABIaChZTRVJWSUNFX1RJRVJfQU5PTllNT1VTEAESFQoR",
-            "U0VSVklDRV9USUVSX0ZSRUUQAhIUChBTRVJWSUNFX1RJRVJfUFJPEAMSEwoP",
-            "U0VSVklDRV9USUVSX0lQEAQqrAEKEFBsYXRmb3JtQ2F0ZWdvcnkSIQodUExB",
-            "VEZPUk1fQ0FURUdPUllfVU5TUEVDSUZJRUQQABIdChlQTEFURk9STV9DQVRF",
-            "R09SWV9ERVNLVE9QEAESHAoYUExBVEZPUk1fQ0FURUdPUllfTU9CSUxFEAIS",
-            "HQoZUExBVEZPUk1fQ0FURUdPUllfQlJPV1NFUhADEhkKFVBMQVRGT1JNX0NB",
-            "VEVHT1JZX0FQSRAEKqMBCgxSZXNwb25zZUNvZGUSHQoZUkVTUE9OU0VfQ09E",
-            "RV9VTlNQRUNJRklFRBAAEhQKEFJFU1BPTlNFX0NPREVfT0sQARIXChNSRVNQ",
-            "T05TRV9DT0RFX0VSUk9SEAISIQodUkVTUE9OU0VfQ09ERV9JTlZBTElEX01F",
-            "U1NBR0UQAxIiCh5SRVNQT05TRV9DT0RFX09LX1dJVEhfV0FSTklOR1MQBDJz",
-            "ChJDbGllbnRFdmVudFNlcnZpY2USXQoEUHVzaBIrLmRlZXBsLnBiLnRyYWNr",
-            "aW5nLmNsaWVudF9ldmVudC5DbGllbnRFdmVudBooLmRlZXBsLnBiLnRyYWNr",
-            "aW5nLmNsaWVudF9ldmVudC5SZXNwb25zZUKOAQoeZGVlcGwucGIudHJhY2tp",
-            "bmcuY2xpZW50X2V2ZW50UAFaRGdpdC5kZWVwbC5kZXYvZGVlcGwvcHJvdG9i",
-            "dWYtZXhjaGFuZ2UvcHJvdG9idWYvdHJhY2tpbmcvY2xpZW50X2V2ZW50qgId",
-            "RGVlcEwuUEIuVHJhY2tpbmcuQ2xpZW50RXZlbnS6AgNEYXBiBnByb3RvMw=="));
-      // The dependency array must list the Timestamp and Struct descriptors because the embedded
-      // schema imports both files; FromGeneratedCode resolves imported type references against
-      // this array, so dropping either one makes building the descriptor fail. The order of the
-      // generated type infos below must match the order in which the enums and messages appear in
-      // the serialized file, because each entry is paired by position with its descriptor.
+            "Q0xJRU5UX1RZUEVfRUNPU1lTVEVNX0FHRU5UEBcSFwoTQ0xJRU5UX1RZUEVf",
+            "REVTS1RPUBAYKnQKDFNlcnZpY2VMZXZlbBIdChlTRVJWSUNFX0xFVkVMX1VO",
+            "U1BFQ0lGSUVEEAASFgoSU0VSVklDRV9MRVZFTF9GUkVFEAESFQoRU0VSVklD",
+            "RV9MRVZFTF9QUk8QAhIWChJTRVJWSUNFX0xFVkVMX05PTkUQAyqJAQoLU2Vy",
+            "dmljZVRpZXISHAoYU0VSVklDRV9USUVSX1VOU1BFQ0lGSUVEEAASGgoWU0VS",
+            "VklDRV9USUVSX0FOT05ZTU9VUxABEhUKEVNFUlZJQ0VfVElFUl9GUkVFEAIS",
+            "FAoQU0VSVklDRV9USUVSX1BSTxADEhMKD1NFUlZJQ0VfVElFUl9JUBAEKqwB",
+            "ChBQbGF0Zm9ybUNhdGVnb3J5EiEKHVBMQVRGT1JNX0NBVEVHT1JZX1VOU1BF",
+            "Q0lGSUVEEAASHQoZUExBVEZPUk1fQ0FURUdPUllfREVTS1RPUBABEhwKGFBM",
+            "QVRGT1JNX0NBVEVHT1JZX01PQklMRRACEh0KGVBMQVRGT1JNX0NBVEVHT1JZ",
+            "X0JST1dTRVIQAxIZChVQTEFURk9STV9DQVRFR09SWV9BUEkQBCqjAQoMUmVz",
+            "cG9uc2VDb2RlEh0KGVJFU1BPTlNFX0NPREVfVU5TUEVDSUZJRUQQABIUChBS",
+            "RVNQT05TRV9DT0RFX09LEAESFwoTUkVTUE9OU0VfQ09ERV9FUlJPUhACEiEK",
+            "HVJFU1BPTlNFX0NPREVfSU5WQUxJRF9NRVNTQUdFEAMSIgoeUkVTUE9OU0Vf",
+            "Q09ERV9PS19XSVRIX1dBUk5JTkdTEAQycwoSQ2xpZW50RXZlbnRTZXJ2aWNl",
+            "El0KBFB1c2gSKy5kZWVwbC5wYi50cmFja2luZy5jbGllbnRfZXZlbnQuQ2xp",
+            "ZW50RXZlbnQaKC5kZWVwbC5wYi50cmFja2luZy5jbGllbnRfZXZlbnQuUmVz",
+            "cG9uc2VCjgEKHmRlZXBsLnBiLnRyYWNraW5nLmNsaWVudF9ldmVudFABWkRn",
+            "aXQuZGVlcGwuZGV2L2RlZXBsL3Byb3RvYnVmLWV4Y2hhbmdlL3Byb3RvYnVm",
+            "L3RyYWNraW5nL2NsaWVudF9ldmVudKoCHURlZXBMLlBCLlRyYWNraW5nLkNs",
+            "aWVudEV2ZW50ugIDRGFwYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.StructReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(enums.EventType), typeof(enums.EventResult), typeof(enums.TriggerArea), typeof(enums.ClientType), typeof(enums.ServiceLevel), typeof(enums.ServiceTier), typeof(enums.PlatformCategory), typeof(enums.ResponseCode), }, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DeepL.PB.Tracking.ClientEvent.EventType), typeof(global::DeepL.PB.Tracking.ClientEvent.EventResult), typeof(global::DeepL.PB.Tracking.ClientEvent.TriggerArea), typeof(global::DeepL.PB.Tracking.ClientEvent.ClientType), typeof(global::DeepL.PB.Tracking.ClientEvent.ServiceLevel), typeof(global::DeepL.PB.Tracking.ClientEvent.ServiceTier), typeof(global::DeepL.PB.Tracking.ClientEvent.PlatformCategory), typeof(global::DeepL.PB.Tracking.ClientEvent.ResponseCode), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::DeepL.PB.Tracking.ClientEvent.UserServiceLevel), global::DeepL.PB.Tracking.ClientEvent.UserServiceLevel.Parser, new[]{ "Translator", "Write", "Conversations", "DocTranslator", "Api" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DeepL.PB.Tracking.ClientEvent.UserState), global::DeepL.PB.Tracking.ClientEvent.UserState.Parser, new[]{ "UserLoggedIn", "ProUser", "InTrial", "SsoUser", "ServiceTier", "ServiceLevel", "HardwareKeyboard", "VoiceSpeed", "TranslationCount", "TranslationHistoryEnabled", "TranslateShortcutIsDefault", "TranslateShortcutEnabled", "WriteShortcutEnabled", "ScreenCaptureEnabled", "FloatingIconEnabled", "ProxyEnabled", "QuickAccessMode", "TeamRole" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::DeepL.PB.Tracking.ClientEvent.ScreenInfo), global::DeepL.PB.Tracking.ClientEvent.ScreenInfo.Parser, new[]{ "WidthCssPixel", "HeightCssPixel", "ViewportWidthCssPixel", "ViewportHeightCssPixel", "DevicePixelRatio", "DeviceOrientation", "DeviceSizeClass" }, null, null, null, null),

@@ -32,6 +32,7 @@ namespace DeepL.PB.Tracking.ClientEvent {
     [pbr::OriginalName("CLIENT_TYPE_BACKSTAGE")] Backstage = 21,
     [pbr::OriginalName("CLIENT_TYPE_DOCUMENT_ANALYSIS")] DocumentAnalysis = 22,
     [pbr::OriginalName("CLIENT_TYPE_ECOSYSTEM_AGENT")] EcosystemAgent = 23,
+    [pbr::OriginalName("CLIENT_TYPE_DESKTOP")] Desktop = 24,
   }
 
 }
