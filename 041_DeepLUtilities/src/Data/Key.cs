@@ -8,7 +8,6 @@ public enum Key
 {
     C = 0x43,
     Q = 0x51,
-    V = 0x56,
     LeftWin = 0x5B,
     LeftWinKey = LeftWin,
     RightWin = 0x5C,
@@ -25,4 +24,5 @@ public enum Key
     LeftMenu = LeftAlt,
     RightAlt = 0xA5,
     RightMenu = RightAlt,
+    V = 0x56,
 }

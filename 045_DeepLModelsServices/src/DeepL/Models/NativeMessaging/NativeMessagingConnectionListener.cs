@@ -1,0 +1,55 @@
+using DeepL.Models.NativeMessaging.Processors;
+using DeepL.Utilities.BrExt;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.Logging;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace DeepL.Models.NativeMessaging;
+
+/// <summary>
+/// Hands each message from the browser extension to the processor of its "action". Messages that are no JSON object,
+/// or whose action no processor handles, are logged and dropped.
+/// </summary>
+internal sealed class NativeMessagingConnectionListener : IContainerInstance, IDisposable
+{
+    readonly IReadOnlyList<INativeMessageProcessor> processors;
+    readonly ILogger logger;
+    readonly IDisposable subscription;
+
+    public NativeMessagingConnectionListener(INativeMessagingCommunication communication,
+        IEnumerable<INativeMessageProcessor> processors, ILogger logger)
+    {
+        this.processors = processors.ToList();
+        this.logger = logger;
+        subscription = communication.ObserveReceivedMessages.Subscribe(OnMessageReceived);
+    }
+
+    void OnMessageReceived(NativeMessagingMessage message)
+    {
+        JObject content;
+        try
+        {
+            content = JObject.Parse(message.MessageText);
+        }
+        catch (JsonException exception)
+        {
+            logger.Warning(exception, "Native messaging message is no JSON object (id: {ConnectionId})", message.ConnectionId);
+            return;
+        }
+
+        string? action = content.Value<string>("action");
+        INativeMessageProcessor? processor =
+            processors.FirstOrDefault(candidate => string.Equals(candidate.Action, action, StringComparison.OrdinalIgnoreCase));
+        if (processor == null)
+        {
+            logger.Warning("No processor for native messaging action {Action} (id: {ConnectionId})", action ?? "(none)",
+                message.ConnectionId);
+            return;
+        }
+
+        processor.Process(message.ConnectionId, content);
+    }
+
+    public void Dispose() => subscription.Dispose();
+}
