@@ -13,6 +13,7 @@ public class TextPasterTests
 {
     private readonly List<string> clipboardWrites = [];
     private readonly List<string> nativeCalls = [];
+    private bool clipboardAcceptsText = true;
 
     private ITextPaster Paster(bool onlyFreeProducts)
     {
@@ -22,7 +23,7 @@ public class TextPasterTests
         {
             ["GetTextFromClipboardAsync"] = _ => Task.FromResult(new ClipboardContents(
                 new Dictionary<ClipboardContentType, object> { [ClipboardContentType.PlainText] = "before" })),
-            ["WriteTextToClipboardAsync"] = args => { clipboardWrites.Add((string)args[0]!); return Task.FromResult(true); },
+            ["WriteTextToClipboardAsync"] = args => { clipboardWrites.Add((string)args[0]!); return Task.FromResult(clipboardAcceptsText); },
         };
         var nativeMethods = Fake.Of<INativeMethods>(new H
         {
@@ -55,5 +56,15 @@ public class TextPasterTests
         await Paster(onlyFreeProducts: false).PasteAsync(new QuickTranslateShortcutText(7, 4242, "Hallo"), "Hello");
 
         Assert.Equal("Hello", clipboardWrites[0]);
+    }
+
+    [Fact]
+    public async Task NothingIsPastedWhenTheClipboardRefusesTheText()
+    {
+        clipboardAcceptsText = false;
+
+        Assert.False(await Paster(onlyFreeProducts: false).PasteAsync(new QuickTranslateShortcutText(7, 4242, "Hallo"), "Hello"));
+        Assert.Empty(nativeCalls);
+        Assert.Single(clipboardWrites);
     }
 }
