@@ -1,3 +1,5 @@
+using DeepL.Models.Browser;
+
 namespace DeepL.ViewModels.Translator.Bridge;
 
 /// <summary>
@@ -5,4 +7,8 @@ namespace DeepL.ViewModels.Translator.Bridge;
 /// </summary>
 public interface ITextTranslatorViewModel
 {
+    /// <summary>
+    /// Puts the text a shortcut fetched into the translator as its source text.
+    /// </summary>
+    void TranslateShortcutText(ShortcutText shortcutText);
 }

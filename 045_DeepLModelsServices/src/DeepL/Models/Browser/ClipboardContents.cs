@@ -15,6 +15,16 @@ public sealed class ClipboardContents(IReadOnlyDictionary<ClipboardContentType, 
     public string PlainText => contentData.GetValueOrDefault(ClipboardContentType.PlainText) as string ?? string.Empty;
 
     /// <summary>
+    /// The names of the copied files, or none when the clipboard held no file list.
+    /// </summary>
+    public IReadOnlyList<string> FileNames => contentData.GetValueOrDefault(ClipboardContentType.Filename) switch
+    {
+        string fileName => [fileName],
+        System.Collections.IEnumerable fileNames => fileNames.OfType<string>().ToArray(),
+        _ => [],
+    };
+
+    /// <summary>
     /// Whether any of the given types is present; for Text that is any text format.
     /// </summary>
     public bool HasContentOfType(ClipboardContentType type) => contentData.Keys.Any(key => (key & type) != 0);

@@ -8,4 +8,9 @@ public interface IInstancePreferencesHandling
     bool UseAssistant { get; }
 
     IObservable<bool> ObserveAssistantChanges { get; }
+
+    /// <summary>
+    /// The UI language the user chose, or null to follow the system.
+    /// </summary>
+    System.Globalization.CultureInfo? SelectedUiLanguage { get; }
 }

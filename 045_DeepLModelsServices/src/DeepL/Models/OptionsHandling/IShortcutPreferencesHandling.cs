@@ -19,4 +19,13 @@ public interface IShortcutPreferencesHandling
     ShortcutKey TranslateTextCustomKey { get; }
 
     ShortcutKey RewriteTextKey { get; }
+
+    IObservable<Unit> ObserveScreenCaptureChanges { get; }
+
+    bool IsScreenCaptureEnabled { get; }
+
+    /// <summary>
+    /// Null while no key is set.
+    /// </summary>
+    ShortcutKey ScreenCaptureKey { get; }
 }

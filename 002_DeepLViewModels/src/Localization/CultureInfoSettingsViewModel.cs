@@ -1,0 +1,54 @@
+using System.Globalization;
+using System.Linq;
+using DeepL.Models.OptionsHandling;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.Logging;
+using ZalbeTec.ResXToViewModelGenerator;
+
+namespace DeepL.ViewModels.Localization;
+
+/// <summary>
+/// Starts with the program and sets the UI language: the one chosen in the preferences, else the
+/// system's. The texts switch to the closest language they offer, and the UI culture of the process
+/// follows, so texts read through the culture match.
+/// </summary>
+internal sealed class CultureInfoSettingsViewModel : IContainerInstance
+{
+    private readonly ICurrentTextsViewModel currentTextsViewModel;
+
+    public CultureInfoSettingsViewModel(ICurrentTextsViewModel currentTextsViewModel,
+                                        IInstancePreferencesHandling instancePreferencesHandling,
+                                        ILogger logger)
+    {
+        this.currentTextsViewModel = currentTextsViewModel;
+
+        var wanted = instancePreferencesHandling.SelectedUiLanguage ?? CultureInfo.CurrentUICulture;
+        if (FindOption(wanted) is { } option)
+        {
+            currentTextsViewModel.CurrentOption = option;
+            CultureInfo.DefaultThreadCurrentUICulture = option.CultureInfo;
+            CultureInfo.CurrentUICulture = option.CultureInfo;
+        }
+
+        logger.Info("[{Name}] UI language '{Wanted}' shown as '{Culture}'.", nameof(CultureInfoSettingsViewModel),
+                    wanted.Name, currentTextsViewModel.CurrentOption?.CultureInfo.Name ?? string.Empty);
+    }
+
+    /// <summary>
+    /// The language itself or the nearest neutral language above it, else any of the same language.
+    /// </summary>
+    private ITextsOptionViewModel? FindOption(CultureInfo wanted)
+    {
+        for (var culture = wanted; !Equals(culture, CultureInfo.InvariantCulture); culture = culture.Parent)
+        {
+            if (currentTextsViewModel.AvailableOptions.FirstOrDefault(option => option.CultureInfo.Name == culture.Name) is { } option)
+            {
+                return option;
+            }
+        }
+
+        return currentTextsViewModel.AvailableOptions.FirstOrDefault(option =>
+            !Equals(option.CultureInfo, CultureInfo.InvariantCulture) &&
+            option.CultureInfo.TwoLetterISOLanguageName == wanted.TwoLetterISOLanguageName);
+    }
+}

@@ -1,0 +1,14 @@
+namespace DeepL.ViewModels.Ocr.Display;
+
+/// <summary>
+/// How a screen capture attempt ended.
+/// </summary>
+public enum ScreenCaptureResultCase
+{
+    Success,
+    ExistingScreenCaptureView,
+    NotAvailable,
+    Busy,
+    Offline,
+    Error,
+}

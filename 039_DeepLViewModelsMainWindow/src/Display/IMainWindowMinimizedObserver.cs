@@ -1,0 +1,11 @@
+using System;
+
+namespace DeepL.ViewModels.MainWindow.Display;
+
+public interface IMainWindowMinimizedObserver
+{
+    /// <summary>
+    /// True when the main window is minimized, false when it is shown again.
+    /// </summary>
+    IObservable<bool> ObserveMainWindowMinimized { get; }
+}
