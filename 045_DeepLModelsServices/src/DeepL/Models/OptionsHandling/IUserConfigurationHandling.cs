@@ -1,3 +1,6 @@
+using DeepL.Models.Oidc;
+using DeepL.Models.Oidc.Api;
+
 namespace DeepL.Models.OptionsHandling;
 
 /// <summary>
@@ -8,4 +11,16 @@ public interface IUserConfigurationHandling
     bool HasOldUserInformation { get; }
 
     void ClearOldUserInformation();
+
+    /// <summary>
+    /// The stored refresh token, empty when none is stored.
+    /// </summary>
+    RefreshToken LoadRefreshToken();
+
+    AccessToken LoadAccessToken();
+
+    /// <summary>
+    /// The stored user, or null when none is stored.
+    /// </summary>
+    IUser? LoadUser();
 }
