@@ -30,4 +30,5 @@ public enum Key
     LeftMenu = LeftAlt,
     RightAlt = 0xA5,
     RightMenu = RightAlt,
+    V = 0x56,
 }

@@ -1,4 +1,5 @@
 using DeepL.Models.Oidc;
+using DeepL.Models.Oidc.Api;
 
 namespace DeepL.Models.OptionsHandling;
 
@@ -14,4 +15,16 @@ public interface IUserConfigurationHandling
     ProCountryState LoadProCountryState();
 
     void SaveProCountryState(ProCountryState newProCountryState);
+
+    /// <summary>
+    /// The stored refresh token, empty when none is stored.
+    /// </summary>
+    RefreshToken LoadRefreshToken();
+
+    AccessToken LoadAccessToken();
+
+    /// <summary>
+    /// The stored user, or null when none is stored.
+    /// </summary>
+    IUser? LoadUser();
 }
