@@ -1,6 +1,6 @@
 using System.Windows.Input;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.Dialogs
 {
     /// <summary>
     /// One message box button, with its label, command and style.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.Dialogs
 {
     /// <summary>
     /// Title, message and buttons of a message box.

@@ -1,4 +1,4 @@
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.Dialogs
 {
     /// <summary>
     /// Visual weight of a message box button.

@@ -1,8 +1,9 @@
 using System;
 using System.Windows.Input;
+using DeepL.ViewModels.Dialogs.Display;
 using DeepL.ViewModels.Helper;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.Dialogs
 {
 	internal class MessageBoxButtonViewModel : IMessageBoxButtonViewModel
 	{
@@ -16,6 +17,10 @@ namespace DeepL.ViewModels.Framework
 			Style = style;
 			// Wrapped in an always-executable SimpleCommand, which ignores the command parameter.
 			Command = new SimpleCommand(commandExecute);
+		}
+
+		public MessageBoxButtonViewModel(MessageBoxButtonInfo buttonInfo) : this(buttonInfo.Text, buttonInfo.Action, buttonInfo.Style)
+		{
 		}
 	}
 }

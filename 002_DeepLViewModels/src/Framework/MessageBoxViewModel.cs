@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace DeepL.ViewModels.Framework
+namespace DeepL.ViewModels.Dialogs
 {
 	internal class MessageBoxViewModel : IMessageBoxViewModel
 	{
