@@ -55,6 +55,7 @@ internal sealed class TestDeveloperOptions(Dictionary<string, bool> pins) : IRea
 {
     public IReadOnlyDictionary<string, bool> FeatureGatePins => pins;
     public TimeSpan SessionIdUpdateInterval { get; set; } = TimeSpan.FromMinutes(30);
+    public bool SimulateCefError => false;
 }
 
 internal sealed class ImmediateSchedulers : IHaveBackgroundScheduler

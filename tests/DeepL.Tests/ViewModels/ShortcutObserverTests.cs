@@ -11,6 +11,7 @@ using DeepL.Utilities.Logging;
 using DeepL.Utilities.Scheduling;
 using DeepL.ViewModels.Clipboard;
 using DeepL.Utilities.Native;
+using DeepL.ViewModels.Assistant.Display;
 using DeepL.ViewModels.Localization;
 using DeepL.ViewModels.Ocr;
 using DeepL.ViewModels.Ocr.Display;
@@ -99,6 +100,21 @@ public class ShortcutObserverTests
         pressed.OnNext(default);
 
         Assert.Equal([ScreenCaptureViewTrigger.Shortcut], triggers);
+    }
+
+    [Fact]
+    public void ActivatingTheMainWindowHidesTheAssistant()
+    {
+        var activations = new Subject<bool>();
+        var hidden = 0;
+        using var trigger = new MainWindowHideAssistantTrigger(
+            Fake.Of<IMainWindowActivationObserver>(new H { ["get_ObserveMainWindowActivation"] = _ => activations }),
+            Fake.Of<IDisplayAssistantView>(new H { ["Hide"] = _ => { hidden++; return null; } }));
+
+        activations.OnNext(false);
+        activations.OnNext(true);
+
+        Assert.Equal(1, hidden);
     }
 
     [Theory]

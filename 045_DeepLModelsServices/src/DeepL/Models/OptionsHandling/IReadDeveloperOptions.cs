@@ -14,4 +14,9 @@ public interface IReadDeveloperOptions
     /// How long a usage session lasts without activity.
     /// </summary>
     TimeSpan SessionIdUpdateInterval { get; }
+
+    /// <summary>
+    /// Makes the browser engine's start fail, to try the error path.
+    /// </summary>
+    bool SimulateCefError { get; }
 }
