@@ -1,3 +1,4 @@
+using DeepL.Models.Routing;
 using DeepL.Utilities.DI;
 using DeepL.ViewModels.Settings;
 
@@ -7,7 +8,7 @@ namespace DeepL.ViewModels.Routing;
 /// The server environment of the selected settings: "test" and "local" are test servers, any other
 /// name is production.
 /// </summary>
-internal sealed class ServerInformation : IServerInformationViewModel, IContainerInstance
+internal sealed class ServerInformation : IServerInformationViewModel, IServerInformation, IContainerInstance
 {
     private readonly IGetSettings getSettings;
 

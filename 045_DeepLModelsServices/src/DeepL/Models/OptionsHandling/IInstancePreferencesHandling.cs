@@ -8,4 +8,6 @@ public interface IInstancePreferencesHandling
     bool UseAssistant { get; }
 
     IObservable<bool> ObserveAssistantChanges { get; }
+
+    Theming.UiTheme UserUiTheme { get; set; }
 }

@@ -10,13 +10,17 @@ public interface IShortcutPreferencesHandling
 {
     IObservable<Unit> ObserveRewriteTextChanges { get; }
 
-    bool IsRewriteTextEnabled { get; }
+    bool IsRewriteTextEnabled { get; set; }
 
-    bool IsCustomTranslateTextKeyEnabled { get; }
+    bool IsCustomTranslateTextKeyEnabled { get; set; }
 
     IObservable<Unit> ObserveCustomShortcutKeyChanges { get; }
 
-    ShortcutKey TranslateTextCustomKey { get; }
+    ShortcutKey TranslateTextCustomKey { get; set; }
 
-    ShortcutKey RewriteTextKey { get; }
+    ShortcutKey RewriteTextKey { get; set; }
+
+    bool IsScreenCaptureEnabled { get; set; }
+
+    ShortcutKey ScreenCaptureKey { get; set; }
 }

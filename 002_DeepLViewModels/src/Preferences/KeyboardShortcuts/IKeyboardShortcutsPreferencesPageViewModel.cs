@@ -1,0 +1,13 @@
+namespace DeepL.ViewModels.Preferences.KeyboardShortcuts;
+
+/// <summary>
+/// The keyboard shortcuts page.
+/// </summary>
+public interface IKeyboardShortcutsPreferencesPageViewModel : IPreferencesPageViewModel
+{
+    TranslateShortcutPreferenceViewModel TranslateShortcut { get; }
+
+    RewriteTextShortcutPreferenceViewModel RewriteTextShortcut { get; }
+
+    ScreenCaptureShortcutPreferenceViewModel ScreenCaptureShortcut { get; }
+}

@@ -1,0 +1,12 @@
+namespace DeepL.ViewModels.Translator.Bridge;
+
+/// <summary>
+/// Hands texts to the text translator page.
+/// </summary>
+public interface ITextTranslatorBridge
+{
+    /// <summary>
+    /// Puts the text into the translator's source field, naming the app it comes from if known.
+    /// </summary>
+    Task TranslateAsync(string text, string? sourceAppName, TranslateRequestSource source);
+}
