@@ -55,6 +55,8 @@ internal sealed class TestDeveloperOptions(Dictionary<string, bool> pins) : IRea
 {
     public IReadOnlyDictionary<string, bool> FeatureGatePins => pins;
     public TimeSpan SessionIdUpdateInterval { get; set; } = TimeSpan.FromMinutes(30);
+    public System.Collections.Immutable.ImmutableList<Tuple<string, string>> TranslatorUrlQueryParameters { get; set; } = [];
+    public System.Collections.Immutable.ImmutableList<Tuple<string, string>> WriteUrlQueryParameters { get; set; } = [];
 }
 
 internal sealed class ImmediateSchedulers : IHaveBackgroundScheduler

@@ -3,7 +3,9 @@ using DeepL.Models.Configuration;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
 using DeepL.ViewModels.Routing;
+using DeepL.Tests.Models;
 using DeepL.ViewModels.Settings;
+using DeepL.ViewModels.Translator.Browser;
 using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
 
@@ -25,13 +27,15 @@ public class RouteConfigurationTests
     }
 
     [Fact]
-    public void ServicesAndWebViewsUseTheSettingsUnlessAConfigArgumentOverridesThem()
+    public void ServicesAndWebViewsUseTheSettingsUnlessAConfigArgumentOverridesThem_TheTranslatorPageTakesTheDeveloperQuery()
     {
         var routes = Routes("--config:StatisticsRoute=http://127.0.0.1:5001/statistics");
 
         var statistics = new RouteConfiguration(routes).StatisticsUrl;
         Assert.Equal("http://127.0.0.1:5001/statistics", statistics.FullPath);
         Assert.True(statistics.IsCertificateFromStoreRequired);
-        Assert.Equal("https://translator.example/translator?il=en", new TextTranslatorRouteConfiguration(routes).TranslatorUrl.FullPathWithQuery);
+        var developerOptions = new TestDeveloperOptions([]) { TranslatorUrlQueryParameters = [Tuple.Create("debug", "1")] };
+        var translatorPage = new TextTranslatorViewModel(new TextTranslatorRouteConfiguration(routes), developerOptions).Url;
+        Assert.Equal("https://translator.example/translator?il=en&debug=1", translatorPage.FullPathWithQuery);
     }
 }

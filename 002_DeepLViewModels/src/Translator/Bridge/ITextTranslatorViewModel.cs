@@ -1,3 +1,5 @@
+using DeepL.Utilities.Url;
+
 namespace DeepL.ViewModels.Translator.Bridge;
 
 /// <summary>
@@ -5,4 +7,8 @@ namespace DeepL.ViewModels.Translator.Bridge;
 /// </summary>
 public interface ITextTranslatorViewModel
 {
+    /// <summary>
+    /// The address the text translator web view loads.
+    /// </summary>
+    IUrl Url { get; }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Immutable;
+
 namespace DeepL.Models.OptionsHandling;
 
 /// <summary>
@@ -14,4 +16,14 @@ public interface IReadDeveloperOptions
     /// How long a usage session lasts without activity.
     /// </summary>
     TimeSpan SessionIdUpdateInterval { get; }
+
+    /// <summary>
+    /// Query parameters added to the address of the translator page.
+    /// </summary>
+    ImmutableList<Tuple<string, string>> TranslatorUrlQueryParameters { get; }
+
+    /// <summary>
+    /// Query parameters added to the address of the write page.
+    /// </summary>
+    ImmutableList<Tuple<string, string>> WriteUrlQueryParameters { get; }
 }

@@ -1,0 +1,38 @@
+using DeepL.Models.Translator;
+using DeepL.Utilities.DI;
+using DeepL.Utilities.Logging;
+using DeepL.ViewModels.Translator.Bridge;
+
+namespace DeepL.ViewModels.Translator;
+
+/// <summary>
+/// Hands texts to the translator page through the store the page listens to.
+/// </summary>
+internal sealed class TextTranslatorBridge : ITextTranslatorBridge, IContainerInstance
+{
+    private readonly TextTranslatorStore textTranslatorStore;
+    private readonly ILogger logger;
+
+    public TextTranslatorBridge(TextTranslatorStore textTranslatorStore, ILogger logger)
+    {
+        this.textTranslatorStore = textTranslatorStore;
+        this.logger = logger;
+    }
+
+    /// <summary>
+    /// The page's requests: what it is to translate next.
+    /// </summary>
+    public IObservable<TextTranslatorRequest> ObserveTranslationRequests => textTranslatorStore.ObserveRequests;
+
+    public Task TranslateAsync(string text, string? sourceAppName, TranslateRequestSource source)
+    {
+        // An empty text leaves the page as it is.
+        if (!string.IsNullOrEmpty(text))
+        {
+            logger.Info("{Source}: handing #{CharacterCount} characters to the translator.", source, text.Length);
+            textTranslatorStore.Dispatch(new TextTranslatorRequest(text, sourceAppName));
+        }
+
+        return Task.CompletedTask;
+    }
+}
