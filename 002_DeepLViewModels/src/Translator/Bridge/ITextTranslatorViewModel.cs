@@ -1,4 +1,5 @@
 using DeepL.Models.Browser;
+using DeepL.Utilities.Url;
 
 namespace DeepL.ViewModels.Translator.Bridge;
 
@@ -11,4 +12,7 @@ public interface ITextTranslatorViewModel
     /// Puts the text a shortcut fetched into the translator as its source text.
     /// </summary>
     void TranslateShortcutText(ShortcutText shortcutText);
+    /// The address the text translator web view loads.
+    /// </summary>
+    IUrl Url { get; }
 }

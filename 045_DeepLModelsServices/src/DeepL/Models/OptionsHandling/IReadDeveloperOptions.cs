@@ -1,3 +1,5 @@
+using System.Collections.Immutable;
+
 namespace DeepL.Models.OptionsHandling;
 
 /// <summary>
@@ -19,4 +21,12 @@ public interface IReadDeveloperOptions
     /// Makes the browser engine's start fail, to try the error path.
     /// </summary>
     bool SimulateCefError { get; }
+    /// Query parameters added to the address of the translator page.
+    /// </summary>
+    ImmutableList<Tuple<string, string>> TranslatorUrlQueryParameters { get; }
+
+    /// <summary>
+    /// Query parameters added to the address of the write page.
+    /// </summary>
+    ImmutableList<Tuple<string, string>> WriteUrlQueryParameters { get; }
 }
