@@ -9,6 +9,9 @@ namespace CefSharp
 
         public static bool IsInitialized { get; private set; }
 
+        /// <summary>The engine version; the stand-in reports its own assembly version.</summary>
+        public static string CefVersion { get; } = typeof(Cef).Assembly.GetName().Version?.ToString() ?? string.Empty;
+
         /// <summary>Runs tasks one at a time, as CEF's UI thread does.</summary>
         public static TaskFactory UIThreadTaskFactory { get; } = new(new ConcurrentExclusiveSchedulerPair().ExclusiveScheduler);
 

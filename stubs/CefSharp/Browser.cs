@@ -58,12 +58,36 @@ namespace CefSharp
     {
     }
 
+    /// <summary>The engine asks this before it starts a download.</summary>
     public interface IDownloadHandler
     {
+        bool CanDownload(IWebBrowser chromiumWebBrowser, IBrowser browser, string url, string requestMethod);
     }
 
+    [Flags]
+    public enum PermissionRequestType : uint
+    {
+        None = 0
+    }
+
+    public enum PermissionRequestResult
+    {
+        Accept = 0,
+        Deny = 1,
+        Dismiss = 2,
+        Ignore = 3
+    }
+
+    public interface IPermissionPromptCallback : IDisposable
+    {
+        void Continue(PermissionRequestResult result);
+    }
+
+    /// <summary>The engine asks this when a page wants a permission, such as the microphone.</summary>
     public interface IPermissionHandler
     {
+        bool OnShowPermissionPrompt(IWebBrowser chromiumWebBrowser, IBrowser browser, ulong promptId, string requestingOrigin,
+            PermissionRequestType permissionRequestTypes, IPermissionPromptCallback callback);
     }
 
     public interface IDialogHandler
@@ -74,8 +98,25 @@ namespace CefSharp
     {
     }
 
+    /// <summary>The browser control a handler is called for.</summary>
+    public interface IWebBrowser
+    {
+    }
+
+    public enum CefFocusSource
+    {
+        FocusSourceNavigation = 0,
+        FocusSourceSystem = 1
+    }
+
+    /// <summary>The engine calls these when focus enters or leaves the browser.</summary>
     public interface IFocusHandler
     {
+        void OnGotFocus(IWebBrowser chromiumWebBrowser, IBrowser browser);
+
+        bool OnSetFocus(IWebBrowser chromiumWebBrowser, IBrowser browser, CefFocusSource source);
+
+        void OnTakeFocus(IWebBrowser chromiumWebBrowser, IBrowser browser, bool next);
     }
 
     public interface IRenderProcessMessageHandler

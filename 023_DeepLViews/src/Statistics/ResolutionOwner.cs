@@ -16,7 +16,7 @@ internal sealed class ResolutionOwner : IResolutionOwner, IDisposable
     private readonly RefCell<Size> windowSize = new(Size.Empty);
     private readonly CompositeDisposable disposables = new();
 
-    public ResolutionOwner(ScreenSizeObserver screenSizes, IWindowSizeObserver windowSizes)
+    public ResolutionOwner(IScreenSizeObserver screenSizes, IWindowSizeObserver windowSizes)
     {
         screenSizes.PrimaryScreenSize.Manifest(screenSize).DisposeLaterBy(disposables);
         windowSizes.WindowSize.Manifest(windowSize).DisposeLaterBy(disposables);

@@ -18,7 +18,7 @@ internal sealed class WindowSizeObserver : IWindowSizeObserver, IDisposable
     public WindowSizeObserver(IEventAggregator events)
     {
         subscription = events.Observe<WindowResized>()
-            .Select(e => new Size((int)Math.Round(e.Width), (int)Math.Round(e.Height)))
+            .Select(e => new Size(Convert.ToInt32(e.Width), Convert.ToInt32(e.Height)))
             .Subscribe(windowSize);
     }
 
