@@ -8,6 +8,8 @@ namespace NanoByte.Common.Native
         /// <summary>Sets the application user model ID that groups this process's windows on the taskbar.</summary>
         public static void SetCurrentProcessAppID(string appID)
         {
+            // Only Windows has a taskbar that groups by this ID.
+            if (!OperatingSystem.IsWindows()) return;
             int result = SetCurrentProcessExplicitAppUserModelID(appID);
             if (result < 0)
             {
