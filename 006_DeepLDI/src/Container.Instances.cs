@@ -10,6 +10,7 @@ namespace DeepL.DI;
 internal sealed partial class Container
 {
     private readonly object containerInstanceLock = new();
+    private global::DeepL.Views.IpcListener? _containerInstanceFieldIpcListener;
     private global::DeepL.Utilities.Security.PasswordStorage? _containerInstanceFieldPasswordStorage;
 
     private T DIE_ContainerInstance<T>(ref T? field, Func<T> create) where T : class
@@ -45,6 +46,13 @@ internal sealed partial class Container
             Interlocked.Decrement(ref resolutionCounter_1_21);
             DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
         }
+    }
+
+    // IpcPipeConfig takes its name from the user-defined constructor parameters in container.cs.
+    private global::DeepL.Utilities.Ipc.IpcPipeConfig DIE_IpcPipeConfig()
+    {
+        DIE_ConstrParams_ZeroInstallInstaller(out var name, DIE_Factory_Program);
+        return new global::DeepL.Utilities.Ipc.IpcPipeConfig(name);
     }
 
     // The types listed in InitializedInstances, built when the container starts.
@@ -185,6 +193,7 @@ internal sealed partial class Container
     internal global::DeepL.ViewModels.MainWindow.ManageMainWindow GetContainerInstanceManageMainWindow() => DIE_ContainerInstance(ref _containerInstanceFieldManageMainWindow_1_78, () => new global::DeepL.ViewModels.MainWindow.ManageMainWindow());
     internal global::DeepL.ViewModels.MainWindow.ManageMainWindow GetContainerInstanceManageMainWindow_50_0() => GetContainerInstanceManageMainWindow();
     internal global::DeepL.Views.MiniDeepL.MiniDeepLContextualPopup GetContainerInstanceMiniDeepLContextualPopup_236_0() => GetContainerInstanceMiniDeepLContextualPopup();
+    internal global::DeepL.Models.Statistics.MultiStatisticEnricher GetContainerInstanceMultiStatisticEnricher_470_2(global::System.Collections.Generic.IReadOnlyList<global::DeepL.Rpc.Statistics.IStatisticMirror> p0, global::DeepL.Rpc.Statistics.IPreparedStatisticSender p1) => DIE_ContainerInstance(ref _containerInstanceFieldMultiStatisticEnricher_1_464, () => new global::DeepL.Models.Statistics.MultiStatisticEnricher(CreateMultiIEnumerable_602_4(p0, p1, new ConcurrentStack<object>(), new List<object>())));
     internal global::DeepL.ViewModels.Oidc.OidcBusyIndicator GetContainerInstanceOidcBusyIndicator_29_0() => GetContainerInstanceOidcBusyIndicator();
     internal global::DeepL.ViewModels.Routing.OidcRouteConfiguration GetContainerInstanceOidcRouteConfiguration_191_0() => GetContainerInstanceOidcRouteConfiguration();
     internal global::DeepL.Persistence.Option.OptionsRepository GetContainerInstanceOptionsRepository() => DIE_ContainerInstance(ref _containerInstanceFieldOptionsRepository_1_138, () => new global::DeepL.Persistence.Option.OptionsRepository(GetContainerInstanceAppSpecificPaths(), (a0_0) => CreateIStreamProvider(a0_0, new ConcurrentStack<object>(), new List<object>()), GetContainerInstanceJsonPersistenceSerializer(), CreateIAppInfo(new ConcurrentStack<object>(), new List<object>()), GetContainerInstanceLogger()));
@@ -241,8 +250,9 @@ internal sealed partial class Container
     internal global::DeepL.ViewModels.FeaturesModal.WritePageViewModel GetContainerInstanceWritePageViewModel_412_0() => GetContainerInstanceWritePageViewModel();
     internal global::DeepL.ViewModels.Routing.WriteRouteConfiguration GetContainerInstanceWriteRouteConfiguration_142_0() => GetContainerInstanceWriteRouteConfiguration();
     public global::DeepL.Views.App CreateApp() => GetContainerInstanceApp();
-    public global::DeepL.Views.AppRemovalContext CreateAppRemovalContext() => new global::DeepL.Views.AppRemovalContext(GetContainerInstanceInstaller(), GetContainerInstanceStatisticHub(), (a1_0) => new global::DeepL.Utilities.Ipc.IpcPipeConfig(a1_0), (a1_0) => new global::DeepL.Utilities.Ipc.IpcPipeFactory(a1_0), (a1_0) => new global::DeepL.Utilities.Ipc.IpcFacade(a1_0, new global::DeepL.Utilities.Ipc.IpcReaderWriterFactory()), (a1_0) => new global::DeepL.ViewModels.Messages.InterProcessCallMessage(a1_0), GetContainerInstanceLogger());
+    public global::DeepL.Views.AppRemovalContext CreateAppRemovalContext() => new global::DeepL.Views.AppRemovalContext(GetContainerInstanceInstaller(), GetContainerInstanceStatisticHub(), (a1_0) => DIE_IpcPipeConfig(), (a1_0) => new global::DeepL.Utilities.Ipc.IpcPipeFactory(a1_0), (a1_0) => new global::DeepL.Utilities.Ipc.IpcFacade(a1_0, new global::DeepL.Utilities.Ipc.IpcReaderWriterFactory()), (a1_0) => new global::DeepL.ViewModels.Messages.InterProcessCallMessage(a1_0), GetContainerInstanceLogger());
     public global::DeepL.Models.App.InstallationSourceManager CreateInstallationSourceManager() => GetContainerInstanceInstallationSourceManager();
+    internal global::DeepL.Views.IpcListener GetContainerInstanceIpcListener() => DIE_ContainerInstance(ref _containerInstanceFieldIpcListener, () => new global::DeepL.Views.IpcListener(new global::DeepL.Utilities.Ipc.IpcFacade(new global::DeepL.Utilities.Ipc.IpcPipeFactory(DIE_IpcPipeConfig()), new global::DeepL.Utilities.Ipc.IpcReaderWriterFactory()), GetContainerInstanceEventAggregator(), GetContainerInstanceLogger()));
     internal global::DeepL.Models.Configuration.AppConfiguration GetContainerInstanceAppConfiguration() => DIE_ContainerInstance(ref _containerInstanceFieldAppConfiguration_1_34, () => new global::DeepL.Models.Configuration.AppConfiguration(GetContainerInstanceAppConfigurationStoragesProvider()));
     internal global::DeepL.ViewModels.Routing.BaseRouteConfiguration GetContainerInstanceBaseRouteConfiguration() => DIE_ContainerInstance(ref _containerInstanceFieldBaseRouteConfiguration_1_276, () => new global::DeepL.ViewModels.Routing.BaseRouteConfiguration(GetContainerInstanceGetSettings(), GetContainerInstanceAppConfiguration()));
     internal global::DeepL.Models.Blacklist.ChromeExtensionBlacklist GetContainerInstanceChromeExtensionBlacklist() => DIE_ContainerInstance(ref _containerInstanceFieldChromeExtensionBlacklist_1_488, () => new global::DeepL.Models.Blacklist.ChromeExtensionBlacklist(GetContainerInstanceChromeExtensionDetector()));
