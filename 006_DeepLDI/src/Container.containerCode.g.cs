@@ -166,7 +166,7 @@ namespace DeepL.DI
                 try
                 {
                     global::System.Threading.Interlocked.Increment(ref resolutionCounter_1_21);
-                    global::DeepL.Models.App.AppSpecificPaths appSpecificPaths = GetContainerInstanceAppSpecificPaths_84_0();
+                    global::DeepL.ViewModels.App.AppSpecificPaths appSpecificPaths = GetContainerInstanceAppSpecificPaths_84_0();
                     global::DeepL.ViewModels.HiddenMenu.Display.HiddenMenuAvailable hiddenMenuAvailable = new global::DeepL.ViewModels.HiddenMenu.Display.HiddenMenuAvailable(appSpecificPaths);
                     global::DeepL.Models.Oidc.CurrentUser currentUser = GetContainerInstanceCurrentUser_42_0();
                     global::DeepL.Views.Scheduling.DispatcherSchedulerOwner dispatcherSchedulerOwner = GetContainerInstanceDispatcherSchedulerOwner_48_0();
