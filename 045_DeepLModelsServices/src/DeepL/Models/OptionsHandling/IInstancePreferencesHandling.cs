@@ -13,4 +13,6 @@ public interface IInstancePreferencesHandling
     /// The UI language the user chose, or null to follow the system.
     /// </summary>
     System.Globalization.CultureInfo? SelectedUiLanguage { get; }
+
+    Theming.UiTheme UserUiTheme { get; set; }
 }
