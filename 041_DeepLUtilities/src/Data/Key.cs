@@ -30,5 +30,4 @@ public enum Key
     LeftMenu = LeftAlt,
     RightAlt = 0xA5,
     RightMenu = RightAlt,
-    V = 0x56,
 }

@@ -12,6 +12,8 @@ public interface ITextTranslatorViewModel
     /// Puts the text a shortcut fetched into the translator as its source text.
     /// </summary>
     void TranslateShortcutText(ShortcutText shortcutText);
+
+    /// <summary>
     /// The address the text translator web view loads.
     /// </summary>
     IUrl Url { get; }

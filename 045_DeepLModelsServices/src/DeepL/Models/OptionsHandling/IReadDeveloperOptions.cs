@@ -21,6 +21,8 @@ public interface IReadDeveloperOptions
     /// Makes the browser engine's start fail, to try the error path.
     /// </summary>
     bool SimulateCefError { get; }
+
+    /// <summary>
     /// Query parameters added to the address of the translator page.
     /// </summary>
     ImmutableList<Tuple<string, string>> TranslatorUrlQueryParameters { get; }
