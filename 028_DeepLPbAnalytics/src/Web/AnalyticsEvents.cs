@@ -277,12 +277,16 @@ namespace DeepL.Pb.Analytics.Web {
     /// </summary>
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_BUTTON")] Button = 1,
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_KEYBOARD")] Keyboard = 2,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_BUTTON")] TranslatorTranslationResultCopyMethodButton = 3,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_TRANSLATOR_TRANSLATION_RESULT_COPY_METHOD_KEYBOARD")] TranslatorTranslationResultCopyMethodKeyboard = 4,
   }
 
   public enum TranslatorTranslationResultCopyTypeOfTextarea {
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_TYPE_OF_TEXTAREA_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_TYPE_OF_TEXTAREA_SOURCE")] Source = 1,
     [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_TYPE_OF_TEXTAREA_TARGET")] Target = 2,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_TYPE_OF_TEXTAREA_TRANSLATOR_TRANSLATION_RESULT_COPY_TEXTAREA_SOURCE")] TranslatorTranslationResultCopyTextareaSource = 3,
+    [pbr::OriginalName("TRANSLATOR_TRANSLATION_RESULT_COPY_TYPE_OF_TEXTAREA_TRANSLATOR_TRANSLATION_RESULT_COPY_TEXTAREA_TARGET")] TranslatorTranslationResultCopyTextareaTarget = 4,
   }
 
   public enum TranslatorUndoRedoMethod {

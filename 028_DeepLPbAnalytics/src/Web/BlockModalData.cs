@@ -44,6 +44,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BlockModalData(BlockModalData other) : this() {
       dialogDisplayCount_ = other.dialogDisplayCount_;
+      characterVolume_ = other.characterVolume_;
+      characterVolumeLimitExceeded_ = other.characterVolumeLimitExceeded_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -65,6 +67,30 @@ namespace DeepL.Pb.Analytics.Web {
       }
     }
 
+    /// <summary>Field number for the "character_volume" field.</summary>
+    public const int CharacterVolumeFieldNumber = 2;
+    private uint characterVolume_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint CharacterVolume {
+      get { return characterVolume_; }
+      set {
+        characterVolume_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "character_volume_limit_exceeded" field.</summary>
+    public const int CharacterVolumeLimitExceededFieldNumber = 3;
+    private bool characterVolumeLimitExceeded_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool CharacterVolumeLimitExceeded {
+      get { return characterVolumeLimitExceeded_; }
+      set {
+        characterVolumeLimitExceeded_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -81,6 +107,8 @@ namespace DeepL.Pb.Analytics.Web {
         return true;
       }
       if (DialogDisplayCount != other.DialogDisplayCount) return false;
+      if (CharacterVolume != other.CharacterVolume) return false;
+      if (CharacterVolumeLimitExceeded != other.CharacterVolumeLimitExceeded) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -89,6 +117,8 @@ namespace DeepL.Pb.Analytics.Web {
     public override int GetHashCode() {
       int hash = 1;
       if (DialogDisplayCount != 0) hash ^= DialogDisplayCount.GetHashCode();
+      if (CharacterVolume != 0) hash ^= CharacterVolume.GetHashCode();
+      if (CharacterVolumeLimitExceeded != false) hash ^= CharacterVolumeLimitExceeded.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -111,6 +141,14 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(8);
         output.WriteUInt32(DialogDisplayCount);
       }
+      if (CharacterVolume != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(CharacterVolume);
+      }
+      if (CharacterVolumeLimitExceeded != false) {
+        output.WriteRawTag(24);
+        output.WriteBool(CharacterVolumeLimitExceeded);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -125,6 +163,14 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(8);
         output.WriteUInt32(DialogDisplayCount);
       }
+      if (CharacterVolume != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(CharacterVolume);
+      }
+      if (CharacterVolumeLimitExceeded != false) {
+        output.WriteRawTag(24);
+        output.WriteBool(CharacterVolumeLimitExceeded);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -137,6 +183,12 @@ namespace DeepL.Pb.Analytics.Web {
       int size = 0;
       if (DialogDisplayCount != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(DialogDisplayCount);
+      }
+      if (CharacterVolume != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CharacterVolume);
+      }
+      if (CharacterVolumeLimitExceeded != false) {
+        size += 1 + 1;
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -152,6 +204,12 @@ namespace DeepL.Pb.Analytics.Web {
       }
       if (other.DialogDisplayCount != 0) {
         DialogDisplayCount = other.DialogDisplayCount;
+      }
+      if (other.CharacterVolume != 0) {
+        CharacterVolume = other.CharacterVolume;
+      }
+      if (other.CharacterVolumeLimitExceeded != false) {
+        CharacterVolumeLimitExceeded = other.CharacterVolumeLimitExceeded;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -176,6 +234,14 @@ namespace DeepL.Pb.Analytics.Web {
             DialogDisplayCount = input.ReadUInt32();
             break;
           }
+          case 16: {
+            CharacterVolume = input.ReadUInt32();
+            break;
+          }
+          case 24: {
+            CharacterVolumeLimitExceeded = input.ReadBool();
+            break;
+          }
         }
       }
     #endif
@@ -197,6 +263,14 @@ namespace DeepL.Pb.Analytics.Web {
             break;
           case 8: {
             DialogDisplayCount = input.ReadUInt32();
+            break;
+          }
+          case 16: {
+            CharacterVolume = input.ReadUInt32();
+            break;
+          }
+          case 24: {
+            CharacterVolumeLimitExceeded = input.ReadBool();
             break;
           }
         }

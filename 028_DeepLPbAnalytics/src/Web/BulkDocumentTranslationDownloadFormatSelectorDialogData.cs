@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class BulkDocumentTranslationDownloadFormatSelectorDialogData : pb::IMessage<BulkDocumentTranslationDownloadFormatSelectorDialogData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<BulkDocumentTranslationDownloadFormatSelectorDialogData> _parser = new pb::MessageParser<BulkDocumentTranslationDownloadFormatSelectorDialogData>(() => new BulkDocumentTranslationDownloadFormatSelectorDialogData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BulkDocumentTranslationDownloadFormatSelectorDialogData(BulkDocumentTranslationDownloadFormatSelectorDialogData other) : this() {
+      chosenFormatOption_ = other.chosenFormatOption_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BulkDocumentTranslationDownloadFormatSelectorDialogData Clone() {
       return new BulkDocumentTranslationDownloadFormatSelectorDialogData(this);
+    }
+
+    /// <summary>Field number for the "chosen_format_option" field.</summary>
+    public const int ChosenFormatOptionFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption chosenFormatOption_ = global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption ChosenFormatOption {
+      get { return chosenFormatOption_; }
+      set {
+        chosenFormatOption_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (ChosenFormatOption != other.ChosenFormatOption) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (ChosenFormatOption != global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified) hash ^= ChosenFormatOption.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (ChosenFormatOption != global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) ChosenFormatOption);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (ChosenFormatOption != global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) ChosenFormatOption);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (ChosenFormatOption != global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ChosenFormatOption);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.ChosenFormatOption != global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption.Unspecified) {
+        ChosenFormatOption = other.ChosenFormatOption;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            ChosenFormatOption = (global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            ChosenFormatOption = (global::DeepL.Pb.Analytics.Web.BulkDocumentTranslationDownloadFormatSelectorOption) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

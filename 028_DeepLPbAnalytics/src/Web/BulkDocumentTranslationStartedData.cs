@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class BulkDocumentTranslationStartedData : pb::IMessage<BulkDocumentTranslationStartedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<BulkDocumentTranslationStartedData> _parser = new pb::MessageParser<BulkDocumentTranslationStartedData>(() => new BulkDocumentTranslationStartedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BulkDocumentTranslationStartedData(BulkDocumentTranslationStartedData other) : this() {
+      glossaryId_ = other.glossaryId_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public BulkDocumentTranslationStartedData Clone() {
       return new BulkDocumentTranslationStartedData(this);
+    }
+
+    /// <summary>Field number for the "glossary_id" field.</summary>
+    public const int GlossaryIdFieldNumber = 1;
+    private string glossaryId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string GlossaryId {
+      get { return glossaryId_; }
+      set {
+        glossaryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (GlossaryId != other.GlossaryId) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (GlossaryId.Length != 0) hash ^= GlossaryId.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (GlossaryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(GlossaryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (GlossaryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(GlossaryId);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (GlossaryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(GlossaryId);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.GlossaryId.Length != 0) {
+        GlossaryId = other.GlossaryId;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            GlossaryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            GlossaryId = input.ReadString();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class SaveTranslationData : pb::IMessage<SaveTranslationData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<SaveTranslationData> _parser = new pb::MessageParser<SaveTranslationData>(() => new SaveTranslationData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SaveTranslationData(SaveTranslationData other) : this() {
+      languagePair_ = other.languagePair_ != null ? other.languagePair_.Clone() : null;
+      charactersSourceField_ = other.charactersSourceField_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,30 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SaveTranslationData Clone() {
       return new SaveTranslationData(this);
+    }
+
+    /// <summary>Field number for the "language_pair" field.</summary>
+    public const int LanguagePairFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData languagePair_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData LanguagePair {
+      get { return languagePair_; }
+      set {
+        languagePair_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "characters_source_field" field.</summary>
+    public const int CharactersSourceFieldFieldNumber = 2;
+    private uint charactersSourceField_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint CharactersSourceField {
+      get { return charactersSourceField_; }
+      set {
+        charactersSourceField_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +93,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(LanguagePair, other.LanguagePair)) return false;
+      if (CharactersSourceField != other.CharactersSourceField) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +102,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (languagePair_ != null) hash ^= LanguagePair.GetHashCode();
+      if (CharactersSourceField != 0) hash ^= CharactersSourceField.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +119,51 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (languagePair_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguagePair);
+      }
+      if (CharactersSourceField != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(CharactersSourceField);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (languagePair_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguagePair);
+      }
+      if (CharactersSourceField != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(CharactersSourceField);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (languagePair_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LanguagePair);
+      }
+      if (CharactersSourceField != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CharactersSourceField);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +176,51 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.languagePair_ != null) {
+        if (languagePair_ == null) {
+          LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+        }
+        LanguagePair.MergeFrom(other.LanguagePair);
+      }
+      if (other.CharactersSourceField != 0) {
+        CharactersSourceField = other.CharactersSourceField;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (languagePair_ == null) {
+              LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(LanguagePair);
+            break;
+          }
+          case 16: {
+            CharactersSourceField = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +234,21 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (languagePair_ == null) {
+              LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(LanguagePair);
+            break;
+          }
+          case 16: {
+            CharactersSourceField = input.ReadUInt32();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

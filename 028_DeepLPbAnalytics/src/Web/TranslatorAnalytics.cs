@@ -75,6 +75,8 @@ namespace DeepL.Pb.Analytics.Web {
     [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_UNSPECIFIED")] Unspecified = 0,
     [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_CLICK")] Click = 1,
     [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_SHORTCUT")] Shortcut = 2,
+    [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_CLICK")] TranslatorToolbarButtonTriggerClick = 3,
+    [pbr::OriginalName("TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_TRANSLATOR_TOOLBAR_BUTTON_TRIGGER_SHORTCUT")] TranslatorToolbarButtonTriggerShortcut = 4,
   }
 
   /// <summary>

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TranslatorCustomizationCreateRuleData : pb::IMessage<TranslatorCustomizationCreateRuleData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<TranslatorCustomizationCreateRuleData> _parser = new pb::MessageParser<TranslatorCustomizationCreateRuleData>(() => new TranslatorCustomizationCreateRuleData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationCreateRuleData(TranslatorCustomizationCreateRuleData other) : this() {
+      languagePair_ = other.languagePair_ != null ? other.languagePair_.Clone() : null;
+      createMethod_ = other.createMethod_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,30 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationCreateRuleData Clone() {
       return new TranslatorCustomizationCreateRuleData(this);
+    }
+
+    /// <summary>Field number for the "language_pair" field.</summary>
+    public const int LanguagePairFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData languagePair_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData LanguagePair {
+      get { return languagePair_; }
+      set {
+        languagePair_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "create_method" field.</summary>
+    public const int CreateMethodFieldNumber = 2;
+    private global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod createMethod_ = global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod CreateMethod {
+      get { return createMethod_; }
+      set {
+        createMethod_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +93,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(LanguagePair, other.LanguagePair)) return false;
+      if (CreateMethod != other.CreateMethod) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +102,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (languagePair_ != null) hash ^= LanguagePair.GetHashCode();
+      if (CreateMethod != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified) hash ^= CreateMethod.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +119,51 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (languagePair_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguagePair);
+      }
+      if (CreateMethod != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) CreateMethod);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (languagePair_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguagePair);
+      }
+      if (CreateMethod != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) CreateMethod);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (languagePair_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LanguagePair);
+      }
+      if (CreateMethod != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CreateMethod);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +176,51 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.languagePair_ != null) {
+        if (languagePair_ == null) {
+          LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+        }
+        LanguagePair.MergeFrom(other.LanguagePair);
+      }
+      if (other.CreateMethod != global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod.Unspecified) {
+        CreateMethod = other.CreateMethod;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (languagePair_ == null) {
+              LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(LanguagePair);
+            break;
+          }
+          case 16: {
+            CreateMethod = (global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +234,21 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (languagePair_ == null) {
+              LanguagePair = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(LanguagePair);
+            break;
+          }
+          case 16: {
+            CreateMethod = (global::DeepL.Pb.Analytics.Web.TranslatorCustomizationCreateRuleMethod) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

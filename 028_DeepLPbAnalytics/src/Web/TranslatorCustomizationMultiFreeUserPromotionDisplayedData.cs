@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TranslatorCustomizationMultiFreeUserPromotionDisplayedData : pb::IMessage<TranslatorCustomizationMultiFreeUserPromotionDisplayedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<TranslatorCustomizationMultiFreeUserPromotionDisplayedData> _parser = new pb::MessageParser<TranslatorCustomizationMultiFreeUserPromotionDisplayedData>(() => new TranslatorCustomizationMultiFreeUserPromotionDisplayedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationMultiFreeUserPromotionDisplayedData(TranslatorCustomizationMultiFreeUserPromotionDisplayedData other) : this() {
+      translatorLanguagePairData_ = other.translatorLanguagePairData_ != null ? other.translatorLanguagePairData_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorCustomizationMultiFreeUserPromotionDisplayedData Clone() {
       return new TranslatorCustomizationMultiFreeUserPromotionDisplayedData(this);
+    }
+
+    /// <summary>Field number for the "translator_language_pair_data" field.</summary>
+    public const int TranslatorLanguagePairDataFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData translatorLanguagePairData_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData TranslatorLanguagePairData {
+      get { return translatorLanguagePairData_; }
+      set {
+        translatorLanguagePairData_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(TranslatorLanguagePairData, other.TranslatorLanguagePairData)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (translatorLanguagePairData_ != null) hash ^= TranslatorLanguagePairData.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (translatorLanguagePairData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(TranslatorLanguagePairData);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (translatorLanguagePairData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(TranslatorLanguagePairData);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (translatorLanguagePairData_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(TranslatorLanguagePairData);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,44 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.translatorLanguagePairData_ != null) {
+        if (translatorLanguagePairData_ == null) {
+          TranslatorLanguagePairData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+        }
+        TranslatorLanguagePairData.MergeFrom(other.TranslatorLanguagePairData);
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (translatorLanguagePairData_ == null) {
+              TranslatorLanguagePairData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(TranslatorLanguagePairData);
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +201,17 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (translatorLanguagePairData_ == null) {
+              TranslatorLanguagePairData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguagePairData();
+            }
+            input.ReadMessage(TranslatorLanguagePairData);
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Web {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class TranslatorTranslationProgressModalClosedData : pb::IMessage<TranslatorTranslationProgressModalClosedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<TranslatorTranslationProgressModalClosedData> _parser = new pb::MessageParser<TranslatorTranslationProgressModalClosedData>(() => new TranslatorTranslationProgressModalClosedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorTranslationProgressModalClosedData(TranslatorTranslationProgressModalClosedData other) : this() {
+      languageData_ = other.languageData_ != null ? other.languageData_.Clone() : null;
+      method_ = other.method_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,30 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public TranslatorTranslationProgressModalClosedData Clone() {
       return new TranslatorTranslationProgressModalClosedData(this);
+    }
+
+    /// <summary>Field number for the "language_data" field.</summary>
+    public const int LanguageDataFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Web.TranslatorLanguageData languageData_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorLanguageData LanguageData {
+      get { return languageData_; }
+      set {
+        languageData_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "method" field.</summary>
+    public const int MethodFieldNumber = 2;
+    private global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod method_ = global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod Method {
+      get { return method_; }
+      set {
+        method_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +93,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (!object.Equals(LanguageData, other.LanguageData)) return false;
+      if (Method != other.Method) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +102,8 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (languageData_ != null) hash ^= LanguageData.GetHashCode();
+      if (Method != global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified) hash ^= Method.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +119,51 @@ namespace DeepL.Pb.Analytics.Web {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (languageData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguageData);
+      }
+      if (Method != global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Method);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (languageData_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(LanguageData);
+      }
+      if (Method != global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Method);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (languageData_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LanguageData);
+      }
+      if (Method != global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Method);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +176,51 @@ namespace DeepL.Pb.Analytics.Web {
       if (other == null) {
         return;
       }
+      if (other.languageData_ != null) {
+        if (languageData_ == null) {
+          LanguageData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguageData();
+        }
+        LanguageData.MergeFrom(other.LanguageData);
+      }
+      if (other.Method != global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod.Unspecified) {
+        Method = other.Method;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (languageData_ == null) {
+              LanguageData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguageData();
+            }
+            input.ReadMessage(LanguageData);
+            break;
+          }
+          case 16: {
+            Method = (global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +234,21 @@ namespace DeepL.Pb.Analytics.Web {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 10: {
+            if (languageData_ == null) {
+              LanguageData = new global::DeepL.Pb.Analytics.Web.TranslatorLanguageData();
+            }
+            input.ReadMessage(LanguageData);
+            break;
+          }
+          case 16: {
+            Method = (global::DeepL.Pb.Analytics.Web.TranslatorTranslationProgressModalClosedMethod) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

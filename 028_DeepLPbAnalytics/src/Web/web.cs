@@ -255,6 +255,7 @@ public enum InterventionId {
   [pbr::OriginalName("INTERVENTION_ID_DOC_TRANS_MULTI_PRODUCT_ADOPTION_NUDGE_INFO_BANNER")] DocTransMultiProductAdoptionNudgeInfoBanner = 68,
   [pbr::OriginalName("INTERVENTION_ID_DOC_TRANS_LONG_TEXT_NUDGE_INFO_BANNER")] DocTransLongTextNudgeInfoBanner = 69,
   [pbr::OriginalName("INTERVENTION_ID_SSO_SERVER_ERROR_MODAL")] SsoServerErrorModal = 70,
+  [pbr::OriginalName("INTERVENTION_ID_UNKNOWN")] Unknown = 71,
 }
 
 public enum TranslatorCustomizationRightsType {
@@ -268,6 +269,8 @@ public enum TranslatorCustomizationCreateRuleMethod {
   [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_CREATE_RULE_METHOD_UNSPECIFIED")] Unspecified = 0,
   [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_CREATE_RULE_METHOD_LAYER")] Layer = 1,
   [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_CREATE_RULE_METHOD_SUGGESTION")] Suggestion = 2,
+  [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_CREATE_RULE_METHOD_FILE_IMPORT")] FileImport = 3,
+  [pbr::OriginalName("TRANSLATOR_CUSTOMIZATION_CREATE_RULE_METHOD_MANUAL")] Manual = 4,
 }
 
 public enum EcosystemSyncToCloudEntryPoint {

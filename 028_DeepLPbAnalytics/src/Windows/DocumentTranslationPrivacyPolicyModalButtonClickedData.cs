@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class DocumentTranslationPrivacyPolicyModalButtonClickedData : pb::IMessage<DocumentTranslationPrivacyPolicyModalButtonClickedData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<DocumentTranslationPrivacyPolicyModalButtonClickedData> _parser = new pb::MessageParser<DocumentTranslationPrivacyPolicyModalButtonClickedData>(() => new DocumentTranslationPrivacyPolicyModalButtonClickedData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DocumentTranslationPrivacyPolicyModalButtonClickedData(DocumentTranslationPrivacyPolicyModalButtonClickedData other) : this() {
+      state_ = other.state_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +51,18 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public DocumentTranslationPrivacyPolicyModalButtonClickedData Clone() {
       return new DocumentTranslationPrivacyPolicyModalButtonClickedData(this);
+    }
+
+    /// <summary>Field number for the "state" field.</summary>
+    public const int StateFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState state_ = global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState State {
+      get { return state_; }
+      set {
+        state_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +80,7 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (State != other.State) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +88,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (State != global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified) hash ^= State.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +104,40 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (State != global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) State);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (State != global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) State);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (State != global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) State);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +150,38 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
+      if (other.State != global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState.Unspecified) {
+        State = other.State;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            State = (global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +195,14 @@ namespace DeepL.Pb.Analytics.Windows {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            State = (global::DeepL.Pb.Analytics.Windows.DocumentTranslationPrivacyPolicyModalButtonState) input.ReadEnum();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 

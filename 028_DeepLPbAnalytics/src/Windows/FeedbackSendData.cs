@@ -10,7 +10,9 @@ namespace DeepL.Pb.Analytics.Windows {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class FeedbackSendData : pb::IMessage<FeedbackSendData>
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       , pb::IBufferMessage
+  #endif
   {
     private static readonly pb::MessageParser<FeedbackSendData> _parser = new pb::MessageParser<FeedbackSendData>(() => new FeedbackSendData());
     private pb::UnknownFieldSet _unknownFields;
@@ -41,6 +43,8 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FeedbackSendData(FeedbackSendData other) : this() {
+      feedbackTopic_ = other.feedbackTopic_;
+      rating_ = other.rating_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -48,6 +52,30 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public FeedbackSendData Clone() {
       return new FeedbackSendData(this);
+    }
+
+    /// <summary>Field number for the "feedback_topic" field.</summary>
+    public const int FeedbackTopicFieldNumber = 1;
+    private global::DeepL.Pb.Analytics.Windows.FeedbackTopic feedbackTopic_ = global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::DeepL.Pb.Analytics.Windows.FeedbackTopic FeedbackTopic {
+      get { return feedbackTopic_; }
+      set {
+        feedbackTopic_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "rating" field.</summary>
+    public const int RatingFieldNumber = 2;
+    private uint rating_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint Rating {
+      get { return rating_; }
+      set {
+        rating_ = value;
+      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -65,6 +93,8 @@ namespace DeepL.Pb.Analytics.Windows {
       if (ReferenceEquals(other, this)) {
         return true;
       }
+      if (FeedbackTopic != other.FeedbackTopic) return false;
+      if (Rating != other.Rating) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -72,6 +102,8 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
+      if (FeedbackTopic != global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified) hash ^= FeedbackTopic.GetHashCode();
+      if (Rating != 0) hash ^= Rating.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -87,21 +119,51 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (FeedbackTopic != global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) FeedbackTopic);
+      }
+      if (Rating != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(Rating);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (FeedbackTopic != global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) FeedbackTopic);
+      }
+      if (Rating != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(Rating);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
+      if (FeedbackTopic != global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FeedbackTopic);
+      }
+      if (Rating != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Rating);
+      }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
       }
@@ -114,15 +176,45 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other == null) {
         return;
       }
+      if (other.FeedbackTopic != global::DeepL.Pb.Analytics.Windows.FeedbackTopic.Unspecified) {
+        FeedbackTopic = other.FeedbackTopic;
+      }
+      if (other.Rating != 0) {
+        Rating = other.Rating;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            FeedbackTopic = (global::DeepL.Pb.Analytics.Windows.FeedbackTopic) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Rating = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -136,9 +228,18 @@ namespace DeepL.Pb.Analytics.Windows {
           default:
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
+          case 8: {
+            FeedbackTopic = (global::DeepL.Pb.Analytics.Windows.FeedbackTopic) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Rating = input.ReadUInt32();
+            break;
+          }
         }
       }
     }
+    #endif
 
   }
 
