@@ -1,10 +1,12 @@
 using System.Reactive.Subjects;
+using DeepL.Models.Browser;
 using DeepL.Models.NativeMessaging;
 using DeepL.Models.NativeMessaging.Processors;
 using DeepL.Tests.Models;
 using DeepL.Utilities;
 using DeepL.Utilities.BrExt;
 using DeepL.Utilities.Logging;
+using DeepL.ViewModels.Translator.Bridge;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
@@ -42,5 +44,25 @@ public class NativeMessagingTests
         Assert.Equal("handshake", (string?)reply["action"]);
         Assert.Equal(appInfo.Version.ToString(), (string?)reply["appVersion"]);
         Assert.Equal(now.ToUnixTimeMilliseconds(), (long)reply["timestamp"]!);
+    }
+
+    [Fact]
+    public void ATranslateMessagePutsItsTextIntoTheTranslator_UnlessItHasNoText()
+    {
+        var received = new Subject<NativeMessagingMessage>();
+        var communication = Fake.Of<INativeMessagingCommunication>(new H { ["get_ObserveReceivedMessages"] = _ => received });
+        var translated = new List<ShortcutText>();
+        var translator = Fake.Of<ITextTranslatorViewModel>(new H
+        {
+            ["TranslateShortcutText"] = args => { translated.Add((ShortcutText)args[0]!); return null; }
+        });
+        var logger = Ignore.Create<ILogger>();
+        using var listener = new NativeMessagingConnectionListener(communication,
+            [new TranslateNativeMessageProcessor(logger, translator)], logger);
+
+        received.OnNext(new NativeMessagingMessage(1, """{"action":"translate","text":"Guten Tag"}"""));
+        received.OnNext(new NativeMessagingMessage(1, """{"action":"translate","text":" "}"""));
+
+        Assert.Equal("Guten Tag", Assert.Single(translated).Text);
     }
 }
