@@ -7,6 +7,7 @@ using DeepL.Utilities;
 using DeepL.Utilities.BrExt;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.Translator.Bridge;
+using DeepL.ViewModels.Translator.NativeMessaging;
 using Newtonsoft.Json.Linq;
 using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;

@@ -1,9 +1,10 @@
 using DeepL.Models.Browser;
+using DeepL.Models.NativeMessaging.Processors;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.Translator.Bridge;
 using Newtonsoft.Json.Linq;
 
-namespace DeepL.Models.NativeMessaging.Processors;
+namespace DeepL.ViewModels.Translator.NativeMessaging;
 
 /// <summary>
 /// Puts the "text" the extension sends into the translator.
