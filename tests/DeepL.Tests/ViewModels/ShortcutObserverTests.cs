@@ -39,18 +39,18 @@ public class ShortcutObserverTests
     [Fact]
     public void TheTranslateShortcutHandsTheFetchedTextToTheTranslatorAndShowsItsPage()
     {
-        var translated = new List<ShortcutText>();
+        var translated = new List<string>();
         var pages = new List<MainWindowPage>();
         using var shown = manageMainWindow.ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
-        var translator = Fake.Of<ITextTranslatorViewModel>(new H { ["TranslateShortcutText"] = args => { translated.Add((ShortcutText)args[0]!); return null; } });
-        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorViewModel>(translator), manageMainWindow,
+        var bridge = Fake.Of<ITextTranslatorBridge>(new H { ["TranslateAsync"] = args => { translated.Add((string)args[0]!); return Task.CompletedTask; } });
+        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorBridge>(bridge), manageMainWindow,
             Fake.Of<IHaveMainScheduler>(new H { ["get_MainScheduler"] = _ => ImmediateScheduler.Instance }), Fake.Of<ILogger>());
 
         var text = Copied(ClipboardContentType.PlainText, "Hallo");
         fetched.OnNext(text);
         fetched.OnNext(Copied(ClipboardContentType.Filename, new[] { "a.docx" }));
 
-        Assert.Same(text, Assert.Single(translated));
+        Assert.Equal("Hallo", Assert.Single(translated));
         Assert.Equal([MainWindowPage.Translator], pages);
     }
 

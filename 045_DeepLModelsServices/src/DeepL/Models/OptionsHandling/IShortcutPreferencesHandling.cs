@@ -10,22 +10,22 @@ public interface IShortcutPreferencesHandling
 {
     IObservable<Unit> ObserveRewriteTextChanges { get; }
 
-    bool IsRewriteTextEnabled { get; }
+    bool IsRewriteTextEnabled { get; set; }
 
-    bool IsCustomTranslateTextKeyEnabled { get; }
+    bool IsCustomTranslateTextKeyEnabled { get; set; }
 
     IObservable<Unit> ObserveCustomShortcutKeyChanges { get; }
 
-    ShortcutKey TranslateTextCustomKey { get; }
+    ShortcutKey TranslateTextCustomKey { get; set; }
 
-    ShortcutKey RewriteTextKey { get; }
+    ShortcutKey RewriteTextKey { get; set; }
 
     IObservable<Unit> ObserveScreenCaptureChanges { get; }
 
-    bool IsScreenCaptureEnabled { get; }
+    bool IsScreenCaptureEnabled { get; set; }
 
     /// <summary>
     /// Null while no key is set.
     /// </summary>
-    ShortcutKey ScreenCaptureKey { get; }
+    ShortcutKey ScreenCaptureKey { get; set; }
 }

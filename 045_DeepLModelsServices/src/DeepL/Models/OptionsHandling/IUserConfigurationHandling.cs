@@ -4,7 +4,7 @@ using DeepL.Models.Oidc.Api;
 namespace DeepL.Models.OptionsHandling;
 
 /// <summary>
-/// Keeps the sign-in tokens and the cached user.
+/// Keeps the sign-in tokens, the cached user and the account country state.
 /// </summary>
 public interface IUserConfigurationHandling
 {
@@ -23,4 +23,8 @@ public interface IUserConfigurationHandling
     /// The stored user, or null when none is stored.
     /// </summary>
     IUser? LoadUser();
+
+    ProCountryState LoadProCountryState();
+
+    void SaveProCountryState(ProCountryState newProCountryState);
 }
