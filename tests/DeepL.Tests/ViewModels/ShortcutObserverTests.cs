@@ -17,6 +17,7 @@ using DeepL.ViewModels.Ocr;
 using DeepL.ViewModels.Ocr.Display;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.MainWindow.Display;
+using DeepL.ViewModels.Translator;
 using DeepL.ViewModels.Translator.Bridge;
 using Xunit;
 using ZalbeTec.ResXToViewModelGenerator;
@@ -42,8 +43,10 @@ public class ShortcutObserverTests
         var translated = new List<string>();
         var pages = new List<MainWindowPage>();
         using var shown = manageMainWindow.ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
-        var bridge = Fake.Of<ITextTranslatorBridge>(new H { ["TranslateAsync"] = args => { translated.Add((string)args[0]!); return Task.CompletedTask; } });
-        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorBridge>(bridge), manageMainWindow,
+        using var store = new TextTranslatorStore();
+        using var requests = store.ObserveRequests.Subscribe(request => translated.Add(request.SourceText));
+        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(),
+            new Lazy<ITextTranslatorBridge>(() => new TextTranslatorBridge(store, Fake.Of<ILogger>())), manageMainWindow,
             Fake.Of<IHaveMainScheduler>(new H { ["get_MainScheduler"] = _ => ImmediateScheduler.Instance }), Fake.Of<ILogger>());
 
         var text = Copied(ClipboardContentType.PlainText, "Hallo");
