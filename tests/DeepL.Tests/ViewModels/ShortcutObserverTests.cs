@@ -17,6 +17,7 @@ using DeepL.ViewModels.Ocr;
 using DeepL.ViewModels.Ocr.Display;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.MainWindow.Display;
+using DeepL.ViewModels.Translator;
 using DeepL.ViewModels.Translator.Bridge;
 using Xunit;
 using ZalbeTec.ResXToViewModelGenerator;
@@ -39,18 +40,20 @@ public class ShortcutObserverTests
     [Fact]
     public void TheTranslateShortcutHandsTheFetchedTextToTheTranslatorAndShowsItsPage()
     {
-        var translated = new List<ShortcutText>();
+        var translated = new List<string>();
         var pages = new List<MainWindowPage>();
         using var shown = manageMainWindow.ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
-        var translator = Fake.Of<ITextTranslatorViewModel>(new H { ["TranslateShortcutText"] = args => { translated.Add((ShortcutText)args[0]!); return null; } });
-        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorViewModel>(translator), manageMainWindow,
+        using var store = new TextTranslatorStore();
+        using var requests = store.ObserveRequests.Subscribe(request => translated.Add(request.SourceText));
+        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(),
+            new Lazy<ITextTranslatorBridge>(() => new TextTranslatorBridge(store, Fake.Of<ILogger>())), manageMainWindow,
             Fake.Of<IHaveMainScheduler>(new H { ["get_MainScheduler"] = _ => ImmediateScheduler.Instance }), Fake.Of<ILogger>());
 
         var text = Copied(ClipboardContentType.PlainText, "Hallo");
         fetched.OnNext(text);
         fetched.OnNext(Copied(ClipboardContentType.Filename, new[] { "a.docx" }));
 
-        Assert.Same(text, Assert.Single(translated));
+        Assert.Equal("Hallo", Assert.Single(translated));
         Assert.Equal([MainWindowPage.Translator], pages);
     }
 

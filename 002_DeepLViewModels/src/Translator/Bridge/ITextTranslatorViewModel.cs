@@ -1,4 +1,3 @@
-using DeepL.Models.Browser;
 using DeepL.Utilities.Url;
 
 namespace DeepL.ViewModels.Translator.Bridge;
@@ -8,11 +7,6 @@ namespace DeepL.ViewModels.Translator.Bridge;
 /// </summary>
 public interface ITextTranslatorViewModel
 {
-    /// <summary>
-    /// Puts the text a shortcut fetched into the translator as its source text.
-    /// </summary>
-    void TranslateShortcutText(ShortcutText shortcutText);
-
     /// <summary>
     /// The address the text translator web view loads.
     /// </summary>
