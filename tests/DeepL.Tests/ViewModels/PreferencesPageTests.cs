@@ -2,9 +2,14 @@ using DeepL.Models.Shortcuts;
 using DeepL.Persistence.Option.Handling;
 using DeepL.Tests.Persistence;
 using DeepL.Utilities.Data;
+using DeepL.Utilities.Logging;
 using DeepL.Utilities.Native;
+using DeepL.Models.Theming;
+using DeepL.ViewModels.Preferences.General;
 using DeepL.ViewModels.Preferences.KeyboardShortcuts;
+using DeepL.ViewModels.Theming;
 using Xunit;
+using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
 
 namespace DeepL.Tests.ViewModels;
 
@@ -29,6 +34,20 @@ public sealed class PreferencesPageTests : IDisposable
         Assert.True(reloaded.IsCustomTranslateTextKeyEnabled);
         Assert.Equal(2, changes);
         Assert.Equal("Ctrl+Alt+L", new TranslateShortcutTexts(reloaded, new ShortcutKeysTexts()).KeyText);
+    }
+
+    [Fact]
+    public void AThemeChosenOnTheGeneralPageIsSavedAndShownAtOnce()
+    {
+        var applied = new List<SupportedUiTheme>();
+        var applier = Fake.Of<IUiThemeApplier>(new H { ["ApplyUiTheme"] = a => { applied.Add((SupportedUiTheme)a[0]!); return null; } });
+        using var handling = new InstancePreferencesHandling(options.CreateRepository()) { Logger = Fake.Of<ILogger>() };
+        using var theming = new UiThemingViewModel(handling, applier);
+
+        new GeneralPreferencesPageViewModel(theming).UiTheme = UiTheme.Dark;
+
+        Assert.Equal(SupportedUiTheme.Dark, applied[^1]);
+        Assert.Equal(UiTheme.Dark, new InstancePreferencesHandling(options.CreateRepository()) { Logger = Fake.Of<ILogger>() }.UserUiTheme);
     }
 
     public void Dispose() => options.Dispose();
