@@ -85,6 +85,15 @@ internal sealed partial class Container
     internal IReadOnlyList<global::DeepL.Rpc.Statistics.IStatisticMirror> CreateIReadOnlyList_280_2(ConcurrentStack<object> p0, List<object> p1) => CreateIReadOnlyList(p0, p1);
     internal global::DeepL.Models.Statistics.IStatisticSenderFactory CreateIStatisticSenderFactory_293_2(ConcurrentStack<object> p0, List<object> p1) => CreateIStatisticSenderFactory(p0, p1);
     internal global::DeepL.ViewModels.Translator.Bridge.ITextTranslatorViewModel CreateITextTranslatorViewModel_178_2(ConcurrentStack<object> p0, List<object> p1) => CreateITextTranslatorViewModel(p0, p1);
+    private IEnumerable<global::DeepL.Views.FeaturesModal.IFeaturesModalPage> CreateMultiIEnumerable_512_3(global::DeepL.ViewModels.FeaturesModal.IFeaturesModalViewModel p0, ConcurrentStack<object> disposables, List<object> transientScopes)
+    {
+        yield return CreateEmptyPage_627_3(GetContainerInstanceEmptyPageViewModel_416_0(), disposables, transientScopes);
+        yield return CreateDocumentTranslationPage_628_3(GetContainerInstanceDocumentTranslationPageViewModel_410_0(), disposables, transientScopes);
+        yield return CreateGlossaryPage_629_3(GetContainerInstanceGlossaryPageViewModel_411_0(), disposables, transientScopes);
+        yield return CreateFormalityPage_630_3(GetContainerInstanceFormalityPageViewModel_415_0(), disposables, transientScopes);
+        yield return CreateScreenCapturePage_631_3(GetContainerInstanceScreenCapturePageViewModel_414_0(), disposables, transientScopes);
+        yield return CreateShortcutPage_632_3(GetContainerInstanceShortcutPageViewModel_417_0(), disposables, transientScopes);
+    }
     internal global::DeepL.Rpc.Statistics.StatisticDispatcher CreateStatisticDispatcher_281_4(IReadOnlyList<global::DeepL.Rpc.Statistics.IStatisticMirror> p0, global::DeepL.Rpc.Statistics.IPreparedStatisticSender p1, ConcurrentStack<object> p2, List<object> p3) => CreateStatisticDispatcher(p0, p1, p2, p3);
     internal global::DeepL.Rpc.Statistics.StatisticSenderToFile CreateStatisticSenderToFile_279_2(ConcurrentStack<object> p0, List<object> p1) => CreateStatisticSenderToFile(p0, p1);
     internal global::DeepL.Rpc.Statistics.StatisticSender CreateStatisticSender_278_2(ConcurrentStack<object> p0, List<object> p1) => CreateStatisticSender(p0, p1);
