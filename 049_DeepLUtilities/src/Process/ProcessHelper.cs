@@ -6,7 +6,7 @@ using System.Diagnostics;
 
 namespace DeepL.Utilities.Process
 {
-    public sealed class ProcessHelper
+    public class ProcessHelper : IProcessHelper
     {
         private readonly IFileSystem fileSystem;
         private readonly ILogger logger;
@@ -19,28 +19,14 @@ namespace DeepL.Utilities.Process
 
         public void OpenExternalWebsite(Uri uri)
         {
-            try
-            {
-                System.Diagnostics.Process.Start(new ProcessStartInfo(uri.AbsoluteUri) { UseShellExecute = true });
-            }
-            catch (Exception e)
-            {
-                logger.Error("Opening {Uri} failed: {Exception}", uri, e);
-            }
+            Start(uri.AbsoluteUri);
         }
 
         public void OpenFolder(string directory)
         {
             if (fileSystem.IsDirectoryExists(directory))
             {
-                try
-                {
-                    System.Diagnostics.Process.Start(new ProcessStartInfo(directory) { UseShellExecute = true });
-                }
-                catch (Exception e)
-                {
-                    logger.Error("Opening folder {Directory} failed: {Exception}", directory, e);
-                }
+                Start(directory);
             }
         }
 
@@ -48,14 +34,22 @@ namespace DeepL.Utilities.Process
         {
             if (fileSystem.IsFileExists(file))
             {
-                try
-                {
-                    System.Diagnostics.Process.Start(new ProcessStartInfo(file) { UseShellExecute = true });
-                }
-                catch (Exception e)
-                {
-                    logger.Error("Opening file {File} failed: {Exception}", file, e);
-                }
+                Start(file);
+            }
+        }
+
+        /// <summary>
+        /// The shell opens the target with the program it is registered for.
+        /// </summary>
+        private void Start(string target)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
+            }
+            catch (Exception exception)
+            {
+                logger.Warning(exception, "Could not open '{Target}'", target);
             }
         }
     }
