@@ -11,6 +11,7 @@ using DeepL.Utilities.Logging;
 using DeepL.Utilities.Scheduling;
 using DeepL.ViewModels.Clipboard;
 using DeepL.Utilities.Native;
+using DeepL.ViewModels.Assistant.Display;
 using DeepL.ViewModels.Localization;
 using DeepL.ViewModels.Ocr;
 using DeepL.ViewModels.Ocr.Display;
@@ -38,18 +39,18 @@ public class ShortcutObserverTests
     [Fact]
     public void TheTranslateShortcutHandsTheFetchedTextToTheTranslatorAndShowsItsPage()
     {
-        var translated = new List<ShortcutText>();
+        var translated = new List<string>();
         var pages = new List<MainWindowPage>();
         using var shown = manageMainWindow.ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
-        var translator = Fake.Of<ITextTranslatorViewModel>(new H { ["TranslateShortcutText"] = args => { translated.Add((ShortcutText)args[0]!); return null; } });
-        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorViewModel>(translator), manageMainWindow,
+        var bridge = Fake.Of<ITextTranslatorBridge>(new H { ["TranslateAsync"] = args => { translated.Add((string)args[0]!); return Task.CompletedTask; } });
+        using var observer = new TranslatorShortcutObserver(Listener(), Fake.Of<IProcessBlacklistHandling>(), new Lazy<ITextTranslatorBridge>(bridge), manageMainWindow,
             Fake.Of<IHaveMainScheduler>(new H { ["get_MainScheduler"] = _ => ImmediateScheduler.Instance }), Fake.Of<ILogger>());
 
         var text = Copied(ClipboardContentType.PlainText, "Hallo");
         fetched.OnNext(text);
         fetched.OnNext(Copied(ClipboardContentType.Filename, new[] { "a.docx" }));
 
-        Assert.Same(text, Assert.Single(translated));
+        Assert.Equal("Hallo", Assert.Single(translated));
         Assert.Equal([MainWindowPage.Translator], pages);
     }
 
@@ -99,6 +100,21 @@ public class ShortcutObserverTests
         pressed.OnNext(default);
 
         Assert.Equal([ScreenCaptureViewTrigger.Shortcut], triggers);
+    }
+
+    [Fact]
+    public void ActivatingTheMainWindowHidesTheAssistant()
+    {
+        var activations = new Subject<bool>();
+        var hidden = 0;
+        using var trigger = new MainWindowHideAssistantTrigger(
+            Fake.Of<IMainWindowActivationObserver>(new H { ["get_ObserveMainWindowActivation"] = _ => activations }),
+            Fake.Of<IDisplayAssistantView>(new H { ["Hide"] = _ => { hidden++; return null; } }));
+
+        activations.OnNext(false);
+        activations.OnNext(true);
+
+        Assert.Equal(1, hidden);
     }
 
     [Theory]

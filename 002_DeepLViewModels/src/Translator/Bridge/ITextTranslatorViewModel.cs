@@ -1,4 +1,4 @@
-using DeepL.Models.Browser;
+using DeepL.Utilities.Url;
 
 namespace DeepL.ViewModels.Translator.Bridge;
 
@@ -8,7 +8,7 @@ namespace DeepL.ViewModels.Translator.Bridge;
 public interface ITextTranslatorViewModel
 {
     /// <summary>
-    /// Puts the text a shortcut fetched into the translator as its source text.
+    /// The address the text translator web view loads.
     /// </summary>
-    void TranslateShortcutText(ShortcutText shortcutText);
+    IUrl Url { get; }
 }

@@ -6,4 +6,5 @@ namespace DeepL.ViewModels.Translator.Bridge;
 public enum TranslateRequestSource
 {
     OcrFromScreenCaptureView,
+    Shortcut,
 }

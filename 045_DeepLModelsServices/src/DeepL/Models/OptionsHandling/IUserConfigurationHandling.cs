@@ -12,10 +12,6 @@ public interface IUserConfigurationHandling
 
     void ClearOldUserInformation();
 
-    ProCountryState LoadProCountryState();
-
-    void SaveProCountryState(ProCountryState newProCountryState);
-
     /// <summary>
     /// The stored refresh token, empty when none is stored.
     /// </summary>
@@ -27,4 +23,8 @@ public interface IUserConfigurationHandling
     /// The stored user, or null when none is stored.
     /// </summary>
     IUser? LoadUser();
+
+    ProCountryState LoadProCountryState();
+
+    void SaveProCountryState(ProCountryState newProCountryState);
 }
