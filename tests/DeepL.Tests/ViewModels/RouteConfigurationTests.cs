@@ -5,6 +5,7 @@ using DeepL.Utilities.Program;
 using DeepL.ViewModels.Routing;
 using DeepL.Tests.Models;
 using DeepL.ViewModels.Settings;
+using DeepL.ViewModels.Translator;
 using DeepL.ViewModels.Translator.Browser;
 using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
@@ -35,7 +36,7 @@ public class RouteConfigurationTests
         Assert.Equal("http://127.0.0.1:5001/statistics", statistics.FullPath);
         Assert.True(statistics.IsCertificateFromStoreRequired);
         var developerOptions = new TestDeveloperOptions([]) { TranslatorUrlQueryParameters = [Tuple.Create("debug", "1")] };
-        var translatorPage = new TextTranslatorViewModel(new TextTranslatorRouteConfiguration(routes), developerOptions).Url;
+        var translatorPage = new TextTranslatorViewModel(new TextTranslatorRouteConfiguration(routes), developerOptions, new TextTranslatorStore()).Url;
         Assert.Equal("https://translator.example/translator?il=en&debug=1", translatorPage.FullPathWithQuery);
     }
 }

@@ -1,3 +1,4 @@
+using DeepL.Models.Browser;
 using DeepL.Utilities.Url;
 
 namespace DeepL.ViewModels.Translator.Bridge;
@@ -7,6 +8,11 @@ namespace DeepL.ViewModels.Translator.Bridge;
 /// </summary>
 public interface ITextTranslatorViewModel
 {
+    /// <summary>
+    /// Puts a text from outside (e.g. the browser extension) into the translator as its source text.
+    /// </summary>
+    void TranslateShortcutText(ShortcutText shortcutText);
+
     /// <summary>
     /// The address the text translator web view loads.
     /// </summary>

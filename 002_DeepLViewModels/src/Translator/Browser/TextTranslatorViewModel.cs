@@ -1,4 +1,6 @@
+using DeepL.Models.Browser;
 using DeepL.Models.OptionsHandling;
+using DeepL.Models.Translator;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Url;
 using DeepL.ViewModels.Routing;
@@ -14,13 +16,19 @@ internal sealed class TextTranslatorViewModel : ITextTranslatorViewModel, IConta
 {
     private readonly TextTranslatorRouteConfiguration routeConfiguration;
     private readonly IReadDeveloperOptions developerOptions;
+    private readonly TextTranslatorStore textTranslatorStore;
 
-    public TextTranslatorViewModel(TextTranslatorRouteConfiguration routeConfiguration, IReadDeveloperOptions developerOptions)
+    public TextTranslatorViewModel(TextTranslatorRouteConfiguration routeConfiguration, IReadDeveloperOptions developerOptions,
+                                   TextTranslatorStore textTranslatorStore)
     {
         this.routeConfiguration = routeConfiguration;
         this.developerOptions = developerOptions;
+        this.textTranslatorStore = textTranslatorStore;
     }
 
     public IUrl Url => developerOptions.TranslatorUrlQueryParameters.Aggregate(routeConfiguration.TranslatorUrl,
         (url, query) => url.AppendQuery(new SimpleUrlQuery(query.Item1, query.Item2)));
+
+    public void TranslateShortcutText(ShortcutText shortcutText) =>
+        textTranslatorStore.Dispatch(new TextTranslatorRequest(shortcutText.Text));
 }
