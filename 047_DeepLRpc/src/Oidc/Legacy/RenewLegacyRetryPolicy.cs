@@ -1,0 +1,9 @@
+using System;
+
+namespace DeepL.Rpc.Oidc.Legacy
+{
+    internal sealed class RenewLegacyRetryPolicy(Func<int, TimeSpan> sleepDuration, TimeSpan timeout)
+        : RenewRetryPolicy(sleepDuration, timeout), IRenewLegacyRetryPolicy
+    {
+    }
+}
