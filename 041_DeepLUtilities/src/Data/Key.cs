@@ -12,6 +12,7 @@ public enum Key
     C = 0x43,
     L = 0x4C,
     Q = 0x51,
+    V = 0x56,
     F4 = 0x73,
     LeftWin = 0x5B,
     LeftWinKey = LeftWin,
