@@ -18,9 +18,10 @@ public sealed class PreferencesPageTests : IDisposable
     private readonly OptionsRepositoryTests options = new();
 
     [Fact]
-    public void AShortcutSetOnThePreferencesPageIsSavedAndShown()
+    public void AShortcutSetOnThePreferencesPageGoesIntoTheOptionsAndIsShown()
     {
-        using var handling = new ShortcutPreferencesHandling(options.CreateRepository(), new ReservedShortcuts());
+        var repository = options.CreateRepository();
+        using var handling = new ShortcutPreferencesHandling(repository, new ReservedShortcuts());
         var changes = 0;
         using var subscription = handling.ObserveCustomShortcutKeyChanges.Subscribe(_ => changes++);
         var translateShortcut = new TranslateShortcutPreferenceViewModel(handling);
@@ -29,25 +30,25 @@ public sealed class PreferencesPageTests : IDisposable
         translateShortcut.Key = ctrlAltL;
         translateShortcut.IsEnabled = true;
 
-        var reloaded = new ShortcutPreferencesHandling(options.CreateRepository(), new ReservedShortcuts());
-        Assert.Equal(ctrlAltL, reloaded.TranslateTextCustomKey);
-        Assert.True(reloaded.IsCustomTranslateTextKeyEnabled);
+        Assert.Equal(ctrlAltL, repository.Entity.InstancePreferences.CustomShortcut);
+        Assert.True(repository.Entity.InstancePreferences.IsCustomShortcutEnabled);
         Assert.Equal(2, changes);
-        Assert.Equal("Ctrl+Alt+L", new TranslateShortcutTexts(reloaded, new ShortcutKeysTexts()).KeyText);
+        Assert.Equal("Ctrl+Alt+L", new TranslateShortcutTexts(handling, new ShortcutKeysTexts()).KeyText);
     }
 
     [Fact]
-    public void AThemeChosenOnTheGeneralPageIsSavedAndShownAtOnce()
+    public void AThemeChosenOnTheGeneralPageGoesIntoTheOptionsAndIsShownAtOnce()
     {
         var applied = new List<SupportedUiTheme>();
         var applier = Fake.Of<IUiThemeApplier>(new H { ["ApplyUiTheme"] = a => { applied.Add((SupportedUiTheme)a[0]!); return null; } });
-        using var handling = new InstancePreferencesHandling(options.CreateRepository()) { Logger = Fake.Of<ILogger>() };
+        var repository = options.CreateRepository();
+        using var handling = new InstancePreferencesHandling(repository) { Logger = Fake.Of<ILogger>() };
         using var theming = new UiThemingViewModel(handling, applier);
 
         new GeneralPreferencesPageViewModel(theming).UiTheme = UiTheme.Dark;
 
         Assert.Equal(SupportedUiTheme.Dark, applied[^1]);
-        Assert.Equal(UiTheme.Dark, new InstancePreferencesHandling(options.CreateRepository()) { Logger = Fake.Of<ILogger>() }.UserUiTheme);
+        Assert.Equal(UiTheme.Dark, repository.Entity.InstancePreferences.UserUiTheme);
     }
 
     public void Dispose() => options.Dispose();
