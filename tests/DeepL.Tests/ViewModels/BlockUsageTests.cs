@@ -4,6 +4,7 @@ using DeepL.Models.Oidc;
 using DeepL.Models.Oidc.Api;
 using DeepL.Utilities.Program;
 using DeepL.Utilities.Scheduling;
+using DeepL.ViewModels;
 using DeepL.ViewModels.B2B.BlockUsage;
 using DeepL.ViewModels.B2B.BlockUsage.Display;
 using NSubstitute;
@@ -51,5 +52,21 @@ public class BlockUsageTests
         Assert.IsType<BlockAnonymousAccountViewModel>(factory.Create(new User { IsAnonymous = true }));
         Assert.IsType<BlockFreeAccountViewModel>(factory.Create(new User { UsingAnAccount = true }));
         Assert.IsType<BlockSubscriptionExpiredViewModel>(factory.Create(new User { UsingAnAccount = true, OrganisationId = "team" }));
+    }
+
+    [Fact]
+    public void ClosingTheBlockedAppEndsItWhileGoingBackDoesNot()
+    {
+        var shutdown = Substitute.For<IShutdown>();
+        var viewModel = new ClosePromptViewModel(Substitute.For<ZalbeTec.ResXToViewModelGenerator.ICurrentTextsViewModel>(), Substitute.For<DeepL.Utilities.Events.IEventPublisher>(), shutdown);
+        var closed = 0;
+        viewModel.CloseRequested += () => closed++;
+
+        viewModel.BackCommand.Execute(null);
+        shutdown.DidNotReceive().ShutdownApplication();
+
+        viewModel.CloseAppCommand.Execute(null);
+        shutdown.Received(1).ShutdownApplication();
+        Assert.Equal(2, closed);
     }
 }
