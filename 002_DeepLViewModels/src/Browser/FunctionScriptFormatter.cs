@@ -14,7 +14,8 @@ namespace DeepL.ViewModels.Browser
         private const string stringDelimiter = "\""; //Anführungszeichen
         private const string parameterSeparator = ", ";
         private readonly string appInterfaceGetter;
-        private readonly ILogger logger;
+
+        public ILogger Logger { get; set; }
 
         private static readonly JsonSerializerSettings serializerSettings = new JsonSerializerSettings
         {
@@ -23,10 +24,14 @@ namespace DeepL.ViewModels.Browser
 
         private readonly IJsonTextEscaper escaper = new JsonTextEscaper();
 
+        public FunctionScriptFormatter()
+        {
+        }
+
         public FunctionScriptFormatter(string appInterfaceGetter, ILogger logger)
         {
             this.appInterfaceGetter = appInterfaceGetter;
-            this.logger = logger;
+            this.Logger = logger;
         }
 
         /// <summary>
@@ -34,7 +39,8 @@ namespace DeepL.ViewModels.Browser
         /// </summary>
         public string GetFunctionScript(string functionName, params object[] parameters)
         {
-            var builder = new StringBuilder().AppendFormat("{0}.{1}(", appInterfaceGetter, functionName);
+            // Without a getter the function is called as a global one.
+            var builder = appInterfaceGetter == null ? new StringBuilder(functionName + "(") : new StringBuilder().AppendFormat("{0}.{1}(", appInterfaceGetter, functionName);
             // The separator is appended only between parameters.
             parameters.ForEach(item => builder.Append(GetJavascriptParameterAsString(item)), () => builder.Append(parameterSeparator));
             builder.Append(");");
@@ -72,7 +78,7 @@ namespace DeepL.ViewModels.Browser
             }
             catch (Exception e)
             {
-                logger.Error("Could not serialize object of type '{ValueType}' to json string: {Exception}", value.GetType(), e);
+                Logger.Error("Could not serialize object of type '{ValueType}' to json string: {Exception}", value.GetType(), e);
                 // Falls back to the invariant-culture ToString, which is inserted unquoted.
                 return string.Format(CultureInfo.InvariantCulture, "{0}", value);
             }

@@ -1,9 +1,9 @@
-using DeepL.Models.Domain.Helper;
+using DeepL.Models.App;
 using DeepL.Models.Services.Helper;
 
 namespace DeepL.ViewModels.Helper
 {
-	internal class DeepLUserAgent : IDeepLUserAgentWithoutOS, IDeepLUserAgentWithOS
+	public class DeepLUserAgent : IDeepLUserAgent
 	{
 		/// <summary>
 		/// For example, "{AppName}/{Version} ({OSVersion})". This is WithoutOS plus the OS version

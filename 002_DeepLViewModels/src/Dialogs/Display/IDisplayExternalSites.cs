@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.Dialogs.Display;
+
+/// <summary>
+/// Opens external web pages (support, privacy, account, sign-up) outside the app.
+/// </summary>
+public interface IDisplayExternalSites
+{
+}
