@@ -790,8 +790,8 @@ public abstract class AbstractDeepLBrowser : ChromiumWebBrowser, IDeepLBrowser
                 SameSite = cookie.SameSite switch
                 {
                     SameSiteMode.Lax => CefSharp.Enums.CookieSameSite.LaxMode,
-                    SameSiteMode.None => CefSharp.Enums.CookieSameSite.NoRestriction,
-                    SameSiteMode.Strict => CefSharp.Enums.CookieSameSite.StrictMode,
+                    SameSiteMode.NoRestriction => CefSharp.Enums.CookieSameSite.NoRestriction,
+                    SameSiteMode.StrictMode => CefSharp.Enums.CookieSameSite.StrictMode,
                     _ => CefSharp.Enums.CookieSameSite.Unspecified
                 }
             };

@@ -10,5 +10,7 @@ namespace DeepL.ViewModels.App
         string AppName { get; }
 
         Version Version { get; }
+
+        Guid InstanceId { get; }
     }
 }
