@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.ImageTranslation.Banners;
+
+internal sealed class ImageTranslationProUserBannerViewModel
+{
+}

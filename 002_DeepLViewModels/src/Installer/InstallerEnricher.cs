@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Installer;
+
+internal sealed class InstallerEnricher
+{
+}

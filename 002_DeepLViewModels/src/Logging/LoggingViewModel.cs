@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Logging;
+
+internal sealed class LoggingViewModel
+{
+}

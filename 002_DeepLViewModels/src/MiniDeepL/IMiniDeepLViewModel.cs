@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL;
+
+public interface IMiniDeepLViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Nudge;
+
+public interface IQuickTranslateNudgeViewModel
+{
+}

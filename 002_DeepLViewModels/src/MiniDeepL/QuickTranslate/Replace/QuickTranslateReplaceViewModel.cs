@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Replace;
+
+internal sealed class QuickTranslateReplaceViewModel
+{
+}

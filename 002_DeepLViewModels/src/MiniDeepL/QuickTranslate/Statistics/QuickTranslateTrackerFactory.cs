@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
+
+internal sealed class QuickTranslateTrackerFactory
+{
+}

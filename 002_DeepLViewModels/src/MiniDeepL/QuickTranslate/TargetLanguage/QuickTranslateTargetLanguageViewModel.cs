@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.TargetLanguage;
+
+internal sealed class QuickTranslateTargetLanguageViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Translation;
+
+internal sealed class QuickTranslateTranslationViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Copy;
+
+internal sealed class QuickWriteCopyViewModel
+{
+}

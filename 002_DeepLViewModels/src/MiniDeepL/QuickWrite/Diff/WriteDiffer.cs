@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
+
+internal sealed class WriteDiffer
+{
+}

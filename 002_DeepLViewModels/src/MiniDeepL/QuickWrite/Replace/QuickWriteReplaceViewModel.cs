@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Replace;
+
+internal sealed class QuickWriteReplaceViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
+
+internal sealed class RewriteService
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Statistic;
+
+internal sealed class QuickWriteStatisticSender
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
+
+internal sealed class WriteStyleItemsProvider
+{
+}

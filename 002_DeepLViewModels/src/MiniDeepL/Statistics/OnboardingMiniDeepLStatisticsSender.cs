@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.Statistics;
+
+internal sealed class OnboardingMiniDeepLStatisticsSender
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Notifications;
+
+internal sealed class NotificationsViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Ocr;
+
+public interface IScreenCaptureViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Ocr;
+
+internal sealed class SupportedImageFileExtensions
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Oidc.Browser;
+
+public interface IOidcBrowserViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.OnboardingWizard.Login;
+
+public interface IOnboardingLoginPageViewModel
+{
+}

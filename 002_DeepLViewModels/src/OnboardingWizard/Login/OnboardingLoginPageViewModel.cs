@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.OnboardingWizard.Login;
+
+internal sealed class OnboardingLoginPageViewModel
+{
+}

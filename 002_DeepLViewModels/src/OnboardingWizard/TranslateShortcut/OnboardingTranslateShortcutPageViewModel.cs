@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.OnboardingWizard.TranslateShortcut;
+
+internal sealed class OnboardingTranslateShortcutPageViewModel
+{
+}

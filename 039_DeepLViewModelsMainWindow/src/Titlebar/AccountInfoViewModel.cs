@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MainWindow.Titlebar;
+
+internal sealed class AccountInfoViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.Utilities.WindowsToast;
+
+internal sealed class WindowsToastActivationObserver
+{
+}
