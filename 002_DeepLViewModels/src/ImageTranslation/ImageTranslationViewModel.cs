@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.ImageTranslation;
 
-internal sealed class ImageTranslationViewModel
+internal sealed class ImageTranslationViewModel : IImageTranslationViewModel
 {
 }

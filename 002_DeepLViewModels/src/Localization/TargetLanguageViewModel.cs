@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.Localization;
 
-internal sealed class TargetLanguageViewModel
+internal sealed class TargetLanguageViewModel : ITargetLanguageViewModel
 {
 }

@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.MiniDeepL;
 
-internal sealed class MiniDeepLViewModel
+internal sealed class MiniDeepLViewModel : IMiniDeepLViewModel
 {
 }

@@ -1,5 +1,12 @@
+using DeepL.ViewModels.Oidc.Display;
+
 namespace DeepL.ViewModels.Oidc;
 
-internal sealed class InactiveSubscriptionWarningPresenter
+/// <summary>
+/// Shows the inactive-subscription view, behind the busy indicator the login flow shares.
+/// </summary>
+internal sealed class InactiveSubscriptionWarningPresenter(
+    IOidcBusyIndicator oidcBusyIndicator,
+    IDisplayInactiveSubscriptionView displayInactiveSubscriptionView)
 {
 }

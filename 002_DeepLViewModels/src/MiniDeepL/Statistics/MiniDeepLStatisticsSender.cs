@@ -1,5 +1,7 @@
+using DeepL.Utilities.Events;
+
 namespace DeepL.ViewModels.MiniDeepL.Statistics;
 
-internal sealed class MiniDeepLStatisticsSender
+internal sealed class MiniDeepLStatisticsSender(IEventAggregator eventAggregator)
 {
 }

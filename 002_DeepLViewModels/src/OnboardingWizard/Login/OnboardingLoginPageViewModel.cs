@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.OnboardingWizard.Login;
 
-internal sealed class OnboardingLoginPageViewModel
+internal sealed class OnboardingLoginPageViewModel : IOnboardingLoginPageViewModel
 {
 }

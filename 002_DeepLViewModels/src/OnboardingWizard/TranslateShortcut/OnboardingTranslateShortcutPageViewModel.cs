@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.OnboardingWizard.TranslateShortcut;
 
-internal sealed class OnboardingTranslateShortcutPageViewModel
+internal sealed class OnboardingTranslateShortcutPageViewModel : IOnboardingTranslateShortcutPageViewModel
 {
 }

@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
 
-internal sealed class WriteStyleItemsProvider
+internal sealed class WriteStyleItemsProvider : IWriteStyleItemsProvider
 {
 }

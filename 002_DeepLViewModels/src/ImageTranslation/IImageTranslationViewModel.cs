@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.ImageTranslation;
+
+public interface IImageTranslationViewModel
+{
+}
