@@ -1,6 +1,7 @@
 using DeepL.Models.Translator;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Logging;
+using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Translator.Bridge;
 
 namespace DeepL.ViewModels.Translator;
@@ -8,7 +9,7 @@ namespace DeepL.ViewModels.Translator;
 /// <summary>
 /// Hands texts to the translator page through the store the page listens to.
 /// </summary>
-internal sealed class TextTranslatorBridge : ITextTranslatorBridge, IContainerInstance
+internal sealed class TextTranslatorBridge : ITextTranslatorBridge, IAppBridge, IContainerInstance
 {
     private readonly TextTranslatorStore textTranslatorStore;
     private readonly ILogger logger;

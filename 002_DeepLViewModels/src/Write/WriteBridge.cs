@@ -1,4 +1,5 @@
 using DeepL.Utilities.DI;
+using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Write.Bridge;
 
 namespace DeepL.ViewModels.Write;
@@ -6,6 +7,6 @@ namespace DeepL.ViewModels.Write;
 /// <summary>
 /// The write page's bridge, one of the app's browser bridges.
 /// </summary>
-internal sealed class WriteBridge : IWriteBridge, IContainerInstance
+internal sealed class WriteBridge : IWriteBridge, IAppBridge, IContainerInstance
 {
 }
