@@ -1,5 +1,5 @@
 namespace DeepL.ViewModels.Oidc;
 
-internal sealed class OidcViewModel
+internal sealed class OidcViewModel : IOidcViewModel
 {
 }

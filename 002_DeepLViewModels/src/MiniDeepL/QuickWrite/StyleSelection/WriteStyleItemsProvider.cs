@@ -1,5 +1,7 @@
+using DeepL.Models.Write;
+
 namespace DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
 
-internal sealed class WriteStyleItemsProvider : IWriteStyleItemsProvider
+internal sealed class WriteStyleItemsProvider(WriteStyleInfoProvider writeStyleInfoProvider) : IWriteStyleItemsProvider
 {
 }

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Localization;
+
+internal sealed class ArabicUiCultureInfoHandler : IUiCultureInfoHandler
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.Localization;
+
+public interface IUiCultureInfoHandler
+{
+}
