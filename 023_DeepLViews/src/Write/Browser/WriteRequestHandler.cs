@@ -1,0 +1,10 @@
+using DeepL.Views.Browser;
+
+namespace DeepL.Views.Write.Browser;
+
+/// <summary>
+/// The request handler of the write web view.
+/// </summary>
+public sealed class WriteRequestHandler : AbstractDeepLRequestHandler, IWriteRequestHandler
+{
+}
