@@ -1,0 +1,11 @@
+using DeepL.Utilities.DI;
+using DeepL.ViewModels.DocTrans.Bridge;
+
+namespace DeepL.ViewModels.DocTrans;
+
+/// <summary>
+/// The bridge of the document translation page.
+/// </summary>
+internal sealed class DocTransBridge : IDocTransBridge, IContainerInstance
+{
+}
