@@ -1,4 +1,4 @@
-namespace DeepL.ViewModels.Localization;
+namespace DeepL.Views.Localization;
 
 public interface IUiCultureInfoHandler
 {
