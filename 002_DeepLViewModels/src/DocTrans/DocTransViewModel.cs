@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.DocTrans;
+
+/// <summary>
+/// The view model of the document translation page.
+/// </summary>
+public sealed class DocTransViewModel
+{
+}
