@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL;
+
+internal sealed class MiniDeepLBlockedForLegalReasonsViewModel
+{
+}

@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Nudge;
+
+internal sealed class QuickTranslateNudgeViewModel : IQuickTranslateNudgeViewModel
+{
+}

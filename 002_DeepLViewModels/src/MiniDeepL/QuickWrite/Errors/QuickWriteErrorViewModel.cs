@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Errors;
+
+internal sealed class QuickWriteErrorViewModel
+{
+}

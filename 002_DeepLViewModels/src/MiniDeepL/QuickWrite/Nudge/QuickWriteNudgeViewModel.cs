@@ -1,0 +1,5 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Nudge;
+
+internal sealed class QuickWriteNudgeViewModel : IQuickWriteNudgeViewModel
+{
+}
