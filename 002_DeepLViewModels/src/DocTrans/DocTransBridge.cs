@@ -1,4 +1,5 @@
 using DeepL.Utilities.DI;
+using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.DocTrans.Bridge;
 
 namespace DeepL.ViewModels.DocTrans;
@@ -6,6 +7,10 @@ namespace DeepL.ViewModels.DocTrans;
 /// <summary>
 /// The bridge of the document translation page.
 /// </summary>
-internal sealed class DocTransBridge : IDocTransBridge, IContainerInstance
+internal sealed class DocTransBridge : PageJavascriptBridge, IDocTransBridge, IContainerInstance
 {
+    public DocTransBridge()
+        : base("docTrans")
+    {
+    }
 }

@@ -9,12 +9,13 @@ namespace DeepL.ViewModels.Translator;
 /// <summary>
 /// Hands texts to the translator page through the store the page listens to.
 /// </summary>
-internal sealed class TextTranslatorBridge : ITextTranslatorBridge, IAppBridge, IContainerInstance
+internal sealed class TextTranslatorBridge : PageJavascriptBridge, ITextTranslatorBridge, IAppBridge, IContainerInstance
 {
     private readonly TextTranslatorStore textTranslatorStore;
     private readonly ILogger logger;
 
     public TextTranslatorBridge(TextTranslatorStore textTranslatorStore, ILogger logger)
+        : base("textTranslator")
     {
         this.textTranslatorStore = textTranslatorStore;
         this.logger = logger;

@@ -7,6 +7,10 @@ namespace DeepL.ViewModels.Write;
 /// <summary>
 /// The write page's bridge, one of the app's browser bridges.
 /// </summary>
-internal sealed class WriteBridge : IWriteBridge, IAppBridge, IContainerInstance
+internal sealed class WriteBridge : PageJavascriptBridge, IWriteBridge, IAppBridge, IContainerInstance
 {
+    public WriteBridge()
+        : base("write")
+    {
+    }
 }

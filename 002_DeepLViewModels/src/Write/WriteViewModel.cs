@@ -7,6 +7,7 @@ using DeepL.Utilities.Events;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Scheduling;
 using DeepL.Utilities.Url;
+using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Dialogs.Display;
 using DeepL.ViewModels.MainWindow.Display;
 using DeepL.ViewModels.Routing;
@@ -21,7 +22,7 @@ namespace DeepL.ViewModels.Write;
 /// <summary>
 /// The write page of the selected settings, with the query parameters set in the developer options.
 /// </summary>
-internal sealed class WriteViewModel : IWriteViewModel, IContainerInstance
+internal sealed class WriteViewModel : BrowserViewModel, IWriteViewModel, IContainerInstance
 {
     private readonly WriteRouteConfiguration routeConfiguration;
     private readonly IReadDeveloperOptions developerOptions;
@@ -40,4 +41,6 @@ internal sealed class WriteViewModel : IWriteViewModel, IContainerInstance
 
     public IUrl Url => developerOptions.WriteUrlQueryParameters.Aggregate(routeConfiguration.WriteUrl,
         (url, query) => url.AppendQuery(new SimpleUrlQuery(query.Item1, query.Item2)));
+
+    protected override IUrl PageUrl => Url;
 }

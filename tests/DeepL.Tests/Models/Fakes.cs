@@ -58,6 +58,7 @@ internal sealed class TestDeveloperOptions(Dictionary<string, bool> pins) : IRea
     public bool SimulateCefError => false;
     public System.Collections.Immutable.ImmutableList<Tuple<string, string>> TranslatorUrlQueryParameters { get; set; } = [];
     public System.Collections.Immutable.ImmutableList<Tuple<string, string>> WriteUrlQueryParameters { get; set; } = [];
+    public System.Collections.Immutable.ImmutableList<Tuple<string, string>> DocTransUrlQueryParameters { get; set; } = [];
 }
 
 internal sealed class ImmediateSchedulers : IHaveBackgroundScheduler

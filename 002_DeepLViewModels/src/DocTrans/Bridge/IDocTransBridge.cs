@@ -5,6 +5,6 @@ namespace DeepL.ViewModels.DocTrans.Bridge;
 /// <summary>
 /// The bridge of the document translation page.
 /// </summary>
-public interface IDocTransBridge : IAppBridge
+public interface IDocTransBridge : IAppBridge, IJavascriptBridge
 {
 }

@@ -1,9 +1,11 @@
+using DeepL.ViewModels.Browser;
+
 namespace DeepL.ViewModels.Translator.Bridge;
 
 /// <summary>
 /// Hands texts to the text translator page.
 /// </summary>
-public interface ITextTranslatorBridge
+public interface ITextTranslatorBridge : IJavascriptBridge
 {
     /// <summary>
     /// Puts the text into the translator's source field, naming the app it comes from if known.

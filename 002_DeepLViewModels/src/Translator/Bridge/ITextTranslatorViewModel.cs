@@ -1,12 +1,13 @@
 using DeepL.Models.Browser;
 using DeepL.Utilities.Url;
+using DeepL.ViewModels.Browser;
 
 namespace DeepL.ViewModels.Translator.Bridge;
 
 /// <summary>
 /// The view model behind the text translator page.
 /// </summary>
-public interface ITextTranslatorViewModel
+public interface ITextTranslatorViewModel : IBrowserViewModel
 {
     /// <summary>
     /// Puts a text from outside (e.g. the browser extension) into the translator as its source text.
@@ -16,5 +17,5 @@ public interface ITextTranslatorViewModel
     /// <summary>
     /// The address the text translator web view loads.
     /// </summary>
-    IUrl Url { get; }
+    new IUrl Url { get; }
 }

@@ -3,6 +3,7 @@ using DeepL.Models.OptionsHandling;
 using DeepL.Models.Translator;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Url;
+using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Routing;
 using DeepL.ViewModels.Translator.Bridge;
 
@@ -12,7 +13,7 @@ namespace DeepL.ViewModels.Translator.Browser;
 /// The translator page of the selected settings, with the query parameters set in the developer
 /// options.
 /// </summary>
-internal sealed class TextTranslatorViewModel : ITextTranslatorViewModel, IContainerInstance
+internal sealed class TextTranslatorViewModel : BrowserViewModel, ITextTranslatorViewModel, IContainerInstance
 {
     private readonly TextTranslatorRouteConfiguration routeConfiguration;
     private readonly IReadDeveloperOptions developerOptions;
@@ -28,6 +29,8 @@ internal sealed class TextTranslatorViewModel : ITextTranslatorViewModel, IConta
 
     public IUrl Url => developerOptions.TranslatorUrlQueryParameters.Aggregate(routeConfiguration.TranslatorUrl,
         (url, query) => url.AppendQuery(new SimpleUrlQuery(query.Item1, query.Item2)));
+
+    protected override IUrl PageUrl => Url;
 
     public void TranslateShortcutText(ShortcutText shortcutText) =>
         textTranslatorStore.Dispatch(new TextTranslatorRequest(shortcutText.Text));

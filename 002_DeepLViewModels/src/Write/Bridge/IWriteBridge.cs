@@ -1,8 +1,10 @@
+using DeepL.ViewModels.Browser;
+
 namespace DeepL.ViewModels.Write.Bridge;
 
 /// <summary>
 /// The bridge between the write page and the app.
 /// </summary>
-public interface IWriteBridge
+public interface IWriteBridge : IJavascriptBridge
 {
 }

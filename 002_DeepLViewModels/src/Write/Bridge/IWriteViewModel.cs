@@ -1,14 +1,15 @@
 using DeepL.Utilities.Url;
+using DeepL.ViewModels.Browser;
 
 namespace DeepL.ViewModels.Write.Bridge;
 
 /// <summary>
 /// The view model behind the write page.
 /// </summary>
-public interface IWriteViewModel
+public interface IWriteViewModel : IBrowserViewModel
 {
     /// <summary>
     /// The address the write web view loads.
     /// </summary>
-    IUrl Url { get; }
+    new IUrl Url { get; }
 }

@@ -31,4 +31,9 @@ public interface IReadDeveloperOptions
     /// Query parameters added to the address of the write page.
     /// </summary>
     ImmutableList<Tuple<string, string>> WriteUrlQueryParameters { get; }
+
+    /// <summary>
+    /// Query parameters added to the address of the document translation page.
+    /// </summary>
+    ImmutableList<Tuple<string, string>> DocTransUrlQueryParameters { get; }
 }
