@@ -20,7 +20,7 @@ namespace DeepL.ViewModels.Browser;
 /// <summary>
 /// The bridge of a browser page that talks to no view model of the app, such as the sign-in page.
 /// </summary>
-public sealed class EmptyAppBridge : IAppBridge
+public sealed class EmptyAppBridge : IAppBridge, IJavascriptBridge
 {
     public EmptyAppBridge(
         IUiThemingViewModel uiThemingViewModel,
@@ -57,4 +57,23 @@ public sealed class EmptyAppBridge : IAppBridge
     public IFunctionScriptFormatter? FunctionScriptFormatter { get; set; }
 
     public IUiTestManager? UiTestManager { get; set; }
+
+    public string BrowserId { get; } = Guid.NewGuid().ToString();
+
+    private IDeepLBrowser? browser;
+
+    public void BindToBrowser(IDeepLBrowser browser) => this.browser = browser;
+
+    /// <summary>
+    /// The page has no app interface to set up, so it is ready as soon as it has loaded.
+    /// </summary>
+    public Task ExecuteInitScriptAsync()
+    {
+        browser?.OnJavaScriptInitReady();
+        return Task.CompletedTask;
+    }
+
+    public void ClearBrowserReadySignal()
+    {
+    }
 }
