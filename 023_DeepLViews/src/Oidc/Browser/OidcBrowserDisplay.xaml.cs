@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
-using DeepL.Utilities.DI;
 using DeepL.ViewModels.Oidc.Browser;
 using IdentityModel.OidcClient.Browser;
 
@@ -11,7 +10,7 @@ namespace DeepL.Views.Oidc.Browser
     /// <summary>
     /// The window of one sign-in, holding its embedded browser.
     /// </summary>
-    public partial class OidcBrowserDisplay : ITransientScopeRoot
+    public partial class OidcBrowserDisplay
     {
         private readonly IOidcBrowserViewModel oidcBrowserViewModel;
         private readonly Func<IOidcBrowserViewModel, Window, BrowserOptions, OidcDeepLBrowser> oidcDeepLBrowserFactory;
