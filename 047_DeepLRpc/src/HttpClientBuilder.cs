@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Http;
-using DeepL.Models.Services.Account;
 using DeepL.Models.Domain;
 using DeepL.Models.Domain.Configuration;
 using System.Net.Http.Headers;
@@ -11,9 +10,9 @@ using DeepL.Rpc.Extensions;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using DeepL.Models.Domain.Account;
+using DeepL.Models.Oidc.Api;
+using DeepL.Models.Proxy;
 using DeepL.Models.Services.Helper;
-using DeepL.Models.Services.OptionsHandling;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Http;
 using DeepL.Utilities.Logging;
@@ -28,7 +27,7 @@ namespace DeepL.Rpc.Http
         bool UseCommonRequestHeader,
         bool UseSessionCookie,
         bool UseSessionCookieSso,
-        Func<UserSso, IEnumerable<Cookie>> SsoCookiesFactory,
+        Func<IUser, IEnumerable<Cookie>> SsoCookiesFactory,
         Action<HttpClientHandler> HttpClientHandlerAction,
         Action<HttpClient> HttpClientAction
     );
@@ -96,7 +95,7 @@ namespace DeepL.Rpc.Http
             return this;
         }
 
-        public IHttpClientBuilder WithSsoCookies(Func<UserSso, IEnumerable<Cookie>> factory)
+        public IHttpClientBuilder WithSsoCookies(Func<IUser, IEnumerable<Cookie>> factory)
         {
             httpClientBuilderConfiguration = httpClientBuilderConfiguration with
             {
@@ -160,7 +159,7 @@ namespace DeepL.Rpc.Http
     }
 
     /// <summary>
-    /// <see cref="HttpClient"/> changes with <see cref="UserBase"/> and <see cref="IUserProxyHandling"/>.
+    /// <see cref="HttpClient"/> changes with <see cref="IUser"/> and <see cref="IInstanceProxyHandling"/>.
     /// </summary>
     internal class HttpClientBuild :
         IHttpClientBuild
@@ -178,8 +177,8 @@ namespace DeepL.Rpc.Http
         /// </summary>
         public HttpClientBuild(
             HttpClientBuilderConfiguration configuration,
-            ILoginFacade loginFacade,
-            IUserProxyHandling userProxyHandling,
+            ICurrentUser currentUser,
+            IInstanceProxyHandling userProxyHandling,
             ISessionCookieFactory sessionCookieFactory,
             ICommonRequestHeaderProvider commonRequestHeaderProvider,
             IDeepLUserAgentWithOS deepLUserAgentWithOs,
@@ -197,7 +196,7 @@ namespace DeepL.Rpc.Http
 
                 // A logged-out user gets no session cookie even when the configuration asks for
                 // one.
-                if (configuration.UseSessionCookie && loginFacade.CurrentUser.IsLoggedIn)
+                if (configuration.UseSessionCookie && currentUser.User.UsingAnAccount)
                 {
                     cookieContainer.Add((configuration.UseSessionCookieSso
                             ? sessionCookieFactory.CreateSessionCookieForSso()
@@ -208,9 +207,9 @@ namespace DeepL.Rpc.Http
 
                 if (configuration.SsoCookiesFactory != null)
                 {
-                    // SSO cookies are added only when the current user is an SSO user; otherwise
-                    // the factory is not called.
-                    if (loginFacade.CurrentUser is UserSso userSso)
+                    // SSO cookies are added only when the current user is signed in (all sign-ins go
+                    // through the single sign-on); otherwise the factory is not called.
+                    if (currentUser.User is { UsingAnAccount: true } userSso)
                     {
                         foreach (var c in configuration.SsoCookiesFactory(userSso))
                         {
@@ -263,7 +262,7 @@ namespace DeepL.Rpc.Http
 
             // A user change is ignored when no session cookie is configured because the cookies
             // would not differ.
-            loginFacade.ObserveUserChanges
+            currentUser.ObserveUserChanges
                 .Where(_ => configuration.UseSessionCookie)
                 .SelectUnit()
                 .Merge(
@@ -283,12 +282,12 @@ namespace DeepL.Rpc.Http
         /// Returns null when the settings are not applicable, leaving the handler on its default
         /// proxy behaviour.
         /// </summary>
-        internal static WebProxy CreateWebProxy(IUserProxyHandling userProxyHandling, ILogger logger)
+        internal static WebProxy CreateWebProxy(IInstanceProxyHandling userProxyHandling, ILogger logger)
         {
-            var webProxy = userProxyHandling.AreSettingsApplyable()
+            var webProxy = userProxyHandling.AreSettingsApplyable
                 ? new WebProxy
                 {
-                    Address = new Uri(userProxyHandling.BuildProxyServerString(true))
+                    Address = new Uri(userProxyHandling.BuildProxyServerString())
                 }
                 : null;
 

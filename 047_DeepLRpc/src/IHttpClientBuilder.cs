@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
-using DeepL.Models.Domain.Account;
+using DeepL.Models.Oidc.Api;
 
 namespace DeepL.Rpc.Http
 {
@@ -14,7 +14,7 @@ namespace DeepL.Rpc.Http
         IHttpClientBuilder WithoutCommonRequestHeader();
         IHttpClientBuilder WithSessionCookieForSso();
         IHttpClientBuilder WithoutSessionCookie();
-        IHttpClientBuilder WithSsoCookies(Func<UserSso, IEnumerable<Cookie>> factory);
+        IHttpClientBuilder WithSsoCookies(Func<IUser, IEnumerable<Cookie>> factory);
         IHttpClientBuilder WithHttpClient(Action<HttpClient> action);
 
         IHttpClientBuild Create();

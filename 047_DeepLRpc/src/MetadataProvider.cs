@@ -4,10 +4,9 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Reactive.Subjects;
+using DeepL.Models.App;
 using DeepL.Models.Domain;
-using DeepL.Models.Domain.Account;
-using DeepL.Models.Domain.Helper;
-using DeepL.Models.Services.Account;
+using DeepL.Models.Oidc.Api;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
 using Grpc.Core;
@@ -21,8 +20,9 @@ namespace DeepL.Rpc
     /// </summary>
     [ImmutableObject(false)]
     internal class MetadataProvider :
-        IMetadataProvider
+        IMetadataProvider, IDisposable
     {
+        private readonly CompositeDisposable compositeDisposable = new();
         private readonly BehaviorSubject<Metadata> observeMetadata;
 
         public Metadata Metadata => observeMetadata.Value;
@@ -30,9 +30,8 @@ namespace DeepL.Rpc
         public MetadataProvider(
             IAppInfo appInfo,
             ICommonRequestHeaderProvider commonRequestHeaderProvider,
-            ILoginFacade loginFacade,
-            ILogger logger,
-            CompositeDisposable compositeDisposable
+            ICurrentIdentity currentIdentity,
+            ILogger logger
         )
         {
             // Built once at construction: client-id first, then the common headers. Later header
@@ -71,12 +70,12 @@ namespace DeepL.Rpc
                 CreateMetadata(defaultMetadata)
             );
 
-            loginFacade.ObserveUserChanges
-                .Select(u =>
+            currentIdentity.ObserveAccessTokenChanges
+                .Select(t =>
                     {
-                        // A session-id is added only for a logged-in user with a non-null token;
+                        // A session-id is added only for a signed-in identity with a token;
                         // otherwise the metadata falls back to the defaults.
-                        var metadataEntrySessionId = u is UserWithIdentity {IsLoggedIn: true, Token: { } token}
+                        var metadataEntrySessionId = t is {Token: { Length: > 0 } token}
                             ? new[] {new Metadata.Entry("session-id", token)}
                             : Enumerable.Empty<Metadata.Entry>();
 
@@ -104,6 +103,11 @@ namespace DeepL.Rpc
             metadata.Add(entry);
 
             return metadata;
+        }
+
+        public void Dispose()
+        {
+            compositeDisposable.Dispose();
         }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using DeepL.Models.Services.OptionsHandling;
+using DeepL.Models.OptionsHandling;
 using DeepL.Utilities;
 using DeepL.Utilities.Http;
 
@@ -45,7 +45,7 @@ namespace DeepL.Rpc
                 Domain = ".deepl.com",
                 Name = SessionCookieName,
                 Path = "/",
-                Value = userConfigurationHandling.UserToken ?? "",
+                Value = userConfigurationHandling.LoadAccessToken()?.Token ?? "",
                 Secure = secure,
                 Discard = discard,
                 Expires = dateTimeSource.Now.AddYears(100)
@@ -60,7 +60,7 @@ namespace DeepL.Rpc
             public string Name { get; set; }
             public string Path { get; set; }
             public string Value { get; set; }
-            public DateTime? Expires { get; set; }
+            public DateTime Expires { get; set; }
             public bool Secure { get; set; }
             /// <summary>
             /// SameSite has no setter, so it stays at the enum's default value. HttpOnly is always

@@ -6,10 +6,6 @@ namespace DeepL.Rpc.Extensions
 {
     public static class CookieExt
     {
-        /// <summary>
-        /// A null Expires becomes DateTime.MinValue, which is also the default value of
-        /// Cookie.Expires.
-        /// </summary>
         public static Cookie ToNetCookie(this ICookie cookie)
         {
             return new Cookie
@@ -19,7 +15,7 @@ namespace DeepL.Rpc.Extensions
                 Path = cookie.Path,
                 Value = cookie.Value,
                 HttpOnly = cookie.HttpOnly,
-                Expires = cookie.Expires ?? DateTime.MinValue,
+                Expires = cookie.Expires,
                 Secure = cookie.Secure,
                 Discard = cookie.Discard
             };
