@@ -13,49 +13,27 @@ namespace DeepL.Rpc.ClientEvents.Mapping;
 internal sealed class ClientEventMappings : IClientEventMappings, IContainerInstance
 {
     // Add a new line here when a new per-domain mapping class is created. Unlisted
-    // domains contribute nothing.
+    // domains contribute nothing; the domains written against another version of the registry's
+    // payloads are not listed.
     private static readonly IReadOnlyDictionary<EventID, ClientEventMapping>[] domains =
     [
         CharacterVolumeMappings.All,
-        DocumentDownloadedMappings.All,
         DocumentTranslationCompletedMappings.All,
         DocumentTranslationStartedMappings.All,
-        DocumentUploadedMappings.All,
-        ElementClickMappings.All,
-        ElementImpressionMappings.All,
-        ErrorDisplayedMappings.All,
         ExcludedApplicationsSnapshotMappings.All,
-        FieldInteractionMappings.All,
         FileDownloadCompletedMappings.All,
-        FlowAbortedMappings.All,
-        FlowCompletedMappings.All,
         FlowStartedMappings.All,
         FormSubmittedMappings.All,
         GlossaryImportedMappings.All,
-        GlossaryTermAddedMappings.All,
         LinkClickMappings.All,
-        ModalClosedMappings.All,
         ModalOpenedMappings.All,
-        OnboardingSurveySubmittedMappings.All,
         PageviewMappings.All,
-        ProUpsellImpressionMappings.All,
-        RatingSubmittedMappings.All,
         SavedTranslationRenamedMappings.All,
         SavedTranslationsOpenedMappings.All,
-        SavedTranslationsSyncedMappings.All,
-        SelectionChangedMappings.All,
-        SessionLifecycleMappings.All,
-        SuggestionAppliedMappings.All,
-        TextTranslationMappings.All,
-        ThresholdReachedMappings.All,
         ToggleChangedMappings.All,
         TranslationHistoryOpenedMappings.All,
         TranslationHistorySnapshotMappings.All,
         TranslationSavedMappings.All,
-        TranslatorImportCompletedMappings.All,
-        TranslatorImportStartedMappings.All,
-        WebVitalsMetricMappings.All,
-        WriteRephraseCompletedMappings.All,
         WriteSessionStartedMappings.All,
         WriteTextStylesRequestMappings.All,
     ];

@@ -11,6 +11,11 @@ namespace DeepL.Pb.Analytics.Windows {
     [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_APP_PROPOSED")] AppProposed = 3,
     [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_APP_AUTOMATICALLY")] AppAutomatically = 4,
     [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_CONTEXT")] Context = 5,
+    [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_SHORTCUT")] Shortcut = 6,
+    [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_TEXT_TRANSLATOR")] TextTranslator = 7,
+    [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_IMAGE_TRANSLATION")] ImageTranslation = 8,
+    [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_IMAGE_TRANSLATION_ERROR")] ImageTranslationError = 9,
+    [pbr::OriginalName("SCREEN_CAPTURE_TRIGGER_TRAY_ICON")] TrayIcon = 10,
   }
 
 }

@@ -28,7 +28,7 @@ internal static class DocumentTranslationCompletedMappings
             SourceLang = Wire.NullIfEmpty(web?.SourceLang) ?? "auto",
             TargetLang = Wire.NullIfEmpty(web?.TargetLang),
             DocumentType = Wire.ToEnum<DocumentTranslationCompletedPayload.DocumentTypeValue>(
-                LegacyDecode.DocumentTypeLabel(web?.FileFormat, empty: true)),
+                LegacyDecode.DocumentTypeLabel(web?.FileFormat, emptyToOther: true)),
             FileSizeBytes = web is { Size: not 0 } ? web.Size : null,
             ErrorCode = web is { } ? LegacyDecode.DocTranslationErrorSlug(web.ErrorType) : null,
             GlossaryApplied = web is { } ? LegacyDecode.ToggleModeBool(web.CustomizationMode) : null,

@@ -17,7 +17,7 @@ internal static class DocumentTranslationStartedMappings
                 new DocumentTranslationStartedPayload
                 {
                     DocumentType = Wire.ToEnum<DocumentTranslationStartedPayload.DocumentTypeValue>(
-                        LegacyDecode.DocumentTypeLabel(s.TranslatorDocumentTranslationStartedData?.FileFormat, empty: true)),
+                        LegacyDecode.DocumentTypeLabel(s.TranslatorDocumentTranslationStartedData?.FileFormat, emptyToOther: true)),
                     FileSizeBytes = s.TranslatorDocumentTranslationStartedData is { Size: not 0 } size ? size.Size : null,
                     GlossaryId = Wire.NullIfEmpty(s.TranslatorDocumentTranslationStartedData?.GlossaryId)
                 },
@@ -30,7 +30,7 @@ internal static class DocumentTranslationStartedMappings
                 {
                     TargetLang = Wire.NullIfEmpty(s.DocumentTranslationData?.TargetLanguage),
                     DocumentType = Wire.ToEnum<DocumentTranslationStartedPayload.DocumentTypeValue>(
-                        LegacyDecode.DocumentTypeLabel(s.DocumentTranslationData?.FileType, empty: true)),
+                        LegacyDecode.DocumentTypeLabel(s.DocumentTranslationData?.FileType, emptyToOther: true)),
                     FileSizeBytes = s.DocumentTranslationData?.FileSizeBytes,
                     TranslatedCharacterCount = s.DocumentTranslationData?.TranslatedCharacterCount
                 },

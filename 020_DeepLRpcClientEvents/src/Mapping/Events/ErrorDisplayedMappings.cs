@@ -103,7 +103,7 @@ internal static partial class ErrorDisplayedMappings
                 ErrorCode = errorCode,
                 ErrorMessage = errorCode,
                 ContextId = contextId,
-                ErrorSurface = ErrorDisplayedPayload.ErrorSurfaceValue.Toast
+                ErrorSurface = ErrorDisplayedPayload.ErrorSurfaceValue.ERROR_SURFACE_TOAST
             },
             TriggerArea.translate_text,
             Ambients.QuickTranslate(statistic, QuickTranslateAmbient.None),

@@ -30,13 +30,13 @@ internal static class GlossaryImportedMappings
                         ? tc
                         : (double?)null,
                 };
-                // Uses the same language-pair context as the upload start. The result is Fail, not
+                // Uses the same language-pair context as the upload start. The result is Failure, not
                 // Error, whenever the Success flag is false or the data is missing.
                 return Target.Of(payload, TriggerArea.GlossaryTranslatorPageAll,
                     LangStruct.LanguagePair(s, s.TranslatorUploadGlossaryFinishedData?.LanguagePair),
                     s.TranslatorUploadGlossaryFinishedData?.Success == true
                         ? EventResult.Success
-                        : EventResult.Fail);
+                        : EventResult.Failure);
             }),
         };
 }

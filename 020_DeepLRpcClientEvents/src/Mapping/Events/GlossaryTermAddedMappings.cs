@@ -29,7 +29,7 @@ internal static class GlossaryTermAddedMappings
                     TargetLang = Wire.NullIfEmpty(s.TranslatorCustomizationCreateRuleData?.LanguagePair?.TargetLang),
                     AddMethod = s.TranslatorCustomizationCreateRuleData?.CreateMethod switch
                     {
-                        TranslatorCustomizationCreateRuleMethod.Manual => GlossaryTermAddedPayload.AddMethodValue.Manual,
+                        TranslatorCustomizationCreateRuleMethod.Manual => GlossaryTermAddedPayload.AddMethodValue.ADD_METHOD_MANUAL,
                         TranslatorCustomizationCreateRuleMethod.FileImport => GlossaryTermAddedPayload.AddMethodValue.FileImport,
                         _ => (GlossaryTermAddedPayload.AddMethodValue?)null,
                     },

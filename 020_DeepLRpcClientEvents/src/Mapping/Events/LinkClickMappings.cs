@@ -23,7 +23,7 @@ internal static class LinkClickMappings
         new LinkClickPayload
         {
             ElementId = elementId,
-            LinkKind = LinkClickPayload.LinkKindValue.External,
+            LinkKind = LinkClickPayload.LinkKindValue.LINK_KIND_EXTERNAL,
             DestinationUrl = Wire.NullIfEmpty(clickout?.Url),
             ClickoutId = Wire.NullIfEmpty(clickout?.Cid),
             UtmSource = Wire.NullIfEmpty(clickout?.UtmSource),

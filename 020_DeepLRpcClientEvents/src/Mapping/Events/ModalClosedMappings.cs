@@ -28,7 +28,7 @@ internal static class ModalClosedMappings
             TranslatorTranslationProgressModalClosedMethod.Dismissed =>
                 ModalClosedPayload.DismissReasonValue.Dismissed,
             TranslatorTranslationProgressModalClosedMethod.Timed =>
-                ModalClosedPayload.DismissReasonValue.Auto,
+                ModalClosedPayload.DismissReasonValue.DISMISS_REASON_AUTO,
             _ => null,
         };
 

@@ -22,58 +22,58 @@ internal static class ModalOpenedMappings
         new Dictionary<EventID, ClientEventMapping>
         {
             [EventID.TranslatorTargetLanguageModal] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+                LangStruct.Translator(s, s.TranslatorLanguageData)
             )),
             [EventID.TranslatorSourceLanguageModal] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+                LangStruct.Translator(s, s.TranslatorLanguageData)
             )),
             [EventID.TranslatorSuggestionModal] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("translator_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                LangStruct.Translator(s, s.TranslatorLanguageData, lang: true, formality: true, glossary: true)
+                LangStruct.Translator(s, s.TranslatorLanguageData)
             )),
             [EventID.TranslatorOptionsModal] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_options_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("translator_options_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.DocumentTranslatorTargetLanguageModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("document_translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("document_translator_target_language_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Button, 
-                ambient: s
+                statistic: s
             )),
             [EventID.TranslatorCustomizationModalClicked] = new(c => Target.Of(
-                ModalOpenedMappings.Payload("translator_customization_dropdown_clicked", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("translator_customization_dropdown_clicked", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Link
             )),
             [EventID.TranslatorTranslationProgressModalDisplayed] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_translation_progress_modal_displayed", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("translator_translation_progress_modal_displayed", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                LangStruct.Translator(s, s.TranslatorTranslationProgressModalDisplayedData?.LanguageData, lang: true, formality: true, glossary: true)
+                LangStruct.Translator(s, s.TranslatorTranslationProgressModalDisplayedData?.LanguageData)
             )),
             [EventID.DocumentTranslatorSourceLanguageModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("document_translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("document_translator_source_language_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Button, 
-                ambient: s
+                statistic: s
             )),
             [EventID.UsageModalDialogShown] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("usage_modal_dialog_shown", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("usage_modal_dialog_shown", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.BlockModalDialogShown] = new(s => Target.Of(
                 new ModalOpenedPayload
                 {
                     ModalId = "block_modal_dialog_shown",
-                    Trigger = ModalOpenedPayload.TriggerValue.System,
+                    Trigger = ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO,
                     DisplayCount = s.BlockModalData?.DialogDisplayCount is { } dc ? dc : null,
                 },
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.TranslatorContextualMenuDisplayed] = new(s =>
             {
@@ -87,78 +87,78 @@ internal static class ModalOpenedMappings
                 return Target.Of(
                     ModalOpenedMappings.Payload("translator_contextual_menu_displayed"),
                     TriggerArea.Dropdown, 
-                    LangStruct.Translator(s, data.LanguageData, lang: true, formality: true, glossary: true)
+                    LangStruct.Translator(s, data.LanguageData)
                 );
             }),
             [EventID.InterventionDisplayed] = new(s => Target.Of(
-                ModalOpenedMappings.Payload(LegacyDecode.InterventionSlug(s.InterventionData?.InterventionId ?? default, "intervention_shown"), ModalOpenedPayload.TriggerValue.System), 
+                ModalOpenedMappings.Payload(LegacyDecode.InterventionSlug(s.InterventionData?.InterventionId ?? default, "intervention_shown"), ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO), 
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.TranslatorAutocompletionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("translator_autocompletion_dropdown_opened", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("translator_autocompletion_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown,
-                ambient: s
+                statistic: s
             )),
             [EventID.AnonymousHardBlock] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("anonymous_hard_block", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("anonymous_hard_block", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.AdvancedModeSelectionModalOpened] = new(s => Target.Of(
                 ModalOpenedMappings.Payload("advanced_mode_selection_opened"),
                 TriggerArea.Dropdown,
-                ambient: s
+                statistic: s
             )),
             [EventID.DocTransAdvancedModeSelectionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("doc_trans_advanced_mode_selection_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("doc_trans_advanced_mode_selection_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Button,
-                ambient: s
+                statistic: s
             )),
             [EventID.WriteLanguageModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("write_language_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("write_language_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Toolbar, 
-                ambient: Ambients.Write(s, s.WriteLanguageDropdownData?.Language)
+                ambientContext: Ambients.Write(s, s.WriteLanguageDropdownData?.Language)
             )),
             [EventID.WriteSuggestionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("write_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("write_suggestion_dropdown_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Toolbar, 
-                ambient: s
+                statistic: s
             )),
             [EventID.WriteRevisionsPanelOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("write_revisions_panel_opened", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("write_revisions_panel_opened", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Toolbar, 
-                ambient: s
+                statistic: s
             )),
             [EventID.WriteTextStylesModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("write_text_styles_menu", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("write_text_styles_menu", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Toolbar, 
-                ambient: s
+                statistic: s
             )),
             [EventID.AppMenuOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("app_menu", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("app_menu", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Modal, 
-                ambient: s
+                statistic: s
             )),
             [EventID.AccountMenuOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("account_menu", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("account_menu", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Modal, 
-                ambient: s
+                statistic: s
             )),
             [EventID.QuickTranslateTargetLanguageDropdownOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("quick_translate_target_language_dropdown", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("quick_translate_target_language_dropdown", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: Ambients.QuickTranslationV1(s)
+                ambientContext: Ambients.QuickTranslationV1(s)
             )),
             [EventID.ReplaceTextLanguageSelectionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("replace_text_language_selection", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("replace_text_language_selection", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.ReplaceTextHelperPanelModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("replace_text_helper", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("replace_text_helper", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.FeatureModalDisplayed] = new(s => Target.Of(
                 new ModalOpenedPayload
@@ -167,67 +167,67 @@ internal static class ModalOpenedMappings
                     EntryPoint = ModalOpenedMappings.FeatureModalEntryPoint(s.FeatureModalDisplayData?.DisplayFrom),
                 },
                 TriggerArea.Modal, 
-                ambient: s
+                statistic: s
             )),
             [EventID.TTS_AdminRestartDialogue] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("tts_admin_restart_dialogue", ModalOpenedPayload.TriggerValue.System), 
+                ModalOpenedMappings.Payload("tts_admin_restart_dialogue", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO), 
                 TriggerArea.Dropdown, 
-                ambient: Ambients.Translator(s, language: s.TextToSpeechInstallData?.Language)
+                ambientContext: Ambients.Translator(s, ttsLanguage: s.TextToSpeechInstallData?.Language)
             )),
             [EventID.TTS_InstallDialogue] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("tts_install_dialogue", ModalOpenedPayload.TriggerValue.System), 
+                ModalOpenedMappings.Payload("tts_install_dialogue", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO), 
                 TriggerArea.Dropdown, 
-                ambient: Ambients.Translator(s, language: s.TextToSpeechInstallData?.Language)
+                ambientContext: Ambients.Translator(s, ttsLanguage: s.TextToSpeechInstallData?.Language)
             )),
             [EventID.ReplaceTextFallback] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("replace_text_fallback", ModalOpenedPayload.TriggerValue.System), 
+                ModalOpenedMappings.Payload("replace_text_fallback", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO), 
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.QuickTranslateTargetLanguageSelectionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("quick_translate_target_language_selection", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("quick_translate_target_language_selection", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: Ambients.QuickTranslate(s)
+                ambientContext: Ambients.QuickTranslate(s)
             )),
             [EventID.SignupLoginModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("login_wall", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("login_wall", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Popup, 
-                ambient: s
+                statistic: s
             )),
             [EventID.SignUpLoginWallConfirmationModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("login_wall_confirmation", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("login_wall_confirmation", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Popup, 
-                ambient: s
+                statistic: s
             )),
             [EventID.CancellationExpiryModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("cancellation_expiry", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("cancellation_expiry", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Popup, 
-                ambient: s
+                statistic: s
             )),
             [EventID.B2BQuestionnaire] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("b2b_questionnaire", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("b2b_questionnaire", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Popup, 
-                ambient: s
+                statistic: s
             )),
             [EventID.B2BUsageBlockModalOpenedAnon] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("b2b_usage_block__anonymous", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("b2b_usage_block__anonymous", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.B2BUsageBlockModalOpenedFree] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("b2b_usage_block__free", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("b2b_usage_block__free", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.B2BUsageBlockModalOpenedExpired] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("b2b_usage_block__subscription_expired", ModalOpenedPayload.TriggerValue.System),
+                ModalOpenedMappings.Payload("b2b_usage_block__subscription_expired", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_AUTO),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.FloatingIconMenuModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("floating_icon_menu", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("floating_icon_menu", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: s
+                statistic: s
             )),
             [EventID.MiniWindowOpened] = new(s => Target.Of(
                 new ModalOpenedPayload
@@ -236,22 +236,22 @@ internal static class ModalOpenedMappings
                     EntryPoint = ModalOpenedMappings.MiniWindowEntryPoint(s.MiniDeeplWindowData?.OpenReason),
                 },
                 TriggerArea.Dropdown, 
-                ambient: Ambients.Translator(s, page: s.MiniDeeplWindowData?.Page)
+                ambientContext: Ambients.Translator(s, activeView: s.MiniDeeplWindowData?.Page)
             )),
             [EventID.QuickWriteStyleSelectionModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("quick_write_style_selection", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("quick_write_style_selection", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Toolbar, 
-                ambient: Ambients.QuickWrite(s)
+                ambientContext: Ambients.QuickWrite(s)
             )),
             [EventID.OnboardingWizardModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("onboarding_wizard_quick_translate", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("onboarding_wizard_quick_translate", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Onboarding, 
-                ambient: s
+                statistic: s
             )),
             [EventID.QuickTranslateModalOpened] = new(s => Target.Of(
-                ModalOpenedMappings.Payload("quick_translate", ModalOpenedPayload.TriggerValue.User),
+                ModalOpenedMappings.Payload("quick_translate", ModalOpenedPayload.TriggerValue.OPEN_TRIGGER_USER),
                 TriggerArea.Dropdown, 
-                ambient: Ambients.QuickTranslate(s)
+                ambientContext: Ambients.QuickTranslate(s)
             )),
         };
 

@@ -14,8 +14,8 @@ internal static class RatingSubmittedMappings
             {
                 Rating = s.WriteRephraseRatingData?.RatingOption switch
                 {
-                    WriteRephraseRatingOption.Like => RatingSubmittedPayload.RatingValue.Like,
-                    WriteRephraseRatingOption.Dislike => RatingSubmittedPayload.RatingValue.Dislike,
+                    WriteRephraseRatingOption.Like => RatingSubmittedPayload.RatingValue.RATING_LIKE,
+                    WriteRephraseRatingOption.Dislike => RatingSubmittedPayload.RatingValue.RATING_DISLIKE,
                     _ => null,
                 },
                 RatedItem = "rephrase_suggestion",

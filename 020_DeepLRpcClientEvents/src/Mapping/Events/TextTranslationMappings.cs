@@ -47,7 +47,7 @@ internal static class TextTranslationMappings
         // payload is still reported as a full translation.
         var kind = source?.Trigger == TranslatorFullTranslationTrigger.AdvancedMode
             ? TextTranslationPayload.TranslationKindValue.AdvancedMode
-            : TextTranslationPayload.TranslationKindValue.Full;
+            : TextTranslationPayload.TranslationKindValue.TRANSLATION_KIND_FULL;
         // The cast on the first arm makes the switch type a nullable TextSourceValue, so the
         // default arm can be null. Triggers other than these two set no text source.
         var extraSource = source?.Trigger switch
@@ -109,7 +109,7 @@ internal static class TextTranslationMappings
 
         return Target.Of(
             Translation(
-                translationKind: TextTranslationPayload.TranslationKindValue.Partial,
+                translationKind: TextTranslationPayload.TranslationKindValue.TRANSLATION_KIND_PARTIAL,
                 textSource: null,
                 languageData: source?.LanguageData,
                 charCount: source is null
@@ -240,7 +240,7 @@ internal static class TextTranslationMappings
         return Target.Of(
             new TextTranslationPayload
             {
-                TranslationKind = TextTranslationPayload.TranslationKindValue.Correction,
+                TranslationKind = TextTranslationPayload.TranslationKindValue.TRANSLATION_KIND_CORRECTION,
                 CharDiff = source?.CharacterDiff is { } characterDiff
                     ? characterDiff
                     : null,
@@ -295,7 +295,7 @@ internal static class TextTranslationMappings
         return Target.Of(
             new TextTranslationPayload
             {
-                TranslationKind = TextTranslationPayload.TranslationKindValue.Retranslation,
+                TranslationKind = TextTranslationPayload.TranslationKindValue.TRANSLATION_KIND_RETRANSLATION,
                 RetranslationTrigger = trigger,
                 SourceLang = Wire.NullIfEmpty(source?.LanguageData?.SourceLang),
                 TargetLang = Wire.NullIfEmpty(source?.LanguageData?.TargetLang),
@@ -364,7 +364,7 @@ internal static class TextTranslationMappings
         return Target.Of(
             new TextTranslationPayload
             {
-                TranslationKind = TextTranslationPayload.TranslationKindValue.Full,
+                TranslationKind = TextTranslationPayload.TranslationKindValue.TRANSLATION_KIND_FULL,
                 SourceLang = Wire.NullIfEmpty(source?.SourceLanguage),
                 TargetLang = Wire.NullIfEmpty(source?.TargetLanguage),
                 CharCount = source?.TranslatedCharacterCount is { } charCount
