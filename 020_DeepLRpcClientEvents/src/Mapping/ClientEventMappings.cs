@@ -18,9 +18,13 @@ internal sealed class ClientEventMappings : IClientEventMappings, IContainerInst
     private static readonly IReadOnlyDictionary<EventID, ClientEventMapping>[] domains =
     [
         CharacterVolumeMappings.All,
+        DocumentDownloadedMappings.All,
         DocumentTranslationCompletedMappings.All,
         DocumentTranslationStartedMappings.All,
+        DocumentUploadedMappings.All,
+        ErrorDisplayedMappings.All,
         ExcludedApplicationsSnapshotMappings.All,
+        FieldInteractionMappings.All,
         FileDownloadCompletedMappings.All,
         FlowStartedMappings.All,
         FormSubmittedMappings.All,

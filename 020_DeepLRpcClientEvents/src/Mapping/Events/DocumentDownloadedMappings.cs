@@ -15,9 +15,9 @@ internal static class DocumentDownloadedMappings
         chosenFileFormat switch
         {
             null => null,
-            var f when f.Contains("pdf", StringComparison.Ordinal) => DocumentDownloadedPayload.ChosenDownloadFormatValue.Pdf,
+            var f when f.Contains("pdf", StringComparison.Ordinal) => DocumentDownloadedPayload.ChosenDownloadFormatValue.DOWNLOAD_FORMAT_PDF,
             var f when f.Contains("wordprocessingml", StringComparison.Ordinal) || f.Contains("docx", StringComparison.Ordinal)
-                => DocumentDownloadedPayload.ChosenDownloadFormatValue.Docx,
+                => DocumentDownloadedPayload.ChosenDownloadFormatValue.DOWNLOAD_FORMAT_DOCX,
             _ => null
         };
 

@@ -16,15 +16,15 @@ internal static class DocumentUploadedMappings
             [EventID.FileTranslationStarted] = new(s => Target.Of(new DocumentUploadedPayload(), TriggerArea.TranslatorInputArea, s)),
             [EventID.FileTranslationCompleted] = new(s => Target.Of(new DocumentUploadedPayload(), TriggerArea.TranslatorInputArea, s)),
             [EventID.DocumentViewOpened] = new(s => Target.Of(
-                new DocumentUploadedPayload { UploadMethod = DocumentUploadedPayload.UploadMethodValue.File, EntryPoint = "document_view" },
+                new DocumentUploadedPayload { UploadMethod = DocumentUploadedPayload.UploadMethodValue.UPLOAD_METHOD_FILE_PICKER, EntryPoint = "document_view" },
                 TriggerArea.TranslatorInputArea, s)),
             [EventID.TranslatorDocumentTranslationQueued] = new(s => Target.Of(
                 new DocumentUploadedPayload
                 {
-                    UploadMethod = DocumentUploadedPayload.UploadMethodValue.File,
+                    UploadMethod = DocumentUploadedPayload.UploadMethodValue.UPLOAD_METHOD_FILE_PICKER,
                     EntryPoint = "translator_view",
                     DocumentType = Wire.ToEnum<DocumentUploadedPayload.DocumentTypeValue>(
-                        LegacyDecode.DocumentTypeLabel(s.DocumentTranslationData?.FileType, empty: false)),
+                        LegacyDecode.DocumentTypeLabel(s.DocumentTranslationData?.FileType, emptyToOther: false)),
                     // Raw transcription of the native DocumentTranslationData fields.
                     FileSizeBytes = s.DocumentTranslationData?.FileSizeBytes,
                     TranslatedCharacterCount = s.DocumentTranslationData?.TranslatedCharacterCount

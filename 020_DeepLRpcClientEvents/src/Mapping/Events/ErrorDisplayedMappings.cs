@@ -13,7 +13,7 @@ internal static partial class ErrorDisplayedMappings
             new ErrorDisplayedPayload
             {
                 ErrorCode = errorCode,
-                ErrorCodeType = ErrorDisplayedPayload.ErrorCodeTypeValue.document
+                ErrorCodeType = ErrorDisplayedPayload.ErrorCodeTypeValue.ERROR_CODE_TYPE_DOCUMENT_TRANSLATION
             },
             TriggerArea.translate_document,
             statistic);
@@ -44,7 +44,7 @@ internal static partial class ErrorDisplayedMappings
             ErrorMessage = string.Join(" ", parts.Where(part => part is not null)),
             ErrorCodeValue = data is { StatusCode: not 0 } ? data.StatusCode : null,
             ErrorCodeType = data is { StatusCode: > 0 }
-                ? ErrorDisplayedPayload.ErrorCodeTypeValue.api_status_code
+                ? ErrorDisplayedPayload.ErrorCodeTypeValue.ERROR_CODE_TYPE_HTTP
                 : null,
             ContextId = trigger
         };

@@ -13,7 +13,7 @@ internal static partial class FieldInteractionMappings
     private static FieldInteractionPayload Cleared(string fieldId) => new()
     {
         FieldId = fieldId,
-        InteractionType = FieldInteractionPayload.InteractionTypeValue.cleared
+        InteractionType = FieldInteractionPayload.InteractionTypeValue.CLEARED
     };
 
     public static IReadOnlyDictionary<EventID, ClientEventMapping> All { get; } = new Dictionary<EventID, ClientEventMapping>

@@ -54,7 +54,7 @@ internal static partial class FlowAbortedMappings
         // emitted.
         var reason = data?.ClosingTrigger switch
         {
-            FeatureIntroductionClosedTrigger.ClosedByUser => FlowAbortedPayload.AbortReasonValue.user_cancelled,
+            FeatureIntroductionClosedTrigger.ClosedByUser => FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED,
             FeatureIntroductionClosedTrigger.CanceledFromNotificationWindow => FlowAbortedPayload.AbortReasonValue.other_flow_started,
             _ => (FlowAbortedPayload.AbortReasonValue?)null
         };
@@ -74,23 +74,23 @@ internal static partial class FlowAbortedMappings
     public static IReadOnlyDictionary<EventID, ClientEventMapping> All { get; } = new Dictionary<EventID, ClientEventMapping>
     {
         [EventID.DocumentTranslationCanceled] = new(s => Target.Of(
-            Flow("document_translation_canceled", FlowAbortedPayload.AbortReasonValue.user_cancelled,
+            Flow("document_translation_canceled", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED,
                 Wire.NullIfEmpty(s.DocumentTranslationCanceledData?.Status)),
             TriggerArea.translate_document,
             s)),
         [EventID.BulkDocumentTranslationCancelInvoked] = new(s => Target.Of(
-            Flow("bulk_document_translation", FlowAbortedPayload.AbortReasonValue.user_cancelled),
+            Flow("bulk_document_translation", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED),
             TriggerArea.translate_document,
             s)),
         [EventID.QuickTranslateEndCapture] = new(s => Target.Of(
-            Flow("quick_translate_translation", FlowAbortedPayload.AbortReasonValue.user_cancelled),
+            Flow("quick_translate_translation", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED),
             TriggerArea.translate_text,
             Ambients.QuickTranslate(s, QuickTranslateAmbient.None))),
         [EventID.QuickWriteWindowRefreshData] = new(s => OnQuickWrite(s, Flow(
-            "quick_write_rewrite", FlowAbortedPayload.AbortReasonValue.user_cancelled))),
+            "quick_write_rewrite", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED))),
         [EventID.QuickWriteWindowRefreshError] = new(s => OnQuickWrite(s, Flow(
             "quick_write_replace_text",
-            FlowAbortedPayload.AbortReasonValue.error,
+            FlowAbortedPayload.AbortReasonValue.ABORT_REASON_ERROR,
             LegacyDecode.QuickWriteErrorSlug(s.QuickWriteData?.Error)))),
         [EventID.OnboardingWizardClosed] = new(s =>
         {
@@ -106,9 +106,9 @@ internal static partial class FlowAbortedMappings
                 s);
         }),
         [EventID.FeatureIntroductionWizardClosed] = new(FeatureIntroductionWizardClosed),
-        [EventID.SignUpProcessObserverCanceled] = new(s => OnOidc(s, "free_account_signup", FlowAbortedPayload.AbortReasonValue.user_cancelled)),
-        [EventID.SignUpProcessObserverCanceledWithException] = new(s => OnOidc(s, "free_account_signup", FlowAbortedPayload.AbortReasonValue.error)),
-        [EventID.LoginProcessObserverCanceled] = new(s => OnOidc(s, "login", FlowAbortedPayload.AbortReasonValue.user_cancelled)),
-        [EventID.LoginProcessObserverCanceledWithException] = new(s => OnOidc(s, "login", FlowAbortedPayload.AbortReasonValue.error))
+        [EventID.SignUpProcessObserverCanceled] = new(s => OnOidc(s, "free_account_signup", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED)),
+        [EventID.SignUpProcessObserverCanceledWithException] = new(s => OnOidc(s, "free_account_signup", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_ERROR)),
+        [EventID.LoginProcessObserverCanceled] = new(s => OnOidc(s, "login", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED)),
+        [EventID.LoginProcessObserverCanceledWithException] = new(s => OnOidc(s, "login", FlowAbortedPayload.AbortReasonValue.ABORT_REASON_ERROR))
     };
 }

@@ -65,7 +65,7 @@ internal static class FlowCompletedMappings
                     entryPoint: InsertEntryPoint(s.InsertIntoData?.InsertToTrigger)),
                 TriggerArea.Overlay, s, s.InsertIntoData?.InsertToSuccessful == true
                     ? EventResult.Success
-                    : EventResult.Error)),
+                    : EventResult.Failure)),
 
             // Windows instant replace completes -> closes the 'replace_text' flow.
             [EventID.Twrinstantreplace] = new(s => Target.Of(
@@ -82,7 +82,7 @@ internal static class FlowCompletedMappings
                     destinationApp: s.InstantReplaceData?.SourceApplication),
                 s.InstantReplaceData?.WasPasteSuccessful == true
                     ? EventResult.Success
-                    : EventResult.Error)),
+                    : EventResult.Failure)),
 
             // Mini-window 'Insert to app' (Quick Translate) ->
             // 'quick_translate_replace_text' flow completed, with destination app and target

@@ -14,6 +14,6 @@ internal static class SavedTranslationsSyncedMappings
             ConflictCount = s.SavedTranslationsMigrationCompleteData?.NotMigratedCount,
         }, TriggerArea.Modal,
             s,
-            (s.SavedTranslationsMigrationCompleteData?.NotMigratedCount ?? 0) == 0 ? EventResult.Success : EventResult.PartialSuccess)),
+            (s.SavedTranslationsMigrationCompleteData?.NotMigratedCount ?? 0) == 0 ? EventResult.Success : EventResult.Partial)),
     };
 }

@@ -18,18 +18,18 @@ internal static class SessionLifecycleMappings
     /// </summary>
     public static IReadOnlyDictionary<EventID, ClientEventMapping> All { get; } = new Dictionary<EventID, ClientEventMapping>
     {
-        [EventID.LoggedinEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.LoggedIn)),
+        [EventID.LoggedinEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_LOGGED_IN)),
         [EventID.LoggedinButtonShow] = new(s => Target.Of(Payload(SessionLifecyclePayload.LifecycleEventValue.Login, loginMethod: SessionLifecyclePayload.LoginMethodValue.Button, transitionTrigger: AutomaticTransition(s)),
             TriggerArea.TitlebarMenu, s)),
         [EventID.LogoutEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.Logout)),
-        [EventID.OpenedEvent] = new(s => Target.Of(new SessionLifecyclePayload { LifecycleEvent = SessionLifecyclePayload.LifecycleEventValue.Opened,
+        [EventID.OpenedEvent] = new(s => Target.Of(new SessionLifecyclePayload { LifecycleEvent = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_APP_OPENED,
                 OpenedFrom = Wire.ToEnum<SessionLifecyclePayload.OpenedFromValue>(LegacyDecode.OpenedFromLabel(s.OpenedData?.From)),
                 ShortcutTimeMs = s.OpenedData is { ShortcutTime: not 0 } od ? od.ShortcutTime : null },
             TriggerArea.System, Ambients.Navigation(s, Wire.NullIfEmpty(s.OpenedData?.Process)))),
         [EventID.FastClosedEvent] = new(s => Target.Of(Payload(SessionLifecyclePayload.LifecycleEventValue.FastClosed),
             TriggerArea.System, Ambients.Navigation(s, Wire.NullIfEmpty(s.ClosedFastData?.Process)))),
         [EventID.UpdateLandscapes] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.UpdateLandscape)),
-        [EventID.LoggedoutEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.LoggedOut)),
+        [EventID.LoggedoutEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_LOGGED_OUT)),
         [EventID.NavigationFrameNavigatedEvent] = new(s => OnNavigation(s, SessionLifecyclePayload.LifecycleEventValue.Navigation)),
         [EventID.LoggedinNonAutoEvent] = new(s => Target.Of(Payload(SessionLifecyclePayload.LifecycleEventValue.ManualLogin, transitionTrigger: AutomaticTransition(s)),
             TriggerArea.TitlebarMenu, s)),

@@ -34,7 +34,7 @@ internal static class TranslatorImportCompletedMappings
             new TranslatorImportCompletedPayload
             {
                 ImportSource = TranslatorImportCompletedPayload.ImportSourceValue.GlobalFlow,
-                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.Text,
+                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 CharCount = s.ScreenCaptureRecognitionData is { CharacterCount: not 0 } capture
                     ? capture.CharacterCount
                     : null,
@@ -79,7 +79,7 @@ internal static class TranslatorImportCompletedMappings
                     ? null
                     : Wire.ToEnum<TranslatorImportCompletedPayload.ImportSourceValue>(
                         LegacyDecode.ImportSourceLabel(data.Trigger)),
-                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.Text,
+                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 FileType = Wire.NullIfEmpty(data?.FileExtension),
                 FileSizeBytes = data is { FileSizeBytes: not 0 } size ? size.FileSizeBytes : null,
                 CharCount = data is { CharacterCount: not 0 } chars ? chars.CharacterCount : null,

@@ -29,7 +29,7 @@ internal static class TranslatorImportStartedMappings
             new TranslatorImportStartedPayload
             {
                 ImportSource = TranslatorImportStartedPayload.ImportSourceValue.GlobalFlow,
-                ContentType = TranslatorImportStartedPayload.ContentTypeValue.Text,
+                ContentType = TranslatorImportStartedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 EntryPoint = LegacyDecode.ScreenCaptureTriggerSlug(s.ScreenCaptureRecognitionData?.Trigger),
                 CharCount = s.ScreenCaptureRecognitionData is { CharacterCount: not 0 } c
                     ? c.CharacterCount
@@ -42,7 +42,7 @@ internal static class TranslatorImportStartedMappings
             {
                 ImportSource = Wire.ToEnum<TranslatorImportStartedPayload.ImportSourceValue>(
                     LegacyDecode.ImportSourceLabel(s.ImageTranslationData?.Trigger)),
-                ContentType = TranslatorImportStartedPayload.ContentTypeValue.Text,
+                ContentType = TranslatorImportStartedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 FileType = Wire.NullIfEmpty(s.ImageTranslationData?.FileExtension),
                 FileSizeBytes = s.ImageTranslationData is { FileSizeBytes: not 0 } sizes
                     ? sizes.FileSizeBytes

@@ -88,7 +88,7 @@ internal static class WriteRephraseCompletedMappings
 
         var payload = new WriteRephraseCompletedPayload
         {
-            TriggerMode = WriteRephraseCompletedPayload.TriggerModeValue.QUICKWRITE,
+            TriggerMode = WriteRephraseCompletedPayload.TriggerModeValue.TRIGGER_MODE_QUICK_WRITE,
             TextLength = data?.SourceTextCharacterCount,
             WriteSessionId = noWriteSession,
             ErrorMessage = failed && data is not null ? LegacyDecode.QuickWriteErrorSlug(data.Error) : null,
