@@ -23,6 +23,7 @@ using DeepL.Utilities.Sentry.Logging;
 using DeepL.ViewModels.App;
 using DeepL.ViewModels.ContextualPopup;
 using DeepL.ViewModels.FeaturesModal;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.HiddenMenu;
 using DeepL.ViewModels.MiniDeepL;
 using DeepL.ViewModels.Routing;

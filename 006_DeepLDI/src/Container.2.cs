@@ -33,6 +33,7 @@ using DeepL.Utilities.Url;
 using DeepL.ViewModels.Clipboard;
 using DeepL.ViewModels.Dialogs;
 using DeepL.ViewModels.DocTrans.Bridge;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.Localization;
 using DeepL.ViewModels.Oidc;
 using DeepL.ViewModels.Translator.Bridge;

@@ -22,6 +22,7 @@ using DeepL.Models.Oidc.Api;
 using DeepL.Models.OptionsHandling;
 using DeepL.Models.Routing;
 using DeepL.Models.Session;
+using DeepL.Models.Statistics;
 using DeepL.Persistence.DeveloperOptions;
 using DeepL.Persistence.FeatureGates;
 using DeepL.Persistence.Option.Handling;
@@ -121,6 +122,7 @@ partial class Container
 {
     // Wrappers for Settings overloaded methods
     private ISentryLoggerConfig DIE_Factory_ISentryLoggerConfig(SentryLoggerConfigFactory factory) => factory.Create();
+    private IStatisticSender DIE_Factory_IStatisticSender(IStatisticSenderFactory factory) => factory.Create();
     /// <summary>
     /// ISettings is whatever IGetSettings.Get returns when DIE resolves it, so consumers depend on
     /// ISettings rather than on the getter.
