@@ -1,0 +1,62 @@
+using System.ComponentModel;
+using DeepL.ViewModels.B2B.BlockUsage.Display;
+
+namespace DeepL.Views.B2B.BlockUsage
+{
+    /// <summary>
+    /// Shows the block window while the usage is not allowed. The user cannot close it: closing
+    /// asks the close prompt instead, which ends the app or goes back to the window. Hide closes it.
+    /// </summary>
+    internal class DisplayBlockUsageView : IDisplayBlockUsageView
+    {
+        private readonly Func<BlockUsageWindow> windowFactory;
+        private readonly DisplayClosePrompt displayClosePrompt;
+        private BlockUsageWindow? window;
+        private bool isHiding;
+
+        public DisplayBlockUsageView(Func<BlockUsageWindow> windowFactory, DisplayClosePrompt displayClosePrompt)
+        {
+            this.windowFactory = windowFactory;
+            this.displayClosePrompt = displayClosePrompt;
+        }
+
+        public void Show()
+        {
+            if (window is null)
+            {
+                window = windowFactory();
+                window.Closing += OnClosing;
+                window.Closed += (_, _) => window = null;
+            }
+            window.Show();
+            window.Activate();
+        }
+
+        public void Hide()
+        {
+            if (window is null)
+            {
+                return;
+            }
+            isHiding = true;
+            try
+            {
+                window.Close();
+            }
+            finally
+            {
+                isHiding = false;
+            }
+        }
+
+        private void OnClosing(object? sender, CancelEventArgs e)
+        {
+            if (isHiding)
+            {
+                return;
+            }
+            e.Cancel = true;
+            displayClosePrompt.Show();
+        }
+    }
+}
