@@ -1,8 +1,6 @@
-using DeepL.Models.Domain;
-using DeepL.Models.Domain.Account;
-using DeepL.Models.Domain.Statistics;
-using DeepL.Models.Services.Account;
-using DeepL.Models.Services.Statistics;
+using DeepL.Models.Session;
+using DeepL.Models.Statistics;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.App;
 
@@ -15,7 +13,7 @@ namespace DeepL.ViewModels
     {
         private readonly IEventPublisher eventPublisher;
         private readonly ISessionManager sessionManager;
-        private readonly ILoginFacade loginFacade;
+        private readonly IStatisticSender statisticSender;
 
         /// <summary>
         ///     Initializes a new instance of the <see cref="AppViewModel" /> class.
@@ -24,13 +22,13 @@ namespace DeepL.ViewModels
             IAppViewModelContext appViewModelContext,
             IEventPublisher eventPublisher,
             ISessionManager sessionManager,
-            ILoginFacade loginFacade)
+            IStatisticSender statisticSender)
         {
             // The context parameter is not stored; taking it only forces its dependencies to be
             // constructed.
-            this.loginFacade = loginFacade;
             this.eventPublisher = eventPublisher;
             this.sessionManager = sessionManager;
+            this.statisticSender = statisticSender;
         }
 
         /// <summary>
@@ -55,20 +53,16 @@ namespace DeepL.ViewModels
         }
 
         /// <summary>
-        /// Only a logged-in user whose current user object is an ILoginInput with KeepLogin false
-        /// is logged out; any other type is left logged in.
+        /// The current sign-in has no "keep me logged in" choice: every sign-in is kept, so no
+        /// user is logged out here.
         /// </summary>
         public void LogoutIfNotKeepLogin()
         {
-            if (this.loginFacade.CurrentUser.IsLoggedIn)
-            {
-                // The property pattern fails for a user object that does not implement
-                // ILoginInput, so such users stay logged in.
-                if (this.loginFacade.CurrentUser is ILoginInput { KeepLogin: false })
-                {
-                    this.loginFacade.Logout();
-                }
-            }
+        }
+
+        public void FlushBufferedStatistics()
+        {
+            this.statisticSender.Flush();
         }
     }
 }

@@ -1,5 +1,4 @@
-using DeepL.Models.Services.Statistics;
-using DeepL.ViewModels.Observers;
+using DeepL.ViewModels.Statistics;
 
 namespace DeepL.ViewModels
 {
@@ -9,11 +8,12 @@ namespace DeepL.ViewModels
     internal class AppViewModelContext : IAppViewModelContext
     {
         /// <summary>
-        /// Initializes a new instance of the <see cref="AppViewModelContext"/> class.
+        /// Initializes a new instance of the <see cref="AppViewModelContext"/> class. (The older
+        /// version also started Observers/StatisticObserver, written against the older statistics
+        /// whose process could still be set after creation; it stays out.)
         /// </summary>
         public AppViewModelContext(
-            StatisticHub _,
-            StatisticObserver __)
+            StatisticHub _)
         {
         }
     }
