@@ -1,21 +1,25 @@
 using System.ComponentModel;
+using DeepL.ViewModels;
 using DeepL.ViewModels.B2B.BlockUsage.Display;
 
 namespace DeepL.Views.B2B.BlockUsage
 {
     /// <summary>
     /// Shows the block window while the usage is not allowed. The user cannot close it: closing
-    /// asks the close prompt instead, which ends the app or goes back to the window. Hide closes it.
+    /// asks the close prompt instead, which ends the app or goes back to the window. Hide and the
+    /// app's shutdown close it.
     /// </summary>
     internal class DisplayBlockUsageView : IDisplayBlockUsageView
     {
         private readonly Func<BlockUsageWindow> windowFactory;
         private readonly DisplayClosePrompt displayClosePrompt;
+        private readonly Lazy<IShutdown> shutdown;
         private BlockUsageWindow? window;
         private bool isHiding;
 
-        public DisplayBlockUsageView(Func<BlockUsageWindow> windowFactory, DisplayClosePrompt displayClosePrompt)
+        public DisplayBlockUsageView(Func<BlockUsageWindow> windowFactory, DisplayClosePrompt displayClosePrompt, Lazy<IShutdown> shutdown)
         {
+            this.shutdown = shutdown;
             this.windowFactory = windowFactory;
             this.displayClosePrompt = displayClosePrompt;
         }
@@ -51,7 +55,8 @@ namespace DeepL.Views.B2B.BlockUsage
 
         private void OnClosing(object? sender, CancelEventArgs e)
         {
-            if (isHiding)
+            // The app closing its windows on shutdown is let through.
+            if (isHiding || shutdown.Value.IsShuttingDownApplication)
             {
                 return;
             }
