@@ -2,7 +2,6 @@ using System.Globalization;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
-using DeepL.Applications.Windows.Texts;
 using DeepL.Utilities;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Extensions;

@@ -1,9 +1,10 @@
 using DeepL.Models.App;
 using DeepL.Models.Services.Helper;
+using DeepL.ViewModels.Browser;
 
 namespace DeepL.ViewModels.Helper
 {
-	public class DeepLUserAgent : IDeepLUserAgent
+	public class DeepLUserAgent : IDeepLUserAgent, IDeepLUserAgentViewModel
 	{
 		/// <summary>
 		/// For example, "{AppName}/{Version} ({OSVersion})". This is WithoutOS plus the OS version
@@ -11,6 +12,7 @@ namespace DeepL.ViewModels.Helper
 		/// </summary>
 		public string WithOS => WithoutOS + " (" + appInfo.OSVersion + ")";
 		public string WithoutOS => $"{appInfo.AppName}/{appInfo.Version}";
+		public string WithOs => WithOS;
 
 		public DeepLUserAgent(IAppInfo appInfo)
 		{

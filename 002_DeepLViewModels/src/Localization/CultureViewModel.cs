@@ -1,57 +1,95 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
-using DeepL.Models.Domain.Localization;
-using DeepL.Utilities.Extensions;
+using System.Reactive.Concurrency;
+using DeepL.Models.Localization;
+using DeepL.Utilities.Culture;
+using DeepL.Utilities.Scheduling;
+using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.ViewModels.Localization
 {
     /// <summary>
-    /// A language entry bound in pickers; Name is the culture code, DisplayName its localized name.
+    /// A language entry bound in pickers; Name is the culture code, DisplayName its localized name,
+    /// which follows the UI language.
     /// </summary>
-    public sealed class CultureViewModel : ViewModelBase
+    public sealed class CultureViewModel : ViewModelBase, IDisposable
     {
-        private string name = "";
+        private readonly ICultures cultures;
+        private readonly ICurrentTextsViewModel currentTexts;
+        private readonly IHaveMainScheduler mainSchedulerOwner;
         private string displayName;
 
-        public string Name
+        public CultureViewModel(CultureInfo cultureInfo, ICultures cultures, ICurrentTextsViewModel currentTexts, IHaveMainScheduler mainSchedulerOwner)
         {
-            get => name;
-            set => SetAndRaisePropertyChanged(ref name, value);
+            CultureInfo = cultureInfo;
+            this.cultures = cultures;
+            this.currentTexts = currentTexts;
+            this.mainSchedulerOwner = mainSchedulerOwner;
+            displayName = LocalizedName();
+            currentTexts.PropertyChanged += OnTextsChanged;
         }
+
+        public CultureInfo CultureInfo { get; }
+
+        public string Name => CultureInfo.Name;
 
         public string DisplayName
         {
             get => displayName;
-            set => SetAndRaisePropertyChanged(ref displayName, value);
+            private set => SetAndRaisePropertyChanged(ref displayName, value);
         }
 
         /// <summary>
-        /// Compares the exact Name, so a regional code only matches if it is listed itself.
+        /// Without a name in the texts, the language's own name stands in.
         /// </summary>
-        public bool IsSupportingFormality => Cultures.FormalitySupportedLanguages.Contains(Name);
+        private string LocalizedName() => cultures.TryGetLocalizedLanguageName(CultureInfo) ?? CultureInfo.NativeName;
+
+        private void OnTextsChanged(object? sender, PropertyChangedEventArgs e) =>
+            mainSchedulerOwner.MainScheduler.Schedule(() => DisplayName = LocalizedName());
+
+        public void Dispose() => currentTexts.PropertyChanged -= OnTextsChanged;
     }
 
-    public static class CulturesViewModel
+    /// <summary>
+    /// The languages the app translates into, as entries sorted by their localized name when built.
+    /// </summary>
+    public sealed class CulturesViewModel : IDisposable
     {
+        private readonly ICurrentCultureInfo currentCultureInfo;
+
+        public CulturesViewModel(ICultures cultures, ICurrentCultureInfo currentCultureInfo, ICurrentTextsViewModel currentTexts,
+            IHaveMainScheduler mainSchedulerOwner, Func<CultureInfo, CultureViewModel> cultureViewModelFactory)
+        {
+            this.currentCultureInfo = currentCultureInfo;
+            All = cultures.SupportedTargetLanguages
+                .Select(cultureViewModelFactory)
+                .OrderBy(x => x.DisplayName)
+                .ToArray();
+        }
+
         /// <summary>
         /// Exact, case-sensitive match; returns null when no entry has that name.
         /// </summary>
-        public static CultureViewModel Find(string name) => All.FirstOrDefault(viewModel => viewModel.Name.Equals(name));
+        public CultureViewModel? Find(string name) => All.FirstOrDefault(viewModel => viewModel.Name.Equals(name));
 
         /// <summary>
         /// Tries the full name, say "pt-BR", first, then falls back to the two-letter code "pt".
         /// </summary>
-        public static CultureViewModel Find(System.Globalization.CultureInfo cultureInfo) => Find(cultureInfo.Name) ?? Find(cultureInfo.TwoLetterISOLanguageName);
-
-        public static string GetLocalizedLanguageName(string language) => Cultures.GetLocalizedLanguageName(language);
+        public CultureViewModel? Find(CultureInfo cultureInfo) => Find(cultureInfo.Name) ?? Find(cultureInfo.TwoLetterISOLanguageName);
 
         /// <summary>
-        /// Built once on first use and sorted by localized name, so the order follows the language
-        /// at that moment.
+        /// The entry of the app's current language, if it is one the app translates into.
         /// </summary>
-        public static CultureViewModel[] All { get; } =
-            Cultures.All
-                .Select(x => new CultureViewModel { Name = x, DisplayName = GetLocalizedLanguageName(x) })
-                .OrderBy(x => x.DisplayName)
-                .ToArray();
+        public CultureViewModel? Current => Find(currentCultureInfo.CurrentCulture);
+
+        public CultureViewModel[] All { get; }
+
+        public void Dispose()
+        {
+            foreach (var viewModel in All)
+                viewModel.Dispose();
+        }
     }
 }

@@ -1,5 +1,8 @@
 namespace DeepL.ViewModels.Localization;
 
-internal sealed class TargetLanguageViewModel : ITargetLanguageViewModel
+/// <summary>
+/// A target language entry: the culture and whether it is the one chosen.
+/// </summary>
+internal sealed class TargetLanguageViewModel(CultureViewModel culture, bool isSelected) : ITargetLanguageViewModel
 {
 }

@@ -11,4 +11,6 @@ public enum ScreenCaptureResultCase
     Busy,
     Offline,
     Error,
+    /// <summary>The user closed the capture without marking an area.</summary>
+    Cancelled,
 }
