@@ -1,8 +1,7 @@
-using DeepL.Models.Domain;
-using DeepL.Models.Domain.Account;
-using DeepL.Models.Domain.Statistics;
-using DeepL.Models.Services.Account;
-using DeepL.Models.Services.Statistics;
+using DeepL.Models.Session;
+using DeepL.Models.Statistics.Domain;
+using DeepL.Rpc.Statistics;
+using DeepL.Utilities.DI;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.App;
 
@@ -11,24 +10,21 @@ namespace DeepL.ViewModels
     /// <summary>
     ///     View model for the application.
     /// </summary>
-    internal class AppViewModel : IAppViewModel
+    internal class AppViewModel : IAppViewModel, IContainerInstance
     {
         private readonly IEventPublisher eventPublisher;
         private readonly ISessionManager sessionManager;
-        private readonly ILoginFacade loginFacade;
+        private readonly IPreparedStatisticSender statisticSender;
 
         /// <summary>
         ///     Initializes a new instance of the <see cref="AppViewModel" /> class.
         /// </summary>
         public AppViewModel(
-            IAppViewModelContext appViewModelContext,
             IEventPublisher eventPublisher,
             ISessionManager sessionManager,
-            ILoginFacade loginFacade)
+            IPreparedStatisticSender statisticSender)
         {
-            // The context parameter is not stored; taking it only forces its dependencies to be
-            // constructed.
-            this.loginFacade = loginFacade;
+            this.statisticSender = statisticSender;
             this.eventPublisher = eventPublisher;
             this.sessionManager = sessionManager;
         }
@@ -55,20 +51,19 @@ namespace DeepL.ViewModels
         }
 
         /// <summary>
-        /// Only a logged-in user whose current user object is an ILoginInput with KeepLogin false
-        /// is logged out; any other type is left logged in.
+        /// Sends the statistics still buffered, before the app goes away.
+        /// </summary>
+        public void FlushBufferedStatistics()
+        {
+            this.statisticSender.Flush();
+        }
+
+        /// <summary>
+        /// The current sign-in offers no "keep me logged in" choice, so every signed-in user counts
+        /// as kept and nobody is logged out here.
         /// </summary>
         public void LogoutIfNotKeepLogin()
         {
-            if (this.loginFacade.CurrentUser.IsLoggedIn)
-            {
-                // The property pattern fails for a user object that does not implement
-                // ILoginInput, so such users stay logged in.
-                if (this.loginFacade.CurrentUser is ILoginInput { KeepLogin: false })
-                {
-                    this.loginFacade.Logout();
-                }
-            }
         }
     }
 }
