@@ -122,7 +122,13 @@ partial class Container
 {
     // Wrappers for Settings overloaded methods
     private ISentryLoggerConfig DIE_Factory_ISentryLoggerConfig(SentryLoggerConfigFactory factory) => factory.Create();
-    private IStatisticSender DIE_Factory_IStatisticSender(IStatisticSenderFactory factory) => factory.Create();
+    private readonly object statisticSenderLock = new();
+    private IStatisticSender? statisticSender;
+    // One dispatcher for the app: the statistic hub sends through it and the app flushes it on exit.
+    private IStatisticSender DIE_Factory_IStatisticSender(IStatisticSenderFactory factory)
+    {
+        lock (statisticSenderLock) return statisticSender ??= factory.Create();
+    }
     /// <summary>
     /// ISettings is whatever IGetSettings.Get returns when DIE resolves it, so consumers depend on
     /// ISettings rather than on the getter.
