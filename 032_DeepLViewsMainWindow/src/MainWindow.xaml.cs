@@ -242,6 +242,7 @@ public sealed partial class MainWindow : IDisposable, IOverlayContainer, IContai
             .FromEventPattern<EventArgs>(this, nameof(StateChanged))
             .Subscribe(_ => OnWindowStateChangedFromView()).DisposeLaterBy(disposables);
         SourceInitialized += OnSourceInitialized;
+        IsVisibleChanged += (_, _) => mainWindowStateViewModel.IsVisible = IsVisible;
         if (hiddenMenuAvailable.IsHiddenMenuAvailable)
         {
             automationIdToolTipCheckerFactory();

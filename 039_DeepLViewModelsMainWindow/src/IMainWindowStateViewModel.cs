@@ -24,7 +24,7 @@ public interface IMainWindowStateViewModel : INotifyPropertyChanged
 
     WindowStateViewModel WindowState { get; set; }
 
-    bool IsVisible { get; }
+    bool IsVisible { get; set; }
 
     bool IsActive { get; set; }
 

@@ -1,9 +1,8 @@
-using System;
-using DeepL.ViewModels.Framework;
-using DeepL.ViewModels.HiddenMenu;
-using DeepL.ViewModels.Helper;
+using DeepL.ViewModels.Dialogs.Display;
+using DeepL.ViewModels.Dialogs;
+using DeepL.ViewModels.HiddenMenu.Display;
 
-namespace DeepL.View.Root.Views.MainWindow;
+namespace DeepL.Views.MainWindow;
 
 /// <summary>
 /// Shows the outdated-settings warning only when the hidden menu is available, so ordinary installs
@@ -29,7 +28,7 @@ internal class SettingsVersionChecker : ISettingsVersionChecker
         if (this.hiddenMenuAvailable.IsHiddenMenuAvailable && version < this.ExpectedVersion)
         {
             this.displayMessageBox.ShowDialog("Outdated environment settings",
-                "Your current environment settings seem to be outdated. This can invoke issues running the app. Please consider getting the newest version.", new Tuple<string, Action, MessageBoxButtonStyle>[]
+                "Your current environment settings seem to be outdated. This can invoke issues running the app. Please consider getting the newest version.", new MessageBoxButtonInfo[]
                 {
                     new("OK", () => { }, MessageBoxButtonStyle.Primary)
                 });

@@ -1,0 +1,52 @@
+using DeepL.Utilities.DI;
+using DeepL.ViewModels.MainWindow;
+using DeepL.ViewModels.OnboardingWizard.Display;
+
+namespace DeepL.Views.MainWindow;
+
+/// <summary>
+/// Holds the main window from start on; shows the onboarding first, then the window in the state
+/// the command line asks for.
+/// </summary>
+internal sealed class StartMainWindow : IStartMainWindow, IContainerInstance
+{
+    private readonly MainWindow mainWindow;
+    private readonly IDisplayOnboardingWizard displayOnboardingWizard;
+    private readonly IMainWindowStateViewModel mainWindowStateViewModel;
+
+    public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel)
+    {
+        this.mainWindow = mainWindow;
+        this.displayOnboardingWizard = displayOnboardingWizard;
+        this.mainWindowStateViewModel = mainWindowStateViewModel;
+    }
+
+    public object MainWindow => mainWindow;
+
+    public void ShowOnboarding()
+    {
+        mainWindow.Dispatcher.Invoke(displayOnboardingWizard.Show);
+    }
+
+    /// <summary>
+    /// A window started minimized stays hidden in the tray; a maximized start overrides the stored
+    /// state. Start dialogs are held back until here.
+    /// </summary>
+    public void Show(bool isMinimized, bool isMaximized)
+    {
+        mainWindow.Dispatcher.Invoke(() =>
+        {
+            if (isMaximized)
+            {
+                mainWindowStateViewModel.WindowState = WindowStateViewModel.Maximized;
+            }
+
+            if (!isMinimized)
+            {
+                mainWindow.Show();
+            }
+
+            mainWindowStateViewModel.IsBootingUp = false;
+        });
+    }
+}
