@@ -9,7 +9,7 @@ using System.Reactive.Threading.Tasks;
 using System.Threading.Tasks;
 using DeepL.Models.Domain.ABExperimentation;
 using DeepL.Models.Services.ABExperimentation;
-using DeepL.Models.Services.Statistics;
+using DeepL.Models.Session;
 using DeepL.Utilities.ABExperimentation;
 using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;

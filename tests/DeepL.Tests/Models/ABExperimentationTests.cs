@@ -3,7 +3,14 @@ using System.Reactive.Disposables;
 using DeepL.Models.Domain.ABExperimentation;
 using DeepL.Models.Services.ABExperimentation;
 using DeepL.Utilities.ABExperimentation;
+using DeepL.Models.Services.Helper;
+using DeepL.Models.Session;
+using DeepL.Persistence;
+using DeepL.Persistence.ABExperimentation;
+using DeepL.Rpc.ABExperimentation;
+using DeepL.Tests.Persistence;
 using DeepL.Utilities.Logging;
+using NSubstitute;
 using Xunit;
 
 namespace DeepL.Tests.Models;
@@ -13,20 +20,36 @@ public class ABExperimentationTests : IDisposable
     private static readonly Func<ABVariant, ABVariantChoiceReason, IABReasonedVariantChoice> choice = (variant, reason) => new ABReasonedVariantChoice(variant, reason);
 
     private readonly CompositeDisposable disposables = new();
+    private readonly PersistenceFixture files = new();
     private readonly TestOverridesPersistence persistence = new();
     private readonly ABFlagSystemOverrideContainer overrides;
     private readonly TestChoosersAndWeb choosersAndWeb = new();
     private readonly IABFlagSystem flagSystem;
 
+    // The experiments come as the program keeps them: saved to their file, then loaded by ABManageExperiments.
     public ABExperimentationTests()
     {
+        var factory = new ABExperimentFactory();
+        files.Paths.ABExperimentationFile.Returns(Path.Combine(files.Folder, "ab.json"));
+        IABExperimentationPersistence saved = new ABExperimentationRepository(files.Paths, path => new FileStreamProvider(path), new JsonPersistenceSerializer(), files.Logger, factory);
+        saved.Save([factory.Create(1, "experiment", ABVariant.B, 3, ABExperimentType.App)]);
+        var sessions = Substitute.For<ISessionManager>();
+        sessions.ObserveSessionId.Returns(System.Reactive.Linq.Observable.Never<Guid>());
         overrides = new ABFlagSystemOverrideContainer(persistence, new ImmediateSchedulers(), disposables);
+        var experiments = new ABManageExperiments(new ABManageExperimentsConfiguration(), saved, new ABExperimentationRpc(), factory,
+            choosersAndWeb, choosersAndWeb, sessions, files.Logger, new LogTimestamps(),
+            new Lazy<IABFlagSystem>(() => flagSystem!), new Lazy<IABFlagSystemOverrideContainer>(overrides), new ImmediateSchedulers(), disposables);
+        Assert.True(experiments.RpcReady.Wait(TimeSpan.FromSeconds(5)));
         flagSystem = new ABFlagSystemInUseDecorator(
-            new ABFlagSystemOverrideDecorator(new ABFlagSystem(new TestExperiments(), choice), overrides, choice),
+            new ABFlagSystemOverrideDecorator(new ABFlagSystem(experiments, choice), overrides, choice),
             choosersAndWeb, choosersAndWeb, choice);
     }
 
-    public void Dispose() => disposables.Dispose();
+    public void Dispose()
+    {
+        disposables.Dispose();
+        files.Dispose();
+    }
 
     [Fact]
     public void OverrideChangesTheReportedVariantUntilReset()
@@ -100,16 +123,6 @@ public class ABExperimentationTests : IDisposable
         public override string Name => "experiment";
         protected override string CreateA() => "A";
         protected override string CreateB() => "B";
-    }
-
-    private sealed class TestExperiments : IABManageExperiments
-    {
-        public Task RpcReady => Task.CompletedTask;
-        public IImmutableList<IABExperiment> AllExperiments => ImmutableList<IABExperiment>.Empty;
-        public IImmutableList<IABExperiment> AppExperiments => ImmutableList<IABExperiment>.Empty;
-        public IImmutableList<IABExperiment> WebExperiments => ImmutableList<IABExperiment>.Empty;
-        public IImmutableList<IABExperiment> CurrentOriginalExperiments => ImmutableList<IABExperiment>.Empty;
-        public ABVariant? TryGetOriginalVariant(string name) => name == "experiment" ? ABVariant.B : null;
     }
 
     private sealed class TestChoosersAndWeb : IABManageChoosers, IABWebDelegation

@@ -60,6 +60,8 @@ public class AppTests
         public string DeepLLocalAppDataExecutableDirectory => folder;
         public string UserSettingsFile => Path.Combine(folder, "settings");
         public string DeveloperOptionsFile => Path.Combine(folder, "developer");
+        public string ABExperimentationFile => Path.Combine(folder, "ab.json");
+        public string ABExperimentationOverridesFile => Path.Combine(folder, "abOverrides.json");
         public string FeatureGatesDatabaseFile => Path.Combine(folder, "gates.db");
         public string StatsigStorageDirectory => folder;
         public string HiddenMenuFolder => folder;

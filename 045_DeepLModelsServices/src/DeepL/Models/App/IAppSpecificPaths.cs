@@ -17,6 +17,10 @@ public interface IAppSpecificPaths
 
     string DeveloperOptionsFile { get; }
 
+    string ABExperimentationFile { get; }
+
+    string ABExperimentationOverridesFile { get; }
+
     string FeatureGatesDatabaseFile { get; }
 
     string StatsigStorageDirectory { get; }

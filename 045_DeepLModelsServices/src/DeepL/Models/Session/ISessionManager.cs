@@ -8,6 +8,11 @@ public interface ISessionManager
     Guid SessionId { get; }
 
     /// <summary>
+    /// The current session id at once, then each new one.
+    /// </summary>
+    IObservable<Guid> ObserveSessionId { get; }
+
+    /// <summary>
     /// Tells that the user is active.
     /// </summary>
     void Signal();

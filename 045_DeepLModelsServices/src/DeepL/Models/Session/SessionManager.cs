@@ -1,3 +1,5 @@
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using DeepL.Models.OptionsHandling;
 using DeepL.Utilities;
 using DeepL.Utilities.DI;
@@ -13,7 +15,11 @@ internal sealed class SessionManager(IReadDeveloperOptions developerOptions, IDa
     private readonly object signalLock = new();
     private DateTimeOffset lastSignal = dateTimeOffsetSource.UtcNow;
 
-    public Guid SessionId { get; private set; } = Guid.NewGuid();
+    private readonly BehaviorSubject<Guid> sessionId = new(Guid.NewGuid());
+
+    public Guid SessionId => sessionId.Value;
+
+    public IObservable<Guid> ObserveSessionId => sessionId.AsObservable();
 
     public void Signal()
     {
@@ -22,7 +28,7 @@ internal sealed class SessionManager(IReadDeveloperOptions developerOptions, IDa
             var now = dateTimeOffsetSource.UtcNow;
             if (now - lastSignal > developerOptions.SessionIdUpdateInterval)
             {
-                SessionId = Guid.NewGuid();
+                sessionId.OnNext(Guid.NewGuid());
             }
 
             lastSignal = now;

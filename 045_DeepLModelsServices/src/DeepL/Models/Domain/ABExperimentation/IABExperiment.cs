@@ -14,4 +14,6 @@ public interface IABExperiment
     ABVariant Variant { get; }
 
     int Breakout { get; }
+
+    ABExperimentType Type { get; }
 }

@@ -1,0 +1,7 @@
+namespace DeepL.ViewModels.Helper
+{
+	public interface ILogTimestamps
+	{
+		void LogTimestamp(string label);
+	}
+}
