@@ -122,6 +122,8 @@ partial class Container
 {
     // Wrappers for Settings overloaded methods
     private ISentryLoggerConfig DIE_Factory_ISentryLoggerConfig(SentryLoggerConfigFactory factory) => factory.Create();
+    // One per container, disposed with it: the A/B experiment manager and its override container hang their subscriptions on it.
+    private global::System.Reactive.Disposables.CompositeDisposable? compositeDisposable;
     private readonly object statisticSenderLock = new();
     private IStatisticSender? statisticSender;
     // One dispatcher for the app: the statistic hub sends through it and the app flushes it on exit.
