@@ -131,6 +131,34 @@ partial class Container
     {
         lock (statisticSenderLock) return statisticSender ??= factory.Create();
     }
+    private global::DeepL.Views.MiniDeepL.QuickWrite.Nudge.DisplayQuickWriteNudge? displayQuickWriteNudge;
+    private global::DeepL.Views.MiniDeepL.QuickTranslate.Nudge.DisplayQuickTranslateNudge? displayQuickTranslateNudge;
+
+    // The nudge displays are shared; each nudge they show is built in a transient scope of its own,
+    // which the nudge display disposes when it closes.
+    internal global::DeepL.Views.MiniDeepL.QuickWrite.Nudge.DisplayQuickWriteNudge GetContainerInstanceDisplayQuickWriteNudge(global::DeepL.ViewModels.MiniDeepL.IMiniDeepLViewModel _) =>
+        DIE_ContainerInstance(ref displayQuickWriteNudge, () => new global::DeepL.Views.MiniDeepL.QuickWrite.Nudge.DisplayQuickWriteNudge(
+            () => new DIE_DefaultTransientScope { Container_208_8 = this }.CreateTransientScopeQuickWriteNudgeDisplay(new List<object>())));
+
+    internal global::DeepL.Views.MiniDeepL.QuickTranslate.Nudge.DisplayQuickTranslateNudge GetContainerInstanceDisplayQuickTranslateNudge(global::DeepL.ViewModels.MiniDeepL.IMiniDeepLViewModel _) =>
+        DIE_ContainerInstance(ref displayQuickTranslateNudge, () => new global::DeepL.Views.MiniDeepL.QuickTranslate.Nudge.DisplayQuickTranslateNudge(
+            () => new DIE_DefaultTransientScope { Container_208_8 = this }.CreateTransientScopeQuickTranslateNudgeDisplay_868_1(new List<object>())));
+
+    private sealed partial class DIE_DefaultTransientScope
+    {
+        // The mini window of this scope: its pages are built from the scope's one view model.
+        internal global::DeepL.Views.MiniDeepL.MiniDeepLDisplay CreateTransientScopeMiniDeepLDisplay_421_1(List<object> transients)
+        {
+            var viewModel = GetScopeInstanceMiniDeepLViewModel_892_0();
+            return new global::DeepL.Views.MiniDeepL.MiniDeepLDisplay(viewModel, GetScopeInstanceAllIMiniDeepLPage(viewModel),
+                page => CreateMiniDeepLPageContext(page, new ConcurrentStack<object>(), transients), Container_208_8.GetContainerInstanceMouseHelper_634_1(viewModel));
+        }
+
+        // The preferences window of this scope, opened on the page asked for.
+        internal global::DeepL.Views.Preferences.PreferencesViewDisplay CreateTransientScopePreferencesViewDisplay(global::DeepL.ViewModels.Preferences.Display.ShowPreferencePage showPreferencePage, List<object> transients) =>
+            new global::DeepL.Views.Preferences.PreferencesViewDisplay(new global::DeepL.Views.Preferences.PreferencesView(new global::DeepL.ViewModels.Preferences.PreferencesViewModel(showPreferencePage, new global::DeepL.ViewModels.Preferences.EmptyPreferencesPageViewModel(), new global::DeepL.ViewModels.Preferences.General.GeneralPreferencesPageViewModel(Container_208_8.GetContainerInstanceUiThemingViewModel()), new global::DeepL.ViewModels.Preferences.Accessibility.AccessibilityPreferencesPageViewModel(), new global::DeepL.ViewModels.Preferences.KeyboardShortcuts.KeyboardShortcutsPreferencesPageViewModel(new global::DeepL.ViewModels.Preferences.KeyboardShortcuts.TranslateShortcutPreferenceViewModel(Container_208_8.GetContainerInstanceShortcutPreferencesHandling()), new global::DeepL.ViewModels.Preferences.KeyboardShortcuts.RewriteTextShortcutPreferenceViewModel(Container_208_8.GetContainerInstanceShortcutPreferencesHandling()), new global::DeepL.ViewModels.Preferences.KeyboardShortcuts.ScreenCaptureShortcutPreferenceViewModel(Container_208_8.GetContainerInstanceShortcutPreferencesHandling())), new global::DeepL.ViewModels.Preferences.FilesAndTranslation.FilesAndTranslationPreferencesPageViewModel(Container_208_8.GetContainerInstanceSupportedOcrLanguages(), (a2_0) => CreateOcrLanguageSettingViewModel(a2_0, new ConcurrentStack<object>(), new List<object>())), new global::DeepL.ViewModels.Preferences.Advanced.AdvancedPreferencesPageViewModel(new global::DeepL.ViewModels.Preferences.Advanced.BlockedAppsPreferencesViewModel(Container_208_8.GetContainerInstanceProcessBlacklistHandling(), (a3_0) => CreateIBlockedAppViewModel(a3_0, new ConcurrentStack<object>(), new List<object>())), new global::DeepL.ViewModels.Preferences.Advanced.ProxyPreferencesViewModel(new global::DeepL.ViewModels.Proxy.InstanceProxyHandlingViewModel(Container_208_8.GetContainerInstanceInstanceProxyHandling()))), new global::DeepL.ViewModels.Preferences.Developer.DeveloperPreferencesPageViewModel()), (a0_0) => CreateEmptyPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateGeneralPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateAccessibilityPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateKeyboardShortcutsPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateFilesAndTranslationPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateAdvancedPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>()), (a0_0) => CreateDeveloperPreferencesPageControl(a0_0, new ConcurrentStack<object>(), new List<object>())));
+    }
+
     /// <summary>
     /// ISettings is whatever IGetSettings.Get returns when DIE resolves it, so consumers depend on
     /// ISettings rather than on the getter.
