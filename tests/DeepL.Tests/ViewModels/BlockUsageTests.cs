@@ -7,8 +7,10 @@ using DeepL.Utilities.Scheduling;
 using DeepL.ViewModels;
 using DeepL.ViewModels.B2B.BlockUsage;
 using DeepL.ViewModels.B2B.BlockUsage.Display;
+using DeepL.ViewModels.HiddenMenu.Display;
 using NSubstitute;
 using Xunit;
+using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.Tests.ViewModels;
 
@@ -46,8 +48,13 @@ public class BlockUsageTests
     [Fact]
     public void TheBlockContentFollowsTheKindOfAccount()
     {
-        var factory = new BlockAccountViewModelFactory(() => new BlockAnonymousAccountViewModel(), () => new BlockFreeAccountViewModel(),
-            () => new BlockSubscriptionExpiredViewModel());
+        var texts = Substitute.For<ICurrentTextsViewModel>();
+        var scheduler = Substitute.For<IHaveMainScheduler>();
+        scheduler.MainScheduler.Returns(ImmediateScheduler.Instance);
+        using var currentUser = new CurrentUser();
+        var factory = new BlockAccountViewModelFactory(() => new BlockAnonymousAccountViewModel(texts),
+            () => new BlockFreeAccountViewModel(Substitute.For<IHiddenMenuAvailable>(), currentUser, scheduler, texts),
+            () => new BlockSubscriptionExpiredViewModel(texts));
 
         Assert.IsType<BlockAnonymousAccountViewModel>(factory.Create(new User { IsAnonymous = true }));
         Assert.IsType<BlockFreeAccountViewModel>(factory.Create(new User { UsingAnAccount = true }));

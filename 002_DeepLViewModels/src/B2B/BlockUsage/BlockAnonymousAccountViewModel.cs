@@ -1,3 +1,11 @@
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.B2B.BlockUsage;
 
-public sealed class BlockAnonymousAccountViewModel : ViewModelBase, IBlockAccountViewModel;
+/// <summary>
+/// The block content for the anonymous user, who is asked to sign in.
+/// </summary>
+public sealed class BlockAnonymousAccountViewModel(ICurrentTextsViewModel currentTextsViewModel) : ViewModelBase, IBlockAccountViewModel
+{
+    public ICurrentTextsViewModel CurrentTextsViewModel { get; } = currentTextsViewModel;
+}

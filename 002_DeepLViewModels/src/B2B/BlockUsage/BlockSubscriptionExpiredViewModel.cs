@@ -1,3 +1,11 @@
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.B2B.BlockUsage;
 
-public sealed class BlockSubscriptionExpiredViewModel : ViewModelBase, IBlockAccountViewModel;
+/// <summary>
+/// The block content for a member of an organisation whose subscription has expired.
+/// </summary>
+public sealed class BlockSubscriptionExpiredViewModel(ICurrentTextsViewModel currentTextsViewModel) : ViewModelBase, IBlockAccountViewModel
+{
+    public ICurrentTextsViewModel CurrentTextsViewModel { get; } = currentTextsViewModel;
+}
