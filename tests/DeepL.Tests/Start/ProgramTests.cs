@@ -1,14 +1,11 @@
-using DeepL.DI;
-using DeepL.Properties;
 using DeepL.Utilities.Program;
 using DeepL.ViewModels.App;
-using DeepL.Views;
-using NSubstitute;
 using Xunit;
 
 namespace DeepL.Tests.Start;
 
-// Program.Main takes the app's lock file and mutex, so these run one after another in one class.
+// Program.Main takes the app's lock file and mutex. The container's start (--installed-from, the app) builds WPF
+// instances, which do not run on Linux: only --exit, which ends before the container, is tested here.
 public sealed class ProgramTests
 {
     [Fact]
@@ -20,27 +17,4 @@ public sealed class ProgramTests
         using var lockfile = new Lockfile(AppSpecificPaths.DeepLLockFile);
         Assert.True(lockfile.IsCreatedForThisProcess);
     }
-
-    [Fact]
-    public void InstalledFromRecordsTheSourceBeforeExit()
-    {
-        var source = "test-" + Guid.NewGuid().ToString("N");
-
-        Program.Main(["--installed-from=" + source, "--exit"]);
-
-        using var container = NewContainer();
-        Assert.Equal(source, container.CreateInstallationSourceManager().ReadInstallationSource());
-    }
-
-    [Fact]
-    public void ContainerBuildsTheRemovalContextAndOneInstallationSourceManager()
-    {
-        using var container = NewContainer();
-
-        Assert.IsType<AppRemovalContext>(container.CreateAppRemovalContext());
-        Assert.Same(container.CreateInstallationSourceManager(), container.CreateInstallationSourceManager());
-    }
-
-    private static ContainerAdapter NewContainer() =>
-        new(Settings.Default, Substitute.For<IProgram>(), new ProgramArguments([]));
 }
