@@ -77,5 +77,6 @@ public sealed class ProUpsellImpressionPayload : IEventPayload
         UPSELL_SURFACE_TOOLTIP,
         UPSELL_SURFACE_MODAL,
         UPSELL_SURFACE_INLINE,
+        UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT,
     }
 }

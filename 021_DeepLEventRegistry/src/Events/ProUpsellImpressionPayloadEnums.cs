@@ -21,6 +21,7 @@ namespace DeepL.EventRegistry.Events
             ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_TOOLTIP => "UPSELL_SURFACE_TOOLTIP",
             ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_MODAL => "UPSELL_SURFACE_MODAL",
             ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_INLINE => "UPSELL_SURFACE_INLINE",
+            ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT => "UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT",
             _ => throw new System.ArgumentOutOfRangeException(nameof(value), value, "Not a ProUpsellImpressionPayload.SurfaceValue."),
         };
 
@@ -43,6 +44,7 @@ namespace DeepL.EventRegistry.Events
                 case "UPSELL_SURFACE_TOOLTIP": value = ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_TOOLTIP; return true;
                 case "UPSELL_SURFACE_MODAL": value = ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_MODAL; return true;
                 case "UPSELL_SURFACE_INLINE": value = ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_INLINE; return true;
+                case "UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT": value = ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT; return true;
                 // default is the zero member here and must not be read as a parsed value.
                 default: value = default; return false;
             }

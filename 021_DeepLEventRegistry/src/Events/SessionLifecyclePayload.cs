@@ -39,6 +39,8 @@ namespace DeepL.EventRegistry.Events
             LIFECYCLE_APP_CLOSED_FAST,
             LIFECYCLE_APP_QUIT,
             LIFECYCLE_MFA_CHALLENGE_PASSED,
+            LIFECYCLE_NAVIGATION,
+            LIFECYCLE_UPDATE_LANDSCAPE,
         }
 
         public enum AuthMethodValue
@@ -55,6 +57,8 @@ namespace DeepL.EventRegistry.Events
         {
             LOGIN_METHOD_OIDC,
             LOGIN_METHOD_LEGACY,
+            LOGIN_METHOD_AUTOMATIC,
+            LOGIN_METHOD_BUTTON,
         }
 
         public enum TransitionTriggerValue
@@ -180,6 +184,8 @@ namespace DeepL.EventRegistry.Events
             SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_APP_CLOSED_FAST => "LIFECYCLE_APP_CLOSED_FAST",
             SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_APP_QUIT => "LIFECYCLE_APP_QUIT",
             SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_MFA_CHALLENGE_PASSED => "LIFECYCLE_MFA_CHALLENGE_PASSED",
+            SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_NAVIGATION => "LIFECYCLE_NAVIGATION",
+            SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_UPDATE_LANDSCAPE => "LIFECYCLE_UPDATE_LANDSCAPE",
             _ => throw new System.ArgumentOutOfRangeException(nameof(value), value, "Not a SessionLifecyclePayload.LifecycleEventValue."),
         };
 
@@ -219,6 +225,8 @@ namespace DeepL.EventRegistry.Events
                 case "LIFECYCLE_APP_CLOSED_FAST": value = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_APP_CLOSED_FAST; return true;
                 case "LIFECYCLE_APP_QUIT": value = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_APP_QUIT; return true;
                 case "LIFECYCLE_MFA_CHALLENGE_PASSED": value = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_MFA_CHALLENGE_PASSED; return true;
+                case "LIFECYCLE_NAVIGATION": value = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_NAVIGATION; return true;
+                case "LIFECYCLE_UPDATE_LANDSCAPE": value = SessionLifecyclePayload.LifecycleEventValue.LIFECYCLE_UPDATE_LANDSCAPE; return true;
                 // The default value is a real member, not a sentinel, so it cannot signal failure
                 // by itself.
                 default: value = default; return false;
@@ -265,6 +273,8 @@ namespace DeepL.EventRegistry.Events
         {
             SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_OIDC => "LOGIN_METHOD_OIDC",
             SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_LEGACY => "LOGIN_METHOD_LEGACY",
+            SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_AUTOMATIC => "LOGIN_METHOD_AUTOMATIC",
+            SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_BUTTON => "LOGIN_METHOD_BUTTON",
             _ => throw new System.ArgumentOutOfRangeException(nameof(value), value, "Not a SessionLifecyclePayload.LoginMethodValue."),
         };
 
@@ -280,6 +290,8 @@ namespace DeepL.EventRegistry.Events
             {
                 case "LOGIN_METHOD_OIDC": value = SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_OIDC; return true;
                 case "LOGIN_METHOD_LEGACY": value = SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_LEGACY; return true;
+                case "LOGIN_METHOD_AUTOMATIC": value = SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_AUTOMATIC; return true;
+                case "LOGIN_METHOD_BUTTON": value = SessionLifecyclePayload.LoginMethodValue.LOGIN_METHOD_BUTTON; return true;
                 default: value = default; return false;
             }
         }

@@ -42,6 +42,18 @@ public static class WebVitalsMetricPayloadEnums
                 return "METRIC_TEXTAREA_PERFORMANCE";
             case WebVitalsMetricPayload.MetricNameValue.METRIC_VOICE_DEMO_FIRST_AUDIO:
                 return "METRIC_VOICE_DEMO_FIRST_AUDIO";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_1:
+                return "METRIC_TRANSLATOR_NETWORK_LATENCY_1";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_2:
+                return "METRIC_TRANSLATOR_NETWORK_LATENCY_2";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_3:
+                return "METRIC_TRANSLATOR_NETWORK_LATENCY_3";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_4:
+                return "METRIC_TRANSLATOR_NETWORK_LATENCY_4";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_MAIN_NETWORK_LATENCY:
+                return "METRIC_MAIN_NETWORK_LATENCY";
+            case WebVitalsMetricPayload.MetricNameValue.METRIC_WRITING_INPUT_NETWORK_LATENCY:
+                return "METRIC_WRITING_INPUT_NETWORK_LATENCY";
             default:
                 throw new ArgumentOutOfRangeException(nameof(value), value, "Not a WebVitalsMetricPayload.MetricNameValue.");
         }
@@ -102,6 +114,24 @@ public static class WebVitalsMetricPayloadEnums
                 return true;
             case "METRIC_VOICE_DEMO_FIRST_AUDIO":
                 value = WebVitalsMetricPayload.MetricNameValue.METRIC_VOICE_DEMO_FIRST_AUDIO;
+                return true;
+            case "METRIC_TRANSLATOR_NETWORK_LATENCY_1":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_1;
+                return true;
+            case "METRIC_TRANSLATOR_NETWORK_LATENCY_2":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_2;
+                return true;
+            case "METRIC_TRANSLATOR_NETWORK_LATENCY_3":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_3;
+                return true;
+            case "METRIC_TRANSLATOR_NETWORK_LATENCY_4":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_4;
+                return true;
+            case "METRIC_MAIN_NETWORK_LATENCY":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_MAIN_NETWORK_LATENCY;
+                return true;
+            case "METRIC_WRITING_INPUT_NETWORK_LATENCY":
+                value = WebVitalsMetricPayload.MetricNameValue.METRIC_WRITING_INPUT_NETWORK_LATENCY;
                 return true;
             default:
                 value = WebVitalsMetricPayload.MetricNameValue.METRIC_LCP;

@@ -7,8 +7,12 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace DeepL.Pb.Analytics.Windows {
 
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class SavedTranslationsMigrationCompleteData : pb::IMessage<SavedTranslationsMigrationCompleteData>
-      , pb::IBufferMessage {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      , pb::IBufferMessage
+  #endif
+  {
     private static readonly pb::MessageParser<SavedTranslationsMigrationCompleteData> _parser = new pb::MessageParser<SavedTranslationsMigrationCompleteData>(() => new SavedTranslationsMigrationCompleteData());
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -39,6 +43,7 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SavedTranslationsMigrationCompleteData(SavedTranslationsMigrationCompleteData other) : this() {
       migratedTranslationsCount_ = other.migratedTranslationsCount_;
+      notMigratedCount_ = other.notMigratedCount_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -47,6 +52,7 @@ namespace DeepL.Pb.Analytics.Windows {
     public SavedTranslationsMigrationCompleteData Clone() {
       return new SavedTranslationsMigrationCompleteData(this);
     }
+
     private uint migratedTranslationsCount_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -54,6 +60,18 @@ namespace DeepL.Pb.Analytics.Windows {
       get { return migratedTranslationsCount_; }
       set {
         migratedTranslationsCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "not_migrated_count" field.</summary>
+    public const int NotMigratedCountFieldNumber = 2;
+    private uint notMigratedCount_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public uint NotMigratedCount {
+      get { return notMigratedCount_; }
+      set {
+        notMigratedCount_ = value;
       }
     }
 
@@ -73,6 +91,7 @@ namespace DeepL.Pb.Analytics.Windows {
         return true;
       }
       if (MigratedTranslationsCount != other.MigratedTranslationsCount) return false;
+      if (NotMigratedCount != other.NotMigratedCount) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -81,6 +100,7 @@ namespace DeepL.Pb.Analytics.Windows {
     public override int GetHashCode() {
       int hash = 1;
       if (MigratedTranslationsCount != 0) hash ^= MigratedTranslationsCount.GetHashCode();
+      if (NotMigratedCount != 0) hash ^= NotMigratedCount.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -96,9 +116,24 @@ namespace DeepL.Pb.Analytics.Windows {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       output.WriteRawMessage(this);
+    #else
+      if (MigratedTranslationsCount != 0) {
+        output.WriteRawTag(8);
+        output.WriteUInt32(MigratedTranslationsCount);
+      }
+      if (NotMigratedCount != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(NotMigratedCount);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -106,10 +141,15 @@ namespace DeepL.Pb.Analytics.Windows {
         output.WriteRawTag(8);
         output.WriteUInt32(MigratedTranslationsCount);
       }
+      if (NotMigratedCount != 0) {
+        output.WriteRawTag(16);
+        output.WriteUInt32(NotMigratedCount);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
     }
+    #endif
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -117,6 +157,9 @@ namespace DeepL.Pb.Analytics.Windows {
       int size = 0;
       if (MigratedTranslationsCount != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MigratedTranslationsCount);
+      }
+      if (NotMigratedCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(NotMigratedCount);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -133,15 +176,42 @@ namespace DeepL.Pb.Analytics.Windows {
       if (other.MigratedTranslationsCount != 0) {
         MigratedTranslationsCount = other.MigratedTranslationsCount;
       }
+      if (other.NotMigratedCount != 0) {
+        NotMigratedCount = other.NotMigratedCount;
+      }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
       input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            MigratedTranslationsCount = input.ReadUInt32();
+            break;
+          }
+          case 16: {
+            NotMigratedCount = input.ReadUInt32();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -159,9 +229,15 @@ namespace DeepL.Pb.Analytics.Windows {
             MigratedTranslationsCount = input.ReadUInt32();
             break;
           }
+          case 16: {
+            NotMigratedCount = input.ReadUInt32();
+            break;
+          }
         }
       }
     }
+    #endif
+
   }
 
 }

@@ -30,13 +30,13 @@ internal static class GlossaryTermAddedMappings
                     AddMethod = s.TranslatorCustomizationCreateRuleData?.CreateMethod switch
                     {
                         TranslatorCustomizationCreateRuleMethod.Manual => GlossaryTermAddedPayload.AddMethodValue.ADD_METHOD_MANUAL,
-                        TranslatorCustomizationCreateRuleMethod.FileImport => GlossaryTermAddedPayload.AddMethodValue.FileImport,
+                        TranslatorCustomizationCreateRuleMethod.FileImport => GlossaryTermAddedPayload.AddMethodValue.ADD_METHOD_BULK,
                         _ => (GlossaryTermAddedPayload.AddMethodValue?)null,
                     },
                 };
                 // No ambient context and no result are attached; only the payload and the glossary
                 // page area describe the event.
-                return Target.Of(payload, TriggerArea.GlossaryTranslatorPageAll, ambient: null);
+                return Target.Of(payload, TriggerArea.GlossaryTranslatorPageAll, ambientContext: null);
             }),
         };
 }

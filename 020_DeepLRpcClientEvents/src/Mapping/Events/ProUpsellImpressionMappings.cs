@@ -27,6 +27,6 @@ internal static class ProUpsellImpressionMappings
         [EventID.MainApp_Ad_DocumentTranslation_Viewed] = new(s =>
             Target.Of(Payload("translator_document_translation_pro_ad"), TriggerArea.Sidebar, s)),
         [EventID.MainApp_Ad_DocumentTranslation_FilesizeLimitInfo_Viewed] = new(s =>
-            Target.Of(Payload("translator_document_translation_free_filesize_limit_pro_ad", ProUpsellImpressionPayload.SurfaceValue.MaximumFileSizeLimit), TriggerArea.Sidebar, s)),
+            Target.Of(Payload("translator_document_translation_free_filesize_limit_pro_ad", ProUpsellImpressionPayload.SurfaceValue.UPSELL_SURFACE_MAXIMUM_FILE_SIZE_LIMIT), TriggerArea.Sidebar, s)),
     };
 }

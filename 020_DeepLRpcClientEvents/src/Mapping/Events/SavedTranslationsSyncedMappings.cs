@@ -10,7 +10,7 @@ internal static class SavedTranslationsSyncedMappings
     {
         [EventID.MainApp_Favorites_Importcomplete] = new(s => Target.Of(new SavedTranslationsSyncedPayload
         {
-            SyncedCount = s.SavedTranslationsMigrationCompleteData?.MigratedCount,
+            SyncedCount = s.SavedTranslationsMigrationCompleteData?.MigratedTranslationsCount,
             ConflictCount = s.SavedTranslationsMigrationCompleteData?.NotMigratedCount,
         }, TriggerArea.Modal,
             s,

@@ -17,16 +17,16 @@ internal static class WebVitalsMetricMappings
     public static IReadOnlyDictionary<EventID, ClientEventMapping> All { get; } = new Dictionary<EventID, ClientEventMapping>
     {
         [EventID.TtfbValueMeasured] = new(s => s.WebVitalsTtfbData is { } d
-            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.TimeToFirstByte, d.Value), TriggerArea.PopUp, s)
+            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.METRIC_TTFB, d.Value), TriggerArea.PopUp, s)
             : null),
         [EventID.FcpValueMeasured] = new(s => s.WebVitalsFcpData is { } d
-            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.FirstContentfulPaint, d.Value), TriggerArea.PopUp, s)
+            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.METRIC_FCP, d.Value), TriggerArea.PopUp, s)
             : null),
         [EventID.LcpValueMeasured] = new(s => s.WebVitalsLcpData is { } d
-            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.LargestContentfulPaint, d.Value), TriggerArea.PopUp, s)
+            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.METRIC_LCP, d.Value), TriggerArea.PopUp, s)
             : null),
         [EventID.ClsValueMeasured] = new(s => s.WebVitalsClsData is { } d
-            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.CumulativeLayoutShift, d.Value), TriggerArea.PopUp, s)
+            ? Target.Of(Metric(WebVitalsMetricPayload.MetricNameValue.METRIC_CLS, d.Value), TriggerArea.PopUp, s)
             : null),
 
         [EventID.TranslatorNetworkLatencyTravelTime] = new(s => s.TranslatorNetworkLatencyData is { } d
@@ -38,7 +38,7 @@ internal static class WebVitalsMetricMappings
 
         [EventID.WritingInputNetworkLatencyTimeToTextareaUpdated] = new(s => Target.Of(
             Metric(
-                WebVitalsMetricPayload.MetricNameValue.WritingInputNetworkLatency,
+                WebVitalsMetricPayload.MetricNameValue.METRIC_WRITING_INPUT_NETWORK_LATENCY,
                 s.WriteTextareaPerformanceData?.Total),
             TriggerArea.MainTextField,
             s)),
@@ -63,10 +63,10 @@ internal static class WebVitalsMetricMappings
     private static WebVitalsMetricPayload.MetricNameValue? TranslatorLatencyMetric(int latencyType) =>
         latencyType switch
         {
-            1 => WebVitalsMetricPayload.MetricNameValue.TranslatorNetworkLatency1,
-            2 => WebVitalsMetricPayload.MetricNameValue.TranslatorNetworkLatency3,
-            3 => WebVitalsMetricPayload.MetricNameValue.TranslatorNetworkLatency2,
-            4 => WebVitalsMetricPayload.MetricNameValue.TranslatorNetworkLatency4,
+            1 => WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_1,
+            2 => WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_3,
+            3 => WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_2,
+            4 => WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_4,
             _ => null,
         };
 
@@ -77,8 +77,8 @@ internal static class WebVitalsMetricMappings
     private static WebVitalsMetricPayload.MetricNameValue? WriteLatencyMetric(int latencyType) =>
         latencyType switch
         {
-            1 => WebVitalsMetricPayload.MetricNameValue.TranslatorNetworkLatency1,
-            2 => WebVitalsMetricPayload.MetricNameValue.MainNetworkLatency,
+            1 => WebVitalsMetricPayload.MetricNameValue.METRIC_TRANSLATOR_NETWORK_LATENCY_1,
+            2 => WebVitalsMetricPayload.MetricNameValue.METRIC_MAIN_NETWORK_LATENCY,
             _ => null,
         };
 }
