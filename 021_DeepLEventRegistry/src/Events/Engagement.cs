@@ -308,6 +308,7 @@ namespace DeepL.EventRegistry.Events
                 case FlowAbortedPayload.AbortReasonValue.ABORT_REASON_NAVIGATION: return "ABORT_REASON_NAVIGATION";
                 case FlowAbortedPayload.AbortReasonValue.ABORT_REASON_TIMEOUT: return "ABORT_REASON_TIMEOUT";
                 case FlowAbortedPayload.AbortReasonValue.ABORT_REASON_ERROR: return "ABORT_REASON_ERROR";
+                case FlowAbortedPayload.AbortReasonValue.ABORT_REASON_OTHER_FLOW_STARTED: return "ABORT_REASON_OTHER_FLOW_STARTED";
                 default: throw new ArgumentOutOfRangeException(nameof(value), value, "Not a FlowAbortedPayload.AbortReasonValue.");
             }
         }
@@ -338,6 +339,9 @@ namespace DeepL.EventRegistry.Events
                 case "ABORT_REASON_ERROR":
                     value = FlowAbortedPayload.AbortReasonValue.ABORT_REASON_ERROR;
                     return true;
+                case "ABORT_REASON_OTHER_FLOW_STARTED":
+                    value = FlowAbortedPayload.AbortReasonValue.ABORT_REASON_OTHER_FLOW_STARTED;
+                    return true;
             }
             value = default;
             return false;
@@ -365,6 +369,7 @@ namespace DeepL.EventRegistry.Events
             ABORT_REASON_NAVIGATION,
             ABORT_REASON_TIMEOUT,
             ABORT_REASON_ERROR,
+            ABORT_REASON_OTHER_FLOW_STARTED,
         }
 
         /// <summary>

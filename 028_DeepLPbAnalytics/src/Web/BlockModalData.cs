@@ -81,10 +81,10 @@ namespace DeepL.Pb.Analytics.Web {
 
     /// <summary>Field number for the "character_volume_limit_exceeded" field.</summary>
     public const int CharacterVolumeLimitExceededFieldNumber = 3;
-    private bool characterVolumeLimitExceeded_;
+    private uint characterVolumeLimitExceeded_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool CharacterVolumeLimitExceeded {
+    public uint CharacterVolumeLimitExceeded {
       get { return characterVolumeLimitExceeded_; }
       set {
         characterVolumeLimitExceeded_ = value;
@@ -118,7 +118,7 @@ namespace DeepL.Pb.Analytics.Web {
       int hash = 1;
       if (DialogDisplayCount != 0) hash ^= DialogDisplayCount.GetHashCode();
       if (CharacterVolume != 0) hash ^= CharacterVolume.GetHashCode();
-      if (CharacterVolumeLimitExceeded != false) hash ^= CharacterVolumeLimitExceeded.GetHashCode();
+      if (CharacterVolumeLimitExceeded != 0) hash ^= CharacterVolumeLimitExceeded.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -145,9 +145,9 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(16);
         output.WriteUInt32(CharacterVolume);
       }
-      if (CharacterVolumeLimitExceeded != false) {
+      if (CharacterVolumeLimitExceeded != 0) {
         output.WriteRawTag(24);
-        output.WriteBool(CharacterVolumeLimitExceeded);
+        output.WriteUInt32(CharacterVolumeLimitExceeded);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
@@ -167,9 +167,9 @@ namespace DeepL.Pb.Analytics.Web {
         output.WriteRawTag(16);
         output.WriteUInt32(CharacterVolume);
       }
-      if (CharacterVolumeLimitExceeded != false) {
+      if (CharacterVolumeLimitExceeded != 0) {
         output.WriteRawTag(24);
-        output.WriteBool(CharacterVolumeLimitExceeded);
+        output.WriteUInt32(CharacterVolumeLimitExceeded);
       }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
@@ -187,8 +187,8 @@ namespace DeepL.Pb.Analytics.Web {
       if (CharacterVolume != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CharacterVolume);
       }
-      if (CharacterVolumeLimitExceeded != false) {
-        size += 1 + 1;
+      if (CharacterVolumeLimitExceeded != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CharacterVolumeLimitExceeded);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -208,7 +208,7 @@ namespace DeepL.Pb.Analytics.Web {
       if (other.CharacterVolume != 0) {
         CharacterVolume = other.CharacterVolume;
       }
-      if (other.CharacterVolumeLimitExceeded != false) {
+      if (other.CharacterVolumeLimitExceeded != 0) {
         CharacterVolumeLimitExceeded = other.CharacterVolumeLimitExceeded;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -239,7 +239,7 @@ namespace DeepL.Pb.Analytics.Web {
             break;
           }
           case 24: {
-            CharacterVolumeLimitExceeded = input.ReadBool();
+            CharacterVolumeLimitExceeded = input.ReadUInt32();
             break;
           }
         }
@@ -270,7 +270,7 @@ namespace DeepL.Pb.Analytics.Web {
             break;
           }
           case 24: {
-            CharacterVolumeLimitExceeded = input.ReadBool();
+            CharacterVolumeLimitExceeded = input.ReadUInt32();
             break;
           }
         }

@@ -33,7 +33,7 @@ namespace DeepL.Pb.Analytics.Web {
             "GAMgASgOMiQuZGVlcGwucGIuYW5hbHl0aWNzLndlYi5JVEFFcnJvclR5cGUi",
             "cQoOQmxvY2tNb2RhbERhdGESHAoUZGlhbG9nX2Rpc3BsYXlfY291bnQYASAB",
             "KA0SGAoQY2hhcmFjdGVyX3ZvbHVtZRgCIAEoDRInCh9jaGFyYWN0ZXJfdm9s",
-            "dW1lX2xpbWl0X2V4Y2VlZGVkGAMgASgIIoIPCh1UcmFuc2xhdG9yRnVsbFRy",
+            "dW1lX2xpbWl0X2V4Y2VlZGVkGAMgASgNIoIPCh1UcmFuc2xhdG9yRnVsbFRy",
             "YW5zbGF0aW9uRGF0YRJFCg1sYW5ndWFnZV9kYXRhGAEgASgLMi4uZGVlcGwu",
             "cGIuYW5hbHl0aWNzLndlYi5UcmFuc2xhdG9yTGFuZ3VhZ2VEYXRhEhcKD3Rl",
             "eHRfc2Vzc2lvbl9pZBgCIAEoCRIcChRkaWN0aW9uYXJ5X3RyaWdnZXJlZBgD",

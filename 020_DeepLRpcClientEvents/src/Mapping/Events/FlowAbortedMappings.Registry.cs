@@ -55,7 +55,7 @@ internal static partial class FlowAbortedMappings
         var reason = data?.ClosingTrigger switch
         {
             FeatureIntroductionClosedTrigger.ClosedByUser => FlowAbortedPayload.AbortReasonValue.ABORT_REASON_USER_CANCELLED,
-            FeatureIntroductionClosedTrigger.CanceledFromNotificationWindow => FlowAbortedPayload.AbortReasonValue.other_flow_started,
+            FeatureIntroductionClosedTrigger.CanceledFromNotificationWindow => FlowAbortedPayload.AbortReasonValue.ABORT_REASON_OTHER_FLOW_STARTED,
             _ => (FlowAbortedPayload.AbortReasonValue?)null
         };
 
@@ -101,7 +101,7 @@ internal static partial class FlowAbortedMappings
             var step = LegacyDecode.OnboardingStepSlug(s.OnboardingWizardData?.OnboardingWizardStep);
 
             return Target.Of(
-                Flow(flowId, step: step),
+                Flow(flowId, abortStep: step),
                 TriggerArea.floating_icon,
                 s);
         }),

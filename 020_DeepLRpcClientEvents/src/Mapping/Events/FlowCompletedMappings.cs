@@ -79,7 +79,7 @@ internal static class FlowCompletedMappings
                     s,
                     sourceLang: s.InstantReplaceData?.SourceLanguage,
                     targetLang: s.InstantReplaceData?.TargetLanguage,
-                    destinationApp: s.InstantReplaceData?.SourceApplication),
+                    sourceApplication: s.InstantReplaceData?.SourceApplication),
                 s.InstantReplaceData?.WasPasteSuccessful == true
                     ? EventResult.Success
                     : EventResult.Failure)),
