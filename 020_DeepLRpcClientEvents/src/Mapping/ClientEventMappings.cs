@@ -34,6 +34,7 @@ internal sealed class ClientEventMappings : IClientEventMappings, IContainerInst
         GlossaryTermAddedMappings.All,
         LinkClickMappings.All,
         ModalOpenedMappings.All,
+        OnboardingSurveySubmittedMappings.All,
         PageviewMappings.All,
         ProUpsellImpressionMappings.All,
         RatingSubmittedMappings.All,
@@ -46,7 +47,10 @@ internal sealed class ClientEventMappings : IClientEventMappings, IContainerInst
         TranslationHistoryOpenedMappings.All,
         TranslationHistorySnapshotMappings.All,
         TranslationSavedMappings.All,
+        TranslatorImportCompletedMappings.All,
+        TranslatorImportStartedMappings.All,
         WebVitalsMetricMappings.All,
+        WriteRephraseCompletedMappings.All,
         WriteSessionStartedMappings.All,
         WriteTextStylesRequestMappings.All,
     ];

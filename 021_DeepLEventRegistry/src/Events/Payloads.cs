@@ -125,6 +125,8 @@ namespace DeepL.EventRegistry.Events
 
             /// <summary>Allowed value <c>RESPONDENT_TYPE_EXISTING_USER</c>.</summary>
             RESPONDENT_TYPE_EXISTING_USER,
+            RESPONDENT_TYPE_INDIVIDUAL,
+            RESPONDENT_TYPE_ORGANIZATION,
         }
 
         /// <summary>Allowed values for <c>OnboardingSurveySubmittedPayload.OrganisationSize</c>.</summary>
@@ -144,6 +146,11 @@ namespace DeepL.EventRegistry.Events
 
             /// <summary>Allowed value <c>ORGANISATION_SIZE_5000_PLUS</c>.</summary>
             ORGANISATION_SIZE_5000_PLUS,
+            ORGANISATION_SIZE_1_TO_19,
+            ORGANISATION_SIZE_20_TO_249,
+            ORGANISATION_SIZE_250_TO_999,
+            ORGANISATION_SIZE_1000_TO_2999,
+            ORGANISATION_SIZE_3000_PLUS,
         }
     }
 
@@ -208,6 +215,8 @@ namespace DeepL.EventRegistry.Events
                 // parses back to the same member.
                 case OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_NEW_USER: return "RESPONDENT_TYPE_NEW_USER";
                 case OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_EXISTING_USER: return "RESPONDENT_TYPE_EXISTING_USER";
+                case OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_INDIVIDUAL: return "RESPONDENT_TYPE_INDIVIDUAL";
+                case OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_ORGANIZATION: return "RESPONDENT_TYPE_ORGANIZATION";
                 // Thrown only for an integer cast that names neither member.
                 default: throw new ArgumentOutOfRangeException(nameof(value), value, "Not a OnboardingSurveySubmittedPayload.RespondentTypeValue.");
             }
@@ -230,6 +239,8 @@ namespace DeepL.EventRegistry.Events
             {
                 case "RESPONDENT_TYPE_NEW_USER": value = OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_NEW_USER; return true;
                 case "RESPONDENT_TYPE_EXISTING_USER": value = OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_EXISTING_USER; return true;
+                case "RESPONDENT_TYPE_INDIVIDUAL": value = OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_INDIVIDUAL; return true;
+                case "RESPONDENT_TYPE_ORGANIZATION": value = OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_ORGANIZATION; return true;
                 // Same failure rule as the other parsers: false comes back with
                 // RESPONDENT_TYPE_NEW_USER in the out value, so the bool alone tells a real match
                 // from a miss.
@@ -249,6 +260,11 @@ namespace DeepL.EventRegistry.Events
                 case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_10_TO_499: return "ORGANISATION_SIZE_10_TO_499";
                 case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_500_TO_4999: return "ORGANISATION_SIZE_500_TO_4999";
                 case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_5000_PLUS: return "ORGANISATION_SIZE_5000_PLUS";
+                case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1_TO_19: return "ORGANISATION_SIZE_1_TO_19";
+                case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_20_TO_249: return "ORGANISATION_SIZE_20_TO_249";
+                case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_250_TO_999: return "ORGANISATION_SIZE_250_TO_999";
+                case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1000_TO_2999: return "ORGANISATION_SIZE_1000_TO_2999";
+                case OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_3000_PLUS: return "ORGANISATION_SIZE_3000_PLUS";
                 // Reached only for integers outside the five defined members.
                 default: throw new ArgumentOutOfRangeException(nameof(value), value, "Not a OnboardingSurveySubmittedPayload.OrganisationSizeValue.");
             }
@@ -273,6 +289,11 @@ namespace DeepL.EventRegistry.Events
                 case "ORGANISATION_SIZE_10_TO_499": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_10_TO_499; return true;
                 case "ORGANISATION_SIZE_500_TO_4999": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_500_TO_4999; return true;
                 case "ORGANISATION_SIZE_5000_PLUS": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_5000_PLUS; return true;
+                case "ORGANISATION_SIZE_1_TO_19": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1_TO_19; return true;
+                case "ORGANISATION_SIZE_20_TO_249": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_20_TO_249; return true;
+                case "ORGANISATION_SIZE_250_TO_999": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_250_TO_999; return true;
+                case "ORGANISATION_SIZE_1000_TO_2999": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1000_TO_2999; return true;
+                case "ORGANISATION_SIZE_3000_PLUS": value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_3000_PLUS; return true;
                 // On a miss the out value is ORGANISATION_SIZE_PRIVATE, which is also a real band,
                 // so only the returned bool shows whether parsing succeeded.
                 default: value = OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_PRIVATE; return false;

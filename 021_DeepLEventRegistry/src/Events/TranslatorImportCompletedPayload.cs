@@ -88,6 +88,8 @@ namespace DeepL.EventRegistry.Events
             IMPORT_SOURCE_SCREEN_CAPTURE,
             IMPORT_SOURCE_FILE_PICKER,
             IMPORT_SOURCE_DRAG_AND_DROP,
+            IMPORT_SOURCE_ENTRY_FLOW,
+            IMPORT_SOURCE_GLOBAL_FLOW,
         }
 
         /// <summary>Specific values for <see cref="ContentType"/>.</summary>
@@ -121,6 +123,8 @@ namespace DeepL.EventRegistry.Events
             TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_SCREEN_CAPTURE => "IMPORT_SOURCE_SCREEN_CAPTURE",
             TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_FILE_PICKER => "IMPORT_SOURCE_FILE_PICKER",
             TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_DRAG_AND_DROP => "IMPORT_SOURCE_DRAG_AND_DROP",
+            TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW => "IMPORT_SOURCE_ENTRY_FLOW",
+            TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW => "IMPORT_SOURCE_GLOBAL_FLOW",
             _ => throw new ArgumentOutOfRangeException(nameof(value), value, "Not a TranslatorImportCompletedPayload.ImportSourceValue."),
         };
         /// <summary>
@@ -143,6 +147,8 @@ namespace DeepL.EventRegistry.Events
                 case "IMPORT_SOURCE_SCREEN_CAPTURE": value = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_SCREEN_CAPTURE; return true;
                 case "IMPORT_SOURCE_FILE_PICKER": value = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_FILE_PICKER; return true;
                 case "IMPORT_SOURCE_DRAG_AND_DROP": value = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_DRAG_AND_DROP; return true;
+                case "IMPORT_SOURCE_ENTRY_FLOW": value = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW; return true;
+                case "IMPORT_SOURCE_GLOBAL_FLOW": value = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW; return true;
                 // default here is IMPORT_SOURCE_CAMERA, so the out value alone cannot tell a
                 // failed parse from a camera import.
                 default: value = default; return false;

@@ -67,6 +67,8 @@ namespace DeepL.EventRegistry.Events
             IMPORT_SOURCE_SCREEN_CAPTURE,
             IMPORT_SOURCE_FILE_PICKER,
             IMPORT_SOURCE_DRAG_AND_DROP,
+            IMPORT_SOURCE_ENTRY_FLOW,
+            IMPORT_SOURCE_GLOBAL_FLOW,
         }
 
         /// <summary>Specific values for <see cref="ContentType"/>.</summary>
@@ -99,6 +101,8 @@ namespace DeepL.EventRegistry.Events
             TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_SCREEN_CAPTURE => "IMPORT_SOURCE_SCREEN_CAPTURE",
             TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_FILE_PICKER => "IMPORT_SOURCE_FILE_PICKER",
             TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_DRAG_AND_DROP => "IMPORT_SOURCE_DRAG_AND_DROP",
+            TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW => "IMPORT_SOURCE_ENTRY_FLOW",
+            TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW => "IMPORT_SOURCE_GLOBAL_FLOW",
             _ => throw new ArgumentOutOfRangeException(nameof(value), value, "Not a TranslatorImportStartedPayload.ImportSourceValue."),
         };
         /// <summary>
@@ -121,6 +125,8 @@ namespace DeepL.EventRegistry.Events
                 case "IMPORT_SOURCE_SCREEN_CAPTURE": value = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_SCREEN_CAPTURE; return true;
                 case "IMPORT_SOURCE_FILE_PICKER": value = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_FILE_PICKER; return true;
                 case "IMPORT_SOURCE_DRAG_AND_DROP": value = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_DRAG_AND_DROP; return true;
+                case "IMPORT_SOURCE_ENTRY_FLOW": value = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW; return true;
+                case "IMPORT_SOURCE_GLOBAL_FLOW": value = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW; return true;
                 // value falls back to IMPORT_SOURCE_CAMERA, so the result must be checked before
                 // using value.
                 default: value = default; return false;

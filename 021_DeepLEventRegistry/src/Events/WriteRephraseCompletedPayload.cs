@@ -32,6 +32,9 @@ public sealed class WriteRephraseCompletedPayload : IEventPayload
         TEXT_SOURCE_DRAG_AND_DROP_IMAGE,
         TEXT_SOURCE_DRAG_AND_DROP_DOCUMENT,
         TEXT_SOURCE_PREFILLED,
+        TEXT_SOURCE_FULL_REPHRASE_SIDEBAR,
+        TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS,
+        TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS,
     };
 
     public enum TriggerModeValue

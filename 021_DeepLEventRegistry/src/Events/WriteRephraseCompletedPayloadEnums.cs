@@ -58,6 +58,12 @@ public static class WriteRephraseCompletedPayloadEnums
                 return "TEXT_SOURCE_DRAG_AND_DROP_DOCUMENT";
             case WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_PREFILLED:
                 return "TEXT_SOURCE_PREFILLED";
+            case WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_FULL_REPHRASE_SIDEBAR:
+                return "TEXT_SOURCE_FULL_REPHRASE_SIDEBAR";
+            case WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS:
+                return "TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS";
+            case WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS:
+                return "TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS";
             default:
                 throw new ArgumentOutOfRangeException(nameof(value), value, "Not a WriteRephraseCompletedPayload.InputSourceValue.");
         }
@@ -142,6 +148,15 @@ public static class WriteRephraseCompletedPayloadEnums
                 return true;
             case "TEXT_SOURCE_PREFILLED":
                 value = WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_PREFILLED;
+                return true;
+            case "TEXT_SOURCE_FULL_REPHRASE_SIDEBAR":
+                value = WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_FULL_REPHRASE_SIDEBAR;
+                return true;
+            case "TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS":
+                value = WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS;
+                return true;
+            case "TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS":
+                value = WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS;
                 return true;
             default:
                 value = WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_TEXT_FIELD;

@@ -46,17 +46,17 @@ internal static class OnboardingSurveySubmittedMappings
             SurveyId = "b2b_questionnaire",
             RespondentType = userType switch
             {
-                B2BQuestionaireUserType.IndividualUser => OnboardingSurveySubmittedPayload.RespondentTypeValue.Individual,
-                B2BQuestionaireUserType.Organisation => OnboardingSurveySubmittedPayload.RespondentTypeValue.Organization,
+                B2BQuestionaireUserType.IndividualUser => OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_INDIVIDUAL,
+                B2BQuestionaireUserType.Organisation => OnboardingSurveySubmittedPayload.RespondentTypeValue.RESPONDENT_TYPE_ORGANIZATION,
                 _ => null,
             },
             OrganisationSize = organisationSize switch
             {
-                B2BQuestionaireOrganisationSize.Upto19People => OnboardingSurveySubmittedPayload.OrganisationSizeValue.Size1,
-                B2BQuestionaireOrganisationSize.Between20And249 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.Size20,
-                B2BQuestionaireOrganisationSize.Between250And999 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.Size250,
-                B2BQuestionaireOrganisationSize.Between1000And2999 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.Size1000,
-                B2BQuestionaireOrganisationSize.MoreThan3000 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.Size3000,
+                B2BQuestionaireOrganisationSize.Upto19People => OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1_TO_19,
+                B2BQuestionaireOrganisationSize.Between20And249 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_20_TO_249,
+                B2BQuestionaireOrganisationSize.Between250And999 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_250_TO_999,
+                B2BQuestionaireOrganisationSize.Between1000And2999 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_1000_TO_2999,
+                B2BQuestionaireOrganisationSize.MoreThan3000 => OnboardingSurveySubmittedPayload.OrganisationSizeValue.ORGANISATION_SIZE_3000_PLUS,
                 _ => null,
             },
             UsageContextsSelected = Answered(usageContexts, B2BQuestionaireAnswer.Yes),

@@ -20,8 +20,8 @@ internal static class TranslatorImportCompletedMappings
         [EventID.ImportPdfTranslationCompleted] = new(s => Target.Of(
             new TranslatorImportCompletedPayload
             {
-                ImportSource = TranslatorImportCompletedPayload.ImportSourceValue.EntryFlow,
-                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.Pdf,
+                ImportSource = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW,
+                ContentType = TranslatorImportCompletedPayload.ContentTypeValue.CONTENT_TYPE_DOCUMENT,
                 FileType = "pdf",
                 CharCount = s.PdfRecognitionData is { CharacterCount: not 0 } pdf ? pdf.CharacterCount : null,
                 PageCount = s.PdfRecognitionData is { PageCount: not 0 } pages ? pages.PageCount : null,
@@ -33,7 +33,7 @@ internal static class TranslatorImportCompletedMappings
         [EventID.ImportScreenCaptureCompleted] = new(s => Target.Of(
             new TranslatorImportCompletedPayload
             {
-                ImportSource = TranslatorImportCompletedPayload.ImportSourceValue.GlobalFlow,
+                ImportSource = TranslatorImportCompletedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW,
                 ContentType = TranslatorImportCompletedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 CharCount = s.ScreenCaptureRecognitionData is { CharacterCount: not 0 } capture
                     ? capture.CharacterCount
@@ -88,8 +88,8 @@ internal static class TranslatorImportCompletedMappings
             TriggerArea.PopUp,
             Ambients.Translator(
                 statistic,
-                sourceLanguage: data?.SourceLanguage,
-                targetLanguage: data?.TargetLanguage),
+                sourceLang: data?.SourceLanguage,
+                targetLang: data?.TargetLanguage),
             result);
     }
 

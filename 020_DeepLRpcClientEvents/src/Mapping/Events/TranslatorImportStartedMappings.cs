@@ -19,8 +19,8 @@ internal static class TranslatorImportStartedMappings
         [EventID.ImportPdfTranslationStarted] = new(s => Target.Of(
             new TranslatorImportStartedPayload
             {
-                ImportSource = TranslatorImportStartedPayload.ImportSourceValue.EntryFlow,
-                ContentType = TranslatorImportStartedPayload.ContentTypeValue.Pdf,
+                ImportSource = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_ENTRY_FLOW,
+                ContentType = TranslatorImportStartedPayload.ContentTypeValue.CONTENT_TYPE_DOCUMENT,
                 FileType = "pdf",
             },
             TriggerArea.PopUp,
@@ -28,7 +28,7 @@ internal static class TranslatorImportStartedMappings
         [EventID.ImportScreenCaptureStarted] = new(s => Target.Of(
             new TranslatorImportStartedPayload
             {
-                ImportSource = TranslatorImportStartedPayload.ImportSourceValue.GlobalFlow,
+                ImportSource = TranslatorImportStartedPayload.ImportSourceValue.IMPORT_SOURCE_GLOBAL_FLOW,
                 ContentType = TranslatorImportStartedPayload.ContentTypeValue.CONTENT_TYPE_TEXT,
                 EntryPoint = LegacyDecode.ScreenCaptureTriggerSlug(s.ScreenCaptureRecognitionData?.Trigger),
                 CharCount = s.ScreenCaptureRecognitionData is { CharacterCount: not 0 } c
@@ -54,7 +54,7 @@ internal static class TranslatorImportStartedMappings
             TriggerArea.PopUp,
             Ambients.Translator(
                 s,
-                sourceLanguage: s.ImageTranslationData?.SourceLanguage,
-                targetLanguage: s.ImageTranslationData?.TargetLanguage)))
+                sourceLang: s.ImageTranslationData?.SourceLanguage,
+                targetLang: s.ImageTranslationData?.TargetLanguage)))
     };
 }

@@ -28,20 +28,20 @@ internal static class WriteRephraseCompletedMappings
 
         var payload = new WriteRephraseCompletedPayload
         {
-            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.FULL_REPHRASE,
+            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.REPHRASE_KIND_FULL,
             WriteSessionId = Wire.NullIfEmpty(data?.LanguageData?.TextSession?.Id),
             TextLength = data?.NumberOfCharacters,
             InputSource = data?.Trigger switch
             {
-                WriteFullRephraseTrigger.FullRephraseButton => WriteRephraseCompletedPayload.InputSourceValue.FULL_REPHRASE_SIDEBAR,
-                WriteFullRephraseTrigger.WriteWithDeeplInheritEmphasis => WriteRephraseCompletedPayload.InputSourceValue.WRITE_WITH_DEEPL_APPLY_EMPHASIS,
-                WriteFullRephraseTrigger.WriteWithDeeplResetEmphasis => WriteRephraseCompletedPayload.InputSourceValue.WRITE_WITH_DEEPL_IGNORE_EMPHASIS,
+                WriteFullRephraseTrigger.FullRephraseButton => WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_FULL_REPHRASE_SIDEBAR,
+                WriteFullRephraseTrigger.WriteWithDeeplInheritEmphasis => WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_APPLY_EMPHASIS,
+                WriteFullRephraseTrigger.WriteWithDeeplResetEmphasis => WriteRephraseCompletedPayload.InputSourceValue.TEXT_SOURCE_WRITE_WITH_DEEPL_IGNORE_EMPHASIS,
                 _ => null
             },
             LevenshteinDistance = data?.LevenshteinDistance,
             DurationMs = data?.CompleteTranslationDuration,
         };
-        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, language: data?.LanguageData?.Language), EventResult.Success);
+        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, selectedLang: data?.LanguageData?.Language), EventResult.Success);
     }
 
     /// <summary>
@@ -54,12 +54,12 @@ internal static class WriteRephraseCompletedMappings
 
         var payload = new WriteRephraseCompletedPayload
         {
-            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.PARTIAL_REPHRASE,
+            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.REPHRASE_KIND_PARTIAL,
             WriteSessionId = Wire.NullIfEmpty(data?.LanguageData?.TextSession?.Id),
             TargetCharCountBefore = data?.NumberOfCharactersBefore,
             TargetCharCountAfter = data?.NumberOfCharactersAfter,
         };
-        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, language: data?.LanguageData?.Language), EventResult.Success);
+        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, selectedLang: data?.LanguageData?.Language), EventResult.Success);
     }
 
     private static ClientEvent RephraseCorrection(WindowsStatistic statistic)
@@ -68,14 +68,14 @@ internal static class WriteRephraseCompletedMappings
 
         var payload = new WriteRephraseCompletedPayload
         {
-            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.REPHRASE_CORRECTION,
+            RephraseKind = WriteRephraseCompletedPayload.RephraseKindValue.REPHRASE_KIND_CORRECTION,
             WriteSessionId = Wire.NullIfEmpty(data?.LanguageData?.TextSession?.Id),
             SourceCharCount = data?.NumberOfCharactersSource,
             TargetCharCountBefore = data?.NumberOfCharactersTargetBefore,
             TargetCharCountAfter = data?.NumberOfCharactersTargetAfter,
             CharacterDiff = data?.CharacterDiff,
         };
-        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, language: data?.LanguageData?.Language), EventResult.Success);
+        return Target.Of(payload, TriggerArea.Write, Ambients.Write(statistic, selectedLang: data?.LanguageData?.Language), EventResult.Success);
     }
 
     /// <summary>

@@ -13,6 +13,7 @@ namespace DeepL.PB.Tracking.ClientEvent {
     [pbr::OriginalName("EVENT_RESULT_FAILURE")] Failure = 2,
     [pbr::OriginalName("EVENT_RESULT_BLOCKED")] Blocked = 3,
     [pbr::OriginalName("EVENT_RESULT_PARTIAL")] Partial = 4,
+    [pbr::OriginalName("EVENT_RESULT_USER_FAILURE")] UserFailure = 5,
   }
 
 }
