@@ -1,3 +1,5 @@
+using DeepL.Models.Browser;
+
 namespace DeepL.ViewModels.ContextualPopup;
 
 /// <summary>
@@ -5,4 +7,9 @@ namespace DeepL.ViewModels.ContextualPopup;
 /// </summary>
 public interface IContextualPopup
 {
+    /// <summary>
+    /// Shows the popup for a text a shortcut took from another app: a <see cref="QuickTranslateShortcutText"/> on
+    /// its quick-translate page, a <see cref="QuickWriteShortcutText"/> on its quick-write page.
+    /// </summary>
+    void Show(ShortcutText shortcutText);
 }

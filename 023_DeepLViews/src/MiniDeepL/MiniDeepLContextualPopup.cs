@@ -1,4 +1,5 @@
 using System;
+using DeepL.Models.Browser;
 using DeepL.Utilities.DI;
 using DeepL.ViewModels.ContextualPopup;
 
@@ -16,7 +17,7 @@ namespace DeepL.Views.MiniDeepL
             this.miniDeepLDisplayFactory = miniDeepLDisplayFactory;
         }
 
-        public void Show()
+        public void Show(ShortcutText shortcutText)
         {
             miniDeepLDisplayFactory().ShowAtMousePosition();
         }
