@@ -235,7 +235,15 @@ internal sealed partial class Container
     internal global::DeepL.ViewModels.Oidc.InvoluntarilyLogoutBannerViewModel GetContainerInstanceInvoluntarilyLogoutBannerViewModel_563_0() => GetContainerInstanceInvoluntarilyLogoutBannerViewModel();
     internal global::DeepL.Persistence.Configuration.Proxy.LocalAppProxyConfigurationStorage GetContainerInstanceLocalAppProxyConfigurationStorage_345_0() => GetContainerInstanceLocalAppProxyConfigurationStorage();
     internal global::DeepL.Models.Performance.LogActivityExporter GetContainerInstanceLogActivityExporter_259_0() => GetContainerInstanceLogActivityExporter();
-    internal global::DeepL.Utilities.Logging.Logger GetContainerInstanceLogger() => DIE_ContainerInstance(ref _containerInstanceFieldLogger_1_44, () => new global::DeepL.Utilities.Logging.Logger(GetContainerInstanceAppSpecificPaths(), DIE_Factory_ProgramArguments, CreateMultiIEnumerable_258_2(new ConcurrentStack<object>(), new List<object>())));
+    internal global::DeepL.Utilities.Logging.Logger GetContainerInstanceLogger() => _containerInstanceFieldLogger_1_44 ?? loggerWhileBuilt ?? DIE_ContainerInstance(ref _containerInstanceFieldLogger_1_44, () =>
+    {
+        // The logger's enrichers need objects that take a logger (settings, options, proxy): those built while the
+        // logger is get the program's logger, which writes to the same files, and it is disposed with the container.
+        loggerWhileBuilt = new global::DeepL.Utilities.Logging.ProgramLogger();
+        _disposal_1_5.Push(new ConcurrentStack<object>([loggerWhileBuilt]));
+        return new global::DeepL.Utilities.Logging.Logger(GetContainerInstanceAppSpecificPaths(), DIE_Factory_ProgramArguments, CreateMultiIEnumerable_258_2(new ConcurrentStack<object>(), new List<object>()));
+    });
+    private global::DeepL.Utilities.Logging.ProgramLogger? loggerWhileBuilt;
     internal global::DeepL.Utilities.Logging.Logger GetContainerInstanceLogger_32_0() => GetContainerInstanceLogger();
     internal global::DeepL.Models.Configuration.MachineRegistryAppConfigurationStorage GetContainerInstanceMachineRegistryAppConfigurationStorage_347_0() => GetContainerInstanceMachineRegistryAppConfigurationStorage();
     internal global::DeepL.ViewModels.MainWindow.MainWindowActivationObserver GetContainerInstanceMainWindowActivationObserver() => DIE_ContainerInstance(ref _containerInstanceFieldMainWindowActivationObserver_1_80, () => new global::DeepL.ViewModels.MainWindow.MainWindowActivationObserver(GetContainerInstanceMainWindowStateViewModel()));
