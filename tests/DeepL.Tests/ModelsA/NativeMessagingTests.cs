@@ -5,6 +5,8 @@ using DeepL.Models.NativeMessaging.Processors;
 using DeepL.Tests.Models;
 using DeepL.Utilities;
 using DeepL.Utilities.BrExt;
+using DeepL.Utilities.Events;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.Translator.Bridge;
 using DeepL.ViewModels.Translator.NativeMessaging;
@@ -32,10 +34,12 @@ public class NativeMessagingTests
         var logger = Ignore.Create<ILogger>();
         var appInfo = new TestAppInfo();
         var sender = new NativeMessagingConnectionSender(communication, logger, clock, appInfo);
+        var published = new List<object>();
         using var listener = new NativeMessagingConnectionListener(communication,
-            [new HandshakeNativeMessageProcessor(sender)], logger);
+            [new HandshakeNativeMessageProcessor(sender)], logger,
+            Fake.Of<IEventPublisher>(new H { ["Publish"] = args => { published.Add(args[0]!); return null; } }));
 
-        received.OnNext(new NativeMessagingMessage(3, """{"action":"Handshake"}"""));
+        received.OnNext(new NativeMessagingMessage(3, """{"action":"Handshake","browser":"edge","browserVersion":"1.2.3"}"""));
         received.OnNext(new NativeMessagingMessage(3, """{"action":"unknown"}"""));
         received.OnNext(new NativeMessagingMessage(3, "no json"));
 
@@ -45,6 +49,8 @@ public class NativeMessagingTests
         Assert.Equal("handshake", (string?)reply["action"]);
         Assert.Equal(appInfo.Version.ToString(), (string?)reply["appVersion"]);
         Assert.Equal(now.ToUnixTimeMilliseconds(), (long)reply["timestamp"]!);
+        var statistic = Assert.IsType<NativeMessageReceivedStatistic>(Assert.Single(published));
+        Assert.Equal((NativeMessageReceivedStatistic.Browser.Edge, "1.2.3"), (statistic.SourceBrowser, statistic.BrowserVersion));
     }
 
     [Fact]
@@ -59,7 +65,7 @@ public class NativeMessagingTests
         });
         var logger = Ignore.Create<ILogger>();
         using var listener = new NativeMessagingConnectionListener(communication,
-            [new TranslateNativeMessageProcessor(logger, translator)], logger);
+            [new TranslateNativeMessageProcessor(logger, translator)], logger, Fake.Of<IEventPublisher>());
 
         received.OnNext(new NativeMessagingMessage(1, """{"action":"translate","text":"Guten Tag"}"""));
         received.OnNext(new NativeMessagingMessage(1, """{"action":"translate","text":" "}"""));

@@ -1,6 +1,8 @@
 using DeepL.Models.NativeMessaging.Processors;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.BrExt;
 using DeepL.Utilities.DI;
+using DeepL.Utilities.Events;
 using DeepL.Utilities.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -9,19 +11,22 @@ namespace DeepL.Models.NativeMessaging;
 
 /// <summary>
 /// Hands each message from the browser extension to the processor of its "action". Messages that are no JSON object,
-/// or whose action no processor handles, are logged and dropped.
+/// or whose action no processor handles, are logged and dropped; each handled one is published as a statistic with
+/// its action and the browser and version it names.
 /// </summary>
 internal sealed class NativeMessagingConnectionListener : IContainerInstance, IDisposable
 {
     readonly IReadOnlyList<INativeMessageProcessor> processors;
     readonly ILogger logger;
+    readonly IEventPublisher eventPublisher;
     readonly IDisposable subscription;
 
     public NativeMessagingConnectionListener(INativeMessagingCommunication communication,
-        IEnumerable<INativeMessageProcessor> processors, ILogger logger)
+        IEnumerable<INativeMessageProcessor> processors, ILogger logger, IEventPublisher eventPublisher)
     {
         this.processors = processors.ToList();
         this.logger = logger;
+        this.eventPublisher = eventPublisher;
         subscription = communication.ObserveReceivedMessages.Subscribe(OnMessageReceived);
     }
 
@@ -49,6 +54,12 @@ internal sealed class NativeMessagingConnectionListener : IContainerInstance, ID
         }
 
         processor.Process(message.ConnectionId, content);
+        eventPublisher.Publish(new NativeMessageReceivedStatistic
+        {
+            MessageAction = Enum.TryParse(action, true, out NativeMessageReceivedStatistic.Action messageAction) ? messageAction : default,
+            SourceBrowser = Enum.TryParse(content.Value<string>("browser"), true, out NativeMessageReceivedStatistic.Browser browser) ? browser : default,
+            BrowserVersion = content.Value<string>("browserVersion") ?? string.Empty,
+        });
     }
 
     public void Dispose() => subscription.Dispose();
