@@ -2,6 +2,8 @@ using System;
 using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
+using DeepL.Models.Browser;
+using DeepL.Models.OptionsHandling;
 using DeepL.Utilities;
 using DeepL.Utilities.Blacklist;
 using DeepL.Utilities.DI;
@@ -9,16 +11,18 @@ using DeepL.Utilities.Extensions;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Scheduling;
 using DeepL.ViewModels.Clipboard;
+using DeepL.ViewModels.ContextualPopup;
 using DeepL.ViewModels.MainWindow.Display;
 using DeepL.ViewModels.Translator.Bridge;
 
 namespace DeepL.ViewModels.MainWindow;
 
 /// <summary>
-/// Starts with the program: each text the translate shortcut fetched goes to the text translator,
-/// naming the app it came from, and the main window comes up on its translator page. Copied files
-/// carry no text and are left to the document shortcut; a text from an app excluded from shortcuts
-/// is dropped.
+/// Starts with the program: each text the translate shortcut fetched opens quick translate in the
+/// mini popup, or goes to the text translator, naming the app it came from, with the main window on
+/// its translator page, as the preferences say. Copied files are left to the document shortcut; a
+/// text from an app excluded from shortcuts is dropped, and so is an empty one where the preferences
+/// ignore shortcuts with no text selected.
 /// </summary>
 internal sealed class TranslatorShortcutObserver : IDisposable, IContainerInstance
 {
@@ -26,14 +30,17 @@ internal sealed class TranslatorShortcutObserver : IDisposable, IContainerInstan
 
     public TranslatorShortcutObserver(ITranslatorShortcutListener translatorShortcutListener,
                                       IProcessBlacklistHandling processBlacklistHandling,
+                                      IInstancePreferencesHandling instancePreferencesHandling,
+                                      IContextualPopup contextualPopup,
                                       Lazy<ITextTranslatorBridge> textTranslatorBridge,
                                       IDisplayMainWindow displayMainWindow,
                                       IHaveMainScheduler haveMainScheduler,
                                       ILogger logger)
     {
         translatorShortcutListener.ObserveClipboardTexts
-                                  .Where(static shortcutText => !string.IsNullOrEmpty(shortcutText.Text))
-                                  .Select(static shortcutText => (shortcutText.Text, Process: new ProcessInfo(shortcutText.SourceProcessId)))
+                                  .Where(static shortcutText => shortcutText is not ClipboardShortcutText { ClipboardContent.FileNames.Count: > 0 })
+                                  .Where(shortcutText => !string.IsNullOrEmpty(shortcutText.Text) || !instancePreferencesHandling.ShouldIgnoreEmptyShortcut)
+                                  .Select(static shortcutText => (ShortcutText: shortcutText, shortcutText.Text, Process: new ProcessInfo(shortcutText.SourceProcessId)))
                                   .Where(request => processBlacklistHandling.IsProcessBlacklisted(request.Process, forShortcuts: true, forAssistant: false)
                                                     == ProcessBlacklistResult.NotBlacklisted)
                                   .ObserveOn(haveMainScheduler.MainScheduler)
@@ -43,9 +50,18 @@ internal sealed class TranslatorShortcutObserver : IDisposable, IContainerInstan
                                                    nameof(TranslatorShortcutObserver), request.Text.Length);
                                        try
                                        {
-                                           await textTranslatorBridge.Value.TranslateAsync(request.Text, request.Process.DisplayName,
-                                                                                           TranslateRequestSource.Shortcut);
-                                           displayMainWindow.DisplayWindow(MainWindowPage.Translator);
+                                           if (instancePreferencesHandling.UseMiniDeepLOnShortcut)
+                                           {
+                                               contextualPopup.Show(new QuickTranslateShortcutText(request.ShortcutText.SourceProcessId,
+                                                                                                   request.ShortcutText.ActiveWindowHandle, request.Text));
+                                           }
+
+                                           if (instancePreferencesHandling.UseAppOnShortcut)
+                                           {
+                                               await textTranslatorBridge.Value.TranslateAsync(request.Text, request.Process.DisplayName,
+                                                                                               TranslateRequestSource.Shortcut);
+                                               displayMainWindow.DisplayWindow(MainWindowPage.Translator);
+                                           }
                                        }
                                        catch (Exception exception)
                                        {

@@ -1,3 +1,5 @@
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using DeepL.Utilities.DI;
 using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Write.Bridge;
@@ -5,12 +7,30 @@ using DeepL.ViewModels.Write.Bridge;
 namespace DeepL.ViewModels.Write;
 
 /// <summary>
-/// The write page's bridge, one of the app's browser bridges.
+/// The write page's bridge, one of the app's browser bridges: it hands the page the texts to write, and
+/// the app the texts the page pastes back.
 /// </summary>
 internal sealed class WriteBridge : PageJavascriptBridge, IWriteBridge, IAppBridge, IContainerInstance
 {
+    private readonly PageRequestStore<string> writeRequests = new();
+    private readonly Subject<string> pasteRequests = new();
+
     public WriteBridge()
         : base("write")
     {
     }
+
+    /// <summary>
+    /// The page's requests: what it is to write next.
+    /// </summary>
+    public IObservable<string> ObserveWriteRequests => writeRequests.ObserveRequests;
+
+    public IObservable<string> ObservePasteRequests => pasteRequests.AsObservable();
+
+    public void Write(string text) => writeRequests.Dispatch(text);
+
+    /// <summary>
+    /// Called by the page to put its text into the app the text to write came from.
+    /// </summary>
+    public void PasteText(string text) => pasteRequests.OnNext(text);
 }

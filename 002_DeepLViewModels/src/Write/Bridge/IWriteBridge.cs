@@ -7,4 +7,13 @@ namespace DeepL.ViewModels.Write.Bridge;
 /// </summary>
 public interface IWriteBridge : IJavascriptBridge
 {
+    /// <summary>
+    /// The texts the page asks to paste back into the app they came from.
+    /// </summary>
+    IObservable<string> ObservePasteRequests { get; }
+
+    /// <summary>
+    /// Puts the text into the write page's source field.
+    /// </summary>
+    void Write(string text);
 }

@@ -15,4 +15,19 @@ public interface IInstancePreferencesHandling
     System.Globalization.CultureInfo? SelectedUiLanguage { get; }
 
     Theming.UiTheme UserUiTheme { get; set; }
+
+    /// <summary>
+    /// Whether a shortcut opens the mini popup (quick translate, quick write).
+    /// </summary>
+    bool UseMiniDeepLOnShortcut { get; }
+
+    /// <summary>
+    /// Whether a shortcut opens the app's own page (translator, write).
+    /// </summary>
+    bool UseAppOnShortcut { get; }
+
+    /// <summary>
+    /// Whether a shortcut with no text selected is ignored.
+    /// </summary>
+    bool ShouldIgnoreEmptyShortcut { get; }
 }
