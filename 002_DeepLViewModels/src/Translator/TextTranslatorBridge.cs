@@ -1,3 +1,5 @@
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using DeepL.Models.Translator;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Logging;
@@ -13,6 +15,7 @@ internal sealed class TextTranslatorBridge : PageJavascriptBridge, ITextTranslat
 {
     private readonly TextTranslatorStore textTranslatorStore;
     private readonly ILogger logger;
+    private readonly Subject<HistoryItem> completedTranslations = new();
 
     public TextTranslatorBridge(TextTranslatorStore textTranslatorStore, ILogger logger)
         : base("textTranslator")
@@ -36,5 +39,23 @@ internal sealed class TextTranslatorBridge : PageJavascriptBridge, ITextTranslat
         }
 
         return Task.CompletedTask;
+    }
+
+    public IObservable<HistoryItem> ObserveCompletedTranslations => completedTranslations.AsObservable();
+
+    /// <summary>
+    /// The page reports a translation it has done (srcLang, srcText, targetLang, targetText and its
+    /// serializedTranslatorState); only a complete one is handed on.
+    /// </summary>
+    public bool SaveTranslation(dynamic translation)
+    {
+        HistoryItem historyItem = HistoryItem.OfDynamic(translation);
+        if (!historyItem.IsValid)
+        {
+            return false;
+        }
+
+        completedTranslations.OnNext(historyItem);
+        return true;
     }
 }

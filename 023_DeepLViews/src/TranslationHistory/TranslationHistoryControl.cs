@@ -1,4 +1,3 @@
-using System.Windows.Controls;
 using DeepL.Utilities.Scheduling;
 using DeepL.ViewModels.TranslationHistory;
 using DeepL.Views.Ui.Themes;
@@ -7,9 +6,10 @@ using ZalbeTec.ResXToViewModelGenerator;
 namespace DeepL.Views.TranslationHistory;
 
 /// <summary>
-/// The translation history tab of the main window; its bindings read the history's view model as the data context.
+/// The translation history tab of the main window: the consent question, the entries with their translate
+/// and delete commands, and the command that deletes them all, bound to the history's view model.
 /// </summary>
-public sealed class TranslationHistoryControl : UserControl, ITranslationHistoryItemViewModelPositionProvider
+public sealed partial class TranslationHistoryControl : ITranslationHistoryItemViewModelPositionProvider
 {
     internal TranslationHistoryControl(
         TranslationHistoryViewModel viewModel,
@@ -17,6 +17,7 @@ public sealed class TranslationHistoryControl : UserControl, ITranslationHistory
         CurrentTextsViewModel texts,
         IAppSpecificResourcesProvider appSpecificResourcesProvider)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
 }

@@ -1,3 +1,4 @@
+using DeepL.Models.Translator;
 using DeepL.ViewModels.Browser;
 
 namespace DeepL.ViewModels.Translator.Bridge;
@@ -11,4 +12,9 @@ public interface ITextTranslatorBridge : IJavascriptBridge
     /// Puts the text into the translator's source field, naming the app it comes from if known.
     /// </summary>
     Task TranslateAsync(string text, string? sourceAppName, TranslateRequestSource source);
+
+    /// <summary>
+    /// The translations the page reports as done.
+    /// </summary>
+    IObservable<HistoryItem> ObserveCompletedTranslations { get; }
 }

@@ -7,4 +7,6 @@ public enum TranslateRequestSource
 {
     OcrFromScreenCaptureView,
     Shortcut,
+    OcrFromImageFile,
+    TranslationHistory,
 }
