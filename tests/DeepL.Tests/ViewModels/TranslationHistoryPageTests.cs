@@ -50,6 +50,11 @@ public class TranslationHistoryPageTests
             Assert.Equal(["Hallo"], page.Items.Select(entry => entry.Item.SourceText));
             page.DeleteAllCommand.Execute(null);
             Assert.Empty(page.Items);
+
+            page.DisableCommand.Execute(null);
+            Assert.Equal(TranslationHistoryUserConsentState.Disabled, page.ConsentState);
+            bridge.SaveTranslation(Translation("Nein", "No"));
+            Assert.Empty(page.Items);
         }
         finally
         {
