@@ -589,6 +589,23 @@ public sealed partial class MainWindow : IDisposable, IOverlayContainer, IContai
         mainWindowStateViewModel.IsFocused = false;
     }
 
+    private void MainWindow_OnPreviewDragOver(object sender, DragEventArgs e)
+    {
+        // A drag is taken only when the acceptor takes one of its files.
+        e.Effects = mainWindowViewModel.FileDropAcceptor.SelectFilesToAccept(DraggedFiles(e)).Any()
+            ? DragDropEffects.Copy
+            : DragDropEffects.None;
+        e.Handled = true;
+    }
+
+    private void MainWindow_OnPreviewDrop(object sender, DragEventArgs e)
+    {
+        mainWindowViewModel.FileDropAcceptor.AcceptDrop(DraggedFiles(e));
+        e.Handled = true;
+    }
+
+    private static string[] DraggedFiles(DragEventArgs e) => e.Data.GetData(DataFormats.FileDrop) as string[] ?? [];
+
     private void OnSourceInitialized(object? sender, EventArgs e)
     {
         // SourceInitialized can be raised again; the guard keeps a second hook from being added to

@@ -11,4 +11,6 @@ public interface IMainWindowViewModel : INotifyPropertyChanged
     void PublishOpenedByDocumentStatistic();
 
     void SignalActivity();
+
+    IFileDropAcceptor FileDropAcceptor { get; }
 }
