@@ -1,3 +1,4 @@
+using DeepL.Models.OnboardingWizard;
 using DeepL.Utilities.DI;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.OnboardingWizard.Display;
@@ -5,27 +6,36 @@ using DeepL.ViewModels.OnboardingWizard.Display;
 namespace DeepL.Views.MainWindow;
 
 /// <summary>
-/// Holds the main window from start on; shows the onboarding first, then the window in the state
-/// the command line asks for.
+/// Holds the main window from start on; shows the onboarding first, modally and only where its
+/// settings and the command line allow, then the window in the state the command line asks for.
 /// </summary>
 internal sealed class StartMainWindow : IStartMainWindow, IContainerInstance
 {
     private readonly MainWindow mainWindow;
     private readonly IDisplayOnboardingWizard displayOnboardingWizard;
     private readonly IMainWindowStateViewModel mainWindowStateViewModel;
+    private readonly OnboardingWizardConfigurationHandling onboardingWizardConfigurationHandling;
 
-    public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel)
+    public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel,
+        OnboardingWizardConfigurationHandling onboardingWizardConfigurationHandling)
     {
         this.mainWindow = mainWindow;
         this.displayOnboardingWizard = displayOnboardingWizard;
         this.mainWindowStateViewModel = mainWindowStateViewModel;
+        this.onboardingWizardConfigurationHandling = onboardingWizardConfigurationHandling;
     }
 
     public object MainWindow => mainWindow;
 
     public void ShowOnboarding()
     {
-        mainWindow.Dispatcher.Invoke(displayOnboardingWizard.Show);
+        if (!onboardingWizardConfigurationHandling.ShouldShowAtStart)
+        {
+            return;
+        }
+
+        onboardingWizardConfigurationHandling.RecordShownAtStart();
+        mainWindow.Dispatcher.Invoke(displayOnboardingWizard.ShowDialog);
     }
 
     /// <summary>

@@ -33,5 +33,7 @@ namespace DeepL.Views.OnboardingWizard
             window.Show();
             window.Activate();
         }
+
+        public void ShowDialog() => windowFactory().ShowDialog();
     }
 }

@@ -131,7 +131,7 @@ public class ShortcutObserverTests
         {
             var texts = new CurrentTextsViewModel();
             _ = new CultureInfoSettingsViewModel(texts,
-                Fake.Of<IInstancePreferencesHandling>(new H { ["get_SelectedUiLanguage"] = _ => new CultureInfo(chosen) }), Fake.Of<ILogger>());
+                Fake.Of<IInstancePreferencesHandling>(new H { ["get_SelectedUiLanguage"] = _ => new CultureInfo(chosen) }), Fake.Of<IEventPublisher>(), Fake.Of<ILogger>());
 
             Assert.Equal(shown, texts.CurrentOption!.CultureInfo.Name);
             Assert.Equal(shown, CultureInfo.CurrentUICulture.Name);

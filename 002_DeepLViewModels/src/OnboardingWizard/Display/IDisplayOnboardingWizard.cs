@@ -6,4 +6,9 @@ namespace DeepL.ViewModels.OnboardingWizard.Display;
 public interface IDisplayOnboardingWizard
 {
     void Show();
+
+    /// <summary>
+    /// Shows the wizard modally; returns when it is closed.
+    /// </summary>
+    void ShowDialog();
 }

@@ -1,8 +1,20 @@
+using DeepL.Models.Theming;
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.Accessibility;
 
 /// <summary>
-/// The accessibility page.
+/// The accessibility page: the UI language and the theme.
 /// </summary>
 public interface IAccessibilityPreferencesPageViewModel : IPreferencesPageViewModel
 {
+    ICurrentTextsViewModel Texts { get; }
+
+    IReadOnlyList<ITextsOptionViewModel> UiLanguages { get; }
+
+    ITextsOptionViewModel UiLanguage { get; set; }
+
+    IReadOnlyList<UiTheme> UiThemes { get; }
+
+    UiTheme UiTheme { get; set; }
 }

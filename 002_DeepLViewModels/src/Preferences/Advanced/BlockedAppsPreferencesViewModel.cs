@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Windows.Input;
 using DeepL.Utilities;
 using DeepL.Utilities.Blacklist;
@@ -6,21 +7,50 @@ using DeepL.ViewModels.Helper;
 namespace DeepL.ViewModels.Preferences.Advanced;
 
 /// <summary>
-/// The excluded apps; an app added here is saved at once, for the shortcuts and the assistant.
+/// The excluded apps; an app added here is saved at once, for the shortcuts and the assistant. The
+/// apps to pick from are the running ones with a window that are not excluded yet.
 /// </summary>
-public sealed class BlockedAppsPreferencesViewModel
+public sealed class BlockedAppsPreferencesViewModel : ViewModelBase
 {
     private readonly IProcessBlacklistHandling processBlacklistHandling;
     private readonly Func<ProcessInfo, IBlockedAppViewModel> createBlockedApp;
+    private readonly Func<IEnumerable<ProcessInfo>, IAppListViewModel> createAppList;
 
-    public BlockedAppsPreferencesViewModel(IProcessBlacklistHandling processBlacklistHandling, Func<ProcessInfo, IBlockedAppViewModel> createBlockedApp)
+    public BlockedAppsPreferencesViewModel(IProcessBlacklistHandling processBlacklistHandling, Func<ProcessInfo, IBlockedAppViewModel> createBlockedApp,
+        Func<IEnumerable<ProcessInfo>, IAppListViewModel> createAppList)
     {
         this.processBlacklistHandling = processBlacklistHandling;
         this.createBlockedApp = createBlockedApp;
-        Add = new SimpleCommand<IAppViewModel>(app => processBlacklistHandling.AddProcessToBlacklist(new ProcessInfo(app.ProcessInfo, true, true)));
+        this.createAppList = createAppList;
+        Add = new SimpleCommand<IAppViewModel>(app =>
+        {
+            processBlacklistHandling.AddProcessToBlacklist(new ProcessInfo(app.ProcessInfo, true, true));
+            RaisePropertyChanged(nameof(BlockedApps));
+        });
     }
 
     public IReadOnlyList<IBlockedAppViewModel> BlockedApps => processBlacklistHandling.GetProcessBlacklist().Select(createBlockedApp).ToList();
 
     public ICommand Add { get; }
+
+    /// <summary>
+    /// Listed when read, in the background.
+    /// </summary>
+    public IAppListViewModel CreateRunningApps() => createAppList(RunningApps());
+
+    private IEnumerable<ProcessInfo> RunningApps()
+    {
+        var blocked = processBlacklistHandling.GetProcessBlacklist();
+        foreach (var process in Process.GetProcesses())
+        {
+            using (process)
+            {
+                if (process.Id == Environment.ProcessId || process.MainWindowHandle == IntPtr.Zero)
+                    continue;
+                var processInfo = new ProcessInfo(process.Id);
+                if (!blocked.Contains(processInfo))
+                    yield return processInfo;
+            }
+        }
+    }
 }

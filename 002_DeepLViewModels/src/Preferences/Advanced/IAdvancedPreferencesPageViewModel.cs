@@ -1,11 +1,18 @@
+using System.Windows.Input;
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.Advanced;
 
 /// <summary>
-/// The advanced page: excluded apps and the proxy.
+/// The advanced page: excluded apps, the proxy and the reset to defaults.
 /// </summary>
 public interface IAdvancedPreferencesPageViewModel : IPreferencesPageViewModel
 {
+    ICurrentTextsViewModel Texts { get; }
+
     BlockedAppsPreferencesViewModel BlockedApps { get; }
 
     ProxyPreferencesViewModel Proxy { get; }
+
+    ICommand ResetToDefaults { get; }
 }

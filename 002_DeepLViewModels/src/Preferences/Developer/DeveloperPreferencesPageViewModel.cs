@@ -1,8 +1,22 @@
+using System.Windows.Input;
+using DeepL.ViewModels.HiddenMenu.Display;
+using DeepL.ViewModels.Helper;
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.Developer;
 
 /// <summary>
-/// The developer page.
+/// The developer page; its button opens the developer menu with the developer options.
 /// </summary>
 internal sealed class DeveloperPreferencesPageViewModel : IDeveloperPreferencesPageViewModel
 {
+    public DeveloperPreferencesPageViewModel(ICurrentTextsViewModel texts, IDisplayHiddenMenu displayHiddenMenu)
+    {
+        Texts = texts;
+        OpenDeveloperOptions = new SimpleCommand(displayHiddenMenu.Show);
+    }
+
+    public ICurrentTextsViewModel Texts { get; }
+
+    public ICommand OpenDeveloperOptions { get; }
 }

@@ -1,9 +1,21 @@
+using DeepL.Models.DocTrans;
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.FilesAndTranslation;
 
 /// <summary>
-/// The files and translation page: the languages text in images is recognized in.
+/// The files and translation page: where translated documents are saved, and the languages text in
+/// images is recognized in.
 /// </summary>
 public interface IFilesAndTranslationPreferencesPageViewModel : IPreferencesPageViewModel
 {
+    ICurrentTextsViewModel Texts { get; }
+
+    IReadOnlyList<DocTransSaveFolderStrategy> DocTransSaveFolderStrategies { get; }
+
+    DocTransSaveFolderStrategy DocTransSaveFolderStrategy { get; set; }
+
+    string DocTransSaveFolder { get; set; }
+
     IReadOnlyList<OcrLanguageSettingViewModel> OcrLanguages { get; }
 }

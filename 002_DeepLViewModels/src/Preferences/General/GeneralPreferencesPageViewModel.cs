@@ -1,23 +1,26 @@
-using DeepL.Models.Theming;
-using DeepL.ViewModels.Theming;
+using DeepL.Models.OptionsHandling;
+using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.ViewModels.Preferences.General;
 
 /// <summary>
-/// The general page; a theme chosen here is saved and shown at once.
+/// The general page; the assistant switched here is saved and followed at once.
 /// </summary>
 internal sealed class GeneralPreferencesPageViewModel : IGeneralPreferencesPageViewModel
 {
-    private readonly IUiThemingViewModel uiThemingViewModel;
+    private readonly IInstancePreferencesHandling instancePreferencesHandling;
 
-    public GeneralPreferencesPageViewModel(IUiThemingViewModel uiThemingViewModel)
+    public GeneralPreferencesPageViewModel(ICurrentTextsViewModel texts, IInstancePreferencesHandling instancePreferencesHandling)
     {
-        this.uiThemingViewModel = uiThemingViewModel;
+        Texts = texts;
+        this.instancePreferencesHandling = instancePreferencesHandling;
     }
 
-    public UiTheme UiTheme
+    public ICurrentTextsViewModel Texts { get; }
+
+    public bool UseAssistant
     {
-        get => uiThemingViewModel.UserUiTheme;
-        set => uiThemingViewModel.UserUiTheme = value;
+        get => instancePreferencesHandling.UseAssistant;
+        set => instancePreferencesHandling.UseAssistant = value;
     }
 }

@@ -1,9 +1,13 @@
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.General;
 
 /// <summary>
-/// The general page: the theme of the app.
+/// The general page: whether the assistant shows next to selected text.
 /// </summary>
 public interface IGeneralPreferencesPageViewModel : IPreferencesPageViewModel
 {
-    DeepL.Models.Theming.UiTheme UiTheme { get; set; }
+    ICurrentTextsViewModel Texts { get; }
+
+    bool UseAssistant { get; set; }
 }

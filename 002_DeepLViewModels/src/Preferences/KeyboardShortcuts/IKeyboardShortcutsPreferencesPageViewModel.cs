@@ -1,3 +1,5 @@
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.KeyboardShortcuts;
 
 /// <summary>
@@ -5,6 +7,8 @@ namespace DeepL.ViewModels.Preferences.KeyboardShortcuts;
 /// </summary>
 public interface IKeyboardShortcutsPreferencesPageViewModel : IPreferencesPageViewModel
 {
+    ICurrentTextsViewModel Texts { get; }
+
     TranslateShortcutPreferenceViewModel TranslateShortcut { get; }
 
     RewriteTextShortcutPreferenceViewModel RewriteTextShortcut { get; }

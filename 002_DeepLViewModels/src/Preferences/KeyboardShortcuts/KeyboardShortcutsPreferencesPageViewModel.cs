@@ -1,3 +1,5 @@
+using ZalbeTec.ResXToViewModelGenerator;
+
 namespace DeepL.ViewModels.Preferences.KeyboardShortcuts;
 
 /// <summary>
@@ -5,13 +7,16 @@ namespace DeepL.ViewModels.Preferences.KeyboardShortcuts;
 /// </summary>
 internal sealed class KeyboardShortcutsPreferencesPageViewModel : IKeyboardShortcutsPreferencesPageViewModel
 {
-    public KeyboardShortcutsPreferencesPageViewModel(TranslateShortcutPreferenceViewModel translateShortcut,
+    public KeyboardShortcutsPreferencesPageViewModel(ICurrentTextsViewModel texts, TranslateShortcutPreferenceViewModel translateShortcut,
         RewriteTextShortcutPreferenceViewModel rewriteTextShortcut, ScreenCaptureShortcutPreferenceViewModel screenCaptureShortcut)
     {
+        Texts = texts;
         TranslateShortcut = translateShortcut;
         RewriteTextShortcut = rewriteTextShortcut;
         ScreenCaptureShortcut = screenCaptureShortcut;
     }
+
+    public ICurrentTextsViewModel Texts { get; }
 
     public TranslateShortcutPreferenceViewModel TranslateShortcut { get; }
 

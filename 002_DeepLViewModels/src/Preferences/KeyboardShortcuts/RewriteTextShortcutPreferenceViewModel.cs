@@ -26,4 +26,6 @@ public sealed class RewriteTextShortcutPreferenceViewModel
         get => shortcutPreferencesHandling.RewriteTextKey;
         set => shortcutPreferencesHandling.RewriteTextKey = value;
     }
+
+    public string KeyText => new ShortcutKeysTexts().Text(Key);
 }

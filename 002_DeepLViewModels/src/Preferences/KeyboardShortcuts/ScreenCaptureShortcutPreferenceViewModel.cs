@@ -26,4 +26,6 @@ public sealed class ScreenCaptureShortcutPreferenceViewModel
         get => shortcutPreferencesHandling.ScreenCaptureKey;
         set => shortcutPreferencesHandling.ScreenCaptureKey = value;
     }
+
+    public string KeyText => new ShortcutKeysTexts().Text(Key);
 }

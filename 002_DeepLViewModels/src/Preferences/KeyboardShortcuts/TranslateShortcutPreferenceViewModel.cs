@@ -26,4 +26,6 @@ public sealed class TranslateShortcutPreferenceViewModel
         get => shortcutPreferencesHandling.TranslateTextCustomKey;
         set => shortcutPreferencesHandling.TranslateTextCustomKey = value;
     }
+
+    public string KeyText => new ShortcutKeysTexts().Text(Key);
 }

@@ -1,3 +1,5 @@
+using System.Windows;
+
 namespace DeepL.Views.OnboardingWizard.Display;
 
 /// <summary>
@@ -5,4 +7,8 @@ namespace DeepL.Views.OnboardingWizard.Display;
 /// </summary>
 public interface IOnboardingWizardPage
 {
+    /// <summary>
+    /// A new control showing the page's view model.
+    /// </summary>
+    FrameworkElement CreateControl();
 }

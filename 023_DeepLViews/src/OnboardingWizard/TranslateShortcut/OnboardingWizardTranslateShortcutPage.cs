@@ -18,4 +18,6 @@ internal sealed class OnboardingWizardTranslateShortcutPage : IOnboardingWizardP
         _viewModel = viewModel;
         _createControl = createControl;
     }
+
+    public System.Windows.FrameworkElement CreateControl() => _createControl(_viewModel);
 }

@@ -6,10 +6,11 @@ namespace DeepL.Views.Preferences.Accessibility;
 /// <summary>
 /// The preferences page that shows its view model (the page's bindings read it as the data context).
 /// </summary>
-public sealed class AccessibilityPreferencesPageControl : UserControl
+public sealed partial class AccessibilityPreferencesPageControl : UserControl
 {
     public AccessibilityPreferencesPageControl(IAccessibilityPreferencesPageViewModel viewModel)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
 }

@@ -7,10 +7,13 @@ namespace DeepL.Views.Preferences.Advanced;
 /// <summary>
 /// The list of apps that shows its view model (the page's bindings read it as the data context).
 /// </summary>
-public sealed class AppListView : UserControl
+public sealed partial class AppListView : UserControl
 {
     public AppListView(IAppListViewModel viewModel, IHaveMainScheduler mainScheduler)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
+
+    public IAppViewModel? SelectedApp => AppList.SelectedItem as IAppViewModel;
 }

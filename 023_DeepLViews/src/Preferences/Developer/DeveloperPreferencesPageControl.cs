@@ -6,10 +6,11 @@ namespace DeepL.Views.Preferences.Developer;
 /// <summary>
 /// The preferences page that shows its view model (the page's bindings read it as the data context).
 /// </summary>
-public sealed class DeveloperPreferencesPageControl : UserControl
+public sealed partial class DeveloperPreferencesPageControl : UserControl
 {
     public DeveloperPreferencesPageControl(IDeveloperPreferencesPageViewModel viewModel)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
 }

@@ -7,10 +7,11 @@ namespace DeepL.Views.Preferences.FilesAndTranslation;
 /// <summary>
 /// The preferences page that shows its view model (the page's bindings read it as the data context).
 /// </summary>
-public sealed class FilesAndTranslationPreferencesPageControl : UserControl
+public sealed partial class FilesAndTranslationPreferencesPageControl : UserControl
 {
     public FilesAndTranslationPreferencesPageControl(IHaveMainScheduler mainScheduler, IFilesAndTranslationPreferencesPageViewModel viewModel)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
 }

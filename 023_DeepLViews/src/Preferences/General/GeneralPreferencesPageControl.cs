@@ -6,10 +6,11 @@ namespace DeepL.Views.Preferences.General;
 /// <summary>
 /// The preferences page that shows its view model (the page's bindings read it as the data context).
 /// </summary>
-public sealed class GeneralPreferencesPageControl : UserControl
+public sealed partial class GeneralPreferencesPageControl : UserControl
 {
     public GeneralPreferencesPageControl(IGeneralPreferencesPageViewModel viewModel)
     {
+        InitializeComponent();
         DataContext = viewModel;
     }
 }

@@ -6,4 +6,6 @@ namespace DeepL.Models.DocTrans;
 public enum DocTransSaveFolderStrategy
 {
     AlwaysAsk,
+    SameAsSourceFile,
+    SpecifiedFolder,
 }

@@ -6,4 +6,8 @@ namespace DeepL.Models.OptionsHandling;
 public interface IDialogConfigurationHandling
 {
     bool HasAssistantNudgeBeenShown { get; set; }
+
+    bool WantsToShowOnboarding { get; set; }
+
+    bool HasOnboardingScreenBeenShownAtStart { get; set; }
 }

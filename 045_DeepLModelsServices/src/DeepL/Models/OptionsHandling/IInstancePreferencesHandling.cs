@@ -5,14 +5,26 @@ namespace DeepL.Models.OptionsHandling;
 /// </summary>
 public interface IInstancePreferencesHandling
 {
-    bool UseAssistant { get; }
+    bool UseAssistant { get; set; }
 
     IObservable<bool> ObserveAssistantChanges { get; }
 
     /// <summary>
     /// The UI language the user chose, or null to follow the system.
     /// </summary>
-    System.Globalization.CultureInfo? SelectedUiLanguage { get; }
+    System.Globalization.CultureInfo? SelectedUiLanguage { get; set; }
 
     Theming.UiTheme UserUiTheme { get; set; }
+
+    /// <summary>
+    /// The languages a screen capture reads text in.
+    /// </summary>
+    System.Globalization.CultureInfo[] ScreenCaptureLanguages { get; set; }
+
+    DocTrans.DocTransSaveFolderStrategy DocTransSaveFolderStrategy { get; set; }
+
+    /// <summary>
+    /// The folder translated documents are saved in when the strategy names one.
+    /// </summary>
+    string DocTransSaveFolder { get; set; }
 }
