@@ -1,10 +1,15 @@
+using System.Globalization;
+using System.Reflection;
+using DeepL.DI;
 using DeepL.Models.Shortcuts;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Persistence.Option.Handling;
 using DeepL.Tests.Persistence;
 using DeepL.Utilities.Data;
-using DeepL.Utilities.Logging;
 using DeepL.Utilities.Native;
 using DeepL.Models.Theming;
+using DeepL.ViewModels.App;
+using DeepL.ViewModels.Preferences.Accessibility;
 using DeepL.ViewModels.Preferences.General;
 using DeepL.ViewModels.Preferences.KeyboardShortcuts;
 using DeepL.ViewModels.Theming;
@@ -16,6 +21,20 @@ namespace DeepL.Tests.ViewModels;
 public sealed class PreferencesPageTests : IDisposable
 {
     private readonly OptionsRepositoryTests options = new();
+    private readonly string folder = Directory.CreateTempSubdirectory("deepl-preferences-").FullName;
+    private readonly CultureInfo uiCulture = CultureInfo.CurrentUICulture;
+    private readonly CultureInfo? defaultUiCulture = CultureInfo.DefaultThreadCurrentUICulture;
+
+    /// <summary>
+    /// The program's container, keeping its options file in the given folder.
+    /// </summary>
+    internal static Container ContainerOn(string folder, params string[] args)
+    {
+        var container = TestContainer.Create(args);
+        typeof(AppSpecificPaths).GetField("<UserSettingsDirectory>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance)!
+            .SetValue(container.GetContainerInstanceAppSpecificPaths(), folder);
+        return container;
+    }
 
     [Fact]
     public void AShortcutSetOnThePreferencesPageGoesIntoTheOptionsAndIsShown()
@@ -37,19 +56,52 @@ public sealed class PreferencesPageTests : IDisposable
     }
 
     [Fact]
-    public void AThemeChosenOnTheGeneralPageGoesIntoTheOptionsAndIsShownAtOnce()
+    public void PreferencesSetOnTheirPagesAreShownAtOnceAndReadBackAfterARestart()
     {
         var applied = new List<SupportedUiTheme>();
-        var applier = Fake.Of<IUiThemeApplier>(new H { ["ApplyUiTheme"] = a => { applied.Add((SupportedUiTheme)a[0]!); return null; } });
-        var repository = options.CreateRepository();
-        using var handling = new InstancePreferencesHandling(repository) { Logger = Fake.Of<ILogger>() };
-        using var theming = new UiThemingViewModel(handling, applier);
+        var container = ContainerOn(folder);
+        var general = new GeneralPreferencesPageViewModel(container.GetContainerInstanceCurrentTextsViewModel(), container.GetContainerInstanceInstancePreferencesHandling());
+        var useAssistant = !general.UseAssistant;
 
-        new GeneralPreferencesPageViewModel(theming).UiTheme = UiTheme.Dark;
+        general.UseAssistant = useAssistant;
+        Accessibility(container, applied).UiTheme = UiTheme.Dark;
 
         Assert.Equal(SupportedUiTheme.Dark, applied[^1]);
-        Assert.Equal(UiTheme.Dark, repository.Entity.InstancePreferences.UserUiTheme);
+        var restarted = ContainerOn(folder);
+        Assert.Equal(useAssistant, new GeneralPreferencesPageViewModel(restarted.GetContainerInstanceCurrentTextsViewModel(), restarted.GetContainerInstanceInstancePreferencesHandling()).UseAssistant);
+        Assert.Equal(UiTheme.Dark, Accessibility(restarted, applied).UiTheme);
     }
 
-    public void Dispose() => options.Dispose();
+    [Fact]
+    public void AUiLanguageChosenOnTheAccessibilityPageIsShownKeptAndReportedOnce()
+    {
+        var container = ContainerOn(folder);
+        var statistics = new List<UiLanguageChangedStatistic>();
+        using var subscription = container.GetContainerInstanceEventAggregator().Observe<UiLanguageChangedStatistic>().Subscribe(statistics.Add);
+        var page = Accessibility(container, []);
+        var from = page.UiLanguage.CultureInfo;
+        var chosen = page.UiLanguages.First(option => option.CultureInfo.Name == (from.Name == "de" ? "fr" : "de"));
+
+        page.UiLanguage = chosen;
+        page.UiLanguage = chosen;
+
+        var statistic = Assert.Single(statistics);
+        Assert.Equal((from, chosen.CultureInfo), (statistic.FromLanguage, statistic.ToLanguage));
+        Assert.Same(chosen, container.GetContainerInstanceCurrentTextsViewModel().CurrentOption);
+        Assert.Equal(chosen.CultureInfo, CultureInfo.CurrentUICulture);
+        Assert.Equal(chosen.CultureInfo, ContainerOn(folder).GetContainerInstanceInstancePreferencesHandling().SelectedUiLanguage);
+    }
+
+    private static AccessibilityPreferencesPageViewModel Accessibility(Container container, List<SupportedUiTheme> applied) =>
+        new(container.GetContainerInstanceCurrentTextsViewModel(), container.GetContainerInstanceCultureInfoSettingsViewModel(),
+            new UiThemingViewModel(container.GetContainerInstanceInstancePreferencesHandling(),
+                Fake.Of<IUiThemeApplier>(new H { ["ApplyUiTheme"] = a => { applied.Add((SupportedUiTheme)a[0]!); return null; } })));
+
+    public void Dispose()
+    {
+        CultureInfo.CurrentUICulture = uiCulture;
+        CultureInfo.DefaultThreadCurrentUICulture = defaultUiCulture;
+        options.Dispose();
+        Directory.Delete(folder, true);
+    }
 }
