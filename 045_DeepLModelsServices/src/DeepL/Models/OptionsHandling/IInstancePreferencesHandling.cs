@@ -5,14 +5,14 @@ namespace DeepL.Models.OptionsHandling;
 /// </summary>
 public interface IInstancePreferencesHandling
 {
-    bool UseAssistant { get; }
+    bool UseAssistant { get; set; }
 
     IObservable<bool> ObserveAssistantChanges { get; }
 
     /// <summary>
     /// The UI language the user chose, or null to follow the system.
     /// </summary>
-    System.Globalization.CultureInfo? SelectedUiLanguage { get; }
+    System.Globalization.CultureInfo? SelectedUiLanguage { get; set; }
 
     Theming.UiTheme UserUiTheme { get; set; }
 
@@ -30,4 +30,16 @@ public interface IInstancePreferencesHandling
     /// Whether a shortcut with no text selected is ignored.
     /// </summary>
     bool ShouldIgnoreEmptyShortcut { get; }
+
+    /// <summary>
+    /// The languages a screen capture reads text in.
+    /// </summary>
+    System.Globalization.CultureInfo[] ScreenCaptureLanguages { get; set; }
+
+    DocTrans.DocTransSaveFolderStrategy DocTransSaveFolderStrategy { get; set; }
+
+    /// <summary>
+    /// The folder translated documents are saved in when the strategy names one.
+    /// </summary>
+    string DocTransSaveFolder { get; set; }
 }
