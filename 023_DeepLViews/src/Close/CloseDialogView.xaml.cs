@@ -11,6 +11,7 @@ namespace DeepL.Views.Close
         {
             InitializeComponent();
             DataContext = viewModel;
+            viewModel.CloseRequested += Close;
         }
     }
 }
