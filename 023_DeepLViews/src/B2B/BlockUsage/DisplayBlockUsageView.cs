@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows;
 using DeepL.ViewModels;
 using DeepL.ViewModels.B2B.BlockUsage.Display;
 
@@ -7,7 +8,7 @@ namespace DeepL.Views.B2B.BlockUsage
     /// <summary>
     /// Shows the block window while the usage is not allowed. The user cannot close it: closing
     /// asks the close prompt instead, which ends the app or goes back to the window. Hide and the
-    /// app's shutdown close it.
+    /// app's shutdown close it. While it shows, the main window takes no input.
     /// </summary>
     internal class DisplayBlockUsageView : IDisplayBlockUsageView
     {
@@ -15,6 +16,7 @@ namespace DeepL.Views.B2B.BlockUsage
         private readonly DisplayClosePrompt displayClosePrompt;
         private readonly Lazy<IShutdown> shutdown;
         private BlockUsageWindow? window;
+        private Window? blockedMainWindow;
         private bool isHiding;
 
         public DisplayBlockUsageView(Func<BlockUsageWindow> windowFactory, DisplayClosePrompt displayClosePrompt, Lazy<IShutdown> shutdown)
@@ -30,7 +32,12 @@ namespace DeepL.Views.B2B.BlockUsage
             {
                 window = windowFactory();
                 window.Closing += OnClosing;
-                window.Closed += (_, _) => window = null;
+                window.Closed += (_, _) => OnClosed();
+            }
+            if (blockedMainWindow is null && Application.Current?.MainWindow is { } mainWindow && mainWindow != window)
+            {
+                blockedMainWindow = mainWindow;
+                mainWindow.IsEnabled = false;
             }
             window.Show();
             window.Activate();
@@ -50,6 +57,16 @@ namespace DeepL.Views.B2B.BlockUsage
             finally
             {
                 isHiding = false;
+            }
+        }
+
+        private void OnClosed()
+        {
+            window = null;
+            if (blockedMainWindow is not null)
+            {
+                blockedMainWindow.IsEnabled = true;
+                blockedMainWindow = null;
             }
         }
 
