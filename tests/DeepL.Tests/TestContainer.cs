@@ -46,6 +46,18 @@ internal static class TestContainer
         return container;
     }
 
+    /// <summary>
+    /// The container's main scheduler runs work at once: its owner, built on the WPF dispatcher, is made here
+    /// without its constructor.
+    /// </summary>
+    public static Container WithImmediateMainScheduler(this Container container)
+    {
+        var owner = RuntimeHelpers.GetUninitializedObject(typeof(DeepL.Views.Scheduling.DispatcherSchedulerOwner));
+        owner.GetType().GetField("<MainScheduler>k__BackingField", instance)!.SetValue(owner, System.Reactive.Concurrency.ImmediateScheduler.Instance);
+        Set(container, "_containerInstanceFieldDispatcherSchedulerOwner_1_74", owner);
+        return container;
+    }
+
     private static void Set(Container container, string name, object value)
     {
         if (typeof(Container).GetProperty(name, instance) is { } property) property.SetValue(container, value);

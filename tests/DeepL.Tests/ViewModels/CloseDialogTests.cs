@@ -1,5 +1,4 @@
 using DeepL.Models.Statistics.Domain;
-using DeepL.Utilities.Events;
 using DeepL.ViewModels;
 using DeepL.ViewModels.Close;
 using NSubstitute;
@@ -12,16 +11,21 @@ public class CloseDialogTests
     [Fact]
     public void QuittingRecordsTheQuitAndEndsTheAppWhileKeepingItRunningDoesNot()
     {
+        var container = TestContainer.Create();
         var shutdown = Substitute.For<IShutdown>();
-        var events = Substitute.For<IEventPublisher>();
-        var viewModel = new CloseDialogViewModel(Substitute.For<ZalbeTec.ResXToViewModelGenerator.ICurrentTextsViewModel>(), events, shutdown);
+        var events = container.GetContainerInstanceEventAggregator();
+        var quits = 0;
+        using var subscription = events.Observe<AppQuitStatistic>().Subscribe(_ => quits++);
+        ICloseDialogViewModel viewModel = new CloseDialogViewModel(container.GetContainerInstanceCurrentTextsViewModel(), events, shutdown);
+        var closed = 0;
+        viewModel.CloseRequested += () => closed++;
 
         viewModel.NegativeCommand.Execute(null);
+        Assert.Equal((1, 0), (closed, quits));
         shutdown.DidNotReceive().ShutdownApplication();
-        events.DidNotReceive().Publish(Arg.Any<AppQuitStatistic>());
 
         viewModel.PositiveCommand.Execute(null);
-        events.Received(1).Publish(Arg.Any<AppQuitStatistic>());
+        Assert.Equal((2, 1), (closed, quits));
         shutdown.Received(1).ShutdownApplication();
     }
 }
