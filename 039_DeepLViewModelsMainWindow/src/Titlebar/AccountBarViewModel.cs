@@ -3,6 +3,7 @@ using DeepL.Models.Oidc.Api;
 using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.Utilities.Scheduling;
+using DeepL.ViewModels.Oidc;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.Oidc.Display;
 using ZalbeTec.ResXToViewModelGenerator;

@@ -1,5 +1,6 @@
 using DeepL.Models.Oidc.Api;
 using DeepL.Utilities.Scheduling;
+using DeepL.ViewModels.Oidc;
 using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.ViewModels.MainWindow.Titlebar;

@@ -3,13 +3,13 @@ using DeepL.Models.Oidc.Api;
 using DeepL.Utilities.Scheduling;
 using ZalbeTec.ResXToViewModelGenerator;
 
-namespace DeepL.ViewModels.MainWindow.Titlebar;
+namespace DeepL.ViewModels.Oidc;
 
 /// <summary>
-/// A part of the title bar that shows the current user: it follows the user's changes on the main scheduler,
+/// A view model that shows the current user: it follows the user's changes on the main scheduler,
 /// and every property it shows is read from the user.
 /// </summary>
-internal abstract class CurrentUserViewModelBase : ViewModelBase, IDisposable
+public abstract class CurrentUserViewModelBase : ViewModelBase, IDisposable
 {
     private readonly IDisposable subscription;
     private IUser user;
