@@ -174,13 +174,13 @@ namespace DeepL.DI
         {
             return GetContainerInstanceOidcViewModel();
         }
-        private global::DeepL.Views.Assistant.AssistantDisplay CreateAssistantDisplay(ConcurrentStack<object> DIE_ConcurrentDisposableBag, List<object> DIE_NonConcurrentDisposableBag)
+        private global::DeepL.Views.Assistant.AssistantDisplay CreateAssistantDisplay(global::DeepL.ViewModels.Assistant.Display.DisplayAssistantInfo displayAssistantInfo, ConcurrentStack<object> DIE_ConcurrentDisposableBag, List<object> DIE_NonConcurrentDisposableBag)
         {
             // The transient scope goes into the caller's non-concurrent bag, so disposing the
             // caller's scope also disposes everything the assistant display pulled in.
             DIE_DefaultTransientScope DIE_DefaultTransientScope = new DIE_DefaultTransientScope { Container_208_8 = this };
             DIE_NonConcurrentDisposableBag.Add(DIE_DefaultTransientScope);
-            return DIE_DefaultTransientScope.CreateTransientScopeAssistantDisplay(DIE_NonConcurrentDisposableBag);
+            return DIE_DefaultTransientScope.CreateTransientScopeAssistantDisplay(displayAssistantInfo, DIE_NonConcurrentDisposableBag);
         }
         private IHaveMainScheduler CreateIHaveMainScheduler(ConcurrentStack<object> DIE_ConcurrentDisposableBag, List<object> DIE_NonConcurrentDisposableBag)
         {

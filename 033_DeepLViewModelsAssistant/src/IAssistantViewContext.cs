@@ -5,4 +5,5 @@ namespace DeepL.ViewModels.Assistant;
 /// </summary>
 public interface IAssistantViewContext
 {
+    IAssistantViewModel AssistantViewModel { get; }
 }

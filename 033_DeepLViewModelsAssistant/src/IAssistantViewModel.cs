@@ -1,3 +1,6 @@
+using System.Reactive;
+using DeepL.ViewModels.Assistant.Display;
+
 namespace DeepL.ViewModels.Assistant;
 
 /// <summary>
@@ -5,4 +8,13 @@ namespace DeepL.ViewModels.Assistant;
 /// </summary>
 public interface IAssistantViewModel
 {
+    DisplayAssistantInfo DisplayAssistantInfo { get; }
+
+    IObservable<Unit> ObserveCloseSignals { get; }
+
+    void CloseAssistant();
+
+    void ShowDeactivateButton();
+
+    void HideDeactivateButton();
 }

@@ -1,5 +1,13 @@
 namespace DeepL.ViewModels.MiniDeepL;
 
-internal sealed class MiniDeepLBlockedForLegalReasonsViewModel
+/// <summary>
+/// Whether the service refused the mini window's text for legal reasons.
+/// </summary>
+internal sealed class MiniDeepLBlockedForLegalReasonsViewModel : ViewModelBase
 {
+    public bool IsBlocked
+    {
+        get;
+        set => SetAndRaisePropertyChanged(ref field, value);
+    }
 }

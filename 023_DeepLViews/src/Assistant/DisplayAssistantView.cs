@@ -7,16 +7,16 @@ using DeepL.ViewModels.Assistant.Display;
 namespace DeepL.Views.Assistant
 {
     /// <summary>
-    /// Shows and hides the assistant window on the UI thread. The window is made on the first show
-    /// and moved to each new selection after that.
+    /// Shows and hides the assistant window on the UI thread. Each show makes a new window whose view model holds
+    /// the shown selection, and closes the one before.
     /// </summary>
     internal sealed class DisplayAssistantView : IDisplayAssistantView, IContainerInstance
     {
-        private readonly Func<AssistantDisplay> assistantDisplayFactory;
+        private readonly Func<DisplayAssistantInfo, AssistantDisplay> assistantDisplayFactory;
         private readonly IHaveMainScheduler haveMainScheduler;
         private AssistantDisplay? assistantDisplay;
 
-        public DisplayAssistantView(Func<AssistantDisplay> assistantDisplayFactory, IHaveMainScheduler haveMainScheduler)
+        public DisplayAssistantView(Func<DisplayAssistantInfo, AssistantDisplay> assistantDisplayFactory, IHaveMainScheduler haveMainScheduler)
         {
             this.assistantDisplayFactory = assistantDisplayFactory;
             this.haveMainScheduler = haveMainScheduler;
@@ -26,14 +26,19 @@ namespace DeepL.Views.Assistant
         {
             haveMainScheduler.MainScheduler.Schedule(() =>
             {
-                assistantDisplay ??= assistantDisplayFactory();
+                assistantDisplay?.Close();
+                assistantDisplay = assistantDisplayFactory(displayAssistantInfo);
                 assistantDisplay.ShowAt(displayAssistantInfo);
             });
         }
 
         public void Hide()
         {
-            haveMainScheduler.MainScheduler.Schedule(() => assistantDisplay?.Hide());
+            haveMainScheduler.MainScheduler.Schedule(() =>
+            {
+                assistantDisplay?.Close();
+                assistantDisplay = null;
+            });
         }
     }
 }

@@ -6,7 +6,8 @@ using DeepL.ViewModels.ContextualPopup;
 namespace DeepL.Views.MiniDeepL
 {
     /// <summary>
-    /// The mini window as a contextual popup: each show builds a new mini window at the mouse pointer.
+    /// The mini window as a contextual popup: each show builds a new mini window at the mouse pointer, on the page the
+    /// text's type names.
     /// </summary>
     internal sealed class MiniDeepLContextualPopup : IContextualPopup, IContainerInstance
     {
@@ -19,7 +20,7 @@ namespace DeepL.Views.MiniDeepL
 
         public void Show(ShortcutText shortcutText)
         {
-            miniDeepLDisplayFactory().ShowAtMousePosition();
+            miniDeepLDisplayFactory().Show(shortcutText);
         }
     }
 }

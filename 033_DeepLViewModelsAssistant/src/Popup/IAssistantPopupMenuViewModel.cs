@@ -1,3 +1,5 @@
+using System.Windows.Input;
+
 namespace DeepL.ViewModels.Assistant.Popup;
 
 /// <summary>
@@ -5,4 +7,7 @@ namespace DeepL.ViewModels.Assistant.Popup;
 /// </summary>
 public interface IAssistantPopupMenuViewModel
 {
+    ICommand TranslateCommand { get; }
+
+    ICommand WriteCommand { get; }
 }

@@ -33,6 +33,19 @@ public class ContextualPopupPreferencesHandling : IContextualPopupPreferencesHan
         }
     }
 
+    /// <summary>
+    /// The quick-translate page's target languages, the last chosen first.
+    /// </summary>
+    public string[] RecentlyUsedQuickTranslateTargetLanguages
+    {
+        get => InstancePreferences.RecentlyUsedQuickTranslateTargetLanguages;
+        set
+        {
+            InstancePreferences.RecentlyUsedQuickTranslateTargetLanguages = value;
+            Save();
+        }
+    }
+
     private void Save()
     {
         repository.Save();

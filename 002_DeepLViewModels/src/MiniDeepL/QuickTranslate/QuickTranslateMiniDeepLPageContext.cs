@@ -21,4 +21,20 @@ internal sealed class QuickTranslateMiniDeepLPageContext(
     IMiniDeepLViewModel miniDeepLViewModel)
 {
     public MiniDeepLBlockedForLegalReasonsViewModel? BlockedForLegalReasonsViewModel { get; init; }
+
+    public QuickTranslateMiniDeepLPageViewModel PageViewModel => pageViewModel;
+
+    public QuickTranslateTargetLanguageViewModel TargetLanguageViewModel => targetLanguageViewModel;
+
+    public ICurrentTextsViewModel CurrentTexts => currentTexts;
+
+    public QuickTranslateTranslationViewModel TranslationViewModel => translationViewModel;
+
+    public QuickTranslateCopyViewModel CopyViewModel => copyViewModel;
+
+    public QuickTranslateToWebViewModel ToWebViewModel => toWebViewModel;
+
+    public QuickTranslateReplaceViewModel ReplaceViewModel { get; } = replaceViewModelFactory.CreateReplaceViewModel();
+
+    public IMiniDeepLViewModel MiniDeepLViewModel => miniDeepLViewModel;
 }

@@ -1,6 +1,7 @@
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Copy;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Errors;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Replace;
+using DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
 
 namespace DeepL.ViewModels.MiniDeepL.QuickWrite;
@@ -15,4 +16,15 @@ internal sealed class QuickWriteMiniDeepLPageViewModel(
     QuickWriteReplaceViewModel replaceViewModel,
     QuickWriteErrorViewModel errorViewModel)
 {
+    public IMiniDeepLViewModel MiniDeepLViewModel => miniDeepLViewModel;
+
+    public WriteStyleSelectionViewModel StyleSelectionViewModel => styleSelectionViewModel;
+
+    public QuickWriteCopyViewModel CopyViewModel => copyViewModel;
+
+    public QuickWriteReplaceViewModel ReplaceViewModel => replaceViewModel;
+
+    public QuickWriteErrorViewModel ErrorViewModel => errorViewModel;
+
+    public RewriteService RewriteService => replaceViewModel.RewriteService;
 }

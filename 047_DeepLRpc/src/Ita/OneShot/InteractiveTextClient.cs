@@ -1,9 +1,19 @@
+using System.Threading;
+using System.Threading.Tasks;
+using DeepL.Utilities.DI;
+
 namespace DeepL.Rpc.Ita.OneShot
 {
     /// <summary>
-    /// The one-shot interactive text client; the container holds one instance.
+    /// Stand-in for the interactive-text service, which translates or rewrites one selected text at a time. The tree
+    /// holds no contract or address for that service, so no request leaves the program: every request is answered
+    /// <see cref="InteractiveTextStatus.NotAvailable"/>, with no text.
     /// </summary>
-    internal class InteractiveTextClient
+    internal class InteractiveTextClient : IContainerInstance
     {
+        public virtual Task<InteractiveTextResponse> SendAsync(InteractiveTextRequest request, CancellationToken cancellationToken)
+        {
+            return Task.FromResult(new InteractiveTextResponse(InteractiveTextStatus.NotAvailable, string.Empty));
+        }
     }
 }

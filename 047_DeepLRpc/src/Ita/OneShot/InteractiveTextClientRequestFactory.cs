@@ -8,5 +8,11 @@ namespace DeepL.Rpc.Ita.OneShot
     internal class InteractiveTextClientRequestFactory
     {
         public IAppInfo AppInfo { get; set; }
+
+        public InteractiveTextRequest CreateTranslationRequest(string text, string targetLanguage) =>
+            new(text, targetLanguage, null, AppInfo.AppName, AppInfo.Version.ToString());
+
+        public InteractiveTextRequest CreateRewriteRequest(string text, string? writeStyle) =>
+            new(text, null, writeStyle, AppInfo.AppName, AppInfo.Version.ToString());
     }
 }

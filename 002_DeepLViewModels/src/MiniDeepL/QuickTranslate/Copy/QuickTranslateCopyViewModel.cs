@@ -1,9 +1,14 @@
+using System.Windows.Input;
 using DeepL.ViewModels.Clipboard;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Translation;
 
 namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Copy;
 
+/// <summary>
+/// Puts the translation on the clipboard and closes the mini window.
+/// </summary>
 internal sealed class QuickTranslateCopyViewModel(
     ClipboardReaderWriter clipboardReaderWriter,
     MiniDeepLLogger miniDeepLLogger,
@@ -11,4 +16,14 @@ internal sealed class QuickTranslateCopyViewModel(
     QuickTranslateTranslationViewModel translationViewModel,
     QuickTranslateTrackerFactory trackerFactory)
 {
+    public ICommand CopyCommand => new SimpleCommand(() => _ = CopyAsync());
+
+    private async Task CopyAsync()
+    {
+        if (!string.IsNullOrEmpty(translationViewModel.Translation) &&
+            await clipboardReaderWriter.WriteTextToClipboardAsync(translationViewModel.Translation))
+        {
+            miniDeepLViewModel.Close();
+        }
+    }
 }

@@ -1,5 +1,7 @@
+using System.Windows.Input;
 using DeepL.Models.Browser;
 using DeepL.Utilities.Events;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.TargetLanguage;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Translation;
@@ -7,6 +9,9 @@ using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.ViewModels.MiniDeepL.QuickTranslate.Replace;
 
+/// <summary>
+/// Closes the mini window and pastes the translation over the selection in the app the text came from.
+/// </summary>
 internal sealed class QuickTranslateReplaceViewModel(
     MiniDeepLLogger miniDeepLLogger,
     ITextPaster textPaster,
@@ -20,4 +25,16 @@ internal sealed class QuickTranslateReplaceViewModel(
     Func<int, nint, string, QuickTranslateShortcutText> createQuickTranslateShortcutText,
     QuickTranslateTrackerFactory trackerFactory)
 {
+    public ICommand ReplaceCommand => new SimpleCommand(() => _ = ReplaceAsync());
+
+    public async Task<bool> ReplaceAsync()
+    {
+        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(translationViewModel.Translation))
+        {
+            return false;
+        }
+
+        miniDeepLViewModel.Close();
+        return await textPaster.PasteAsync(source, translationViewModel.Translation);
+    }
 }

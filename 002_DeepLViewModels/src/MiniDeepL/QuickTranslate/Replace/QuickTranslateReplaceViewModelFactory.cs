@@ -8,4 +8,5 @@ internal sealed class QuickTranslateReplaceViewModelFactory(
     Func<QuickTranslateReplaceViewModel> createReplaceViewModel,
     Func<OnboardingQuickTranslateReplaceViewModel> createOnboardingReplaceViewModel)
 {
+    public QuickTranslateReplaceViewModel CreateReplaceViewModel() => createReplaceViewModel();
 }

@@ -1,9 +1,14 @@
+using System.Windows.Input;
 using DeepL.ViewModels.Clipboard;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Statistic;
 
 namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Copy;
 
+/// <summary>
+/// Puts the rewrite on the clipboard and closes the mini window.
+/// </summary>
 internal sealed class QuickWriteCopyViewModel(
     ClipboardReaderWriter clipboardReaderWriter,
     MiniDeepLLogger miniDeepLLogger,
@@ -11,4 +16,14 @@ internal sealed class QuickWriteCopyViewModel(
     RewriteService rewriteService,
     QuickWriteStatisticSender quickWriteStatisticSender)
 {
+    public ICommand CopyCommand => new SimpleCommand(() => _ = CopyAsync());
+
+    private async Task CopyAsync()
+    {
+        if (!string.IsNullOrEmpty(rewriteService.RewrittenText) &&
+            await clipboardReaderWriter.WriteTextToClipboardAsync(rewriteService.RewrittenText))
+        {
+            miniDeepLViewModel.Close();
+        }
+    }
 }

@@ -1,12 +1,18 @@
+using System.Windows.Input;
 using DeepL.Models.Browser;
 using DeepL.Models.FeatureUsageHistory;
 using DeepL.Utilities.Events;
+using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Statistic;
 using ZalbeTec.ResXToViewModelGenerator;
 
 namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Replace;
 
+/// <summary>
+/// Closes the mini window, pastes the rewrite over the selection in the app the text came from and records the use
+/// of quick write.
+/// </summary>
 internal sealed class QuickWriteReplaceViewModel(
     MiniDeepLLogger miniDeepLLogger,
     ITextPaster textPaster,
@@ -19,4 +25,24 @@ internal sealed class QuickWriteReplaceViewModel(
     QuickWriteStatisticSender quickWriteStatisticSender,
     IFeatureUsageHistory featureUsageHistory)
 {
+    public RewriteService RewriteService => rewriteService;
+
+    public ICommand ReplaceCommand => new SimpleCommand(() => _ = ReplaceAsync());
+
+    public async Task<bool> ReplaceAsync()
+    {
+        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(rewriteService.RewrittenText))
+        {
+            return false;
+        }
+
+        miniDeepLViewModel.Close();
+        var pasted = await textPaster.PasteAsync(source, rewriteService.RewrittenText);
+        if (pasted)
+        {
+            featureUsageHistory.RecordUsage(Features.QuickWrite);
+        }
+
+        return pasted;
+    }
 }

@@ -6,4 +6,5 @@ namespace DeepL.Models.ContextualPopup;
 public enum ContextualPopupPageIdentifier
 {
     Translate,
+    Write,
 }

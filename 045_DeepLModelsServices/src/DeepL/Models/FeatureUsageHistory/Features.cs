@@ -5,4 +5,6 @@ namespace DeepL.Models.FeatureUsageHistory;
 /// </summary>
 public enum Features
 {
+    QuickWrite,
+    AssistantFeatureIntroduction,
 }

@@ -1,0 +1,8 @@
+namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
+
+public enum WriteDifferenceKind
+{
+    Unchanged,
+    Deleted,
+    Inserted,
+}
