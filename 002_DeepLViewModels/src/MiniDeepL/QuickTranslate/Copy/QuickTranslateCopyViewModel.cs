@@ -20,8 +20,8 @@ internal sealed class QuickTranslateCopyViewModel(
 
     private async Task CopyAsync()
     {
-        if (!string.IsNullOrEmpty(translationViewModel.Translation) &&
-            await clipboardReaderWriter.WriteTextToClipboardAsync(translationViewModel.Translation))
+        if (!string.IsNullOrEmpty(translationViewModel.ResultText) &&
+            await clipboardReaderWriter.WriteTextToClipboardAsync(translationViewModel.ResultText))
         {
             miniDeepLViewModel.Close();
         }

@@ -29,12 +29,12 @@ internal sealed class QuickTranslateReplaceViewModel(
 
     public async Task<bool> ReplaceAsync()
     {
-        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(translationViewModel.Translation))
+        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(translationViewModel.ResultText))
         {
             return false;
         }
 
         miniDeepLViewModel.Close();
-        return await textPaster.PasteAsync(source, translationViewModel.Translation);
+        return await textPaster.PasteAsync(source, translationViewModel.ResultText);
     }
 }

@@ -20,8 +20,8 @@ internal sealed class QuickWriteCopyViewModel(
 
     private async Task CopyAsync()
     {
-        if (!string.IsNullOrEmpty(rewriteService.RewrittenText) &&
-            await clipboardReaderWriter.WriteTextToClipboardAsync(rewriteService.RewrittenText))
+        if (!string.IsNullOrEmpty(rewriteService.ResultText) &&
+            await clipboardReaderWriter.WriteTextToClipboardAsync(rewriteService.ResultText))
         {
             miniDeepLViewModel.Close();
         }

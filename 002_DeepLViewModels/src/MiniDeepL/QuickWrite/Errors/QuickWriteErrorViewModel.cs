@@ -17,7 +17,7 @@ internal sealed class QuickWriteErrorViewModel : ViewModelBase, IDisposable
         rewriteService.PropertyChanged += OnRewritePropertyChanged;
     }
 
-    public bool HasError => rewriteService.Status is { } status && status != InteractiveTextStatus.Success;
+    public bool HasError => rewriteService.HasError;
 
     public bool IsBlockedForLegalReasons => rewriteService.Status == InteractiveTextStatus.BlockedForLegalReasons;
 

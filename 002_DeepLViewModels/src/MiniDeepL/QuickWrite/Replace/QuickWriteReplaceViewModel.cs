@@ -31,13 +31,13 @@ internal sealed class QuickWriteReplaceViewModel(
 
     public async Task<bool> ReplaceAsync()
     {
-        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(rewriteService.RewrittenText))
+        if (miniDeepLViewModel.ShortcutText is not { } source || string.IsNullOrEmpty(rewriteService.ResultText))
         {
             return false;
         }
 
         miniDeepLViewModel.Close();
-        var pasted = await textPaster.PasteAsync(source, rewriteService.RewrittenText);
+        var pasted = await textPaster.PasteAsync(source, rewriteService.ResultText);
         if (pasted)
         {
             featureUsageHistory.RecordUsage(Features.QuickWrite);
