@@ -25,6 +25,8 @@ using DeepL.ViewModels.MiniDeepL.QuickTranslate.TargetLanguage;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.ToWeb;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Translation;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
+using DeepL.ViewModels.MiniDeepL.QuickWrite;
+using DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
 using DeepL.Views.ContextualPopup;
 using Xunit;
 using ZalbeTec.ResXToViewModelGenerator;
@@ -99,6 +101,24 @@ public sealed class MiniDeepLTests : IDisposable
         Assert.True(await replace.ReplaceAsync());
         Assert.Equal([(text, "Hallo (fr)")], pasted);
         Assert.Equal(1, closed);
+    }
+
+    [Fact]
+    public void AQuickWriteTextIsRewrittenInTheLastUsedStyle_AndItsDifferencesMarkTheChangedWords()
+    {
+        container.GetContainerInstanceContextualPopupPreferencesHandling().LastUsedQuickWriteStyle = "plain";
+        Set("_containerInstanceFieldInteractiveTextClient_1_628", new AnsweringClient(request =>
+            new InteractiveTextResponse(InteractiveTextStatus.Success, request.WriteStyle == "plain" ? "Hello big world" : "")));
+        var mini = Scoped<MiniDeepLViewModel>("GetScopeInstanceMiniDeepLViewModel_892_0");
+        var page = Scoped<QuickWriteMiniDeepLPageViewModel>("GetScopeInstanceQuickWriteMiniDeepLPageViewModel", mini);
+
+        mini.Show(new QuickWriteShortcutText(Environment.ProcessId, 4242, "Hello small world"));
+
+        Assert.True(mini.IsQuickWrite);
+        Assert.Equal("Hello big world", page.RewriteService.ResultText);
+        Assert.Equal([new("Hello ", WriteDifferenceKind.Unchanged), new("small", WriteDifferenceKind.Deleted), new("big", WriteDifferenceKind.Inserted),
+            new(" world", WriteDifferenceKind.Unchanged)], page.RewriteService.Differences);
+        Assert.False(page.ErrorViewModel.HasError);
     }
 
     [Fact]
