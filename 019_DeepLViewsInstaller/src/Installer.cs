@@ -6,13 +6,15 @@ using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
 using DeepL.ViewModels.App;
 using DeepL.ViewModels.Helper;
+using DeepL.ViewModels.Installer;
 using ZeroInstall.Model;
 
 namespace DeepL.Views.Installer;
 
 /// <summary>
 /// The app as Zero Install deploys it: 0install installs and updates it, and runs it with
-/// --on-removal before it removes it. Update checks go through the 0install command line.
+/// --on-removal before it removes it. Update checks go through the 0install command line. At start, the scheme
+/// handler of the app's feed is healed where it is broken.
 /// </summary>
 internal sealed class Installer : IInstaller, IContainerInstance
 {
@@ -24,16 +26,23 @@ internal sealed class Installer : IInstaller, IContainerInstance
     private readonly IAppSpecificPathsViewModel appSpecificPaths;
     private readonly IFileSystem fileSystem;
     private readonly ILogger logger;
+    private readonly IInstallerViewModel installerViewModel;
     private Process? updateProcess;
 
     public Installer(IProgramArguments programArguments, IAppViewModel appViewModel,
-        IAppSpecificPathsViewModel appSpecificPaths, IFileSystem fileSystem, ILogger logger)
+        IAppSpecificPathsViewModel appSpecificPaths, IFileSystem fileSystem, ILogger logger,
+        IInstallerViewModel installerViewModel, IDeepLSchemeHandlerHealer schemeHandlerHealer)
     {
         this.programArguments = programArguments;
         this.appViewModel = appViewModel;
         this.appSpecificPaths = appSpecificPaths;
         this.fileSystem = fileSystem;
         this.logger = logger;
+        this.installerViewModel = installerViewModel;
+
+        // The feed is known only where Zero Install started the app; the removal heals nothing.
+        if (!programArguments.IsUninstall && ZeroInstallEnvironment.FeedUri is { } feedUri)
+            _ = schemeHandlerHealer.HealIfBrokenAsync(feedUri);
     }
 
     /// <summary>
@@ -65,7 +74,12 @@ internal sealed class Installer : IInstaller, IContainerInstance
         }
     }
 
-    public void DoFirstRunRoutine() => appViewModel.PublishInstalledStatistic();
+    public void DoFirstRunRoutine()
+    {
+        appViewModel.PublishInstalledStatistic();
+        if (!programArguments.Args.Contains(CliFlags.SkipOpenInstallPageCliFlag))
+            installerViewModel.OpenInstallPage();
+    }
 
     /// <summary>
     /// Starts the app anew; the caller exits this instance.
@@ -83,11 +97,15 @@ internal sealed class Installer : IInstaller, IContainerInstance
     }
 
     /// <summary>
-    /// 0install removes the app and its desktop integration itself; the app removes the data it
-    /// keeps under local app data, as far as it can: files still in use, such as the open log, stay.
+    /// 0install removes the app and its desktop integration itself; the app reports its removal, opens the
+    /// uninstall page unless asked not to, and removes the data it keeps under local app data, as far as it can: files still in use, such as the open log, stay.
     /// </summary>
     public void OnRemoval()
     {
+        installerViewModel.SendUninstallStatistic();
+        if (!programArguments.Args.Contains(CliFlags.SkipOpenUninstallPageCliFlag))
+            installerViewModel.OpenUninstallPage();
+
         foreach (var directory in new[] { appSpecificPaths.DeepLLocalAppDataDirectory, appSpecificPaths.DeepLLocalAppDataExecutableDirectory })
         {
             if (fileSystem.IsDirectoryExists(directory))

@@ -54,6 +54,7 @@ namespace DeepL.Views
         private readonly Lazy<IAssistantListener>          assistantListener;
         private readonly Lazy<IDisplayTrayIcon>            displayTrayIcon;
         private readonly INativeMessagingCommunication     nativeMessagingCommunication;
+        private readonly Lazy<ICefRepair>                  cefRepair;
         private const int maxRenderOomRecoveriesPerWindow = 5;
         private const long renderOomRecoveryWindowMs = 60000L;
         public Collection<ResourceDictionary> ResourceDictionaries => base.Resources.MergedDictionaries;
@@ -82,7 +83,8 @@ namespace DeepL.Views
             IWindowFlowDirectionUpdater     windowFlowDirectionUpdater,
             Lazy<IAssistantListener>        assistantListener,
             Lazy<IDisplayTrayIcon>          displayTrayIcon,
-            INativeMessagingCommunication   nativeMessagingCommunication
+            INativeMessagingCommunication   nativeMessagingCommunication,
+            Lazy<ICefRepair>                cefRepair
         )
         {
             this.ipcListener                 = ipcListener;
@@ -100,6 +102,7 @@ namespace DeepL.Views
             this.assistantListener           = assistantListener;
             this.displayTrayIcon             = displayTrayIcon;
             this.nativeMessagingCommunication = nativeMessagingCommunication;
+            this.cefRepair                   = cefRepair;
             this.nativeMethods               = nativeMethods;
             this.exeStartFromUserDetector    = exeStartFromUserDetector;
             this.uiTestManager               = uiTestManager;
@@ -441,6 +444,9 @@ namespace DeepL.Views
             
             if (isCefInitialized)
                 logger.Value.Info("## Initialized cef ##");
+            // A start that failed on a damaged installation offers its repair while the app runs on.
+            else if (cefRepair.Value.IsAvailable)
+                cefRepair.Value.RepairCommand.Execute(null);
 
             return false;
         }

@@ -1,4 +1,5 @@
 using DeepL.Utilities.DI;
+using DeepL.Views.Installer;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.OnboardingWizard.Display;
 
@@ -6,16 +7,19 @@ namespace DeepL.Views.MainWindow;
 
 /// <summary>
 /// Holds the main window from start on; shows the onboarding first, then the window in the state
-/// the command line asks for.
+/// the command line asks for. The app's updater lives as long as it does.
 /// </summary>
 internal sealed class StartMainWindow : IStartMainWindow, IContainerInstance
 {
     private readonly MainWindow mainWindow;
     private readonly IDisplayOnboardingWizard displayOnboardingWizard;
     private readonly IMainWindowStateViewModel mainWindowStateViewModel;
+    private readonly IAppUpdater appUpdater;
 
-    public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel)
+    public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel,
+        IAppUpdater appUpdater)
     {
+        this.appUpdater = appUpdater;
         this.mainWindow = mainWindow;
         this.displayOnboardingWizard = displayOnboardingWizard;
         this.mainWindowStateViewModel = mainWindowStateViewModel;

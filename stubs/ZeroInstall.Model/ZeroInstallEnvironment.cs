@@ -1,5 +1,5 @@
 // Stand-in for Zero Install's view of the environment it starts a program in: the command lines
-// it leaves in environment variables for calling itself back.
+// it leaves in environment variables for calling itself back, and the feed it started.
 namespace ZeroInstall.Model
 {
     public static class ZeroInstallEnvironment
@@ -9,6 +9,9 @@ namespace ZeroInstall.Model
 
         /// <summary>The command line of the graphical Zero Install, if this program was started by it.</summary>
         public static string? Gui => Read("ZEROINSTALL_GUI");
+
+        /// <summary>The feed of the program that Zero Install started, if it was started by it.</summary>
+        public static FeedUri? FeedUri => Read("ZEROINSTALL_FEED_URI") is { } value ? new FeedUri(value) : null;
 
         private static string? Read(string variable)
         {

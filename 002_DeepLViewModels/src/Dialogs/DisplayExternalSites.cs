@@ -1,3 +1,5 @@
+using DeepL.Utilities.Process;
+using DeepL.Utilities.Url;
 using DeepL.ViewModels.Dialogs.Display;
 
 namespace DeepL.ViewModels.Dialogs;
@@ -7,4 +9,12 @@ namespace DeepL.ViewModels.Dialogs;
 /// </summary>
 public sealed class DisplayExternalSites : IDisplayExternalSites, IDisplayExternalSitesForBrowser
 {
+    private readonly IProcessHelper processHelper;
+
+    public DisplayExternalSites(IProcessHelper processHelper)
+    {
+        this.processHelper = processHelper;
+    }
+
+    public void ShowExternalSite(IUrl url) => processHelper.OpenExternalWebsite(new Uri(url.FullPathWithQuery));
 }

@@ -26,5 +26,7 @@ internal sealed class RouteConfiguration : IRouteConfiguration, IUrlConfiguratio
 
     public IUrl SupportUrl => routes.Url(nameof(ISettings.SupportRoute));
 
+    public IUrl BaseUrl => routes.BaseUrl;
+
     public IUrl SavedTranslationsUrl => routes.Url(nameof(ISettings.SavedTranslationsRoute));
 }

@@ -1,3 +1,5 @@
+using DeepL.Utilities.Url;
+
 namespace DeepL.ViewModels.Dialogs.Display;
 
 /// <summary>
@@ -5,4 +7,5 @@ namespace DeepL.ViewModels.Dialogs.Display;
 /// </summary>
 public interface IDisplayExternalSites
 {
+    void ShowExternalSite(IUrl url);
 }

@@ -8,4 +8,8 @@ namespace DeepL.Models.Routing;
 public interface IRouteConfiguration
 {
     IUrl StatisticsUrl { get; }
+
+    IUrl SupportUrl { get; }
+
+    IUrl BaseUrl { get; }
 }
