@@ -1,5 +1,6 @@
 using DeepL.Models.OnboardingWizard;
 using DeepL.Utilities.DI;
+using DeepL.Views.Installer;
 using DeepL.ViewModels.MainWindow;
 using DeepL.ViewModels.OnboardingWizard.Display;
 
@@ -7,7 +8,8 @@ namespace DeepL.Views.MainWindow;
 
 /// <summary>
 /// Holds the main window from start on; shows the onboarding first, modally and only where its
-/// settings and the command line allow, then the window in the state the command line asks for.
+/// settings and the command line allow, then the window in the state the command line asks for. The
+/// app's updater lives as long as it does.
 /// </summary>
 internal sealed class StartMainWindow : IStartMainWindow, IContainerInstance
 {
@@ -15,14 +17,16 @@ internal sealed class StartMainWindow : IStartMainWindow, IContainerInstance
     private readonly IDisplayOnboardingWizard displayOnboardingWizard;
     private readonly IMainWindowStateViewModel mainWindowStateViewModel;
     private readonly OnboardingWizardConfigurationHandling onboardingWizardConfigurationHandling;
+    private readonly IAppUpdater appUpdater;
 
     public StartMainWindow(MainWindow mainWindow, IDisplayOnboardingWizard displayOnboardingWizard, IMainWindowStateViewModel mainWindowStateViewModel,
-        OnboardingWizardConfigurationHandling onboardingWizardConfigurationHandling)
+        OnboardingWizardConfigurationHandling onboardingWizardConfigurationHandling, IAppUpdater appUpdater)
     {
         this.mainWindow = mainWindow;
         this.displayOnboardingWizard = displayOnboardingWizard;
         this.mainWindowStateViewModel = mainWindowStateViewModel;
         this.onboardingWizardConfigurationHandling = onboardingWizardConfigurationHandling;
+        this.appUpdater = appUpdater;
     }
 
     public object MainWindow => mainWindow;

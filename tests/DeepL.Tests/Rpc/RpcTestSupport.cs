@@ -85,6 +85,10 @@ internal sealed class LoopbackGrpcServer : IAsyncDisposable
 internal sealed class Routes(string address) : IRouteConfiguration
 {
     public IUrl StatisticsUrl { get; } = new Url(address);
+
+    public IUrl SupportUrl => throw new NotSupportedException();
+
+    public IUrl BaseUrl => throw new NotSupportedException();
 }
 
 internal sealed class EmptyMetadata : IMetadataProvider
