@@ -1,6 +1,8 @@
 using DeepL.Tests.Integrity;
 using DeepL.Utilities.FileSystem;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Program;
+using DeepL.ViewModels.Installer;
 using Xunit;
 
 namespace DeepL.Tests.Views;
@@ -8,13 +10,15 @@ namespace DeepL.Tests.Views;
 public sealed class InstallerTests : IDisposable
 {
     private readonly string root = Path.Combine(Path.GetTempPath(), $"installer-test-{Guid.NewGuid():N}");
+    private readonly Dictionary<Type, Fake> fakes = [];
 
     public InstallerTests() => Directory.CreateDirectory(root);
 
     public void Dispose() => Directory.Delete(root, true);
 
     /// <summary>Builds the installer with fakes, the real file system and local data folders under a temporary root.</summary>
-    private DeepL.Views.Installer.Installer Installer(string installationSource, out string dataFolder, out string executableFolder)
+    private DeepL.Views.Installer.Installer Installer(string installationSource, out string dataFolder, out string executableFolder,
+        params string[] args)
     {
         var data = dataFolder = Path.Combine(root, "DeepL_GmbH");
         var executable = executableFolder = Path.Combine(root, "DeepL");
@@ -24,10 +28,11 @@ public sealed class InstallerTests : IDisposable
                 return new FileSystem(null!);
             if (parameter.ParameterType == typeof(ILogger))
                 return TestLogger.Instance;
-            var fake = Fake.Of(parameter.ParameterType);
+            var fake = fakes[parameter.ParameterType] = Fake.Of(parameter.ParameterType);
             fake.Answer = method => method.Name switch
             {
                 "get_InstallationSource" => installationSource,
+                "get_Args" => args,
                 "get_DeepLLocalAppDataDirectory" => data,
                 "get_DeepLLocalAppDataExecutableDirectory" => executable,
                 _ => method.ReturnType == typeof(bool) ? false : null
@@ -45,8 +50,21 @@ public sealed class InstallerTests : IDisposable
     }
 
     [Fact]
-    public void RemovalDeletesTheLocalDataOfTheApp()
+    public void FirstRunOpensTheInstallPageUnlessSkipped()
     {
+        Installer("direct", out _, out _).DoFirstRunRoutine();
+        Assert.Contains("OpenInstallPage", fakes[typeof(IInstallerViewModel)].Calls);
+
+        Installer("direct", out _, out _, CliFlags.SkipOpenInstallPageCliFlag).DoFirstRunRoutine();
+        Assert.DoesNotContain("OpenInstallPage", fakes[typeof(IInstallerViewModel)].Calls);
+    }
+
+    [Fact]
+    public void RemovalReportsItselfOpensTheUninstallPageUnlessSkippedAndDeletesTheLocalDataOfTheApp()
+    {
+        Installer("", out _, out _, CliFlags.SkipOpenUninstallPageCliFlag).OnRemoval();
+        Assert.Equal(["SendUninstallStatistic"], fakes[typeof(IInstallerViewModel)].Calls);
+
         var installer = Installer("", out var dataFolder, out var executableFolder);
         Directory.CreateDirectory(Path.Combine(dataFolder, "logs"));
         File.WriteAllText(Path.Combine(dataFolder, "logs", "log.txt"), "log");
@@ -54,6 +72,7 @@ public sealed class InstallerTests : IDisposable
 
         installer.OnRemoval();
 
+        Assert.Equal(["SendUninstallStatistic", "OpenUninstallPage"], fakes[typeof(IInstallerViewModel)].Calls);
         Assert.False(Directory.Exists(dataFolder));
         Assert.False(Directory.Exists(executableFolder));
     }
