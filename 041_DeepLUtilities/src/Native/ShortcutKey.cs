@@ -15,6 +15,10 @@ public sealed record ShortcutKey(KeyStroke KeyStroke, bool UseControlKey, bool U
 
     public static ShortcutKey DefaultCustomTextShortcutKey { get; } = new(new KeyStroke(Key.Q), true, false, false, false);
 
+    public static ShortcutKey DefaultScreenCaptureShortcutKey { get; } = new(new KeyStroke(Key.S), true, true, false, false);
+
+    public static ShortcutKey DefaultRewriteTextShortcutKey { get; } = new(new KeyStroke(Key.W), true, true, false, false);
+
     /// <summary>
     /// The modifiers in the order Ctrl, Alt, Shift, Win, then the key, joined by '+', e.g. "Ctrl+Q".
     /// </summary>

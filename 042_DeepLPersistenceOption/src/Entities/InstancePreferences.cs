@@ -23,7 +23,7 @@ public sealed record InstancePreferences
     private ShortcutKey _customShortcut = ShortcutKey.DefaultCustomTextShortcutKey;
     private bool _isCustomShortcutEnabled;
     private bool _isShortcutDisabled;
-    private ShortcutKey _screenCaptureShortcut;
+    private ShortcutKey _screenCaptureShortcut = ShortcutKey.DefaultScreenCaptureShortcutKey;
     private bool _isScreenCaptureEnabled;
     /// <summary>
     /// Defaults to German and English. Arrays are compared by reference in the compiler-generated
@@ -74,7 +74,7 @@ public sealed record InstancePreferences
     private GeneralPreferences _generalPreferences = new();
 
     private bool _isRewriteTextEnabled = true;
-    private ShortcutKey _rewriteTextShortcut;
+    private ShortcutKey _rewriteTextShortcut = ShortcutKey.DefaultRewriteTextShortcutKey;
     private string _lastUsedQuickWriteStyle = string.Empty;
 
     private string _selectedUiLanguageName = string.Empty;

@@ -47,7 +47,7 @@ internal sealed class ShortcutPreferencesHandling : IShortcutPreferencesHandling
 
 	public IObservable<Unit> ObserveCustomShortcutKeyChanges => observeCustomShortcutKeyChanges.AsObservable();
 
-	public bool IsDefaultScreenCaptureShortcut => ScreenCaptureKey is null;
+	public bool IsDefaultScreenCaptureShortcut => ScreenCaptureKey == ShortcutKey.DefaultScreenCaptureShortcutKey;
 
 	public ShortcutKey ScreenCaptureKey
 	{
@@ -81,7 +81,7 @@ internal sealed class ShortcutPreferencesHandling : IShortcutPreferencesHandling
 		}
 	}
 
-	public bool IsDefaultRewriteShortcut => RewriteTextKey is null;
+	public bool IsDefaultRewriteShortcut => RewriteTextKey == ShortcutKey.DefaultRewriteTextShortcutKey;
 
 	public ShortcutKey RewriteTextKey
 	{
@@ -153,12 +153,12 @@ internal sealed class ShortcutPreferencesHandling : IShortcutPreferencesHandling
 		{
 			// Resetting through the property setter saves and notifies, so listeners may fire
 			// during construction before anyone subscribes.
-			ScreenCaptureKey = null;
+			ScreenCaptureKey = ShortcutKey.DefaultScreenCaptureShortcutKey;
 		}
 
 		if (reservedShortcuts.IsReservedShortcut(RewriteTextKey))
 		{
-			RewriteTextKey = null;
+			RewriteTextKey = ShortcutKey.DefaultRewriteTextShortcutKey;
 		}
 
 		// A reserved custom key is both reset and disabled, unlike the other two, which are only

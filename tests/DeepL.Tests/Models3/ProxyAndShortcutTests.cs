@@ -50,7 +50,7 @@ public sealed class ProxyAndShortcutTests : IDisposable
 
         var handling = new ShortcutPreferencesHandling(repository, new ReservedShortcuts());
 
-        Assert.Null(handling.ScreenCaptureKey);
+        Assert.Equal(ShortcutKey.DefaultScreenCaptureShortcutKey, handling.ScreenCaptureKey);
         Assert.Equal(ctrlAltQ, handling.RewriteTextKey);
         Assert.Equal(ShortcutKey.DefaultCustomTextShortcutKey, handling.TranslateTextCustomKey);
         Assert.False(handling.IsCustomTranslateTextKeyEnabled);

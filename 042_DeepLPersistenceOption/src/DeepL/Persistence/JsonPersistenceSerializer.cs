@@ -7,13 +7,14 @@ namespace DeepL.Persistence;
 
 /// <summary>
 /// Writes entities as indented JSON. Get-only sections are filled in place when read, so their
-/// defaults stay for keys the file lacks.
+/// defaults stay for keys the file lacks; other values are replaced, not filled.
 /// </summary>
 internal sealed class JsonPersistenceSerializer : ISerializer
 {
     private readonly JsonSerializer serializer = JsonSerializer.Create(new JsonSerializerSettings
     {
         Formatting = Formatting.Indented,
+        ContractResolver = new ReplacingContractResolver(),
         Converters = { new VersionConverter() }
     });
 
