@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Concurrency;
+using System.Threading;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Events;
 using DeepL.Utilities.Ipc;
@@ -28,8 +29,9 @@ namespace DeepL.Views
 
         public void StartListening()
         {
-            // A second call keeps the one listener already running.
-            subscription ??= ipcFacade.GetExternalMessagesAs<InterProcessCallMessage>(NewThreadScheduler.Default)
+            // A second call keeps the one listener already running. The thread is a background one, so it
+            // never keeps the process alive.
+            subscription ??= ipcFacade.GetExternalMessagesAs<InterProcessCallMessage>(new NewThreadScheduler(start => new Thread(start) { IsBackground = true }))
                 .Subscribe(
                     message => eventPublisher.Publish(message),
                     exception => logger.Error(exception, "Listening for calls of other instances stopped"));

@@ -37,6 +37,8 @@ namespace DeepL.Utilities.Ipc
             where T : class
         {
             var subject = new Subject<T>();
+            // Ending the subscription cancels the pending wait for a connection, so the thread ends with it.
+            var cancellation = new CancellationDisposable();
 
             var scheduling = scheduler.AsLongRunning().ScheduleLongRunning(cancelable =>
             {
@@ -46,7 +48,14 @@ namespace DeepL.Utilities.Ipc
                     {
                         if (!serverPipe.IsConnected)
                         {
-                            serverPipe.WaitForConnection();
+                            try
+                            {
+                                serverPipe.WaitForConnectionAsync(cancellation.Token).GetAwaiter().GetResult();
+                            }
+                            catch (OperationCanceledException)
+                            {
+                                return;
+                            }
                         }
 
                         using (var reader = readerWriterFactory.CreateReader(serverPipe))
@@ -60,7 +69,7 @@ namespace DeepL.Utilities.Ipc
                 }
             });
 
-            return Observable.Using(() => scheduling, _ => subject);
+            return Observable.Using(() => StableCompositeDisposable.Create(cancellation, scheduling), _ => subject);
         }
     }
 }

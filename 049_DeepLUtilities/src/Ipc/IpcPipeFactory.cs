@@ -14,7 +14,7 @@ namespace DeepL.Utilities.Ipc
 
         public NamedPipeServerStream CreateServer()
         {
-            return new NamedPipeServerStream(pipeName, PipeDirection.In);
+            return new NamedPipeServerStream(pipeName, PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
         }
 
         public NamedPipeClientStream CreateClient()
