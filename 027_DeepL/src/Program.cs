@@ -147,7 +147,7 @@ public sealed class Program : IProgram, IDisposable
         var otherAppInstanceId = BuildInstanceId(DetermineAnotherInstanceVersion());
         logger.Info("Other app instance Id: {Arguments}", otherAppInstanceId);
 
-        var ipcMessage = new InterProcessCallMessage(programArguments.Args);
+        var ipcMessage = new InterProcessCallMessage(programArguments.Args) { NmHostMessage = programArguments.NmHostMessage };
         var ipcFacade = new IpcFacade(
             new IpcPipeFactory(new IpcPipeConfig(otherAppInstanceId)),
             new IpcReaderWriterFactory());

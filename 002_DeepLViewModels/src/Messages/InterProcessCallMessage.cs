@@ -12,6 +12,11 @@ public sealed class InterProcessCallMessage
 {
     public string[] Arguments { get; }
 
+    /// <summary>
+    /// The content of the native-messaging host's message file, which the sender read and deleted.
+    /// </summary>
+    public string? NmHostMessage { get; init; }
+
     public InterProcessCallMessage(string[] arguments)
     {
         Arguments = arguments ?? Array.Empty<string>();
@@ -33,6 +38,11 @@ public sealed class InterProcessCallMessage
         if (programArguments.IsUninstall)
         {
             return new CloseApp();
+        }
+
+        if (!string.IsNullOrWhiteSpace(NmHostMessage))
+        {
+            return new NmHostMessage(NmHostMessage);
         }
 
         if (programArguments.HasNmHostMessage)
