@@ -148,6 +148,8 @@ internal static class ClientEventEnvelope
     {
         InstallationSource.Default => "direct",
         InstallationSource.Msstore => "store",
+        InstallationSource.Web => "direct",
+        InstallationSource.Microsoft => "store",
         _ => string.Empty,
     };
 
