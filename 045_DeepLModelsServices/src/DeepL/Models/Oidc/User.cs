@@ -1,4 +1,5 @@
 using DeepL.Models.Oidc.Api;
+using Newtonsoft.Json;
 
 namespace DeepL.Models.Oidc;
 
@@ -15,5 +16,9 @@ public sealed class User : IUser
 
     public bool IsAnonymous { get; set; }
 
+    /// <summary>
+    /// Saved with its type, so it is restored as the features it was.
+    /// </summary>
+    [JsonProperty(TypeNameHandling = TypeNameHandling.Auto)]
     public IUserFeatures UserFeatures { get; set; }
 }
