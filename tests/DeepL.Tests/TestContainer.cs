@@ -33,9 +33,10 @@ internal static class TestContainer
         }
 
         Set(container, "DIE_Factory_PropertiesSettings", Properties.Settings.Default);
+        var instanceId = "DeepL-Test-" + Guid.NewGuid().ToString("N");
         Set(container, "DIE_Factory_Program", Fake.Of<IProgram>(new()
         {
-            ["get_ApplicationInstanceId"] = _ => "DeepL-Test-" + Guid.NewGuid().ToString("N"),
+            ["get_ApplicationInstanceId"] = _ => instanceId,
             ["get_ProcessId"] = _ => Environment.ProcessId,
         }));
         Set(container, "DIE_Factory_ProgramArguments", new ProgramArguments(args));

@@ -34,8 +34,8 @@ public sealed class NativeMessagingConnectionTests
         var hostWriter = new StreamWriter(host, new UTF8Encoding(false), 1024, leaveOpen: true) { AutoFlush = true, NewLine = "\n" };
         var hostReader = new StreamReader(host, new UTF8Encoding(false), false, 1024, leaveOpen: true);
         // The empty line is dropped; only the message reaches the receiver.
-        await hostWriter.WriteAsync("\n{\"type\":\"translate\",\"text\":\"Hallo\"}\n");
-        Assert.Equal("{\"type\":\"translate\",\"text\":\"Hallo\"}", await receiver.Messages.Reader.ReadAsync().AsTask().WaitAsync(timeout));
+        await hostWriter.WriteAsync("\n{\"action\":\"translate\",\"text\":\"Hallo\"}\n");
+        Assert.Equal("{\"action\":\"translate\",\"text\":\"Hallo\"}", await receiver.Messages.Reader.ReadAsync().AsTask().WaitAsync(timeout));
 
         Assert.True(connection.TryQueueMessage("first line\nsecond line"));
         Assert.Equal("\"first line\\nsecond line\"", await hostReader.ReadLineAsync().WaitAsync(timeout));

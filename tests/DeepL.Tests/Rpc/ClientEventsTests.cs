@@ -27,6 +27,7 @@ public sealed class ClientEventsTests
         {
             UserAction = FeaturesModalStatistic.Action.Opened, From = FeaturesModalStatistic.OpenedFrom.DesktopApp, SessionId = Guid.NewGuid(),
         };
+        statistic.ClientInformation.InstallerInformation.InstallationSource = DeepL.Models.Statistics.InstallationSource.Microsoft;
 
         await dispatcher.SendStatisticImmediatelyAsync(statistic);
         dispatcher.Flush();
@@ -43,6 +44,7 @@ public sealed class ClientEventsTests
         Assert.Equal(ModalOpenedPayload.Name, clientEvent.EventName);
         Assert.Equal(statistic.SessionId.ToString(), clientEvent.SessionId);
         Assert.NotNull(clientEvent.OccurredAt);
+        Assert.Equal("store", clientEvent.Platform.AppFlavor);
     }
 
     private sealed class Gates(bool isOn) : IFeatureGatesManager
