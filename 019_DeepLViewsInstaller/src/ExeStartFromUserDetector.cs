@@ -1,15 +1,20 @@
 using DeepL.Utilities.DI;
+using DeepL.Utilities.Integrity;
 using DeepL.ViewModels.Installer;
 
 namespace DeepL.Views.Installer;
 
 /// <summary>
-/// In the Zero Install deployment the app's exe is its only entry point: 0install starts the same
-/// file the user can start, and a restart (<see cref="Installer.Restart"/>) starts that file again.
-/// There is no launcher a restart could go through, so a start from the exe is the proper start;
-/// answering otherwise would make the app restart itself over and over.
+/// In the Zero Install deployment the launcher starts the app from its implementation folder with the variables the
+/// app reads (<c>CEF_PATH</c>, <c>DOTNET_ROOT</c>, <c>TESS_DATA_PATH</c>). The exe started by hand from that folder has
+/// none of them; it is restarted through the launcher, so only where there is one.
 /// </summary>
 internal sealed class ExeStartFromUserDetector : IExeStartFromUserDetector, IContainerInstance
 {
-    public bool IsAppStartedViaExeFileFromUser => false;
+    private static readonly string[] launcherVariables = ["CEF_PATH", "DOTNET_ROOT", "TESS_DATA_PATH"];
+
+    public bool IsAppStartedViaExeFileFromUser =>
+        DamagedInstallationDetector.IsInImplementation(Environment.ProcessPath)
+        && launcherVariables.All(variable => string.IsNullOrEmpty(Environment.GetEnvironmentVariable(variable)))
+        && Installer.Launcher is not null;
 }

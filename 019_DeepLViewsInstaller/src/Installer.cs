@@ -68,12 +68,24 @@ internal sealed class Installer : IInstaller, IContainerInstance
     public void DoFirstRunRoutine() => appViewModel.PublishInstalledStatistic();
 
     /// <summary>
-    /// Starts the app anew; the caller exits this instance.
+    /// The launcher Zero Install deploys under the app's exe name, per user before machine wide: it starts the app
+    /// with the environment it needs. Null where there is none.
+    /// </summary>
+    internal static string? Launcher =>
+        Environment.ProcessPath is { } processPath
+            ? new[] { false, true }.Select(ZeroInstallDeployment.GetPath).OfType<string>()
+                .Select(directory => Path.Combine(directory, Path.GetFileName(processPath))).FirstOrDefault(File.Exists)
+            : null;
+
+    /// <summary>
+    /// Starts the app anew through the launcher, or the exe where there is none; the caller exits this instance.
+    /// A restart where administrator rights are possible asks for them.
     /// </summary>
     public void Restart(RestartAdminMode restartAdminMode)
     {
-        logger.Info("Restarting {Executable} ({Mode})", Environment.ProcessPath, restartAdminMode);
-        Process.Start(new ProcessStartInfo(Environment.ProcessPath!) { UseShellExecute = true });
+        var executable = Launcher ?? Environment.ProcessPath!;
+        logger.Info("Restarting {Executable} ({Mode})", executable, restartAdminMode);
+        Process.Start(new ProcessStartInfo(executable) { UseShellExecute = true, Verb = restartAdminMode == RestartAdminMode.POSSIBLE ? "runas" : string.Empty });
     }
 
     public void WaitUntilUpdateComplete()
