@@ -6,6 +6,9 @@ using DeepL.Utilities.DI;
 using DeepL.Utilities.Program;
 using DeepL.ViewModels.App;
 
+// The program's containers share its data files (settings, databases): the tests run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DeepL.Tests;
 
 /// <summary>
@@ -33,9 +36,10 @@ internal static class TestContainer
         }
 
         Set(container, "DIE_Factory_PropertiesSettings", Properties.Settings.Default);
+        var instanceId = "DeepL-Test-" + Guid.NewGuid().ToString("N");
         Set(container, "DIE_Factory_Program", Fake.Of<IProgram>(new()
         {
-            ["get_ApplicationInstanceId"] = _ => "DeepL-Test-" + Guid.NewGuid().ToString("N"),
+            ["get_ApplicationInstanceId"] = _ => instanceId,
             ["get_ProcessId"] = _ => Environment.ProcessId,
         }));
         Set(container, "DIE_Factory_ProgramArguments", new ProgramArguments(args));
