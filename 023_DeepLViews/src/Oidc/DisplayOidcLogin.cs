@@ -1,3 +1,4 @@
+using DeepL.Rpc.Oidc;
 using DeepL.Utilities.DI;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.MainWindow.Display;
@@ -6,24 +7,26 @@ using DeepL.ViewModels.Oidc.Display;
 namespace DeepL.Views.Oidc
 {
     /// <summary>
-    /// Stand-in for starting a sign-in: the sign-in service is not part of this build, so a
-    /// request is logged and nothing else starts. With the main window, the window opens on the
-    /// requested page first.
+    /// Starts a sign-in through the sign-in service, which runs in the background. With the main
+    /// window, the window opens on the requested page first.
     /// </summary>
     internal sealed class DisplayOidcLogin : IDisplayOidcLogin, IContainerInstance
     {
         private readonly IDisplayMainWindow displayMainWindow;
+        private readonly OidcService oidcService;
         private readonly ILogger logger;
 
-        public DisplayOidcLogin(IDisplayMainWindow displayMainWindow, ILogger logger)
+        public DisplayOidcLogin(IDisplayMainWindow displayMainWindow, OidcService oidcService, ILogger logger)
         {
             this.displayMainWindow = displayMainWindow;
+            this.oidcService = oidcService;
             this.logger = logger;
         }
 
         public void Show()
         {
-            logger.Info("Sign-in requested; no sign-in service in this build");
+            logger.Info("Sign-in requested");
+            _ = oidcService.LoginAsync();
         }
 
         public void ShowWithMainWindow(MainWindowPage mainWindowPage = MainWindowPage.Login)

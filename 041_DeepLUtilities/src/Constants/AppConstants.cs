@@ -12,5 +12,10 @@ public static class AppConstants
     /// </summary>
     public const string OidcRedirectUrl = "deepl://app/";
 
+    /// <summary>
+    /// The app's client id at the sign-in server.
+    /// </summary>
+    public const string OidcClientId = "desktop-app";
+
     public const string AppCookieDomain = ".deepl.com";
 }

@@ -1,5 +1,6 @@
 using DeepL.Models.Oidc;
 using DeepL.Models.OptionsHandling;
+using DeepL.Rpc.Oidc.NonInteractive;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.MainWindow.Display;
 using DeepL.ViewModels.Oidc;
@@ -26,10 +27,10 @@ public class SignInTests
     public void TheStoredSignInIsRestoredAtStart_AndWithoutOneTheAppStartsSignedOut()
     {
         var user = new User { UserId = Guid.NewGuid(), UsingAnAccount = true, UserFeatures = UserFeatures.Anonymous };
-        _ = new InitializeLoginTrigger(Stored(RefreshToken.CreateEmpty(), user), currentIdentity, currentUser, Fake.Of<ILogger>());
+        _ = new InitializeLoginTrigger(Stored(RefreshToken.CreateEmpty(), user), currentIdentity, currentUser, Fake.Of<INonInteractiveLogin>(), Fake.Of<ILogger>());
         Assert.True(currentUser.User.IsAnonymous);
 
-        _ = new InitializeLoginTrigger(Stored(new RefreshToken("refresh", "id"), user), currentIdentity, currentUser, Fake.Of<ILogger>());
+        _ = new InitializeLoginTrigger(Stored(new RefreshToken("refresh", "id"), user), currentIdentity, currentUser, Fake.Of<INonInteractiveLogin>(), Fake.Of<ILogger>());
 
         RefreshToken? refreshToken = null;
         using var subscription = currentIdentity.ObserveRefreshTokenChanges.Subscribe(token => refreshToken = token);

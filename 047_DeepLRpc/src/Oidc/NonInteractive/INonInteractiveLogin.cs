@@ -1,3 +1,6 @@
+using System.Threading;
+using System.Threading.Tasks;
+
 namespace DeepL.Rpc.Oidc.NonInteractive
 {
     /// <summary>
@@ -5,5 +8,9 @@ namespace DeepL.Rpc.Oidc.NonInteractive
     /// </summary>
     internal interface INonInteractiveLogin
     {
+        /// <summary>
+        /// True when the stored sign-in holds.
+        /// </summary>
+        Task<bool> LoginAsync(CancellationToken cancellationToken);
     }
 }

@@ -1,9 +1,36 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using DeepL.Models.Oidc;
+using DeepL.Utilities.Logging;
+
 namespace DeepL.Rpc.Oidc.NonInteractive
 {
     /// <summary>
-    /// The sign-in that runs without the user's interaction; the container holds one instance.
+    /// The sign-in that runs without the user's interaction, at start from the stored tokens: an expired access token
+    /// is renewed, then the user is built again from the account. The container holds one instance.
     /// </summary>
-    internal class NonInteractiveLogin : INonInteractiveLogin
+    internal class NonInteractiveLogin(IdentityManager identityManager, RenewTokenHandler renewTokenHandler, OidcService oidcService, ILogger logger)
+        : INonInteractiveLogin
     {
+        public async Task<bool> LoginAsync(CancellationToken cancellationToken)
+        {
+            if (identityManager.RefreshToken.IsEmpty() || !await renewTokenHandler.RenewIfExpiredAsync(cancellationToken).ConfigureAwait(false))
+            {
+                return false;
+            }
+
+            try
+            {
+                var user = await oidcService.BuildUserAsync(identityManager.AccessToken, cancellationToken).ConfigureAwait(false);
+                identityManager.SignIn(identityManager.RefreshToken, identityManager.AccessToken, user);
+                return true;
+            }
+            catch (Exception e)
+            {
+                logger.Warning(e, "[{Name}] The account could not be read; the stored user stays", nameof(NonInteractiveLogin));
+                return false;
+            }
+        }
     }
 }

@@ -14,6 +14,10 @@ internal sealed class CurrentIdentity : ICurrentIdentity, IContainerInstance, ID
     private readonly BehaviorSubject<RefreshToken> refreshTokens = new(RefreshToken.CreateEmpty());
     private readonly BehaviorSubject<AccessToken> accessTokens = new(AccessToken.None);
 
+    public RefreshToken RefreshToken => refreshTokens.Value;
+
+    public AccessToken AccessToken => accessTokens.Value;
+
     public IObservable<RefreshToken> ObserveRefreshTokenChanges => refreshTokens.AsObservable();
 
     public IObservable<AccessToken> ObserveAccessTokenChanges => accessTokens.AsObservable();

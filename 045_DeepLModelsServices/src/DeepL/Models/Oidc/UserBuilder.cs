@@ -1,9 +1,33 @@
-namespace DeepL.Models.Oidc
+using DeepL.Models.Oidc.Api;
+using DeepL.PB.Account;
+using DeepL.Utilities.DI;
+
+namespace DeepL.Models.Oidc;
+
+/// <summary>
+/// Builds the signed-in user from the account's information and features: the products its feature set holds, and
+/// only free ones unless its subscription is active.
+/// </summary>
+internal sealed class UserBuilder : IContainerInstance
 {
-    /// <summary>
-    /// Builds the user from the identity; the container holds one instance.
-    /// </summary>
-    internal class UserBuilder
+    public IUser Build(GetAccountInformationResponse account, GetUserFeaturesResponse features)
     {
+        var products = new List<UserProduct>();
+        if (features.FeatureSet?.Translator != null)
+        {
+            products.Add(UserProduct.Translate);
+        }
+        if (features.FeatureSet?.Write != null)
+        {
+            products.Add(UserProduct.Write);
+        }
+
+        return new User
+        {
+            UserId = Guid.TryParse(account.Uuid, out var userId) ? userId : Guid.Empty,
+            OrganisationId = account.OrganizationId,
+            UsingAnAccount = true,
+            UserFeatures = new UserFeatures(products, account.Subscription?.Status != SubscriptionStatus.Active),
+        };
     }
 }
