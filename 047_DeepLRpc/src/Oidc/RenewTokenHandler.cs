@@ -49,6 +49,7 @@ namespace DeepL.Rpc.Oidc
                 {
                     Address = oidcClient.Options.ProviderInformation.TokenEndpoint,
                     ClientId = oidcClient.Options.ClientId,
+                    ClientCredentialStyle = oidcClient.Options.TokenClientCredentialStyle,
                     RefreshToken = refreshToken.Token,
                 };
                 response = await renewRetryPolicy.ExecuteAsync(async token =>

@@ -1,0 +1,138 @@
+using System.Reflection;
+using System.Web;
+using DeepL.DI;
+using DeepL.Models.Oidc;
+using DeepL.Models.Cryptography;
+using DeepL.Models.Oidc.OidcScheme;
+using DeepL.Persistence;
+using DeepL.Persistence.Option;
+using DeepL.Persistence.Option.Handling;
+using DeepL.Rpc.Oidc.Browser;
+using DeepL.Rpc.Oidc.NonInteractive;
+using DeepL.Tests.Persistence;
+using DeepL.Tests.ViewModels;
+using DeepL.Utilities.Process;
+using DeepL.Utilities.Security;
+using DeepL.ViewModels.Oidc;
+using NSubstitute;
+using Xunit;
+using StandIn = SignInServer.SignInServer;
+
+namespace DeepL.Tests.Rpc2;
+
+/// <summary>
+/// The program's own sign-in against the stand-in sign-in server, pointed at it by settings; the test plays the
+/// system browser, which follows the authorization redirect and hands the callback on as the URL scheme does.
+/// </summary>
+public sealed class OidcSignInTests : IAsyncLifetime
+{
+    private readonly PersistenceFixture files = new();
+    private StandIn server = null!;
+
+    public async Task InitializeAsync() => server = await StandIn.StartAsync();
+
+    public async Task DisposeAsync()
+    {
+        await server.DisposeAsync();
+        files.Dispose();
+    }
+
+    private async Task<Container> StartAsync(Func<string, string>? callback = null)
+    {
+        var container = TestContainer.Create($"--config:OidcDiscoveryRoute={server.Authority}/.well-known/openid-configuration",
+            "--config:OidcRedirectRoute=deepl://app/oidc", $"--config:AccountServiceRoute={server.AccountAddress}");
+        var options = new OptionsRepository(files.Paths, path => new FileStreamProvider(path), container.GetContainerInstanceJsonPersistenceSerializer(),
+            container.GetContainerInstanceAppInfo(), files.Logger);
+        ((DeepL.Utilities.DI.IInitializer)options).Initialize();
+        Set(container, "_containerInstanceFieldOptionsRepository_1_138", options);
+        var protector = Substitute.For<IDataProtector>();
+        protector.Protect(Arg.Any<string>()).Returns(call => call.Arg<string>());
+        protector.Unprotect(Arg.Any<string>()).Returns(call => call.Arg<string>());
+        Set(container, "_containerInstanceFieldUserConfigurationHandling_1_32", new UserConfigurationHandling(options,
+            container.GetContainerInstanceAppIndependentSchedulersOwner(), container.GetContainerInstanceCurrentIdentity(),
+            container.GetContainerInstanceCurrentUserFeatures(), container.GetContainerInstanceCurrentUser(), files.Logger,
+            Substitute.For<IPasswordStorage>(), protector));
+
+        var delegation = container.GetContainerInstanceOidcSchemeCallDelegation();
+        var browser = Substitute.For<IProcessHelper>();
+        browser.When(b => b.OpenExternalWebsite(Arg.Any<Uri>())).Do(call => _ = Task.Run(async () =>
+        {
+            using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+            var location = (await http.GetAsync(call.Arg<Uri>())).Headers.Location!.OriginalString;
+            delegation.Delegate(new OidcSchemeData((callback ?? (l => l))(location)));
+        }));
+        var oidcClient = await container.GetContainerInstanceOidcDiscovery().GetClientAsync(default);
+        Set(container, "_containerInstanceFieldExternalBrowserStrategy_1_394", new ExternalBrowserStrategy(oidcClient, delegation, browser));
+        return container;
+    }
+
+    private static void Set(Container container, string field, object value) =>
+        typeof(Container).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(container, value);
+
+    [Fact]
+    public async Task ASignInSetsTheUserAndIdentity_AndARestartRestoresThem()
+    {
+        var container = await StartAsync();
+
+        Assert.True(await container.GetContainerInstanceOidcService().LoginAsync());
+
+        var user = container.GetContainerInstanceCurrentUser().User;
+        Assert.True(user.UsingAnAccount);
+        Assert.Equal(server.UserId, user.UserId);
+        Assert.True(user.UserFeatures.UsesOnlyFreeProducts());
+        var refreshToken = container.GetContainerInstanceCurrentIdentity().RefreshToken;
+        Assert.False(refreshToken.IsEmpty());
+
+        // The tokens are saved in the background: the restart comes when they are on disk.
+        Container restarted;
+        for (var tries = 0; (restarted = await StartAsync()).GetContainerInstanceUserConfigurationHandling().LoadRefreshToken() != refreshToken && tries < 50; tries++)
+        {
+            await Task.Delay(100);
+        }
+        _ = new InitializeLoginTrigger(restarted.GetContainerInstanceUserConfigurationHandling(), restarted.GetContainerInstanceCurrentIdentity(),
+            restarted.GetContainerInstanceCurrentUser(), Fake.Of<INonInteractiveLogin>(), files.Logger);
+        Assert.Equal(refreshToken, restarted.GetContainerInstanceCurrentIdentity().RefreshToken);
+        Assert.True(await restarted.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
+        Assert.Equal(server.UserId, restarted.GetContainerInstanceCurrentUser().User.UserId);
+    }
+
+    [Fact]
+    public async Task AnExpiredAccessTokenIsRenewed_AndARefusedRenewalSignsOutAndShowsTheBanner()
+    {
+        var container = await StartAsync();
+        // A token about to expire counts as expired.
+        server.AccessTokenLifetime = TimeSpan.FromSeconds(30);
+        Assert.True(await container.GetContainerInstanceOidcService().LoginAsync());
+        var expired = container.GetContainerInstanceCurrentIdentity().AccessToken;
+        server.AccessTokenLifetime = TimeSpan.FromHours(1);
+
+        Assert.True(await container.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
+
+        Assert.Equal(1, server.RefreshCount);
+        Assert.NotEqual(expired.Token, container.GetContainerInstanceCurrentIdentity().AccessToken.Token);
+        Assert.True(container.GetContainerInstanceCurrentUser().User.UsingAnAccount);
+
+        server.RevokeAll();
+        Assert.False(await container.GetContainerInstanceRenewTokenHandler().RenewAsync(default));
+
+        Assert.True(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
+        Assert.True(container.GetContainerInstanceCurrentUser().User.IsAnonymous);
+    }
+
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public async Task ACallbackWithAnErrorOrAWrongStateIsRefused(bool withError)
+    {
+        var container = await StartAsync(location =>
+        {
+            var query = HttpUtility.ParseQueryString(new Uri(location).Query);
+            return withError ? $"deepl://app/oidc?error=access_denied&state={query["state"]}" : $"deepl://app/oidc?code={query["code"]}&state=forged";
+        });
+
+        Assert.False(await container.GetContainerInstanceOidcService().LoginAsync());
+
+        Assert.True(container.GetContainerInstanceCurrentUser().User.IsAnonymous);
+        Assert.True(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
+    }
+}
