@@ -100,6 +100,7 @@ public sealed class OidcSignInTests : IAsyncLifetime
     public async Task AnExpiredAccessTokenIsRenewed_AndARefusedRenewalSignsOutAndShowsTheBanner()
     {
         var container = await StartAsync();
+        var banner = container.GetContainerInstanceInvoluntarilyLogoutBannerViewModel();
         // A token about to expire counts as expired.
         server.AccessTokenLifetime = TimeSpan.FromSeconds(30);
         Assert.True(await container.GetContainerInstanceOidcService().LoginAsync());
@@ -117,6 +118,7 @@ public sealed class OidcSignInTests : IAsyncLifetime
 
         Assert.True(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
         Assert.True(container.GetContainerInstanceCurrentUser().User.IsAnonymous);
+        Assert.True(banner.IsVisible);
     }
 
     [Theory]

@@ -27,7 +27,8 @@ public class InterProcessMessageTests
             Fake.Of<ITextTranslatorViewModel>(), new MainWindowTabSwitchObserver(),
             Fake.Of<IMainWindowActivationObserver>(), Fake.Of<IMainWindowFocusedObserver>(),
             Fake.Of<INativeMessagingCommunication>(new H { ["ProcessReceivedMessage"] = args => { nativeMessages.Add((string)args[0]!); return null; } }),
-            new MainWindowInactiveSubscriptionCheckTrigger());
+            new MainWindowInactiveSubscriptionCheckTrigger(Fake.Of<DeepL.ViewModels.Oidc.IInactiveSubscriptionChecker>(),
+                Fake.Of<DeepL.Models.Oidc.Api.ICurrentUserFeatures>(new H { ["get_ObserveUserFeatureChanges"] = _ => System.Reactive.Linq.Observable.Never<DeepL.Models.Oidc.Api.IUserFeatures>() })));
 
     [Fact]
     public void ADeepLAddressGoesToTheLogin()

@@ -1,4 +1,5 @@
 using DeepL.Models.Oidc;
+using DeepL.Models.Oidc.Api;
 using DeepL.Models.OptionsHandling;
 using DeepL.Rpc.Oidc.NonInteractive;
 using DeepL.Utilities.Logging;
@@ -50,5 +51,28 @@ public class SignInTests
         currentIdentity.Change(RefreshToken.CreateEmpty(), AccessToken.None);
 
         Assert.Equal([MainWindowPage.Login], pages);
+    }
+
+    [Fact]
+    public async Task AnInactiveSubscriptionIsWarnedOnce_ButNotWhileASignInRuns()
+    {
+        var shown = false;
+        var views = 0;
+        var features = Fake.Of<ICurrentUserFeatures>(new H { ["get_UserFeatures"] = _ => new UserFeatures([UserProduct.Translate], true, true) });
+        var preferences = Fake.Of<IAccountPreferencesHandling>(new H
+        {
+            ["get_HasInactiveSubscriptionWindowBeenShown"] = _ => shown,
+            ["set_HasInactiveSubscriptionWindowBeenShown"] = args => shown = (bool)args[0]!
+        });
+        var display = Fake.Of<IDisplayInactiveSubscriptionView>(new H { ["ShowAsync"] = _ => Task.FromResult(++views > 0 ? InactiveSubscriptionAnswer.Continue : default) });
+        var busy = new OidcBusyIndicator { IsBusy = true };
+        var checker = new InactiveSubscriptionChecker(features, preferences, new InactiveSubscriptionWarningPresenter(busy, display), Fake.Of<ILogger>());
+
+        await checker.CheckAsync();
+        busy.IsBusy = false;
+        await checker.CheckAsync();
+        await checker.CheckAsync();
+
+        Assert.Equal(1, views);
     }
 }

@@ -6,7 +6,7 @@ namespace DeepL.Models.Oidc;
 
 /// <summary>
 /// Builds the signed-in user from the account's information and features: the products its feature set holds, and
-/// only free ones unless its subscription is active.
+/// only free ones unless its subscription is active, and whether to warn of an inactive subscription.
 /// </summary>
 internal sealed class UserBuilder : IContainerInstance
 {
@@ -27,7 +27,8 @@ internal sealed class UserBuilder : IContainerInstance
             UserId = Guid.TryParse(account.Uuid, out var userId) ? userId : Guid.Empty,
             OrganisationId = account.OrganizationId,
             UsingAnAccount = true,
-            UserFeatures = new UserFeatures(products, account.Subscription?.Status != SubscriptionStatus.Active),
+            UserFeatures = new UserFeatures(products, account.Subscription?.Status != SubscriptionStatus.Active,
+                                            features.FeatureSet?.Subscription?.InactiveSubscriptionWarning == true),
         };
     }
 }

@@ -5,7 +5,7 @@ namespace DeepL.Models.Oidc;
 /// <summary>
 /// The products a user's plan gives access to, and whether they are all free ones.
 /// </summary>
-public sealed class UserFeatures(IReadOnlyCollection<UserProduct> products, bool onlyFreeProducts) : IUserFeatures
+public sealed class UserFeatures(IReadOnlyCollection<UserProduct> products, bool onlyFreeProducts, bool inactiveSubscriptionWarning = false) : IUserFeatures
 {
     /// <summary>
     /// Without an account the free products are open.
@@ -15,4 +15,6 @@ public sealed class UserFeatures(IReadOnlyCollection<UserProduct> products, bool
     public bool CanAccessProduct(UserProduct product) => products.Contains(product);
 
     public bool UsesOnlyFreeProducts() => onlyFreeProducts;
+
+    public bool ShowsInactiveSubscriptionWarning() => inactiveSubscriptionWarning;
 }

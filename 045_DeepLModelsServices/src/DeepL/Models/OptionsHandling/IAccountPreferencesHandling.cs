@@ -3,4 +3,7 @@ namespace DeepL.Models.OptionsHandling;
 /// <summary>
 /// The preferences of the signed-in account.
 /// </summary>
-public interface IAccountPreferencesHandling;
+public interface IAccountPreferencesHandling
+{
+    bool HasInactiveSubscriptionWindowBeenShown { get; set; }
+}
