@@ -85,15 +85,17 @@ public sealed class OidcSignInTests : IAsyncLifetime
 
         // The tokens are saved in the background: the restart comes when they are on disk.
         Container restarted;
-        for (var tries = 0; (restarted = await StartAsync()).GetContainerInstanceUserConfigurationHandling().LoadRefreshToken() != refreshToken && tries < 50; tries++)
+        for (var tries = 0; (restarted = await StartAsync()).GetContainerInstanceUserConfigurationHandling() is var stored
+                            && (stored.LoadRefreshToken() != refreshToken || stored.LoadUser() == null) && tries < 50; tries++)
         {
             await Task.Delay(100);
         }
         _ = new InitializeLoginTrigger(restarted.GetContainerInstanceUserConfigurationHandling(), restarted.GetContainerInstanceCurrentIdentity(),
             restarted.GetContainerInstanceCurrentUser(), Fake.Of<INonInteractiveLogin>(), files.Logger);
         Assert.Equal(refreshToken, restarted.GetContainerInstanceCurrentIdentity().RefreshToken);
-        Assert.True(await restarted.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
         Assert.Equal(server.UserId, restarted.GetContainerInstanceCurrentUser().User.UserId);
+        Assert.True(restarted.GetContainerInstanceCurrentUser().User.UserFeatures.UsesOnlyFreeProducts());
+        Assert.True(await restarted.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using DeepL.Models.Oidc.Api;
+using Newtonsoft.Json;
 
 namespace DeepL.Models.Oidc;
 
@@ -15,5 +16,9 @@ public sealed class User : IUser
 
     public bool IsAnonymous { get; set; }
 
+    /// <summary>
+    /// Stored with its type, so that the cached user reads back with its features.
+    /// </summary>
+    [JsonProperty(TypeNameHandling = TypeNameHandling.Objects)]
     public IUserFeatures UserFeatures { get; set; }
 }

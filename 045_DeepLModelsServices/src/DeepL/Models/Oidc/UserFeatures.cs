@@ -12,6 +12,12 @@ public sealed class UserFeatures(IReadOnlyCollection<UserProduct> products, bool
     /// </summary>
     public static UserFeatures Anonymous { get; } = new([UserProduct.Translate, UserProduct.Write], true);
 
+    public IReadOnlyCollection<UserProduct> Products => products;
+
+    public bool OnlyFreeProducts => onlyFreeProducts;
+
+    public bool InactiveSubscriptionWarning => inactiveSubscriptionWarning;
+
     public bool CanAccessProduct(UserProduct product) => products.Contains(product);
 
     public bool UsesOnlyFreeProducts() => onlyFreeProducts;
