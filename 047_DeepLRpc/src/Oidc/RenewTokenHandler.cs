@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using DeepL.Models.Oidc;
 using DeepL.Rpc.Oidc.Discovery;
+using DeepL.Rpc.Oidc.Legacy;
 using DeepL.Utilities;
 using DeepL.Utilities.Logging;
 using IdentityModel;
@@ -15,13 +16,15 @@ namespace DeepL.Rpc.Oidc
 {
     /// <summary>
     /// Renews the OpenID Connect tokens: an access token that has expired (or is about to) is renewed with the refresh
-    /// token at the token endpoint, again after a network failure under the retry policy. A renewal the server refuses
-    /// signs the identity out, involuntarily. The container holds one instance.
+    /// token at the token endpoint, again after a network failure under the retry policy (a token of the legacy sign-in,
+    /// stored without an identity token, by the legacy renewer). A renewal the server refuses signs the identity out,
+    /// involuntarily. The container holds one instance.
     /// </summary>
     internal class RenewTokenHandler(OidcDiscovery oidcDiscovery,
                                      OidcHttpClientFactory oidcHttpClientFactory,
                                      IdentityManager identityManager,
                                      IRenewRetryPolicy renewRetryPolicy,
+                                     RenewLegacyTokenHandler renewLegacyTokenHandler,
                                      IDateTimeOffsetSource dateTimeOffsetSource,
                                      ILogger logger)
     {
@@ -52,13 +55,9 @@ namespace DeepL.Rpc.Oidc
                     ClientCredentialStyle = oidcClient.Options.TokenClientCredentialStyle,
                     RefreshToken = refreshToken.Token,
                 };
-                response = await renewRetryPolicy.ExecuteAsync(async token =>
-                {
-                    var answer = await oidcHttpClientFactory.Create().RequestRefreshTokenAsync(request, token).ConfigureAwait(false);
-                    return answer.ErrorType == ResponseErrorType.Exception || (int)answer.HttpStatusCode >= 500
-                        ? throw new HttpRequestException(answer.Error, answer.Exception)
-                        : answer;
-                }, cancellationToken).ConfigureAwait(false);
+                response = await (refreshToken.IdentityToken.Length == 0
+                    ? renewLegacyTokenHandler.RenewAsync(request, cancellationToken)
+                    : renewRetryPolicy.ExecuteAsync(token => SendAsync(oidcHttpClientFactory, request, token), cancellationToken)).ConfigureAwait(false);
             }
             catch (Exception e) when (e is HttpRequestException or OperationCanceledException)
             {
@@ -76,6 +75,18 @@ namespace DeepL.Rpc.Oidc
             identityManager.Renew(new RefreshToken(response.RefreshToken ?? refreshToken.Token, response.IdentityToken ?? refreshToken.IdentityToken),
                                   new AccessToken { Token = response.AccessToken });
             return true;
+        }
+
+        /// <summary>
+        /// Sends a renewal; a failure on the network or of the server is thrown, so that a retry policy tries again.
+        /// </summary>
+        internal static async Task<TokenResponse> SendAsync(OidcHttpClientFactory oidcHttpClientFactory, RefreshTokenRequest request, CancellationToken cancellationToken)
+        {
+            var response = await oidcHttpClientFactory.Create().RequestRefreshTokenAsync(request, cancellationToken).ConfigureAwait(false);
+
+            return response.ErrorType == ResponseErrorType.Exception || (int)response.HttpStatusCode >= 500
+                ? throw new HttpRequestException(response.Error, response.Exception)
+                : response;
         }
 
         /// <summary>

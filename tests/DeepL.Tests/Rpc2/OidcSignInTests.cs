@@ -115,6 +115,12 @@ public sealed class OidcSignInTests : IAsyncLifetime
         Assert.NotEqual(expired.Token, container.GetContainerInstanceCurrentIdentity().AccessToken.Token);
         Assert.True(container.GetContainerInstanceCurrentUser().User.UsingAnAccount);
 
+        // A token of the legacy sign-in, stored without an identity token, is renewed into one that has it.
+        var identity = container.GetContainerInstanceIdentityManager();
+        identity.Renew(identity.RefreshToken with { IdentityToken = string.Empty }, identity.AccessToken);
+        Assert.True(await container.GetContainerInstanceRenewTokenHandler().RenewAsync(default));
+        Assert.NotEqual(string.Empty, identity.RefreshToken.IdentityToken);
+
         server.RevokeAll();
         Assert.False(await container.GetContainerInstanceRenewTokenHandler().RenewAsync(default));
 
