@@ -15,20 +15,25 @@ namespace DeepL.Rpc.Oidc.NonInteractive
     {
         public async Task<bool> LoginAsync(CancellationToken cancellationToken)
         {
-            if (identityManager.RefreshToken.IsEmpty() || !await renewTokenHandler.RenewIfExpiredAsync(cancellationToken).ConfigureAwait(false))
+            if (identityManager.RefreshToken.IsEmpty())
             {
                 return false;
             }
 
             try
             {
+                if (!await renewTokenHandler.RenewIfExpiredAsync(cancellationToken).ConfigureAwait(false))
+                {
+                    return false;
+                }
+
                 var user = await oidcService.BuildUserAsync(identityManager.AccessToken, cancellationToken).ConfigureAwait(false);
                 identityManager.SignIn(identityManager.RefreshToken, identityManager.AccessToken, user);
                 return true;
             }
             catch (Exception e)
             {
-                logger.Warning(e, "[{Name}] The account could not be read; the stored user stays", nameof(NonInteractiveLogin));
+                logger.Warning(e, "[{Name}] The sign-in or the account could not be reached; the stored user stays", nameof(NonInteractiveLogin));
                 return false;
             }
         }
