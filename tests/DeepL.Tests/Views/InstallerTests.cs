@@ -2,6 +2,10 @@ using DeepL.Tests.Integrity;
 using DeepL.Utilities.FileSystem;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
+using DeepL.Utilities.Scheduling;
+using DeepL.Views;
+using DeepL.Views.Installer;
+using System.Reactive.Concurrency;
 using DeepL.ViewModels.Installer;
 using Xunit;
 
@@ -75,5 +79,19 @@ public sealed class InstallerTests : IDisposable
         Assert.Equal(["SendUninstallStatistic", "OpenUninstallPage"], fakes[typeof(IInstallerViewModel)].Calls);
         Assert.False(Directory.Exists(dataFolder));
         Assert.False(Directory.Exists(executableFolder));
+    }
+
+    [Fact]
+    public void TheUpdaterChecksForUpdatesThroughTheInstallerEveryThreeHours()
+    {
+        var scheduler = new HistoricalScheduler();
+        var mainScheduler = Fake.Of<IHaveMainScheduler>(out var schedulerOwner);
+        schedulerOwner.Answer = _ => scheduler;
+        using var updater = new AppUpdater(Fake.Of<IInstaller>(out var installer), mainScheduler);
+
+        scheduler.AdvanceBy(TimeSpan.FromHours(3) - TimeSpan.FromSeconds(1));
+        Assert.Empty(installer.Calls);
+        scheduler.AdvanceBy(TimeSpan.FromHours(3));
+        Assert.Equal(["CheckForUpdates"], installer.Calls);
     }
 }
