@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Windows.Input;
@@ -131,11 +132,12 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
     public bool Delete(ITranslationHistoryItemViewModel item) => handling.Delete(item.Item);
 
     /// <summary>
-    /// The entry's text goes to the translator page again, which the main window then shows.
+    /// The entry's text and languages go to the translator page again, which the main window then shows.
     /// </summary>
     public async Task TranslateAsync(ITranslationHistoryItemViewModel item)
     {
-        await textTranslatorBridge.TranslateAsync(item.Item.SourceText, null, TranslateRequestSource.TranslationHistory);
+        var state = new TranslatorState(new CultureInfo(item.Item.SourceLanguage), new CultureInfo(item.Item.TargetLanguage), item.Item.SourceText);
+        await textTranslatorBridge.TranslateAsync(item.Item.SourceText, null, TranslateRequestSource.TranslationHistory, state);
         switchMainWindowPage.SwitchPage(MainWindowPage.Translator);
     }
 

@@ -29,13 +29,13 @@ internal sealed class TextTranslatorBridge : PageJavascriptBridge, ITextTranslat
     /// </summary>
     public IObservable<TextTranslatorRequest> ObserveTranslationRequests => textTranslatorStore.ObserveRequests;
 
-    public Task TranslateAsync(string text, string? sourceAppName, TranslateRequestSource source)
+    public Task TranslateAsync(string text, string? sourceAppName, TranslateRequestSource source, TranslatorState? translatorState = null)
     {
         // An empty text leaves the page as it is.
         if (!string.IsNullOrEmpty(text))
         {
             logger.Info("{Source}: handing #{CharacterCount} characters to the translator.", source, text.Length);
-            textTranslatorStore.Dispatch(new TextTranslatorRequest(text, sourceAppName));
+            textTranslatorStore.Dispatch(new TextTranslatorRequest(text, sourceAppName, translatorState));
         }
 
         return Task.CompletedTask;

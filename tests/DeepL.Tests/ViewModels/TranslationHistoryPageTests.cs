@@ -2,6 +2,7 @@ using System.Dynamic;
 using System.Reactive.Concurrency;
 using DeepL.Models.Oidc;
 using DeepL.Models.TranslationHistory;
+using DeepL.Models.Translator;
 using DeepL.ViewModels.Dialogs.Display;
 using DeepL.ViewModels.TranslationHistory;
 using DeepL.Utilities.Scheduling;
@@ -13,7 +14,7 @@ namespace DeepL.Tests.ViewModels;
 public class TranslationHistoryPageTests
 {
     [Fact]
-    public void ATranslationThePageCompletesIsListedForItsUserAndDeleted()
+    public async Task ATranslationThePageCompletesIsListedForItsUserRetranslatedWithItsLanguagesAndDeleted()
     {
         var container = TestContainer.Create();
         var userId = Guid.NewGuid();
@@ -45,6 +46,12 @@ public class TranslationHistoryPageTests
             Assert.False(bridge.SaveTranslation(Translation("", "")));
             Assert.Equal(["Danke", "Hallo"], page.Items.Select(entry => entry.Item.SourceText));
             Assert.All(page.Items, entry => Assert.Equal(userId, entry.Item.UserId));
+
+            var requests = new List<TextTranslatorRequest>();
+            using (bridge.ObserveTranslationRequests.Subscribe(requests.Add))
+                await page.TranslateAsync(page.Items[1]);
+            var state = Assert.Single(requests).TranslatorState!;
+            Assert.Equal(("Hallo", "de", "en"), (state.SourceText, state.SourceLanguage.Name, state.TargetLanguage.Name));
 
             Assert.True(page.Delete(page.Items[0]));
             Assert.Equal(["Hallo"], page.Items.Select(entry => entry.Item.SourceText));
