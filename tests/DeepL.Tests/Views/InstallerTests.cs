@@ -1,9 +1,16 @@
+using System.Reflection;
+using DeepL.DI;
 using DeepL.Tests.Integrity;
 using DeepL.Utilities.FileSystem;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
+using DeepL.Utilities.Registry;
 using DeepL.ViewModels.Installer;
+using DeepL.Views.Installer;
 using Xunit;
+using ZeroInstall.Client;
+using ZeroInstall.Model;
+using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
 
 namespace DeepL.Tests.Views;
 
@@ -75,5 +82,50 @@ public sealed class InstallerTests : IDisposable
         Assert.Equal(["SendUninstallStatistic", "OpenUninstallPage"], fakes[typeof(IInstallerViewModel)].Calls);
         Assert.False(Directory.Exists(dataFolder));
         Assert.False(Directory.Exists(executableFolder));
+    }
+
+    [Fact]
+    public async Task AtStartTheInstallerHealsABrokenSchemeHandlerOnceAndAnUnbrokenOneNot()
+    {
+        var feedVariable = Environment.GetEnvironmentVariable("ZEROINSTALL_FEED_URI");
+        Environment.SetEnvironmentVariable("ZEROINSTALL_FEED_URI", "https://example.invalid/DeepL.xml");
+        try
+        {
+            // The installer's statistics go to this machine.
+            var container = TestContainer.Create("--config:StatisticsRoute=http://127.0.0.1:5001/statistics");
+            var integrations = 0;
+            var healer = Healer(container, Path.Combine(root, "missing", "DeepL.exe"), () => Interlocked.Increment(ref integrations));
+            typeof(Container).GetField("_containerInstanceFieldDeepLSchemeHandlerHealer_1_208", BindingFlags.NonPublic | BindingFlags.Instance)!
+                .SetValue(container, healer);
+
+            container.GetContainerInstanceInstaller();
+            Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref integrations) == 1, 5000));
+            await healer.HealIfBrokenAsync(ZeroInstallEnvironment.FeedUri!);
+            Assert.Equal(1, integrations);
+
+            var exe = Path.Combine(root, "DeepL.exe");
+            File.WriteAllText(exe, "");
+            await Healer(container, exe, () => Interlocked.Increment(ref integrations)).HealIfBrokenAsync(ZeroInstallEnvironment.FeedUri!);
+            Assert.Equal(1, integrations);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("ZEROINSTALL_FEED_URI", feedVariable);
+        }
+    }
+
+    /// <summary>A healer over a registry whose only entry is the per-user deepl:// command, pointing at the target.</summary>
+    private static DeepLSchemeHandlerHealer Healer(Container container, string target, Action integrate)
+    {
+        var command = ViewModels.Fake.Of<IRegistryKey>(new H { ["GetValue"] = args => (string)args[0]! == "" ? $"\"{target}\" --ipc=%1" : null });
+        var registry = ViewModels.Fake.Of<IRegistryManager>(new H
+        {
+            ["Get"] = args => ViewModels.Fake.Of<IRegistryKeyInfo>(new H
+            {
+                ["OpenKey"] = _ => (string)args[0]! == @"Software\Classes\deepl\shell\open\command" && (RegistrySpace)args[1]! == RegistrySpace.CurrentUser ? command : null
+            })
+        });
+        var client = ViewModels.Fake.Of<IZeroInstallClient>(new H { ["IntegrateAsync"] = _ => { integrate(); return Task.CompletedTask; } });
+        return new DeepLSchemeHandlerHealer(registry, client, container.GetContainerInstanceFileSystem(), container.GetContainerInstanceLogger());
     }
 }
