@@ -29,6 +29,18 @@ public sealed class PersistenceFixture : IDisposable
 
     public void Dispose()
     {
-        Directory.Delete(Folder, true);
+        // A save the program runs in the background may still be writing: the folder goes once it is done.
+        for (var attempt = 1; ; attempt++)
+        {
+            try
+            {
+                Directory.Delete(Folder, true);
+                return;
+            }
+            catch (IOException) when (attempt < 20)
+            {
+                Thread.Sleep(100);
+            }
+        }
     }
 }
