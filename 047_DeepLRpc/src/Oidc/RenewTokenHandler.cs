@@ -18,7 +18,7 @@ namespace DeepL.Rpc.Oidc
     /// Renews the OpenID Connect tokens: an access token that has expired (or is about to) is renewed with the refresh
     /// token at the token endpoint, again after a network failure under the retry policy (a token of the legacy sign-in,
     /// stored without an identity token, by the legacy renewer). A renewal the server refuses signs the identity out,
-    /// involuntarily. The container holds one instance.
+    /// involuntarily. Renewals that overlap share one request. The container holds one instance.
     /// </summary>
     internal class RenewTokenHandler(OidcDiscovery oidcDiscovery,
                                      OidcHttpClientFactory oidcHttpClientFactory,
@@ -28,7 +28,9 @@ namespace DeepL.Rpc.Oidc
                                      IDateTimeOffsetSource dateTimeOffsetSource,
                                      ILogger logger)
     {
-        private static readonly TimeSpan expiryMargin = TimeSpan.FromMinutes(1);
+        internal static readonly TimeSpan ExpiryMargin = TimeSpan.FromMinutes(1);
+        private readonly object renewalLock = new();
+        private Task<bool> renewal = Task.FromResult(false);
 
         /// <summary>
         /// True when the current access token is valid, renewed or not.
@@ -36,7 +38,15 @@ namespace DeepL.Rpc.Oidc
         public async Task<bool> RenewIfExpiredAsync(CancellationToken cancellationToken) =>
             !IsExpired(identityManager.AccessToken) || await RenewAsync(cancellationToken).ConfigureAwait(false);
 
-        public async Task<bool> RenewAsync(CancellationToken cancellationToken)
+        public Task<bool> RenewAsync(CancellationToken cancellationToken)
+        {
+            lock (renewalLock)
+            {
+                return renewal.IsCompleted ? renewal = RenewOnceAsync(cancellationToken) : renewal;
+            }
+        }
+
+        private async Task<bool> RenewOnceAsync(CancellationToken cancellationToken)
         {
             var refreshToken = identityManager.RefreshToken;
             if (refreshToken.IsEmpty())
@@ -92,16 +102,14 @@ namespace DeepL.Rpc.Oidc
         /// <summary>
         /// An empty token counts as expired; a token that is no JSON web token has no expiry to read.
         /// </summary>
-        private bool IsExpired(AccessToken accessToken)
-        {
-            if (accessToken.IsEmpty())
-            {
-                return true;
-            }
+        private bool IsExpired(AccessToken accessToken) =>
+            accessToken.IsEmpty() || ExpiresAt(accessToken) <= dateTimeOffsetSource.UtcNow + ExpiryMargin;
 
-            var parts = accessToken.Token.Split('.');
+        internal static DateTimeOffset? ExpiresAt(AccessToken accessToken)
+        {
+            var parts = accessToken.IsEmpty() ? [] : accessToken.Token.Split('.');
             var expiry = parts.Length == 3 ? JObject.Parse(Encoding.UTF8.GetString(Base64Url.Decode(parts[1])))["exp"] : null;
-            return expiry != null && DateTimeOffset.FromUnixTimeSeconds((long)expiry) <= dateTimeOffsetSource.UtcNow + expiryMargin;
+            return expiry == null ? null : DateTimeOffset.FromUnixTimeSeconds((long)expiry);
         }
     }
 }

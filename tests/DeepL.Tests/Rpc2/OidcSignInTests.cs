@@ -99,34 +99,60 @@ public sealed class OidcSignInTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task AnExpiredAccessTokenIsRenewed_AndARefusedRenewalSignsOutAndShowsTheBanner()
+    public async Task AnAccessTokenAboutToExpireIsRenewedDuringTheSession_AndARefusedRenewalSignsOutAndShowsTheBanner()
     {
         var container = await StartAsync();
         var banner = container.GetContainerInstanceInvoluntarilyLogoutBannerViewModel();
-        // A token about to expire counts as expired.
-        server.AccessTokenLifetime = TimeSpan.FromSeconds(30);
+        var renewTokenHandler = container.GetContainerInstanceRenewTokenHandler();
+        _ = container.GetContainerInstanceNonInteractiveLogin();
+        // Due for renewal a minute before it expires: two seconds after the sign-in.
+        server.AccessTokenLifetime = TimeSpan.FromSeconds(62);
         Assert.True(await container.GetContainerInstanceOidcService().LoginAsync());
-        var expired = container.GetContainerInstanceCurrentIdentity().AccessToken;
         server.AccessTokenLifetime = TimeSpan.FromHours(1);
+        var expiring = container.GetContainerInstanceCurrentIdentity().AccessToken;
 
-        Assert.True(await container.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
+        for (var tries = 0; container.GetContainerInstanceCurrentIdentity().AccessToken == expiring && tries < 100; tries++)
+        {
+            await Task.Delay(100);
+        }
 
         Assert.Equal(1, server.RefreshCount);
-        Assert.NotEqual(expired.Token, container.GetContainerInstanceCurrentIdentity().AccessToken.Token);
+        Assert.NotEqual(expiring.Token, container.GetContainerInstanceCurrentIdentity().AccessToken.Token);
         Assert.True(container.GetContainerInstanceCurrentUser().User.UsingAnAccount);
+        Assert.True(await container.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
+        Assert.Equal(1, server.RefreshCount);
 
         // A token of the legacy sign-in, stored without an identity token, is renewed into one that has it.
         var identity = container.GetContainerInstanceIdentityManager();
         identity.Renew(identity.RefreshToken with { IdentityToken = string.Empty }, identity.AccessToken);
-        Assert.True(await container.GetContainerInstanceRenewTokenHandler().RenewAsync(default));
+        Assert.True(await renewTokenHandler.RenewAsync(default));
         Assert.NotEqual(string.Empty, identity.RefreshToken.IdentityToken);
 
         server.RevokeAll();
-        Assert.False(await container.GetContainerInstanceRenewTokenHandler().RenewAsync(default));
+        Assert.False(await renewTokenHandler.RenewAsync(default));
 
         Assert.True(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
         Assert.True(container.GetContainerInstanceCurrentUser().User.IsAnonymous);
         Assert.True(banner.IsVisible);
+    }
+
+    [Fact]
+    public async Task TheAccountInfosLogoutSignsOutAtTheAccountService()
+    {
+        var container = await StartAsync();
+        Assert.True(await container.GetContainerInstanceOidcService().LoginAsync());
+        var banner = container.GetContainerInstanceInvoluntarilyLogoutBannerViewModel();
+        var accessToken = container.GetContainerInstanceCurrentIdentity().AccessToken;
+
+        container.WithImmediateMainScheduler().GetContainerInstanceAccountInfoViewModel().LogoutCommand.Execute(null);
+
+        for (var tries = 0; !container.GetContainerInstanceCurrentUser().User.IsAnonymous && tries < 50; tries++)
+        {
+            await Task.Delay(100);
+        }
+        Assert.True(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
+        Assert.False(server.IsValidAccessToken(accessToken.Token));
+        Assert.False(banner.IsVisible);
     }
 
     [Theory]

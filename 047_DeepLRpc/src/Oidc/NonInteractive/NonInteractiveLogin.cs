@@ -1,18 +1,32 @@
 using System;
+using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using DeepL.Models.Oidc;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Scheduling;
 
 namespace DeepL.Rpc.Oidc.NonInteractive
 {
     /// <summary>
     /// The sign-in that runs without the user's interaction, at start from the stored tokens: an expired access token
-    /// is renewed, then the user is built again from the account. The container holds one instance.
+    /// is renewed, then the user is built again from the account; while the app runs, the access token is renewed on
+    /// the background scheduler shortly before it expires. The container holds one instance.
     /// </summary>
-    internal class NonInteractiveLogin(IdentityManager identityManager, RenewTokenHandler renewTokenHandler, OidcService oidcService, ILogger logger)
-        : INonInteractiveLogin
+    internal class NonInteractiveLogin(IdentityManager identityManager, RenewTokenHandler renewTokenHandler, OidcService oidcService,
+                                       IHaveBackgroundScheduler haveBackgroundScheduler, ILogger logger)
+        : INonInteractiveLogin, IDisposable
     {
+        private readonly IDisposable renewals = identityManager.ObserveAccessTokenChanges
+            .Select(token => RenewTokenHandler.ExpiresAt(token) is { } expiry
+                ? Observable.Timer(expiry - RenewTokenHandler.ExpiryMargin, haveBackgroundScheduler.BackgroundScheduler)
+                    .SelectMany(_ => renewTokenHandler.RenewAsync(CancellationToken.None))
+                : Observable.Empty<bool>())
+            .Switch()
+            .Subscribe();
+
+        public void Dispose() => renewals.Dispose();
+
         public async Task<bool> LoginAsync(CancellationToken cancellationToken)
         {
             if (identityManager.RefreshToken.IsEmpty())

@@ -18,6 +18,8 @@ internal sealed class IdentityManager(CurrentIdentity currentIdentity, CurrentUs
 
     public AccessToken AccessToken => currentIdentity.AccessToken;
 
+    public IObservable<AccessToken> ObserveAccessTokenChanges => currentIdentity.ObserveAccessTokenChanges;
+
     public IObservable<Unit> ObserveInvoluntaryLogouts => involuntaryLogouts.AsObservable();
 
     public void SignIn(RefreshToken refreshToken, AccessToken accessToken, IUser user)
