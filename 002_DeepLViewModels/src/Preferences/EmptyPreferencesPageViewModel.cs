@@ -5,4 +5,5 @@ namespace DeepL.ViewModels.Preferences;
 /// </summary>
 internal sealed class EmptyPreferencesPageViewModel : IEmptyPreferencesPageViewModel
 {
+    public string Title => string.Empty;
 }

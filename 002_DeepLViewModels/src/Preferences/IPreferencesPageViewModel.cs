@@ -5,4 +5,8 @@ namespace DeepL.ViewModels.Preferences;
 /// </summary>
 public interface IPreferencesPageViewModel
 {
+    /// <summary>
+    /// The page's name in the window's list of pages.
+    /// </summary>
+    string Title { get; }
 }

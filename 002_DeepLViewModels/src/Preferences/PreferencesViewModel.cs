@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using DeepL.ViewModels.Preferences.Accessibility;
 using DeepL.ViewModels.Preferences.Advanced;
 using DeepL.ViewModels.Preferences.Developer;
@@ -9,11 +10,13 @@ using DeepL.ViewModels.Preferences.KeyboardShortcuts;
 namespace DeepL.ViewModels.Preferences;
 
 /// <summary>
-/// The pages of the preferences window and the one shown, first the page it was opened on.
+/// The pages of the preferences window and the one shown, first the page it was opened on; the
+/// user switches pages by choosing one from the window's list.
 /// </summary>
-internal sealed class PreferencesViewModel
+internal sealed class PreferencesViewModel : INotifyPropertyChanged
 {
     private readonly IReadOnlyDictionary<ShowPreferencePage, IPreferencesPageViewModel> pages;
+    private IPreferencesPageViewModel selectedPage;
 
     public PreferencesViewModel(ShowPreferencePage showPreferencePage, IEmptyPreferencesPageViewModel emptyPage,
         IGeneralPreferencesPageViewModel general, IAccessibilityPreferencesPageViewModel accessibility,
@@ -23,16 +26,28 @@ internal sealed class PreferencesViewModel
         pages = new Dictionary<ShowPreferencePage, IPreferencesPageViewModel>
         {
             [ShowPreferencePage.General] = general,
-            [ShowPreferencePage.Accessibility] = accessibility,
             [ShowPreferencePage.KeyboardShortcuts] = keyboardShortcuts,
             [ShowPreferencePage.FilesAndTranslation] = filesAndTranslation,
             [ShowPreferencePage.Advanced] = advanced,
+            [ShowPreferencePage.Accessibility] = accessibility,
             [ShowPreferencePage.Developer] = developer,
         };
-        SelectedPage = pages.GetValueOrDefault(showPreferencePage, emptyPage);
+        selectedPage = pages.GetValueOrDefault(showPreferencePage, emptyPage);
     }
 
-    public IEnumerable<IPreferencesPageViewModel> Pages => pages.Values;
+    public event PropertyChangedEventHandler? PropertyChanged;
 
-    public IPreferencesPageViewModel SelectedPage { get; set; }
+    public IReadOnlyList<IPreferencesPageViewModel> Pages => pages.Values.ToList();
+
+    public IPreferencesPageViewModel SelectedPage
+    {
+        get => selectedPage;
+        set
+        {
+            if (value == selectedPage)
+                return;
+            selectedPage = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SelectedPage)));
+        }
+    }
 }

@@ -15,7 +15,8 @@ using DeepL.Views.Preferences.KeyboardShortcuts;
 namespace DeepL.Views.Preferences;
 
 /// <summary>
-/// The preferences window, showing the control of the page its view model selected.
+/// The preferences window, showing the control of the page its view model selected, anew each time
+/// another page is chosen.
 /// </summary>
 internal partial class PreferencesView
 {
@@ -30,7 +31,14 @@ internal partial class PreferencesView
     {
         InitializeComponent();
         DataContext = viewModel;
-        PageHost.Content = viewModel.SelectedPage switch
+        ShowSelectedPage();
+        viewModel.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName == nameof(PreferencesViewModel.SelectedPage))
+                ShowSelectedPage();
+        };
+
+        void ShowSelectedPage() => PageHost.Content = viewModel.SelectedPage switch
         {
             IGeneralPreferencesPageViewModel page => generalPage(page),
             IAccessibilityPreferencesPageViewModel page => accessibilityPage(page),

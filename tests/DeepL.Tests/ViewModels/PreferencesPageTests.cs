@@ -7,11 +7,19 @@ using DeepL.Persistence.Option.Handling;
 using DeepL.Tests.Persistence;
 using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
+using DeepL.Models.DocTrans;
 using DeepL.Models.Theming;
 using DeepL.ViewModels.App;
+using DeepL.ViewModels.HiddenMenu.Display;
+using DeepL.ViewModels.Preferences;
 using DeepL.ViewModels.Preferences.Accessibility;
+using DeepL.ViewModels.Preferences.Advanced;
+using DeepL.ViewModels.Preferences.Developer;
+using DeepL.ViewModels.Preferences.Display;
+using DeepL.ViewModels.Preferences.FilesAndTranslation;
 using DeepL.ViewModels.Preferences.General;
 using DeepL.ViewModels.Preferences.KeyboardShortcuts;
+using DeepL.ViewModels.Proxy;
 using DeepL.ViewModels.Theming;
 using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
@@ -90,6 +98,37 @@ public sealed class PreferencesPageTests : IDisposable
         Assert.Same(chosen, container.GetContainerInstanceCurrentTextsViewModel().CurrentOption);
         Assert.Equal(chosen.CultureInfo, CultureInfo.CurrentUICulture);
         Assert.Equal(chosen.CultureInfo, ContainerOn(folder).GetContainerInstanceInstancePreferencesHandling().SelectedUiLanguage);
+    }
+
+    [Fact]
+    public void ThePreferencesWindowListsItsPagesByTitleAndSwitchesToTheOneChosen()
+    {
+        var container = ContainerOn(folder);
+        var texts = container.GetContainerInstanceCurrentTextsViewModel();
+        var window = new PreferencesViewModel(ShowPreferencePage.Accessibility, new EmptyPreferencesPageViewModel(),
+            new GeneralPreferencesPageViewModel(texts, container.GetContainerInstanceInstancePreferencesHandling()), Accessibility(container, []),
+            new KeyboardShortcutsPreferencesPageViewModel(texts, new TranslateShortcutPreferenceViewModel(container.GetContainerInstanceShortcutPreferencesHandling()),
+                new RewriteTextShortcutPreferenceViewModel(container.GetContainerInstanceShortcutPreferencesHandling()),
+                new ScreenCaptureShortcutPreferenceViewModel(container.GetContainerInstanceShortcutPreferencesHandling())),
+            new FilesAndTranslationPreferencesPageViewModel(texts, container.GetContainerInstanceInstancePreferencesHandling(), container.GetContainerInstanceSupportedOcrLanguages(),
+                culture => new OcrLanguageSettingViewModel(culture, container.GetContainerInstanceCultures(), texts)),
+            new AdvancedPreferencesPageViewModel(texts, new BlockedAppsPreferencesViewModel(container.GetContainerInstanceProcessBlacklistHandling(), _ => null!, _ => null!),
+                new ProxyPreferencesViewModel(new InstanceProxyHandlingViewModel(container.GetContainerInstanceInstanceProxyHandling())),
+                new HiddenMenuConfigurationHandling(container.GetContainerInstanceOptionsRepository(), container.GetContainerInstanceAppSpecificPaths(), container.GetContainerInstanceLogger())),
+            new DeveloperPreferencesPageViewModel(texts, Fake.Of<IDisplayHiddenMenu>()));
+        var shown = new List<string?>();
+        window.PropertyChanged += (_, e) => shown.Add(e.PropertyName);
+        var t = texts.CurrentTexts;
+
+        Assert.Equal([t.preferences_general_title, t.preferences_shortcuts_title, t.preferences_filesAndTranslation_title, t.preferences_advanced_title,
+            t.preferences_accessibility_title, t.preferences_developer_title], window.Pages.Select(page => page.Title));
+        Assert.IsType<AccessibilityPreferencesPageViewModel>(window.SelectedPage);
+        window.SelectedPage = window.Pages[2];
+
+        Assert.Equal([nameof(PreferencesViewModel.SelectedPage)], shown);
+        var files = Assert.IsType<FilesAndTranslationPreferencesPageViewModel>(window.SelectedPage);
+        Assert.Equal(t.preferences_filesAndTranslation_downloadLocation_ask, files.DocTransSaveFolderStrategies[DocTransSaveFolderStrategy.AlwaysAsk]);
+        Assert.Equal(t.preferences_accessibility_theme_dark, Assert.IsType<AccessibilityPreferencesPageViewModel>(window.Pages[4]).UiThemes[UiTheme.Dark]);
     }
 
     private static AccessibilityPreferencesPageViewModel Accessibility(Container container, List<SupportedUiTheme> applied) =>

@@ -23,6 +23,8 @@ internal sealed class AccessibilityPreferencesPageViewModel : IAccessibilityPref
 
     public ICurrentTextsViewModel Texts { get; }
 
+    public string Title => Texts.CurrentTexts.preferences_accessibility_title;
+
     public IReadOnlyList<ITextsOptionViewModel> UiLanguages => cultureInfoSettingsViewModel.AvailableOptions;
 
     public ITextsOptionViewModel UiLanguage
@@ -31,7 +33,12 @@ internal sealed class AccessibilityPreferencesPageViewModel : IAccessibilityPref
         set => cultureInfoSettingsViewModel.CurrentOption = value;
     }
 
-    public IReadOnlyList<UiTheme> UiThemes { get; } = Enum.GetValues<UiTheme>();
+    public IReadOnlyDictionary<UiTheme, string> UiThemes => new Dictionary<UiTheme, string>
+    {
+        [UiTheme.System] = Texts.CurrentTexts.preferences_accessibility_theme_system,
+        [UiTheme.Light] = Texts.CurrentTexts.preferences_accessibility_theme_light,
+        [UiTheme.Dark] = Texts.CurrentTexts.preferences_accessibility_theme_dark,
+    };
 
     public UiTheme UiTheme
     {

@@ -14,7 +14,7 @@ public interface IAccessibilityPreferencesPageViewModel : IPreferencesPageViewMo
 
     ITextsOptionViewModel UiLanguage { get; set; }
 
-    IReadOnlyList<UiTheme> UiThemes { get; }
+    IReadOnlyDictionary<UiTheme, string> UiThemes { get; }
 
     UiTheme UiTheme { get; set; }
 }

@@ -21,6 +21,8 @@ internal sealed class AdvancedPreferencesPageViewModel : IAdvancedPreferencesPag
 
     public ICurrentTextsViewModel Texts { get; }
 
+    public string Title => Texts.CurrentTexts.preferences_advanced_title;
+
     public BlockedAppsPreferencesViewModel BlockedApps { get; }
 
     public ProxyPreferencesViewModel Proxy { get; }

@@ -18,5 +18,7 @@ internal sealed class DeveloperPreferencesPageViewModel : IDeveloperPreferencesP
 
     public ICurrentTextsViewModel Texts { get; }
 
+    public string Title => Texts.CurrentTexts.preferences_developer_title;
+
     public ICommand OpenDeveloperOptions { get; }
 }

@@ -27,7 +27,14 @@ internal sealed class FilesAndTranslationPreferencesPageViewModel : IFilesAndTra
 
     public ICurrentTextsViewModel Texts { get; }
 
-    public IReadOnlyList<DocTransSaveFolderStrategy> DocTransSaveFolderStrategies { get; } = Enum.GetValues<DocTransSaveFolderStrategy>();
+    public string Title => Texts.CurrentTexts.preferences_filesAndTranslation_title;
+
+    public IReadOnlyDictionary<DocTransSaveFolderStrategy, string> DocTransSaveFolderStrategies => new Dictionary<DocTransSaveFolderStrategy, string>
+    {
+        [DocTransSaveFolderStrategy.AlwaysAsk] = Texts.CurrentTexts.preferences_filesAndTranslation_downloadLocation_ask,
+        [DocTransSaveFolderStrategy.SameAsSourceFile] = Texts.CurrentTexts.preferences_filesAndTranslation_downloadLocation_same,
+        [DocTransSaveFolderStrategy.SpecifiedFolder] = Texts.CurrentTexts.preferences_filesAndTranslation_downloadLocation_other,
+    };
 
     public DocTransSaveFolderStrategy DocTransSaveFolderStrategy
     {

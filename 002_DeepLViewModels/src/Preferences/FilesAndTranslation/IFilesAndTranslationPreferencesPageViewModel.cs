@@ -11,7 +11,7 @@ public interface IFilesAndTranslationPreferencesPageViewModel : IPreferencesPage
 {
     ICurrentTextsViewModel Texts { get; }
 
-    IReadOnlyList<DocTransSaveFolderStrategy> DocTransSaveFolderStrategies { get; }
+    IReadOnlyDictionary<DocTransSaveFolderStrategy, string> DocTransSaveFolderStrategies { get; }
 
     DocTransSaveFolderStrategy DocTransSaveFolderStrategy { get; set; }
 

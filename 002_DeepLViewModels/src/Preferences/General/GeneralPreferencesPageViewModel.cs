@@ -18,6 +18,8 @@ internal sealed class GeneralPreferencesPageViewModel : IGeneralPreferencesPageV
 
     public ICurrentTextsViewModel Texts { get; }
 
+    public string Title => Texts.CurrentTexts.preferences_general_title;
+
     public bool UseAssistant
     {
         get => instancePreferencesHandling.UseAssistant;

@@ -18,6 +18,8 @@ internal sealed class KeyboardShortcutsPreferencesPageViewModel : IKeyboardShort
 
     public ICurrentTextsViewModel Texts { get; }
 
+    public string Title => Texts.CurrentTexts.preferences_shortcuts_title;
+
     public TranslateShortcutPreferenceViewModel TranslateShortcut { get; }
 
     public RewriteTextShortcutPreferenceViewModel RewriteTextShortcut { get; }
