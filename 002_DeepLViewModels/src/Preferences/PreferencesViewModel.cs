@@ -11,7 +11,7 @@ namespace DeepL.ViewModels.Preferences;
 
 /// <summary>
 /// The pages of the preferences window and the one shown, first the page it was opened on; the
-/// user switches pages by choosing one from the window's list.
+/// user switches pages by choosing one from the window's list, whose titles follow a new UI language.
 /// </summary>
 internal sealed class PreferencesViewModel : INotifyPropertyChanged
 {
@@ -33,6 +33,7 @@ internal sealed class PreferencesViewModel : INotifyPropertyChanged
             [ShowPreferencePage.Developer] = developer,
         };
         selectedPage = pages.GetValueOrDefault(showPreferencePage, emptyPage);
+        accessibility.PropertyChanged += (_, _) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Pages)));
     }
 
     public event PropertyChangedEventHandler? PropertyChanged;

@@ -125,10 +125,13 @@ public sealed class PreferencesPageTests : IDisposable
         Assert.IsType<AccessibilityPreferencesPageViewModel>(window.SelectedPage);
         window.SelectedPage = window.Pages[2];
 
-        Assert.Equal([nameof(PreferencesViewModel.SelectedPage)], shown);
         var files = Assert.IsType<FilesAndTranslationPreferencesPageViewModel>(window.SelectedPage);
         Assert.Equal(t.preferences_filesAndTranslation_downloadLocation_ask, files.DocTransSaveFolderStrategies[DocTransSaveFolderStrategy.AlwaysAsk]);
-        Assert.Equal(t.preferences_accessibility_theme_dark, Assert.IsType<AccessibilityPreferencesPageViewModel>(window.Pages[4]).UiThemes[UiTheme.Dark]);
+        var accessibility = Assert.IsType<AccessibilityPreferencesPageViewModel>(window.Pages[4]);
+        Assert.Equal(t.preferences_accessibility_theme_dark, accessibility.UiThemes[UiTheme.Dark]);
+        accessibility.UiLanguage = accessibility.UiLanguages.First(option => option != accessibility.UiLanguage);
+
+        Assert.Equal([nameof(PreferencesViewModel.SelectedPage), nameof(PreferencesViewModel.Pages)], shown);
     }
 
     private static AccessibilityPreferencesPageViewModel Accessibility(Container container, List<SupportedUiTheme> applied) =>

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using DeepL.Models.Theming;
 using DeepL.ViewModels.Localization;
 using DeepL.ViewModels.Theming;
@@ -21,6 +22,8 @@ internal sealed class AccessibilityPreferencesPageViewModel : IAccessibilityPref
         this.uiThemingViewModel = uiThemingViewModel;
     }
 
+    public event PropertyChangedEventHandler? PropertyChanged;
+
     public ICurrentTextsViewModel Texts { get; }
 
     public string Title => Texts.CurrentTexts.preferences_accessibility_title;
@@ -30,7 +33,11 @@ internal sealed class AccessibilityPreferencesPageViewModel : IAccessibilityPref
     public ITextsOptionViewModel UiLanguage
     {
         get => cultureInfoSettingsViewModel.CurrentOption;
-        set => cultureInfoSettingsViewModel.CurrentOption = value;
+        set
+        {
+            cultureInfoSettingsViewModel.CurrentOption = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(UiThemes)));
+        }
     }
 
     public IReadOnlyDictionary<UiTheme, string> UiThemes => new Dictionary<UiTheme, string>
