@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using DeepL.Models.Theming;
 using DeepL.ViewModels.Localization;
 using DeepL.ViewModels.Theming;
@@ -21,17 +22,30 @@ internal sealed class AccessibilityPreferencesPageViewModel : IAccessibilityPref
         this.uiThemingViewModel = uiThemingViewModel;
     }
 
+    public event PropertyChangedEventHandler? PropertyChanged;
+
     public ICurrentTextsViewModel Texts { get; }
+
+    public string Title => Texts.CurrentTexts.preferences_accessibility_title;
 
     public IReadOnlyList<ITextsOptionViewModel> UiLanguages => cultureInfoSettingsViewModel.AvailableOptions;
 
     public ITextsOptionViewModel UiLanguage
     {
         get => cultureInfoSettingsViewModel.CurrentOption;
-        set => cultureInfoSettingsViewModel.CurrentOption = value;
+        set
+        {
+            cultureInfoSettingsViewModel.CurrentOption = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(UiThemes)));
+        }
     }
 
-    public IReadOnlyList<UiTheme> UiThemes { get; } = Enum.GetValues<UiTheme>();
+    public IReadOnlyDictionary<UiTheme, string> UiThemes => new Dictionary<UiTheme, string>
+    {
+        [UiTheme.System] = Texts.CurrentTexts.preferences_accessibility_theme_system,
+        [UiTheme.Light] = Texts.CurrentTexts.preferences_accessibility_theme_light,
+        [UiTheme.Dark] = Texts.CurrentTexts.preferences_accessibility_theme_dark,
+    };
 
     public UiTheme UiTheme
     {
