@@ -15,11 +15,13 @@ namespace DeepL.Views.Oidc
     {
         private readonly ICurrentActiveWindow currentActiveWindow;
         private readonly IHaveMainScheduler haveMainScheduler;
+        private readonly IInactiveSubscriptionViewModel viewModel;
 
         public InactiveSubscriptionView(IInactiveSubscriptionViewModel viewModel, ICurrentActiveWindow currentActiveWindow, IHaveMainScheduler haveMainScheduler)
         {
             this.currentActiveWindow = currentActiveWindow;
             this.haveMainScheduler = haveMainScheduler;
+            this.viewModel = viewModel;
             InitializeComponent();
             DataContext = viewModel;
         }
@@ -36,6 +38,7 @@ namespace DeepL.Views.Oidc
                 {
                     Owner = owner;
                 }
+                viewModel.OnShown();
                 return ShowDialog() == true ? InactiveSubscriptionAnswer.Continue : InactiveSubscriptionAnswer.Cancel;
             });
 

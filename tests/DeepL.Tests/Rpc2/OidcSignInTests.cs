@@ -86,7 +86,7 @@ public sealed class OidcSignInTests : IAsyncLifetime
         // The tokens are saved in the background: the restart comes when they are on disk.
         Container restarted;
         for (var tries = 0; (restarted = await StartAsync()).GetContainerInstanceUserConfigurationHandling() is var stored
-                            && (stored.LoadRefreshToken() != refreshToken || stored.LoadUser() == null) && tries < 50; tries++)
+                            && (stored.LoadRefreshToken() != refreshToken || stored.LoadUser()?.UserId != server.UserId) && tries < 50; tries++)
         {
             await Task.Delay(100);
         }
