@@ -7,6 +7,7 @@ using DeepL.Models.ContextualPopup;
 using DeepL.Utilities;
 using DeepL.Utilities.Extensions;
 using DeepL.ViewModels.Helper;
+using DeepL.ViewModels.MiniDeepL.Statistics;
 
 namespace DeepL.ViewModels.MiniDeepL;
 
@@ -17,10 +18,20 @@ internal sealed class MiniDeepLViewModel : ViewModelBase, IMiniDeepLViewModel, I
 {
     private readonly ReplaySubject<ShortcutText> shortcutTexts = new(1);
     private readonly Subject<Unit> closeRequests = new();
+    private readonly MiniDeepLStatisticsSender statisticsSender;
 
-    public MiniDeepLViewModel()
+    public MiniDeepLViewModel(MiniDeepLStatisticsSenderFactory statisticsSenderFactory)
     {
-        CloseCommand = new SimpleCommand(Close);
+        statisticsSender = statisticsSenderFactory.Create();
+        CloseCommand = new SimpleCommand(() =>
+        {
+            if (ShortcutText is { } shown)
+            {
+                statisticsSender.SendClosed(shown);
+            }
+
+            Close();
+        });
     }
 
     public ShortcutText? ShortcutText { get; private set; }
@@ -45,6 +56,7 @@ internal sealed class MiniDeepLViewModel : ViewModelBase, IMiniDeepLViewModel, I
         Page = shortcutText is QuickWriteShortcutText ? ContextualPopupPageIdentifier.Write : ContextualPopupPageIdentifier.Translate;
         SourceAppName = new ProcessInfo(shortcutText.SourceProcessId).DisplayName ?? string.Empty;
         RaisePropertyChanged(string.Empty);
+        statisticsSender.SendShown(shortcutText);
         shortcutTexts.OnNext(shortcutText);
     }
 

@@ -3,6 +3,7 @@ using System.Reflection;
 using DeepL.DI;
 using DeepL.Models.Browser;
 using DeepL.Models.FeatureUsageHistory;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Persistence;
 using DeepL.Persistence.FeatureUsageHistory;
 using DeepL.Persistence.Option;
@@ -91,6 +92,8 @@ public sealed class MiniDeepLTests : IDisposable
             (id, window, text) => new QuickTranslateShortcutText(id, window, text), Scoped<QuickTranslateTrackerFactory>("GetScopeInstanceQuickTranslateTrackerFactory_895_0"));
         var closed = 0;
         using var closing = mini.ObserveCloseRequests.Subscribe(_ => closed++);
+        var statistics = new List<MiniDeepLQuickTranslateStatistic>();
+        using var published = container.GetContainerInstanceEventAggregator().Observe<MiniDeepLQuickTranslateStatistic>().Subscribe(statistics.Add);
 
         var text = new QuickTranslateShortcutText(Environment.ProcessId, 4242, "Hallo");
         mini.Show(text);
@@ -101,6 +104,8 @@ public sealed class MiniDeepLTests : IDisposable
         Assert.True(await replace.ReplaceAsync());
         Assert.Equal([(text, "Hallo (fr)")], pasted);
         Assert.Equal(1, closed);
+        Assert.Equal([(MiniDeepLQuickTranslateStatistic.Action.Triggered, 5, (string?)null), (MiniDeepLQuickTranslateStatistic.Action.Done, 5, "fr")],
+            statistics.Select(s => (s.UserAction, s.SourceTextLength, s.TargetLanguage?.Name)));
     }
 
     [Fact]

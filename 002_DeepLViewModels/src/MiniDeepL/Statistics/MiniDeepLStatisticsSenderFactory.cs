@@ -1,5 +1,9 @@
 namespace DeepL.ViewModels.MiniDeepL.Statistics;
 
-internal sealed class MiniDeepLStatisticsSenderFactory
+/// <summary>
+/// Makes the statistics sender of one mini window.
+/// </summary>
+internal sealed class MiniDeepLStatisticsSenderFactory(Func<MiniDeepLStatisticsSender> createSender)
 {
+    public MiniDeepLStatisticsSender Create() => createSender();
 }

@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using DeepL.Models.Statistics.Domain;
 using DeepL.ViewModels.Clipboard;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
@@ -23,6 +24,11 @@ internal sealed class QuickTranslateCopyViewModel(
         if (!string.IsNullOrEmpty(translationViewModel.ResultText) &&
             await clipboardReaderWriter.WriteTextToClipboardAsync(translationViewModel.ResultText))
         {
+            if (miniDeepLViewModel.ShortcutText is { } source)
+            {
+                trackerFactory.Track(MiniDeepLQuickTranslateStatistic.Action.Clipboard, source, null, translationViewModel.ResultText);
+            }
+
             miniDeepLViewModel.Close();
         }
     }

@@ -1,5 +1,6 @@
 using System.Windows.Input;
 using DeepL.Models.Browser;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
@@ -35,6 +36,7 @@ internal sealed class QuickTranslateReplaceViewModel(
         }
 
         miniDeepLViewModel.Close();
+        trackerFactory.Track(MiniDeepLQuickTranslateStatistic.Action.Done, source, targetLanguageViewModel.TargetLanguage, translationViewModel.ResultText);
         return await textPaster.PasteAsync(source, translationViewModel.ResultText);
     }
 }

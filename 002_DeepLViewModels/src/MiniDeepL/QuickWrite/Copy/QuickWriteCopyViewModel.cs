@@ -1,4 +1,5 @@
 using System.Windows.Input;
+using DeepL.Models.Statistics.Domain;
 using DeepL.ViewModels.Clipboard;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
@@ -23,6 +24,11 @@ internal sealed class QuickWriteCopyViewModel(
         if (!string.IsNullOrEmpty(rewriteService.ResultText) &&
             await clipboardReaderWriter.WriteTextToClipboardAsync(rewriteService.ResultText))
         {
+            if (miniDeepLViewModel.ShortcutText is { } source)
+            {
+                quickWriteStatisticSender.Send(MiniDeepLQuickWriteStatistic.Action.WriteProcessed, source, null);
+            }
+
             miniDeepLViewModel.Close();
         }
     }

@@ -1,6 +1,7 @@
 using System.Windows.Input;
 using DeepL.Models.Browser;
 using DeepL.Models.FeatureUsageHistory;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.ViewModels.Helper;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Rewrite;
@@ -41,6 +42,7 @@ internal sealed class QuickWriteReplaceViewModel(
         if (pasted)
         {
             featureUsageHistory.RecordUsage(Features.QuickWrite);
+            quickWriteStatisticSender.Send(MiniDeepLQuickWriteStatistic.Action.WriteProcessed, source, null);
         }
 
         return pasted;

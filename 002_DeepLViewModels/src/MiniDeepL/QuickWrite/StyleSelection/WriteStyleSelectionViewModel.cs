@@ -1,5 +1,6 @@
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Persistence.Option.Handling;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Statistic;
 using ZalbeTec.ResXToViewModelGenerator;
@@ -12,6 +13,8 @@ namespace DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
 internal sealed class WriteStyleSelectionViewModel : ViewModelBase, IDisposable
 {
     private readonly ContextualPopupPreferencesHandling contextualPopupPreferencesHandling;
+    private readonly IMiniDeepLViewModel miniDeepLViewModel;
+    private readonly QuickWriteStatisticSender quickWriteStatisticSender;
     private readonly BehaviorSubject<string?> selectedStyle;
 
     public WriteStyleSelectionViewModel(IMiniDeepLViewModel miniDeepLViewModel,
@@ -22,6 +25,8 @@ internal sealed class WriteStyleSelectionViewModel : ViewModelBase, IDisposable
                                         ContextualPopupPreferencesHandling contextualPopupPreferencesHandling)
     {
         this.contextualPopupPreferencesHandling = contextualPopupPreferencesHandling;
+        this.miniDeepLViewModel = miniDeepLViewModel;
+        this.quickWriteStatisticSender = quickWriteStatisticSender;
         var lastUsedStyle = string.IsNullOrEmpty(contextualPopupPreferencesHandling.LastUsedQuickWriteStyle)
                                 ? null
                                 : contextualPopupPreferencesHandling.LastUsedQuickWriteStyle;
@@ -49,6 +54,10 @@ internal sealed class WriteStyleSelectionViewModel : ViewModelBase, IDisposable
             contextualPopupPreferencesHandling.LastUsedQuickWriteStyle = value;
             selectedStyle.OnNext(value);
             RaisePropertyChanged();
+            if (miniDeepLViewModel.ShortcutText is { } source)
+            {
+                quickWriteStatisticSender.Send(MiniDeepLQuickWriteStatistic.Action.WriteStyleChanged, source, value);
+            }
         }
     }
 
