@@ -28,7 +28,7 @@ internal sealed class DocTransBridge : PageJavascriptBridge, IDocTransBridge, IC
     private string[]? pendingFiles;
 
     public DocTransBridge(IEventObserver eventObserver, IDisplayMainWindow displayMainWindow, ILogger logger)
-        : base("docTrans")
+        : base("docTrans", logger)
     {
         this.displayMainWindow = displayMainWindow;
         this.logger = logger;

@@ -5,23 +5,35 @@ using DeepL.Utilities.DI;
 using DeepL.Utilities.Logging;
 using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Translator.Bridge;
+using DeepL.ViewModels.Translator.Dto;
 
 namespace DeepL.ViewModels.Translator;
 
 /// <summary>
-/// Hands texts to the translator page through the store the page listens to.
+/// Hands the texts to translate to the translator page: the requests of its store go to the page's
+/// translate function, with their translator state as the page takes it.
 /// </summary>
 internal sealed class TextTranslatorBridge : PageJavascriptBridge, ITextTranslatorBridge, IAppBridge, IContainerInstance
 {
+    private const string translateFunction = "translate";
+
     private readonly TextTranslatorStore textTranslatorStore;
     private readonly ILogger logger;
     private readonly Subject<HistoryItem> completedTranslations = new();
 
-    public TextTranslatorBridge(TextTranslatorStore textTranslatorStore, ILogger logger)
-        : base("textTranslator")
+    public TextTranslatorBridge(TextTranslatorStore textTranslatorStore, Func<TranslatorState, TranslatorStateDto> translatorStateDtoFactory,
+                                ILogger logger)
+        : base("textTranslator", logger)
     {
         this.textTranslatorStore = textTranslatorStore;
         this.logger = logger;
+
+        textTranslatorStore.ObserveRequests.Subscribe(request => CallPageFunction(translateFunction, new
+        {
+            request.SourceText,
+            request.SourceAppName,
+            TranslatorState = request.TranslatorState is { } state ? translatorStateDtoFactory(state) : null
+        }));
     }
 
     /// <summary>

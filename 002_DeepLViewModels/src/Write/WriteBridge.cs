@@ -1,6 +1,7 @@
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using DeepL.Utilities.DI;
+using DeepL.Utilities.Logging;
 using DeepL.ViewModels.Browser;
 using DeepL.ViewModels.Write.Bridge;
 
@@ -8,16 +9,19 @@ namespace DeepL.ViewModels.Write;
 
 /// <summary>
 /// The write page's bridge, one of the app's browser bridges: it hands the page the texts to write, and
-/// the app the texts the page pastes back.
+/// the app the texts the page pastes back. A text to write goes to the page's setSourceText function.
 /// </summary>
 internal sealed class WriteBridge : PageJavascriptBridge, IWriteBridge, IAppBridge, IContainerInstance
 {
+    private const string setSourceTextFunction = "setSourceText";
+
     private readonly PageRequestStore<string> writeRequests = new();
     private readonly Subject<string> pasteRequests = new();
 
-    public WriteBridge()
-        : base("write")
+    public WriteBridge(ILogger logger)
+        : base("write", logger)
     {
+        writeRequests.ObserveRequests.Subscribe(text => CallPageFunction(setSourceTextFunction, text));
     }
 
     /// <summary>

@@ -19,6 +19,7 @@ public class DocTransBridgeTests
         using var shown = container.GetContainerInstanceManageMainWindow().ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
         var handed = new List<string[]>();
         var bridge = container.GetContainerInstanceDocTransBridge();
+        bridge.AppBridges = [];
         bridge.BindToBrowser(Fake.Of<IDeepLBrowser>(new()
         {
             ["EvaluateJavaScriptAsync"] = _ => Task.FromResult(new JavascriptResponse(string.Empty, true, true)),
