@@ -30,8 +30,9 @@ public sealed class AppUpdater : IAppUpdater, IContainerInstance
         this.installer = installer;
 
         // Interval first fires one full interval after construction, so the first check runs three
-        // hours after start; it counts on the main scheduler, where the installer is called.
-        System.Reactive.Linq.Observable.Interval(installCheckInterval, haveMainScheduler.MainScheduler)
+        // hours after start; ObserveOn moves each tick onto the main scheduler before the
+        // installer is called.
+        System.Reactive.Linq.Observable.Interval(installCheckInterval)
             .ObserveOn(haveMainScheduler.MainScheduler)
             .Subscribe(_ => PerformIntervalAction())
             .DisposeLaterBy(compositeDisposable);

@@ -9,6 +9,7 @@ using DeepL.Pb.Analytics.Windows;
 using DeepL.Persistence.Option;
 using DeepL.Persistence.Option.Entities;
 using DeepL.Rpc.Statistics;
+using DeepL.Rpc.Statistics.Resilience;
 using DeepL.Tests.Rpc;
 using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
@@ -46,6 +47,20 @@ public sealed class ContainerJobTests
             using var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
             return reader.ReadToEnd().Contains(line);
         });
+    }
+
+    [Fact]
+    public async Task APlainStartBuildsTheInstallerAndSendsStatisticsToThisMachineWhereAFailedSendIsQueuedAgain()
+    {
+        // No --config: the routes come from the shipped App.config.
+        using var container = TestContainer.Create();
+        container.GetContainerInstanceInstaller();
+        var sender = container.GetContainerInstanceStatisticSender();
+        container.GetContainerInstancePushStatisticRetryPolicy().RetrySleepDurationProvider = _ => TimeSpan.Zero;
+
+        Assert.True(new Uri(container.GetContainerInstanceRouteConfiguration().StatisticsUrl.FullPathWithQuery).IsLoopback);
+        var statistic = new PreparedStatistic(new WindowsStatistic { EventId = EventID.HistoryAmount }, DateTime.UtcNow);
+        Assert.Equal(StatisticBufferDequeResult.QueueAgain, await sender.OnStatisticBufferDequeueAsync(statistic, CancellationToken.None));
     }
 
     [Fact]

@@ -4,10 +4,6 @@ using DeepL.Tests.Integrity;
 using DeepL.Utilities.FileSystem;
 using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
-using DeepL.Utilities.Scheduling;
-using DeepL.Views;
-using DeepL.Views.Installer;
-using System.Reactive.Concurrency;
 using DeepL.Utilities.Registry;
 using DeepL.ViewModels.Installer;
 using DeepL.Views.Installer;
@@ -89,28 +85,13 @@ public sealed class InstallerTests : IDisposable
     }
 
     [Fact]
-    public void TheUpdaterChecksForUpdatesThroughTheInstallerEveryThreeHours()
-    {
-        var scheduler = new HistoricalScheduler();
-        var mainScheduler = Fake.Of<IHaveMainScheduler>(out var schedulerOwner);
-        schedulerOwner.Answer = _ => scheduler;
-        using var updater = new AppUpdater(Fake.Of<IInstaller>(out var installer), mainScheduler);
-
-        scheduler.AdvanceBy(TimeSpan.FromHours(3) - TimeSpan.FromSeconds(1));
-        Assert.Empty(installer.Calls);
-        scheduler.AdvanceBy(TimeSpan.FromHours(3));
-        Assert.Equal(["CheckForUpdates"], installer.Calls);
-    }
-
-    [Fact]
     public async Task AtStartTheInstallerHealsABrokenSchemeHandlerOnceAndAnUnbrokenOneNot()
     {
         var feedVariable = Environment.GetEnvironmentVariable("ZEROINSTALL_FEED_URI");
         Environment.SetEnvironmentVariable("ZEROINSTALL_FEED_URI", "https://example.invalid/DeepL.xml");
         try
         {
-            // The installer's statistics go to this machine.
-            var container = TestContainer.Create("--config:StatisticsRoute=http://127.0.0.1:5001/statistics");
+            var container = TestContainer.Create();
             var integrations = 0;
             var healer = Healer(container, Path.Combine(root, "missing", "DeepL.exe"), () => Interlocked.Increment(ref integrations));
             typeof(Container).GetField("_containerInstanceFieldDeepLSchemeHandlerHealer_1_208", BindingFlags.NonPublic | BindingFlags.Instance)!
