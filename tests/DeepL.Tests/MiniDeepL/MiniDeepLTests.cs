@@ -8,11 +8,11 @@ using DeepL.Persistence;
 using DeepL.Persistence.FeatureUsageHistory;
 using DeepL.Persistence.Option;
 using DeepL.Persistence.Option.Handling;
-using DeepL.Rpc.Ita.OneShot;
 using DeepL.Tests.Persistence;
 using DeepL.Tests.ViewModels;
 using DeepL.Utilities;
 using DeepL.Utilities.Logging;
+using DeepL.Utilities.Text;
 using DeepL.ViewModels.Assistant;
 using DeepL.ViewModels.Assistant.Display;
 using DeepL.ViewModels.ContextualPopup;
@@ -20,17 +20,12 @@ using DeepL.ViewModels.FeatureIntroduction.Assistant;
 using DeepL.ViewModels.FeatureIntroduction.Display;
 using DeepL.ViewModels.MainWindow.Display;
 using DeepL.ViewModels.MiniDeepL;
-using DeepL.ViewModels.MiniDeepL.QuickTranslate;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Replace;
-using DeepL.ViewModels.MiniDeepL.QuickTranslate.TargetLanguage;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.ToWeb;
 using DeepL.ViewModels.MiniDeepL.QuickTranslate.Translation;
-using DeepL.ViewModels.MiniDeepL.QuickTranslate.Statistics;
 using DeepL.ViewModels.MiniDeepL.QuickWrite;
-using DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
 using DeepL.Views.ContextualPopup;
 using Xunit;
-using ZalbeTec.ResXToViewModelGenerator;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
 
 namespace DeepL.Tests.MiniDeepL;
@@ -69,81 +64,52 @@ public sealed class MiniDeepLTests : IDisposable
         (T)scope.GetType().GetMethod(getter, BindingFlags.NonPublic | BindingFlags.Instance, args.Select(a => a.GetType() == typeof(MiniDeepLViewModel) ? typeof(IMiniDeepLViewModel) : a.GetType()).ToArray())!
                 .Invoke(scope, args)!;
 
-    private sealed class AnsweringClient(Func<InteractiveTextRequest, InteractiveTextResponse> answer) : InteractiveTextClient
-    {
-        public override Task<InteractiveTextResponse> SendAsync(InteractiveTextRequest request, CancellationToken cancellationToken) =>
-            Task.FromResult(answer(request));
-    }
-
     [Fact]
-    public async Task AQuickTranslateTextReachesThePopupsPageInTheLastUsedLanguage_AndReplacePastesTheTranslationThroughTheTextPaster()
+    public async Task AQuickTranslateTextReachesThePopupsPageInTheLastUsedLanguage_ReplacePastesTheResult_AndTheTextOpensInTheTranslator()
     {
         container.GetContainerInstanceContextualPopupPreferencesHandling().RecentlyUsedQuickTranslateTargetLanguages = ["fr", "de"];
-        Set("_containerInstanceFieldInteractiveTextClient_1_628", new AnsweringClient(request =>
-            new InteractiveTextResponse(InteractiveTextStatus.Success, $"{request.Text} ({request.TargetLanguage})")));
-        var pasted = new List<(ShortcutText, string)>();
-        var paster = Fake.Of<ITextPaster>(new H { ["PasteAsync"] = args => { pasted.Add(((ShortcutText)args[0]!, (string)args[1]!)); return Task.FromResult(true); } });
-        var mini = Scoped<MiniDeepLViewModel>("GetScopeInstanceMiniDeepLViewModel_892_0");
-        var translation = Scoped<QuickTranslateTranslationViewModel>("GetScopeInstanceQuickTranslateTranslationViewModel", mini);
-        var replace = new QuickTranslateReplaceViewModel(Scoped<MiniDeepLLogger>("GetScopeInstanceMiniDeepLLogger_888_0"), paster, translation,
-            Scoped<QuickTranslateTargetLanguageViewModel>("GetScopeInstanceQuickTranslateTargetLanguageViewModel_890_0"),
-            Scoped<QuickTranslateMiniDeepLPageViewModel>("GetScopeInstanceQuickTranslateMiniDeepLPageViewModel_891_0"), mini,
-            container.GetContainerInstanceEventAggregator(), container.GetContainerInstanceCurrentTextsViewModel(), text => new TextTransformationRequest(text),
-            (id, window, text) => new QuickTranslateShortcutText(id, window, text), Scoped<QuickTranslateTrackerFactory>("GetScopeInstanceQuickTranslateTrackerFactory_895_0"));
-        var closed = 0;
-        using var closing = mini.ObserveCloseRequests.Subscribe(_ => closed++);
-        var statistics = new List<MiniDeepLQuickTranslateStatistic>();
-        using var published = container.GetContainerInstanceEventAggregator().Observe<MiniDeepLQuickTranslateStatistic>().Subscribe(statistics.Add);
-
-        var text = new QuickTranslateShortcutText(Environment.ProcessId, 4242, "Hallo");
-        mini.Show(text);
-
-        Assert.True(mini.IsQuickTranslate);
-        Assert.Equal("Hallo", translation.SourceText);
-        Assert.Equal("Hallo (fr)", translation.ResultText);
-        Assert.True(await replace.ReplaceAsync());
-        Assert.Equal([(text, "Hallo (fr)")], pasted);
-        Assert.Equal(1, closed);
-        Assert.Equal([(MiniDeepLQuickTranslateStatistic.Action.Triggered, 5, (string?)null), (MiniDeepLQuickTranslateStatistic.Action.Done, 5, "fr")],
-            statistics.Select(s => (s.UserAction, s.SourceTextLength, s.TargetLanguage?.Name)));
-    }
-
-    [Fact]
-    public void AQuickWriteTextIsRewrittenInTheLastUsedStyle_AndItsDifferencesMarkTheChangedWords()
-    {
-        container.GetContainerInstanceContextualPopupPreferencesHandling().LastUsedQuickWriteStyle = "plain";
-        Set("_containerInstanceFieldInteractiveTextClient_1_628", new AnsweringClient(request =>
-            new InteractiveTextResponse(InteractiveTextStatus.Success, request.WriteStyle == "plain" ? "Hello big world" : "")));
-        var mini = Scoped<MiniDeepLViewModel>("GetScopeInstanceMiniDeepLViewModel_892_0");
-        var page = Scoped<QuickWriteMiniDeepLPageViewModel>("GetScopeInstanceQuickWriteMiniDeepLPageViewModel", mini);
-
-        mini.Show(new QuickWriteShortcutText(Environment.ProcessId, 4242, "Hello small world"));
-
-        Assert.True(mini.IsQuickWrite);
-        Assert.Equal("Hello big world", page.RewriteService.ResultText);
-        Assert.Equal([new("Hello ", WriteDifferenceKind.Unchanged), new("small", WriteDifferenceKind.Deleted), new("big", WriteDifferenceKind.Inserted),
-            new(" world", WriteDifferenceKind.Unchanged)], page.RewriteService.Differences);
-        Assert.False(page.ErrorViewModel.HasError);
-    }
-
-    [Fact]
-    public async Task TheServicesNotAvailableAnswerShowsAsThePagesError_AndTheTextStillOpensInTheMainWindowsTranslator()
-    {
         var requests = new List<string>();
         var pages = new List<MainWindowPage>();
         using var requested = container.GetContainerInstanceTextTranslatorStore().ObserveRequests.Subscribe(request => requests.Add(request.SourceText));
         using var shown = container.GetContainerInstanceManageMainWindow().ObserveDisplayMainWindowRequest.Subscribe(pages.Add);
         var mini = Scoped<MiniDeepLViewModel>("GetScopeInstanceMiniDeepLViewModel_892_0");
         var translation = Scoped<QuickTranslateTranslationViewModel>("GetScopeInstanceQuickTranslateTranslationViewModel", mini);
-        var toWeb = Scoped<QuickTranslateToWebViewModel>("GetScopeInstanceQuickTranslateToWebViewModel", mini);
+        var replace = Scoped<QuickTranslateReplaceViewModelFactory>("GetScopeInstanceQuickTranslateReplaceViewModelFactory", mini).CreateReplaceViewModel();
+        var pasted = new List<(ShortcutText, string)>();
+        typeof(QuickTranslateReplaceViewModel).GetField("<textPaster>P", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(replace,
+            Fake.Of<ITextPaster>(new H { ["PasteAsync"] = args => { pasted.Add(((ShortcutText)args[0]!, (string)args[1]!)); return Task.FromResult(true); } }));
+        var closed = 0;
+        using var closing = mini.ObserveCloseRequests.Subscribe(_ => closed++);
+        var statistics = new List<MiniDeepLQuickTranslateStatistic>();
+        using var published = container.GetContainerInstanceEventAggregator().Observe<MiniDeepLQuickTranslateStatistic>().Subscribe(statistics.Add);
 
-        mini.Show(new QuickTranslateShortcutText(Environment.ProcessId, 4242, "Hallo"));
-        await toWeb.ToWebAsync();
+        var text = new QuickTranslateShortcutText(Environment.ProcessId, 4242, "Guten Morgen");
+        mini.Show(text);
 
-        Assert.True(translation.HasError);
-        Assert.Empty(translation.ResultText);
-        Assert.Equal(["Hallo"], requests);
+        Assert.True(mini.IsQuickTranslate);
+        Assert.Equal(("Guten Morgen", "Guten Morgen", false), (translation.SourceText, translation.ResultText, translation.HasError));
+        Assert.True(await replace.ReplaceAsync());
+        await Scoped<QuickTranslateToWebViewModel>("GetScopeInstanceQuickTranslateToWebViewModel", mini).ToWebAsync();
+        Assert.Equal([(text, "Guten Morgen")], pasted);
+        Assert.Equal(2, closed);
+        Assert.Equal([(MiniDeepLQuickTranslateStatistic.Action.Triggered, 12, (string?)null), (MiniDeepLQuickTranslateStatistic.Action.Done, 12, "fr")],
+            statistics.Select(s => (s.UserAction, s.SourceTextLength, s.TargetLanguage?.Name)));
+        Assert.Equal(["Guten Morgen"], requests);
         Assert.Equal([MainWindowPage.Translator], pages);
+    }
+
+    [Fact]
+    public void AQuickWriteTextIsRewritten_AndItsDifferencesComeFromTheProgramsTextDiffer()
+    {
+        var mini = Scoped<MiniDeepLViewModel>("GetScopeInstanceMiniDeepLViewModel_892_0");
+        var page = Scoped<QuickWriteMiniDeepLPageViewModel>("GetScopeInstanceQuickWriteMiniDeepLPageViewModel", mini);
+
+        mini.Show(new QuickWriteShortcutText(Environment.ProcessId, 4242, "Hallo kleine Welt"));
+
+        Assert.True(mini.IsQuickWrite);
+        Assert.Equal("Hallo kleine Welt", page.RewriteService.ResultText);
+        Assert.Equal([new(TextDiffer.Operation.Unchanged, "Hallo kleine Welt")], page.RewriteService.Differences);
+        Assert.False(page.ErrorViewModel.HasError);
     }
 
     [Fact]

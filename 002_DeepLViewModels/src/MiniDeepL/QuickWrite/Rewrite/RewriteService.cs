@@ -1,6 +1,7 @@
 using System.Reactive.Linq;
 using DeepL.Models.Browser;
 using DeepL.Rpc.Ita.OneShot;
+using DeepL.Utilities.Text;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
 using DeepL.ViewModels.MiniDeepL.QuickWrite.StyleSelection;
 
@@ -25,7 +26,7 @@ internal sealed class RewriteService : InteractiveTextViewModel
               styleSelectionViewModel.ObserveSelectedStyle, interactiveTextClient, requestFactory.CreateRewriteRequest);
     }
 
-    public IReadOnlyList<WriteDifference> Differences
+    public IReadOnlyList<TextDiffer.Segment> Differences
     {
         get;
         private set => SetAndRaisePropertyChanged(ref field, value);

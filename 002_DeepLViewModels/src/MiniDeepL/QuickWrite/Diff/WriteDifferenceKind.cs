@@ -1,8 +1,0 @@
-namespace DeepL.ViewModels.MiniDeepL.QuickWrite.Diff;
-
-public enum WriteDifferenceKind
-{
-    Unchanged,
-    Deleted,
-    Inserted,
-}
