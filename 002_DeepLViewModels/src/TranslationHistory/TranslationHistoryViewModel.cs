@@ -6,6 +6,7 @@ using System.Windows.Input;
 using DeepL.Models.FeatureUsageHistory;
 using DeepL.Models.Oidc.Api;
 using DeepL.Models.OptionsHandling;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Models.TranslationHistory;
 using DeepL.Models.Translator;
 using DeepL.Utilities;
@@ -41,6 +42,7 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
     private readonly MessageBoxButtonInfoFactory messageBoxButtonInfoFactory;
     private readonly ICurrentTextsViewModel currentTextsViewModel;
     private readonly IDateTimeOffsetSource dateTimeOffsetSource;
+    private readonly IEventPublisher eventPublisher;
     private readonly JsonConvert json = new();
     private readonly CompositeDisposable disposables = new();
 
@@ -78,6 +80,7 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
         this.messageBoxButtonInfoFactory = messageBoxButtonInfoFactory;
         this.currentTextsViewModel = currentTextsViewModel;
         this.dateTimeOffsetSource = dateTimeOffsetSource;
+        this.eventPublisher = eventPublisher;
 
         DeleteCommand = new SimpleCommand<ITranslationHistoryItemViewModel>(item => Delete(item));
         DeleteAllCommand = new SimpleCommand(AskToDeleteAll);
@@ -129,13 +132,23 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
 
     public ICommand DisableCommand { get; }
 
-    public bool Delete(ITranslationHistoryItemViewModel item) => handling.Delete(item.Item);
+    public bool Delete(ITranslationHistoryItemViewModel item)
+    {
+        Publish(TranslationHistoryStatistic.Action.EntryRemoved);
+        return handling.Delete(item.Item);
+    }
+
+    /// <summary>
+    /// The page came into view.
+    /// </summary>
+    public void PublishOpenedStatistic() => Publish(TranslationHistoryStatistic.Action.StreamOpened);
 
     /// <summary>
     /// The entry's text and languages go to the translator page again, which the main window then shows.
     /// </summary>
     public async Task TranslateAsync(ITranslationHistoryItemViewModel item)
     {
+        Publish(TranslationHistoryStatistic.Action.SelectedAsSourceAndTarget);
         var state = new TranslatorState(new CultureInfo(item.Item.SourceLanguage), new CultureInfo(item.Item.TargetLanguage), item.Item.SourceText);
         await textTranslatorBridge.TranslateAsync(item.Item.SourceText, null, TranslateRequestSource.TranslationHistory, state);
         switchMainWindowPage.SwitchPage(MainWindowPage.Translator);
@@ -151,7 +164,13 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
         ]);
     }
 
-    private void SetConsent(TranslationHistoryUserConsentState state) => consent.SetConsent(currentUser.User.UserId, state, true);
+    private void SetConsent(TranslationHistoryUserConsentState state)
+    {
+        consent.SetConsent(currentUser.User.UserId, state, true);
+        Publish(state == TranslationHistoryUserConsentState.Enabled ? TranslationHistoryStatistic.Action.StreamEnabled : TranslationHistoryStatistic.Action.StreamDisabled);
+    }
+
+    private void Publish(TranslationHistoryStatistic.Action action) => eventPublisher.Publish(new TranslationHistoryStatistic { PerformedAction = action });
 
     private void Save(HistoryItem translation)
     {

@@ -19,5 +19,7 @@ public sealed partial class TranslationHistoryControl : ITranslationHistoryItemV
     {
         InitializeComponent();
         DataContext = viewModel;
+        // The tab is shown each time it comes into view: on its selection and when the window shows it again.
+        IsVisibleChanged += (_, e) => { if ((bool)e.NewValue) viewModel.PublishOpenedStatistic(); };
     }
 }

@@ -20,7 +20,7 @@ namespace DeepL.Tests.ModelsA;
 public class NativeMessagingTests
 {
     [Fact]
-    public void AHandshakeIsAnsweredOnItsConnection_AndOtherMessagesAreDropped()
+    public void AHandshakeIsAnsweredOnItsConnection_AndEachParsedMessageIsCounted()
     {
         var received = new Subject<NativeMessagingMessage>();
         var sent = new List<(int ConnectionId, string Message)>();
@@ -41,6 +41,7 @@ public class NativeMessagingTests
 
         received.OnNext(new NativeMessagingMessage(3, """{"action":"Handshake","browser":"edge","browserVersion":"1.2.3"}"""));
         received.OnNext(new NativeMessagingMessage(3, """{"action":"unknown"}"""));
+        received.OnNext(new NativeMessagingMessage(3, """{"action":"reconnect"}"""));
         received.OnNext(new NativeMessagingMessage(3, "no json"));
 
         var (connectionId, message) = Assert.Single(sent);
@@ -49,8 +50,11 @@ public class NativeMessagingTests
         Assert.Equal("handshake", (string?)reply["action"]);
         Assert.Equal(appInfo.Version.ToString(), (string?)reply["appVersion"]);
         Assert.Equal(now.ToUnixTimeMilliseconds(), (long)reply["timestamp"]!);
-        var statistic = Assert.IsType<NativeMessageReceivedStatistic>(Assert.Single(published));
-        Assert.Equal((NativeMessageReceivedStatistic.Browser.Edge, "1.2.3"), (statistic.SourceBrowser, statistic.BrowserVersion));
+        // Each parsed message is counted, whether or not a processor takes it.
+        var statistics = published.Cast<NativeMessageReceivedStatistic>().ToList();
+        Assert.Equal([NativeMessageReceivedStatistic.Action.None, NativeMessageReceivedStatistic.Action.None, NativeMessageReceivedStatistic.Action.Reconnect],
+            statistics.Select(statistic => statistic.MessageAction));
+        Assert.Equal((NativeMessageReceivedStatistic.Browser.Edge, "1.2.3"), (statistics[0].SourceBrowser, statistics[0].BrowserVersion));
     }
 
     [Fact]

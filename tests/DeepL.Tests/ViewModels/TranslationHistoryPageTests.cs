@@ -1,6 +1,7 @@
 using System.Dynamic;
 using System.Reactive.Concurrency;
 using DeepL.Models.Oidc;
+using DeepL.Models.Statistics.Domain;
 using DeepL.Models.TranslationHistory;
 using DeepL.Models.Translator;
 using DeepL.ViewModels.Dialogs.Display;
@@ -14,7 +15,7 @@ namespace DeepL.Tests.ViewModels;
 public class TranslationHistoryPageTests
 {
     [Fact]
-    public async Task ATranslationThePageCompletesIsListedForItsUserRetranslatedWithItsLanguagesAndDeleted()
+    public async Task ATranslationThePageCompletesIsListedForItsUserRetranslatedWithItsLanguagesAndDeleted_EachActionCounted()
     {
         var container = TestContainer.Create();
         var userId = Guid.NewGuid();
@@ -38,8 +39,11 @@ public class TranslationHistoryPageTests
             new Lazy<ITranslationHistoryItemViewModelPositionProvider>(() => Fake.Of<ITranslationHistoryItemViewModelPositionProvider>()),
             Fake.Of<DeepL.ViewModels.Preferences.Display.IDisplayPreferencesView>(), container.GetContainerInstanceLogger(),
             Fake.Of<DeepL.Models.FeatureUsageHistory.IFeatureUsageHistory>(), container.GetContainerInstanceMainWindowActivationObserver());
+        var actions = new List<TranslationHistoryStatistic.Action>();
+        using var counted = container.GetContainerInstanceEventAggregator().Observe<TranslationHistoryStatistic>().Subscribe(statistic => actions.Add(statistic.PerformedAction));
         try
         {
+            page.PublishOpenedStatistic();
             Assert.True(SpinWait.SpinUntil(() => File.Exists(historyFile), 5000));
             Assert.True(bridge.SaveTranslation(Translation("Hallo", "Hello")));
             Assert.True(bridge.SaveTranslation(Translation("Danke", "Thanks")));
@@ -62,6 +66,8 @@ public class TranslationHistoryPageTests
             Assert.Equal(TranslationHistoryUserConsentState.Disabled, page.ConsentState);
             bridge.SaveTranslation(Translation("Nein", "No"));
             Assert.Empty(page.Items);
+            Assert.Equal([TranslationHistoryStatistic.Action.StreamOpened, TranslationHistoryStatistic.Action.SelectedAsSourceAndTarget,
+                TranslationHistoryStatistic.Action.EntryRemoved, TranslationHistoryStatistic.Action.StreamDisabled], actions);
         }
         finally
         {

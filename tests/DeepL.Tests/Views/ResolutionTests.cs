@@ -1,4 +1,5 @@
 using System.Reactive.Linq;
+using DeepL.Models.Statistics;
 using DeepL.Models.Statistics.Domain;
 using DeepL.Utilities.Events;
 using DeepL.Utilities.Geometry;
@@ -17,12 +18,12 @@ public class ResolutionTests
     }
 
     [Fact]
-    public void StatisticsCarryTheScreenSizeAndTheSizeTheMainWindowLastPublished()
+    public void ALaterStatisticCarriesTheScreenSizeAndTheSizeTheMainWindowLastPublished()
     {
-        var events = new EventAggregator();
-        using var windowSizes = new WindowSizeObserver(events);
-        using var owner = new ResolutionOwner(new Screen(), windowSizes);
-        var enricher = new ResolutionStatisticEnricher(owner);
+        using var container = TestContainer.Create();
+        var events = container.GetContainerInstanceEventAggregator();
+        var enricher = new MultiStatisticEnricher(Enrichers(events));
+        enricher.Enrich(new OpenedStatistic());
 
         events.Publish(new WindowResized(800.4, 600.6));
         events.Publish(new WindowResized(1024, 768.5));
@@ -32,5 +33,13 @@ public class ResolutionTests
         var resolution = statistic.ClientInformation.ResolutionInformation!;
         Assert.Equal((2560, 1440), (resolution.ScreenInfo!.Width, resolution.ScreenInfo.Height));
         Assert.Equal((1024, 768), (resolution.WindowInfo!.Width, resolution.WindowInfo.Height));
+    }
+
+    /// <summary>
+    /// Lazy like the container's sequence: each enumeration builds a new window size observer.
+    /// </summary>
+    private static IEnumerable<IStatisticEnricher> Enrichers(IEventAggregator events)
+    {
+        yield return new ResolutionStatisticEnricher(new ResolutionOwner(new Screen(), new WindowSizeObserver(events)));
     }
 }

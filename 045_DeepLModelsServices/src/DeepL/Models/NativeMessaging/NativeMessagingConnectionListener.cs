@@ -10,9 +10,9 @@ using Newtonsoft.Json.Linq;
 namespace DeepL.Models.NativeMessaging;
 
 /// <summary>
-/// Hands each message from the browser extension to the processor of its "action". Messages that are no JSON object,
-/// or whose action no processor handles, are logged and dropped; each handled one is published as a statistic with
-/// its action and the browser and version it names.
+/// Hands each message from the browser extension to the processor of its "action". Each JSON object is published
+/// first as a statistic with its action and the browser and version it names; messages that are no JSON object, or
+/// whose action no processor handles, are logged and dropped.
 /// </summary>
 internal sealed class NativeMessagingConnectionListener : IContainerInstance, IDisposable
 {
@@ -44,6 +44,12 @@ internal sealed class NativeMessagingConnectionListener : IContainerInstance, ID
         }
 
         string? action = content.Value<string>("action");
+        eventPublisher.Publish(new NativeMessageReceivedStatistic
+        {
+            MessageAction = Enum.TryParse(action, true, out NativeMessageReceivedStatistic.Action messageAction) ? messageAction : default,
+            SourceBrowser = Enum.TryParse(content.Value<string>("browser"), true, out NativeMessageReceivedStatistic.Browser browser) ? browser : default,
+            BrowserVersion = content.Value<string>("browserVersion") ?? string.Empty,
+        });
         INativeMessageProcessor? processor =
             processors.FirstOrDefault(candidate => string.Equals(candidate.Action, action, StringComparison.OrdinalIgnoreCase));
         if (processor == null)
@@ -54,12 +60,6 @@ internal sealed class NativeMessagingConnectionListener : IContainerInstance, ID
         }
 
         processor.Process(message.ConnectionId, content);
-        eventPublisher.Publish(new NativeMessageReceivedStatistic
-        {
-            MessageAction = Enum.TryParse(action, true, out NativeMessageReceivedStatistic.Action messageAction) ? messageAction : default,
-            SourceBrowser = Enum.TryParse(content.Value<string>("browser"), true, out NativeMessageReceivedStatistic.Browser browser) ? browser : default,
-            BrowserVersion = content.Value<string>("browserVersion") ?? string.Empty,
-        });
     }
 
     public void Dispose() => subscription.Dispose();
