@@ -25,7 +25,7 @@ public class Ignore : DispatchProxy
             : null;
 }
 
-internal sealed record TestUser(Guid UserId, string OrganisationId = "", bool UsingAnAccount = true, bool IsAnonymous = false, IUserFeatures UserFeatures = null!) : IUser;
+internal sealed record TestUser(Guid UserId, string OrganisationId = "", string Email = "", bool UsingAnAccount = true, bool IsAnonymous = false, IUserFeatures UserFeatures = null!) : IUser;
 
 internal sealed class TestCurrentUser(IUser user) : ICurrentUser
 {

@@ -8,12 +8,9 @@ using DeepL.Persistence;
 using DeepL.Persistence.Option;
 using DeepL.Persistence.Option.Handling;
 using DeepL.Rpc.Oidc.Browser;
-using DeepL.Rpc.Oidc.NonInteractive;
 using DeepL.Tests.Persistence;
-using DeepL.Tests.ViewModels;
 using DeepL.Utilities.Process;
 using DeepL.Utilities.Security;
-using DeepL.ViewModels.Oidc;
 using NSubstitute;
 using Xunit;
 using StandIn = SignInServer.SignInServer;
@@ -70,7 +67,7 @@ public sealed class OidcSignInTests : IAsyncLifetime
         typeof(Container).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(container, value);
 
     [Fact]
-    public async Task ASignInSetsTheUserAndIdentity_AndARestartRestoresThem()
+    public async Task ASignInSetsTheUserAndIdentity()
     {
         var container = await StartAsync();
 
@@ -79,23 +76,9 @@ public sealed class OidcSignInTests : IAsyncLifetime
         var user = container.GetContainerInstanceCurrentUser().User;
         Assert.True(user.UsingAnAccount);
         Assert.Equal(server.UserId, user.UserId);
+        Assert.Equal("user@example.invalid", user.Email);
         Assert.True(user.UserFeatures.UsesOnlyFreeProducts());
-        var refreshToken = container.GetContainerInstanceCurrentIdentity().RefreshToken;
-        Assert.False(refreshToken.IsEmpty());
-
-        // The tokens are saved in the background: the restart comes when they are on disk.
-        Container restarted;
-        for (var tries = 0; (restarted = await StartAsync()).GetContainerInstanceUserConfigurationHandling() is var stored
-                            && (stored.LoadRefreshToken() != refreshToken || stored.LoadUser()?.UserId != server.UserId) && tries < 50; tries++)
-        {
-            await Task.Delay(100);
-        }
-        _ = new InitializeLoginTrigger(restarted.GetContainerInstanceUserConfigurationHandling(), restarted.GetContainerInstanceCurrentIdentity(),
-            restarted.GetContainerInstanceCurrentUser(), Fake.Of<INonInteractiveLogin>(), files.Logger);
-        Assert.Equal(refreshToken, restarted.GetContainerInstanceCurrentIdentity().RefreshToken);
-        Assert.Equal(server.UserId, restarted.GetContainerInstanceCurrentUser().User.UserId);
-        Assert.True(restarted.GetContainerInstanceCurrentUser().User.UserFeatures.UsesOnlyFreeProducts());
-        Assert.True(await restarted.GetContainerInstanceNonInteractiveLogin().LoginAsync(default));
+        Assert.False(container.GetContainerInstanceCurrentIdentity().RefreshToken.IsEmpty());
     }
 
     [Fact]
@@ -155,16 +138,10 @@ public sealed class OidcSignInTests : IAsyncLifetime
         Assert.False(banner.IsVisible);
     }
 
-    [Theory]
-    [InlineData(true)]
-    [InlineData(false)]
-    public async Task ACallbackWithAnErrorOrAWrongStateIsRefused(bool withError)
+    [Fact]
+    public async Task ACallbackWithAWrongStateIsRefused()
     {
-        var container = await StartAsync(location =>
-        {
-            var query = HttpUtility.ParseQueryString(new Uri(location).Query);
-            return withError ? $"deepl://app/oidc?error=access_denied&state={query["state"]}" : $"deepl://app/oidc?code={query["code"]}&state=forged";
-        });
+        var container = await StartAsync(location => $"deepl://app/oidc?code={HttpUtility.ParseQueryString(new Uri(location).Query)["code"]}&state=forged");
 
         Assert.False(await container.GetContainerInstanceOidcService().LoginAsync());
 

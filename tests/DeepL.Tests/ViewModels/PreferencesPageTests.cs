@@ -5,6 +5,7 @@ using DeepL.Models.Shortcuts;
 using DeepL.Models.Statistics.Domain;
 using DeepL.Persistence.Option.Handling;
 using DeepL.Tests.Persistence;
+using DeepL.Utilities;
 using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 using DeepL.Models.DocTrans;
@@ -132,6 +133,26 @@ public sealed class PreferencesPageTests : IDisposable
         accessibility.UiLanguage = accessibility.UiLanguages.First(option => option != accessibility.UiLanguage);
 
         Assert.Equal([nameof(PreferencesViewModel.SelectedPage), nameof(PreferencesViewModel.Pages)], shown);
+    }
+
+    [Fact]
+    public void AnExcludedAppRemovedOnThePreferencesPageLeavesItsList()
+    {
+        var container = ContainerOn(folder);
+        var blacklist = container.GetContainerInstanceProcessBlacklistHandling();
+        Assert.True(blacklist.AddProcessToBlacklist(new ProcessInfo(Environment.ProcessId, true, true)));
+        // The rows come from the preferences window's scope.
+        var scope = Activator.CreateInstance(typeof(Container).GetNestedType("DIE_DefaultTransientScope", BindingFlags.NonPublic)!, true)!;
+        scope.GetType().GetField("Container_208_8", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(scope, container);
+        var createRow = scope.GetType().GetMethod("CreateIBlockedAppViewModel", BindingFlags.NonPublic | BindingFlags.Instance)!;
+        var page = new BlockedAppsPreferencesViewModel(blacklist, app => (IBlockedAppViewModel)createRow.Invoke(scope, [app, null, null])!, _ => null!);
+        var changed = new List<string?>();
+        page.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        Assert.Single(page.BlockedApps).Remove.Execute(null);
+
+        Assert.Equal([nameof(page.BlockedApps)], changed);
+        Assert.Empty(page.BlockedApps);
     }
 
     private static AccessibilityPreferencesPageViewModel Accessibility(Container container, List<SupportedUiTheme> applied) =>

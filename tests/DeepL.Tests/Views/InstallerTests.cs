@@ -10,7 +10,6 @@ using DeepL.Views.Installer;
 using System.Reactive.Concurrency;
 using DeepL.Utilities.Registry;
 using DeepL.ViewModels.Installer;
-using DeepL.Views.Installer;
 using Xunit;
 using ZeroInstall.Client;
 using ZeroInstall.Model;

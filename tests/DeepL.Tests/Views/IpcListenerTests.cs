@@ -1,7 +1,6 @@
 using System.Reflection;
 using DeepL.DI;
 using DeepL.Utilities.Ipc;
-using DeepL.Utilities.Program;
 using DeepL.ViewModels.Messages;
 using Xunit;
 
@@ -12,30 +11,25 @@ public class IpcListenerTests
     [Fact]
     public async Task TheCallOfAnotherInstanceArrivesWithItsArgumentsAndMessage_AndEndsWithTheListener()
     {
+        // The second instance reads and deletes the host's message file; Program hands its command line on.
+        var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        File.WriteAllText(file, "{\"action\":\"handshake\"}");
+        using var program = (Program)typeof(Program).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, [typeof(string[])])!
+            .Invoke([new[] { $"--message={file}", "--minimized" }]);
+        // The container is given the program, as Program.Main does: the pipe is named after its instance id.
         using var container = TestContainer.Create();
+        typeof(Container).GetField("DIE_Factory_Program", BindingFlags.NonPublic | BindingFlags.Instance)!.SetValue(container, program);
         var published = new TaskCompletionSource<InterProcessCallMessage>();
         using var subscription = container.GetContainerInstanceEventAggregator().Observe<InterProcessCallMessage>().Subscribe(message => published.TrySetResult(message));
         var listener = container.GetContainerInstanceIpcListener();
         listener.StartListening();
 
-        // The second instance reads and deletes the host's message file, then hands on its command line.
-        var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        File.WriteAllText(file, "{\"action\":\"handshake\"}");
-        var arguments = new ProgramArguments([$"--message={file}", "--minimized"]);
-        // The pipe is named after the instance id of the program.
-        var program = (IProgram)typeof(Container).GetField("DIE_Factory_Program", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(container)!;
-        var sender = new IpcFacade(new IpcPipeFactory(new IpcPipeConfig(program.ApplicationInstanceId)), new IpcReaderWriterFactory());
-        // The listener opens its pipe on its own thread; the sender waits only briefly for it.
-        for (var attempt = 0; ; attempt++)
+        // The listener opens its pipe on its own thread; the other instance waits only briefly for it and logs a failure.
+        var runAsAnotherInstance = typeof(Program).GetMethod("RunAsAnotherInstance", BindingFlags.NonPublic | BindingFlags.Instance)!;
+        for (var attempt = 0; !published.Task.IsCompleted && attempt < 50; attempt++)
         {
-            try
-            {
-                sender.WriteMessage(new InterProcessCallMessage(arguments.Args) { NmHostMessage = arguments.NmHostMessage });
-                break;
-            }
-            catch (TimeoutException) when (attempt < 50)
-            {
-            }
+            runAsAnotherInstance.Invoke(program, null);
+            await Task.WhenAny(published.Task, Task.Delay(100));
         }
 
         var message = await published.Task.WaitAsync(TimeSpan.FromSeconds(10));
@@ -45,6 +39,7 @@ public class IpcListenerTests
 
         listener.Dispose();
         await Task.Delay(200);
+        var sender = new IpcFacade(new IpcPipeFactory(new IpcPipeConfig(program.ApplicationInstanceId)), new IpcReaderWriterFactory());
         Assert.Throws<TimeoutException>(() => sender.WriteMessage(new InterProcessCallMessage([])));
     }
 }

@@ -18,8 +18,14 @@ internal sealed class BlockedAppViewModel : IBlockedAppViewModel
     {
         this.processInfo = processInfo;
         this.processBlacklistHandling = processBlacklistHandling;
-        Remove = new SimpleCommand(() => processBlacklistHandling.RemoveProcessFromBlacklist(this.processInfo));
+        Remove = new SimpleCommand(() =>
+        {
+            if (processBlacklistHandling.RemoveProcessFromBlacklist(this.processInfo))
+                Removed?.Invoke(this, EventArgs.Empty);
+        });
     }
+
+    public event EventHandler? Removed;
 
     public string DisplayName => processInfo.DisplayName;
 

@@ -29,7 +29,12 @@ public sealed class BlockedAppsPreferencesViewModel : ViewModelBase
         });
     }
 
-    public IReadOnlyList<IBlockedAppViewModel> BlockedApps => processBlacklistHandling.GetProcessBlacklist().Select(createBlockedApp).ToList();
+    public IReadOnlyList<IBlockedAppViewModel> BlockedApps => processBlacklistHandling.GetProcessBlacklist().Select(processInfo =>
+    {
+        var app = createBlockedApp(processInfo);
+        app.Removed += (_, _) => RaisePropertyChanged(nameof(BlockedApps));
+        return app;
+    }).ToList();
 
     public ICommand Add { get; }
 

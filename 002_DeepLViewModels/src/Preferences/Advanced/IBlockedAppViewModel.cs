@@ -14,4 +14,9 @@ public interface IBlockedAppViewModel
     bool AppliesToAssistant { get; set; }
 
     ICommand Remove { get; }
+
+    /// <summary>
+    /// Raised once the app is taken out of the saved list, so the list of excluded apps is read again.
+    /// </summary>
+    event EventHandler Removed;
 }

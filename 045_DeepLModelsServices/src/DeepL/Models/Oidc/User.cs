@@ -12,6 +12,8 @@ public sealed class User : IUser
 
     public string OrganisationId { get; set; } = string.Empty;
 
+    public string Email { get; set; } = string.Empty;
+
     public bool UsingAnAccount { get; set; }
 
     public bool IsAnonymous { get; set; }

@@ -26,6 +26,7 @@ internal sealed class UserBuilder : IContainerInstance
         {
             UserId = Guid.TryParse(account.Uuid, out var userId) ? userId : Guid.Empty,
             OrganisationId = account.OrganizationId,
+            Email = account.Email,
             UsingAnAccount = true,
             UserFeatures = new UserFeatures(products, account.Subscription?.Status != SubscriptionStatus.Active,
                                             features.FeatureSet?.Subscription?.InactiveSubscriptionWarning == true),

@@ -9,6 +9,11 @@ public interface IUser
 
     string OrganisationId { get; }
 
+    /// <summary>
+    /// The account's e-mail; empty for an anonymous user.
+    /// </summary>
+    string Email { get; }
+
     bool UsingAnAccount { get; }
 
     bool IsAnonymous { get; }
