@@ -6,6 +6,7 @@ using DeepL.Utilities.Logging;
 using DeepL.Utilities.Program;
 using DeepL.Utilities.Registry;
 using DeepL.ViewModels.Installer;
+using DeepL.Views.Installer;
 using Xunit;
 using ZeroInstall.Client;
 using ZeroInstall.Model;
