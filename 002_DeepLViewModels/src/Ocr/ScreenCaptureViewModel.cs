@@ -42,9 +42,10 @@ public class ScreenCaptureViewModel : ViewModelBase, IScreenCaptureViewModel {
     this.displayMainWindow = displayMainWindow;
     this.currentUserFeatures = currentUserFeatures;
     CurrentTexts = currentTexts;
-    // The UI language is read as well as the languages the caller adds, where the app knows it.
+    // The languages the preferences hold for captures, those the caller adds and the UI language, where the app knows it.
     var uiLanguage = instancePreferencesHandling.SelectedUiLanguage ?? CultureInfo.CurrentUICulture;
     DetectionLanguages = additionalSourceLanguages
+                         .Concat(instancePreferencesHandling.ScreenCaptureLanguages)
                          .Append(cultures.TryResolveLanguageCode(uiLanguage.Name, out var known) ? known : uiLanguage)
                          .Distinct()
                          .ToList();

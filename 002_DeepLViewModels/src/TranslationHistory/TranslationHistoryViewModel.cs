@@ -134,8 +134,10 @@ internal sealed class TranslationHistoryViewModel : ViewModelBase, IContainerIns
 
     public bool Delete(ITranslationHistoryItemViewModel item)
     {
+        if (!handling.Delete(item.Item))
+            return false;
         Publish(TranslationHistoryStatistic.Action.EntryRemoved);
-        return handling.Delete(item.Item);
+        return true;
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Dynamic;
 using System.Reactive.Concurrency;
+using System.Reflection;
 using DeepL.Models.Oidc;
 using DeepL.Models.Statistics.Domain;
 using DeepL.Models.TranslationHistory;
@@ -57,7 +58,8 @@ public class TranslationHistoryPageTests
             var state = Assert.Single(requests).TranslatorState!;
             Assert.Equal(("Hallo", "de", "en"), (state.SourceText, state.SourceLanguage.Name, state.TargetLanguage.Name));
 
-            Assert.True(page.Delete(page.Items[0]));
+            var removed = page.Items[0];
+            Assert.True(page.Delete(removed));
             Assert.Equal(["Hallo"], page.Items.Select(entry => entry.Item.SourceText));
             page.DeleteAllCommand.Execute(null);
             Assert.Empty(page.Items);
@@ -68,6 +70,12 @@ public class TranslationHistoryPageTests
             Assert.Empty(page.Items);
             Assert.Equal([TranslationHistoryStatistic.Action.StreamOpened, TranslationHistoryStatistic.Action.SelectedAsSourceAndTarget,
                 TranslationHistoryStatistic.Action.EntryRemoved, TranslationHistoryStatistic.Action.StreamDisabled], actions);
+
+            // A removal that fails, here on a closed database, is not counted.
+            var handling = container.GetContainerInstanceTranslationHistoryHandling();
+            ((IDisposable)handling.GetType().GetField("currentDatabase", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(handling)!).Dispose();
+            Assert.False(page.Delete(removed));
+            Assert.Equal(4, actions.Count);
         }
         finally
         {
