@@ -113,6 +113,45 @@ public sealed class InstallerTests : IDisposable
         }
     }
 
+    [Fact]
+    public void AnUpdateCheckRunsTheCommandLineOnceWhileItRunsAndLogsAMissingOne()
+    {
+        var cliVariable = Environment.GetEnvironmentVariable("ZEROINSTALL");
+        string script = Path.Combine(root, "0install"), argsFile = Path.Combine(root, "args"), release = Path.Combine(root, "release");
+        File.WriteAllText(script, $"#!/bin/sh\necho \"$@\" >> '{argsFile}'\nfor i in $(seq 200); do [ -e '{release}' ] && exit 0; sleep 0.05; done\n");
+        File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        Environment.SetEnvironmentVariable("ZEROINSTALL", script);
+        try
+        {
+            var container = TestContainer.Create();
+            var installer = container.GetContainerInstanceInstaller();
+            installer.CheckForUpdates();
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(argsFile) && File.ReadAllText(argsFile).Length > 0, 5000));
+            installer.CheckForUpdates();
+            Assert.True(installer.IsUpdateActive);
+
+            var missing = Path.Combine(root, "missing", "0install");
+            Environment.SetEnvironmentVariable("ZEROINSTALL", missing);
+            File.WriteAllText(release, "");
+            installer.WaitUntilUpdateComplete();
+            Assert.Equal(["update-all --batch"], File.ReadAllLines(argsFile));
+            Assert.False(installer.IsUpdateActive);
+
+            installer.CheckForUpdates();
+            var logDirectory = container.GetContainerInstanceAppSpecificPaths().LogDirectory;
+            container.Dispose();
+            Assert.Contains(Directory.GetFiles(logDirectory, "*.log"), file =>
+            {
+                using var reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+                return reader.ReadToEnd().Contains($"Could not check for updates with {missing}");
+            });
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("ZEROINSTALL", cliVariable);
+        }
+    }
+
     /// <summary>A healer over a registry whose only entry is the per-user deepl:// command, pointing at the target.</summary>
     private static DeepLSchemeHandlerHealer Healer(Container container, string target, Action integrate)
     {
