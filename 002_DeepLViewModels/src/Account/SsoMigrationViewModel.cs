@@ -23,6 +23,6 @@ namespace DeepL.ViewModels.Account
         {
         }
 
-        public override bool IsMigrationMode => false;
+        public override bool IsMigrationMode => true;
     }
 }
