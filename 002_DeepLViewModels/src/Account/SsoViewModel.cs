@@ -20,6 +20,6 @@ namespace DeepL.ViewModels.Account
         {
         }
 
-        public override bool IsMigrationMode => true;
+        public override bool IsMigrationMode => false;
     }
 }
