@@ -52,11 +52,18 @@ namespace DeepL.ViewModels.MainWindow
 				.RefCount();
 
 			// SelectMany runs handlers concurrently; a second hotkey press does not wait for the
-			// first request to finish. A faulted task ends this subscription.
+			// first request to finish. A faulted task is logged and does not end this subscription.
 			translationRequestObservable
 				.SelectMany(async request =>
 				{
-					await translationRequestHandler.HandleRequestAsync(request);
+					try
+					{
+						await translationRequestHandler.HandleRequestAsync(request);
+					}
+					catch (Exception e)
+					{
+						logger.Error("[MainWindowViewModelContext] Translation request failed: {Exception}", e);
+					}
 					return System.Reactive.Unit.Default;
 				})
 				.Subscribe()
