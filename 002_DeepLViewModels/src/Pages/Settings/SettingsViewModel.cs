@@ -170,10 +170,9 @@ namespace DeepL.ViewModels.Pages.Settings
                 var subs = subject.ObserveOn(mainScheduler.MainScheduler).Subscribe(CurrentProcesses.Add);
                 Task.Run(() =>
                 {
-                    // The worker owns the subject and the subscription and disposes both once
-                    // every item has been sent.
+                    // The worker owns the subject and disposes it once every item has been sent;
+                    // the subscription ends by itself after the UI thread has received completion.
                     using (subject)
-                    using (subs)
                     {
                         foreach (var processInfo in EvaluateCurrentProcesses())
                         {
