@@ -293,7 +293,7 @@ namespace DeepL.ViewModels.Pages.Settings
 
             if (previousHotkey != CustomHotkey && ShortcutActivationState != ShortcutActivationState.Custom)
             {
-                ShortcutActivationState = ShortcutActivationState.Custom;
+                ActivateCustomHotkey();
             }
         }
 
@@ -330,14 +330,14 @@ namespace DeepL.ViewModels.Pages.Settings
         }
 
         /// <summary>
-        /// Focusing the field switches to the custom shortcut unless that would clash with an
-        /// active Quicky that uses the same key.
+        /// Focusing the field switches to the custom shortcut unless that would clash with
+        /// another active shortcut that uses the same key.
         /// </summary>
         public void OnFocusingCustomShortcutText()
         {
             if (ShortcutActivationState != ShortcutActivationState.Custom)
             {
-                if (QuickyActivationState.Not() || CustomHotkey != QuickyHotkey)
+                if (AreShortcutsValid(ShortcutActivationState.Custom, CustomHotkey, QuickyActivationState, QuickyHotkey, ScreenCaptureActivationState, ScreenCaptureHotkey))
                 {
                     ShortcutActivationState = ShortcutActivationState.Custom;
                 }
