@@ -344,6 +344,7 @@ namespace DeepL.ViewModels.Quicky
 			{
 				translationResult = await quicky.Translate(TargetLanguage.Name);
 				lastTargetLanguage = TargetLanguage;
+				ErrorMessage = null;
 				RaisePropertyChanged("Translation");
 			}
 			catch (DeepLQuickyTooLongSourceTextException)
