@@ -54,9 +54,17 @@ internal sealed class FeatureGatesPersistence : IFeatureGatesPersistence, IConta
     {
         lock (ioLock)
         {
-            // Writes straight to the database without touching the cache, so cached rows stay
-            // stale until the next full replace.
-            return UpdateInDatabase(featureGateItem);
+            // Writes straight to the database, then drops the cache so the next read reloads
+            // what the database now holds.
+            try
+            {
+                return UpdateInDatabase(featureGateItem);
+            }
+            finally
+            {
+                isLoaded = false;
+                featureGateItems.Clear();
+            }
         }
     }
 
