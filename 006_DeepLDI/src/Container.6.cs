@@ -24,7 +24,8 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         // The lock field is set to null after the first successful build, so the null-conditional
         // call makes later entries skip waiting. A caller that read the field before it was nulled
         // still waits and releases on the same object.
-        _containerInstanceLock_1_201 ? .Wait();
+        var containerInstanceLock = _containerInstanceLock_1_201;
+        containerInstanceLock ? .Wait();
         try
         {
             // A second check inside the lock, because another thread may have finished the build
@@ -266,7 +267,7 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         }
         finally
         {
-            _containerInstanceLock_1_201 ? .Release();
+            containerInstanceLock ? .Release();
         }
         // Reached only when no exception was thrown, since early returns and throws leave the
         // method before this line. From here on the fast path always hits, and the lock is no
@@ -286,7 +287,8 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         {
             return resolved;
         }
-        _containerInstanceLock_1_203 ? .Wait();
+        var containerInstanceLock = _containerInstanceLock_1_203;
+        containerInstanceLock ? .Wait();
         try
         {
             if (_containerInstanceFieldInstallerViewModel_1_202 is { } resolvedInLock)
@@ -389,7 +391,7 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         }
         finally
         {
-            _containerInstanceLock_1_203 ? .Release();
+            containerInstanceLock ? .Release();
         }
         _containerInstanceLock_1_203 = null;
         return _containerInstanceFieldInstallerViewModel_1_202;
@@ -406,7 +408,8 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         {
             return resolved;
         }
-        _containerInstanceLock_1_205 ? .Wait();
+        var containerInstanceLock = _containerInstanceLock_1_205;
+        containerInstanceLock ? .Wait();
         try
         {
             if (_containerInstanceFieldInstallationDateProvider_1_204 is { } resolvedInLock)
@@ -451,7 +454,7 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         }
         finally
         {
-            _containerInstanceLock_1_205 ? .Release();
+            containerInstanceLock ? .Release();
         }
         _containerInstanceLock_1_205 = null;
         return _containerInstanceFieldInstallationDateProvider_1_204;
@@ -469,7 +472,8 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         {
             return resolved;
         }
-        _containerInstanceLock_1_207 ? .Wait();
+        var containerInstanceLock = _containerInstanceLock_1_207;
+        containerInstanceLock ? .Wait();
         try
         {
             if (_containerInstanceFieldCurrentAdminStatus_1_206 is { } resolvedInLock)
@@ -515,7 +519,7 @@ internal sealed partial class Container : ZalbeTec.DIE.IDisposableRange_0_9, Con
         }
         finally
         {
-            _containerInstanceLock_1_207 ? .Release();
+            containerInstanceLock ? .Release();
         }
         // Each getter has its own lock field. Clearing only this one leaves other getters that
         // have not yet been used still locked.
