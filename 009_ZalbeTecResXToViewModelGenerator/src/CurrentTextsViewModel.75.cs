@@ -369,7 +369,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
             private string _featuresModal_document_promotion0 = "La versión gratuita de DeepL te permite traducir hasta {0} documentos al mes.";
             private string _featuresModal_document_title0 = "Cambia el idioma de un documento en segundos";
             private string _featuresModal_formality_automaticMode0 = "automático";
-            private string _featuresModal_formality_description0 = "{0} te permite escoger entre un tono {1\\} o {2\\} para las traducciones en {3\\}. También puedes dejar que DeepL determine el grado de formalidad de tu texto con el modo {4\\}.";
+            private string _featuresModal_formality_description0 = "{0} te permite escoger entre un tono {1} o {2} para las traducciones en {3}. También puedes dejar que DeepL determine el grado de formalidad de tu texto con el modo {4}.";
             private string _featuresModal_formality_formal0 = "formal";
             private string _featuresModal_formality_informal0 = "informal";
             private string _featuresModal_formality_item0 = "Escoge la formalidad";
@@ -388,7 +388,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
             private string _featuresModal_glossary2_description_line40 = "Incluir {0}";
             private string _featuresModal_glossary2_description_line4_link0 = "varias combinaciones de idiomas en un solo glosario.";
             private string _featuresModal_glossary2_item0 = "Crea glosarios";
-            private string _featuresModal_glossary2_promotion0 = "La versión gratuita de DeepL te permite crear {0} glosario de hasta {1\\} entradas que solo puedes utilizar tú.";
+            private string _featuresModal_glossary2_promotion0 = "La versión gratuita de DeepL te permite crear {0} glosario de hasta {1} entradas que solo puedes utilizar tú.";
             private string _featuresModal_glossary2_title0 = "Usa tu propia terminología";
             private string _featuresModal_insert_description_line10 = "Haz clic en icono {0} que te mostramos en la imagen arriba.";
             /// <summary>
