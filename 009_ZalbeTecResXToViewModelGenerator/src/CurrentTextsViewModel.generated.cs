@@ -228,7 +228,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
             /// </summary>
             private string _doctrans_plans_maxFileSize0 = "الحدّ الأقصى: {0} ‎{1}‏";
             private string _doctrans_plans_maxFileSize_bold0 = "ميغابايت لكل ملف";
-            private string _doctrans_plans_maxFileSizeBytes0 = "الحدّ الأقصى: {0} لكل {1\\}";
+            private string _doctrans_plans_maxFileSizeBytes0 = "الحدّ الأقصى: {0} لكل {1}";
             private string _doctrans_plans_starter_title0 = "‎Pro Starter‏";
             private string _doctrans_plans_title_normal0 = "اختَر الخطة الأنسب لك";
             private string _doctrans_plans_title_ultimate0 = "أفضل الخيارات";
