@@ -40,11 +40,11 @@ internal sealed class NativeMessagingCommunication : INativeMessagingCommunicati
         this.connectionFactory = connectionFactory;
         this.logger = logger;
         this.pipeName = pipeName;
-        // Authenticated users may read, write and create instances, but are never granted
+        // Only the current user may read, write and create instances, and is never granted
         // permission changes or ownership of the pipe.
-        SecurityIdentifier? authenticatedUsers = new(WellKnownSidType.AuthenticatedUserSid, null);
+        SecurityIdentifier? currentUser = WindowsIdentity.GetCurrent().User;
         pipeSecurity = new PipeSecurity();
-        pipeSecurity.AddAccessRule(new PipeAccessRule(authenticatedUsers,
+        pipeSecurity.AddAccessRule(new PipeAccessRule(currentUser,
             PipeAccessRights.ReadData | PipeAccessRights.WriteData | PipeAccessRights.CreateNewInstance
             | PipeAccessRights.ReadExtendedAttributes | PipeAccessRights.WriteExtendedAttributes | PipeAccessRights.ReadAttributes | PipeAccessRights.WriteAttributes | PipeAccessRights.ReadPermissions, AccessControlType.Allow));
 
@@ -57,10 +57,18 @@ internal sealed class NativeMessagingCommunication : INativeMessagingCommunicati
     readonly CompositeDisposable compositeDisposable = [];
     readonly Queue<NativeMessagingMessage> recentReceivedMessages = new();
     /// <summary>
-    /// The snapshot is taken without a lock while the processing thread may change the queue.
+    /// The snapshot is taken under the same lock the processing thread holds while changing the queue.
     /// </summary>
-    public IList<NativeMessagingMessage> RecentReceivedMessages =>
-        recentReceivedMessages.ToList();
+    public IList<NativeMessagingMessage> RecentReceivedMessages
+    {
+        get
+        {
+            lock (recentReceivedMessages)
+            {
+                return recentReceivedMessages.ToList();
+            }
+        }
+    }
 
     public IObservable<NativeMessagingMessage> ObserveReceivedMessages =>
         receivedMessagesSubject.AsObservable();
@@ -295,11 +303,14 @@ internal sealed class NativeMessagingCommunication : INativeMessagingCommunicati
                 cancellationToken.ThrowIfCancellationRequested();
                 try
                 {
-                    recentReceivedMessages.Enqueue(message);
-                    // Keeps only the 50 newest messages; the 51st enqueue drops the oldest one.
-                    if (recentReceivedMessages.Count > maxRecentMessagesLength)
+                    lock (recentReceivedMessages)
                     {
-                        recentReceivedMessages.Dequeue();
+                        recentReceivedMessages.Enqueue(message);
+                        // Keeps only the 50 newest messages; the 51st enqueue drops the oldest one.
+                        if (recentReceivedMessages.Count > maxRecentMessagesLength)
+                        {
+                            recentReceivedMessages.Dequeue();
+                        }
                     }
 
                     // A subscriber that throws is logged and the loop goes on with the next
