@@ -90,8 +90,8 @@ namespace DeepL.Models.Translator {
 			var targetLang = IsPropertyExist (dyn, "targetLang") ? dyn.targetLang : "";
 			var srcText = IsPropertyExist (dyn, "srcText") ? dyn.srcText : "";
 			var targetText = IsPropertyExist (dyn, "targetText") ? dyn.targetText : "";
-			// isSaved is never read from the record, so every item built here is unsaved.
-			bool isSaved = false;
+			// A missing isSaved member leaves the item unsaved.
+			bool isSaved = IsPropertyExist (dyn, "isSaved") ? (bool) dyn.isSaved : false;
 			ExpandoObject payload;
 			// An ExpandoObject stored under this name is taken as it is; a value of any other type
 			// fails at run time when it is assigned to the payload.
