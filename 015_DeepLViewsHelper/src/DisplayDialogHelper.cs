@@ -131,7 +131,7 @@ public class DisplayDialogHelper
     }
 
     private void OnDialogWindowClosing(object? sender, CancelEventArgs e)
-        => dialogWindowClosing = true;
+        => dialogWindowClosing = !e.Cancel;
 
     private void OnDialogWindowClosed(object? sender, EventArgs e)
     {
