@@ -15,7 +15,8 @@ public static class TextBlockHelper
     {
         Hyperlink hyperlink = new() { Command = hyperlinkCommand };
         // A null text adds nothing here, which leaves the link with no visible content.
-        hyperlink.Inlines.Add(hyperlinkText);
+        if (hyperlinkText != null)
+            hyperlink.Inlines.Add(hyperlinkText);
         if (hyperlinkStyle != null)
             hyperlink.Style = hyperlinkStyle;
 
