@@ -19,10 +19,19 @@ internal class SentStatisticManager(
   public IObservable<ISentStatistic> ObserveSentStatistics => sentStatisticSubject.AsObservable();
 
   /// <summary>
-  /// Exposes the live list without taking the lock, so enumerating while a statistic is recorded
-  /// can throw.
+  /// Returns a snapshot of the list taken under the lock, so enumerating while a statistic is
+  /// recorded is safe.
   /// </summary>
-  public IEnumerable<ISentStatistic> SentStatistics => sentStatistics;
+  public IEnumerable<ISentStatistic> SentStatistics
+  {
+    get
+    {
+      lock (sentLock)
+      {
+        return new List<ISentStatistic>(sentStatistics);
+      }
+    }
+  }
 
   public int MaxSentStatistics => 100;
 
