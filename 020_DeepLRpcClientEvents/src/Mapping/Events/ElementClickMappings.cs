@@ -59,7 +59,7 @@ internal static class ElementClickMappings
                 };
                 // isSavedTranslation is read from the same LanguageData that is passed in, so both
                 // stay null together when the copy data is missing.
-                return Target.Of(Click(elementId, position, charCount),
+                return Target.Of(Click(elementId, charCount: charCount, position: position),
                     TriggerArea.MainWindow,
                     LangStruct.Translator(s, s.TranslatorCopyResultData?.LanguageData, withTranslationStage: true, withSavedTranslationInfo: true, withQualityOptimization: true, isCopyAmbient: true, isSavedTranslation: s.TranslatorCopyResultData?.LanguageData?.IsSavedTranslation));
             }),
