@@ -11,10 +11,10 @@ namespace DeepL.Rpc.ClientEvents.Mapping.Events;
 internal static class OnboardingSurveySubmittedMappings
 {
     /// <summary>
-    /// Two single-choice questions plus three usage contexts and five app use cases make nine;
+    /// Two single-choice questions plus three usage contexts and five app use cases make ten;
     /// change this when a question is added or removed.
     /// </summary>
-    private const int questionCount = 9;
+    private const int questionCount = 10;
 
     private static OnboardingSurveySubmittedPayload B2BSurvey(WindowsStatistic statistic)
     {
