@@ -155,7 +155,7 @@ namespace DeepL.Framework
                 {
                     // %1 is the clicked file, which Startup reads as the first command-line
                     // argument.
-                    commandKey.SetValue(null, $"{exeLocation} \"%1\"");
+                    commandKey.SetValue(null, $"\"{exeLocation}\" \"%1\"");
                 }
             }
         }
