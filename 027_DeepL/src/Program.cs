@@ -27,6 +27,12 @@ public sealed class Program : IProgram, IDisposable
 
     private readonly ILogger logger = new ProgramLogger();
     private readonly Mutex mutex;
+    private int mutexOwnershipCount;
+    /// <summary>
+    /// The thread that constructs the program; Main also runs and disposes it there, and only this thread can
+    /// release the mutex it acquired.
+    /// </summary>
+    private readonly int mutexOwnerThreadId = Environment.CurrentManagedThreadId;
     private readonly IProgramArguments programArguments;
     private bool isFirstInstance;
 
@@ -58,7 +64,9 @@ public sealed class Program : IProgram, IDisposable
         programArguments = new ProgramArguments(args);
         // initiallyOwned grants ownership only if this call creates the mutex. Otherwise the later
         // WaitOne decides. Mutex ownership is recursive, so the owner's WaitOne returns at once.
-        mutex = new Mutex(true, ApplicationInstanceId);
+        mutex = new Mutex(true, ApplicationInstanceId, out var createdNew);
+        if (createdNew)
+            mutexOwnershipCount++;
     }
 
     private void Run()
@@ -98,7 +106,9 @@ public sealed class Program : IProgram, IDisposable
         // the lockfile and no CEF lockfile is held.
         isFirstInstance = lockfile.IsCreatedForThisProcess && 
                           !cefSharpLockfileExists &&
-                          mutex.WaitOne(timeoutInMs);
+                          WaitForMutex();
+        if (isFirstInstance)
+            mutexOwnershipCount++;
 
         logger.Info("Lock file created in this process: {IsCreatedHere}", lockfile.IsCreatedForThisProcess);
         logger.Info("CEF Lock file exists: {Exists}", cefSharpLockfileExists);
@@ -111,6 +121,23 @@ public sealed class Program : IProgram, IDisposable
         }
 
         RunAsAnotherInstance();
+    }
+
+    /// <summary>
+    /// An instance that ended without releasing the mutex, e.g. by a crash, leaves it abandoned: the wait then
+    /// acquires it all the same, and reports this with an AbandonedMutexException.
+    /// </summary>
+    private bool WaitForMutex()
+    {
+        try
+        {
+            return mutex.WaitOne(timeoutInMs);
+        }
+        catch (AbandonedMutexException)
+        {
+            logger.Warning("The instance mutex was abandoned by an instance that ended without releasing it");
+            return true;
+        }
     }
 
     private void RunAsFirstInstance()
@@ -262,6 +289,12 @@ public sealed class Program : IProgram, IDisposable
 
     public void Dispose()
     {
+        // Disposed on another thread, the handle is only closed; the mutex is then abandoned when its owner ends.
+        if (Environment.CurrentManagedThreadId == mutexOwnerThreadId)
+        {
+            for (; mutexOwnershipCount > 0; mutexOwnershipCount--)
+                mutex.ReleaseMutex();
+        }
         mutex.Dispose();
         logger.Info("=== Program disposed ===");
         logger.CloseAndFlush();
