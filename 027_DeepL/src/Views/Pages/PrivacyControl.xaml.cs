@@ -64,8 +64,8 @@ namespace DeepL.Views.Pages
         public override ChromiumWebBrowser WebBrowser => Browser;
 
         /// <summary>
-        /// Raised on a CefSharp thread, not the UI thread, so setting the dependency property here
-        /// depends on the caller's threading.
+        /// Raised on a CefSharp thread, not the UI thread, so the dependency property is set
+        /// through the dispatcher.
         /// </summary>
         void BrowserFrameLoadEnd(object sender, FrameLoadEndEventArgs e)
         {
@@ -74,9 +74,11 @@ namespace DeepL.Views.Pages
             
             // Only HTTP 200 counts as active; redirects end on their final status, and any other
             // code, including 0 for a failed load, gives an error status.
-            BrowserStatus = e.HttpStatusCode == 200
+            int httpStatusCode = e.HttpStatusCode;
+            Dispatcher.BeginInvoke(new Action(() =>
+            BrowserStatus = httpStatusCode == 200
                 ? BrowserStatus.CreateActive(WebBrowser.Address)
-                : BrowserStatus.CreateError(WebBrowser.Address);
+                : BrowserStatus.CreateError(WebBrowser.Address)));
         }
         
         public void Refresh()
