@@ -241,7 +241,18 @@ public abstract class AbstractDeepLBrowser : ChromiumWebBrowser, IDeepLBrowser
         {
             retryReload = true;
             Observable.Timer(reloadDelay)
-                .Subscribe(_ => ReloadPageImpl(currentAddress))
+                .Subscribe(_ =>
+                {
+                    try
+                    {
+                        ReloadPageImpl(currentAddress);
+                    }
+                    catch (Exception e)
+                    {
+                        Interlocked.Exchange(ref isReloading, 0);
+                        logger.Warning("Exception during reloading the page: {Exception}", e);
+                    }
+                })
                 .DisposeLaterBy(compositeDisposable);
             return;
         }
