@@ -156,6 +156,7 @@ public class DropdownControl : ComboBox
 
     public DropdownControl()
     {
+        Loaded += OnLoaded;
         Unloaded += OnUnloaded;
     }
 
@@ -284,7 +285,17 @@ public class DropdownControl : ComboBox
                 var items = listBox.Items;
                 if (items != null && items.Count > 0)
                 {
-                    PART_PopupListBox!.SelectedIndex = 0;
+                    var filterPredicate = CreateOriginalFilterPredicate();
+                    var index = 0;
+                    for (int i = 0; i < items.Count; i++)
+                    {
+                        if (filterPredicate == null || filterPredicate(items[i]))
+                        {
+                            index = i;
+                            break;
+                        }
+                    }
+                    PART_PopupListBox!.SelectedIndex = index;
                     e.Handled = true;
                     IsDropDownOpen = false;
                     return;
@@ -321,7 +332,7 @@ public class DropdownControl : ComboBox
         // The refresh re-runs the filter against the current search text each time the dropdown
         // opens.
         var view = (CollectionView)CollectionViewSource.GetDefaultView(ItemsSource);
-        view.Refresh();
+        view?.Refresh();
 
         pendingSelectedItem = SelectedItem;
         if (PART_PopupListBox != null)
@@ -559,7 +570,7 @@ public class DropdownControl : ComboBox
             return;
         }
 
-        var currentSelection = pendingSelectedItem ?? SelectedItem;
+        var currentSelection = IsDropDownOpen ? pendingSelectedItem ?? SelectedItem : SelectedItem;
         view.Filter = DetermineFilterPredicateWithOriginalSelection(currentSelection);
 
         // Groups are dropped during a search so matches appear as one flat, sortable list.
@@ -692,9 +703,22 @@ public class DropdownControl : ComboBox
     }
 
     /// <summary>
-    /// The handler removes itself, so a reloaded control does not rewire its unload logic;
-    /// OnApplyTemplate will not run again either.
+    /// The handler removes itself; OnLoaded rewires it and the events on reload, since
+    /// OnApplyTemplate will not run again.
     /// </summary>
+    private void OnLoaded(object sender, RoutedEventArgs e)
+    {
+        UnhookEvents();
+        if (PART_SearchTextBox != null)
+        {
+            PART_SearchTextBox.TextChanged += PART_SearchTextBox_TextChanged;
+            PART_SearchTextBox.PreviewKeyDown += PART_SearchTextBox_PreviewKeyDown;
+        }
+        PreviewKeyDown += OnPreviewKeyDown;
+        Unloaded -= OnUnloaded;
+        Unloaded += OnUnloaded;
+    }
+
     private void OnUnloaded(object sender, RoutedEventArgs e)
     {
         Unloaded -= OnUnloaded;
