@@ -10,24 +10,24 @@ namespace DeepL.Views.Ui.Converters;
 public class BoolToBackgroundConverter : DependencyObject, IValueConverter
 {
     /// <summary>
-    /// The registered type is System.Drawing.Brush while the default is a WPF brush; the metadata
+    /// The registered type and the default are both WPF brushes; the metadata
     /// default has to be of the registered type for registration to succeed.
     /// </summary>
     public static readonly DependencyProperty TrueBrushProperty =
-        DependencyProperty.Register(nameof(TrueBrush), typeof(System.Drawing.Brush), typeof(BoolToBackgroundConverter), new PropertyMetadata(Brushes.Transparent));
+        DependencyProperty.Register(nameof(TrueBrush), typeof(System.Windows.Media.Brush), typeof(BoolToBackgroundConverter), new PropertyMetadata(Brushes.Transparent));
 
     public static readonly DependencyProperty FalseBrushProperty =
-        DependencyProperty.Register(nameof(FalseBrush), typeof(System.Drawing.Brush), typeof(BoolToBackgroundConverter), new PropertyMetadata(Brushes.Transparent));
+        DependencyProperty.Register(nameof(FalseBrush), typeof(System.Windows.Media.Brush), typeof(BoolToBackgroundConverter), new PropertyMetadata(Brushes.Transparent));
 
-    public System.Drawing.Brush TrueBrush
+    public System.Windows.Media.Brush TrueBrush
     {
-        get => (System.Drawing.Brush)GetValue(TrueBrushProperty);
+        get => (System.Windows.Media.Brush)GetValue(TrueBrushProperty);
         set => SetValue(TrueBrushProperty, value);
     }
 
-    public System.Drawing.Brush FalseBrush
+    public System.Windows.Media.Brush FalseBrush
     {
-        get => (System.Drawing.Brush)GetValue(FalseBrushProperty);
+        get => (System.Windows.Media.Brush)GetValue(FalseBrushProperty);
         set => SetValue(FalseBrushProperty, value);
     }
 
