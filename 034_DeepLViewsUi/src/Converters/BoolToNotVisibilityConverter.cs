@@ -17,9 +17,9 @@ public class BoolToNotVisibilityConverter : ConverterBase
 
     public override object ConvertBack(object value, Type targetType, object? parameter, System.Globalization.CultureInfo culture)
     {
-        // Returns true when Visible, mirroring Convert, which gives Visible for false; unparsable
+        // Returns false when Visible, mirroring Convert, which gives Visible for false; unparsable
         // values give true.
         var success = Enum.TryParse<Visibility>(value?.ToString(), out var visibility);
-        return success ? visibility == Visibility.Visible : true;
+        return success ? visibility != Visibility.Visible : true;
     }
 }
