@@ -157,7 +157,10 @@ namespace DeepL.View.Root.DisplayAgents
 
         private void OnDialogWindowClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            dialogWindowClosing = true;
+            if (!e.Cancel)
+            {
+                dialogWindowClosing = true;
+            }
         }
 
         /// <summary>
