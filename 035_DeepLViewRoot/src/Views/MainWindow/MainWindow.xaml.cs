@@ -162,7 +162,7 @@ namespace DeepL.View.Root.Views.MainWindow
 
       // UpdateWindowState is applied once here, so the window starts in the state held by the
       // state view model. Later changes follow WindowState property notifications.
-      this.mainWindowViewModel.PropertyChanged += this.OnViewModelPropertyChanged;
+      this.mainWindowStateViewModel.PropertyChanged += this.OnViewModelPropertyChanged;
       this.UpdateWindowState();
     }
 
