@@ -82,9 +82,11 @@ namespace DeepL.View.Root.Views.Pages
 
             // Only status 200 counts as active. Any other code, such as 404 or 304, gives an error
             // status.
-            BrowserStatus = e.HttpStatusCode == 200
+            var status = e.HttpStatusCode == 200
                 ? browserStatusFactory.CreateActive(WebBrowser.Address)
                 : browserStatusFactory.CreateError(WebBrowser.Address);
+            // The browser raises this event on its own thread; the property must be set on the UI thread.
+            Dispatcher.InvokeAsync(() => { BrowserStatus = status; });
         }
 
         /// <inheritdoc />
