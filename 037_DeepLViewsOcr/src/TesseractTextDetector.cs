@@ -199,6 +199,7 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
     public async Task<ImageTextDetectionResult> DetectTextFromImageAsync(ImageTextDetectorSource source, IEnumerable<System.Globalization.CultureInfo> detectionLanguages, CancellationToken cancellationToken = default)
     {
         var pagePool = new ConcurrentBag<Page>();
+        var pagesReleased = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         var detectionLanguagesList = detectionLanguages.ToList();
 
         if (string.IsNullOrEmpty(tesseractUtils.DataFolderPath))
@@ -225,14 +226,24 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
             // Only engines for requested cultures run; languages without available data or whose
             // engine could not be created are silently absent, and if none remain the result is
             // failed.
-            Task<TesseractProcessResult>[] tasks = engineMap
+            Task<TesseractProcessResult>[] tasks;
+            // Held while tasks are registered, so CreateEngines cannot change engineMap or dispose
+            // an engine in the meantime; nothing waits under it.
+            lock (createEngineLock)
+            {
+            tasks = engineMap
                 .Where(engineMapEntry => detectionLanguagesList.Contains(engineMapEntry.Key))
                 .Select(engineMapEntry =>
                 {
+                    Task previous = runningTasks.TryGetValue(engineMapEntry.Value, out Task? running) ? running : Task.CompletedTask;
                     var task = new Task<TesseractProcessResult>(() =>
                     {
                         try
                         {
+                           // A TesseractEngine must not process two images at once, so the task first
+                           // waits, on its own thread, for any earlier call on this engine and that
+                           // call's pages; the caller's thread, which may have to finish that call, stays free.
+                           WaitForEngine(previous, cancellationToken);
                            cancellationToken.ThrowIfCancellationRequested();
 
                             Image clone;
@@ -265,21 +276,20 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
                         }
                         finally
                         {
-                            // Removes the engine from runningTasks even when the task throws, so a
-                            // later WaitForEngine does not wait on it.
-                            runningTasks.Remove(engineMapEntry.Value);
+                            // The runningTasks entry for this engine stays registered; it completes
+                            // once this call has disposed its pages in the outer finally block.
                         }
                     }, cancellationToken);
 
-                    // A TesseractEngine must not process two images at once, so any task still
-                    // running on this engine from an earlier call is awaited before the new one is
-                    // registered and started.
-                    WaitForEngine(engineMapEntry.Value, cancellationToken);
-                    runningTasks[engineMapEntry.Value] = task;
+                    // The entry includes the earlier one, so it completes only after every call on
+                    // this engine so far, even when this task is cancelled before it runs. WhenAny
+                    // leaves out the task's fault, which this call's await reports.
+                    runningTasks[engineMapEntry.Value] = Task.WhenAll(previous, Task.WhenAny(task), pagesReleased.Task);
 
                     task.Start();
                     return task;
                 }).ToArray();
+            }
 
             cancellationToken.ThrowIfCancellationRequested();
             TesseractProcessResult[] results = await Task.WhenAll(tasks);
@@ -317,6 +327,8 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
                     pageToDispose.Dispose();
                 }
             }
+
+            pagesReleased.TrySetResult();
         }
     }
 
@@ -383,17 +395,12 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
         this.DisposeAllEngines();
     }
 
-    private void WaitForEngine(TesseractEngine engine, CancellationToken cancellationToken)
+    private static void WaitForEngine(Task previous, CancellationToken cancellationToken)
     {
-        if (!runningTasks.TryGetValue(engine, out Task? task)) return;
-
         try
         {
             // Cancellation while waiting is swallowed; the caller then checks the token itself.
-            task.Wait(cancellationToken);
-        }
-        catch (AggregateException ex) when (ex.InnerException is OperationCanceledException)
-        {
+            Task.WaitAny([previous], cancellationToken);
         }
         catch (OperationCanceledException)
         {
@@ -405,20 +412,23 @@ internal sealed class TesseractTextDetector : IContainerInstance, IDisposable, I
         if (this.engineMap.TryGetValue(language, out TesseractEngine? engine))
         {
             logger.Info("Disposing language detector for '" + language.Name + "'");
-            engine.Dispose();
+            // The engine is disposed at once when idle, else once the calls that use it have disposed
+            // their pages; nothing waits for them under createEngineLock.
+            Task running = runningTasks.TryGetValue(engine, out Task? task) ? task : Task.CompletedTask;
+            running.ContinueWith(_ => engine.Dispose(), TaskContinuationOptions.ExecuteSynchronously);
+            runningTasks.Remove(engine);
             this.engineMap.Remove(language);
         }
     }
 
     private void DisposeAllEngines()
     {
-        // Disposes without taking createEngineLock.
-        foreach (var entry in this.engineMap)
+        lock (createEngineLock)
         {
-            logger.Info("Disposing language detector for '" + entry.Key.Name + "'");
-            entry.Value.Dispose();
+            foreach (System.Globalization.CultureInfo language in this.engineMap.Keys.ToList())
+            {
+                DisposeEngine(language);
+            }
         }
-
-        this.engineMap.Clear();
     }
 }
