@@ -95,13 +95,14 @@ namespace DeepL.ViewModels.Clipboard
                         ClipboardContents contents = WindowsClipboardReader.GetWindowsClipboardContent().ToClipboardData();
                         bool hasClipboardContent = contents.HasContentOfType(ClipboardContentType.Text);
 
-                        // The rereads go through the same attempt counter, so an empty clipboard
-                        // uses up attempts, and the last attempt always accepts what it reads.
+                        // The rereads do not use up attempts; the wait budget alone bounds them,
+                        // and the last attempt always accepts what it reads.
                         if (contents.IsEmpty && !hasClipboardContent && tryCount < maximalTries
                                 && RemainingSlice(waitForContent, elapsed, emptyReadInterval) is { } missingRetryInterval)
                         {
                             // an empty clipboard is read again while the wait budget lasts
                             missingReads++;
+                            tryCount--;
                             token.ThrowIfCancellationRequested();
                             SleepUnlessCancelled(missingRetryInterval, token);
                             continue;
