@@ -100,9 +100,13 @@ namespace DeepL.Utilities.Extensions
                     EmitThrottle( value );
                 }
 
-                void EmitThrottle( T value ) =>
-                    throttling = suppressionPeriodSelector( value )
+                void EmitThrottle( T value )
+                {
+                    var handle = new SingleAssignmentDisposable();
+                    throttling = handle;
+                    handle.Disposable = suppressionPeriodSelector( value )
                         .Subscribe( _ => EndSuppression(), observer.OnError, EndSuppression );
+                }
 
                 void EndSuppression()
                 {
@@ -142,10 +146,10 @@ namespace DeepL.Utilities.Extensions
                                                           CancellationToken? cancellationToken = default )
         {
             var taskCompletionSource = new TaskCompletionSource<TElement>();
-            IDisposable subscription = null;
+            var subscription = new SingleAssignmentDisposable();
 
-            // A token that is already cancelled runs this callback at once, while subscription is
-            // still null, so only the task is cancelled and the later subscribe still happens.
+            // A token that is already cancelled runs this callback at once, before the subscribe,
+            // so the task is cancelled and the later subscription is released as soon as it is made.
             if(cancellationToken.HasValue)
                 cancellationToken.Value.Register( () =>
                                                   {
@@ -153,10 +157,10 @@ namespace DeepL.Utilities.Extensions
                                                       taskCompletionSource.TrySetCanceled();
                                                   } );
 
-            subscription = observable.Subscribe( element =>
+            subscription.Disposable = observable.Subscribe( element =>
                                                  {
                                                      // For a source that emits during Subscribe,
-                                                     // subscription is still null here; TrySetResult
+                                                     // the handle is released once assigned; TrySetResult
                                                      // ignores later values.
                                                      subscription?.Dispose();
                                                      taskCompletionSource.TrySetResult( element );
