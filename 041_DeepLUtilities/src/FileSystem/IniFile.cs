@@ -43,8 +43,8 @@ public sealed class IniFile : IIniFile
             else if (trimmedLine.Contains('='))
             {
                 var keyNameEndIndex = trimmedLine.IndexOf("=", StringComparison.Ordinal);
-                // The key is not trimmed around the '=', so "a = b" gives key "a " and value " b".
-                var keyName = trimmedLine.Substring(0, keyNameEndIndex);
+                // The key is trimmed around the '=' but the value is not, so "a = b" gives key "a" and value " b".
+                var keyName = trimmedLine.Substring(0, keyNameEndIndex).Trim();
                 var keyValue = trimmedLine.Substring(keyNameEndIndex + 1);
 
                 if (currentSection is null)
