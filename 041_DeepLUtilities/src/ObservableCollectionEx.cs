@@ -30,8 +30,7 @@ namespace DeepL.Utilities
             if (list == null)
                 throw new ArgumentNullException("list");
 
-            // The input is copied once, so a lazy sequence is not enumerated twice: once to add
-            // and once for the event.
+            // The input is copied once, so a lazy sequence is enumerated only once.
             var items = list as System.Collections.IList ?? new List<T>(list);
 
             this.suppressNotification = true;
@@ -44,7 +43,8 @@ namespace DeepL.Utilities
             // If Add throws, the flag stays set and all later events are silenced.
             this.suppressNotification = false;
 
-            var args = new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Add, items);
+            // Reset is raised because collection views reject Add events that carry several items.
+            var args = new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Reset);
 
             OnCollectionChanged(args);
         }
