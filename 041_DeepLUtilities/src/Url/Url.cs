@@ -120,12 +120,11 @@ public sealed class Url : IUrl
             var updatedQueries = queries;
             if (!string.IsNullOrEmpty(combinedUri.Query))
             {
-                // A parameter without '=' makes the index 1 access throw; values are taken as they
-                // stand, without decoding.
-                updatedQueries = updatedQueries.Concat(combinedUri.Query.TrimStart('?')
-                                                                .Split('&')
-                                                                .Select(queryParameter => queryParameter.Split('='))
-                                                                .Select(queryParameterParts => new BrowserUrlQuery(queryParameterParts[0], queryParameterParts[1]))
+                // Parameters are parsed and decoded the same way as the query of the root url.
+                var appendedQueries = HttpUtility.ParseQueryString(combinedUri.Query);
+                updatedQueries = updatedQueries.Concat(appendedQueries.AllKeys
+                                                                .Where(queryKey => queryKey != null && appendedQueries[queryKey] != null)
+                                                                .Select(queryKey => new BrowserUrlQuery(queryKey!, appendedQueries[queryKey]!))
                                                                 .ToList()).ToList();
             }
             // The query stays inside the absolute URI passed here and also sits in the query list,
