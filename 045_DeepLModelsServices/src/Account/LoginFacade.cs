@@ -107,12 +107,27 @@ namespace DeepL.Models.Services.Account
                 })
                 .SelectMany(async cancellationDisposable =>
                 {
-                    UserBase? user = CurrentUser switch
+                    UserBase? user;
+                    try
                     {
-                        UserSso ssoUser => await ssoLogin.Renew(ssoUser, cancellationDisposable.Token).ConfigureAwait(false),
-                        UserOrdinary ordinaryUser => await accountService.Renew(ordinaryUser, cancellationDisposable.Token).ConfigureAwait(false),
-                        _ => null
-                    };
+                        user = CurrentUser switch
+                        {
+                            UserSso ssoUser => await ssoLogin.Renew(ssoUser, cancellationDisposable.Token).ConfigureAwait(false),
+                            UserOrdinary ordinaryUser => await accountService.Renew(ordinaryUser, cancellationDisposable.Token).ConfigureAwait(false),
+                            _ => null
+                        };
+                    }
+                    catch (OperationCanceledException)
+                    {
+                        // A renewal replaced by a newer tick is dropped without logging out.
+                        return null;
+                    }
+                    catch (Exception exception)
+                    {
+                        // A renewal that throws is logged and retried on the next tick.
+                        logger.Warning("[LoginFacade] Renewal threw: {e}", exception);
+                        return null;
+                    }
 
                     // A null result, from a failed renewal or an unknown user type, logs out and
                     // reopens the login screen.
