@@ -45,10 +45,10 @@ namespace DeepL.Models.Services.Account
 
 		public void DeepLSchemeCallback(IDeepLSchemePckeCode message)
 		{
-			// SetResult throws if the pending login was already cancelled or completed, for
+			// The message is ignored if the pending login was already cancelled or completed, for
 			// example when the callback arrives twice; without a pending login the message is
 			// dropped.
-			currentlyAwaitingLoginProcess?.SetResult(message);
+			currentlyAwaitingLoginProcess?.TrySetResult(message);
 		}
 
 		public async Task<UserBase> Login(UserSso input, CancellationToken cancellationToken)
@@ -76,17 +76,18 @@ namespace DeepL.Models.Services.Account
 		public async Task<UserBase> Login(ISsoLoginInput input, CancellationToken cancellationToken)
 		{
 			currentlyAwaitingLoginProcess?.TrySetCanceled();
-			currentlyAwaitingLoginProcess = new TaskCompletionSource<IDeepLSchemePckeCode>();
+			var awaitingLoginProcess = new TaskCompletionSource<IDeepLSchemePckeCode>();
+			currentlyAwaitingLoginProcess = awaitingLoginProcess;
 
-			// The lambda reads the field when it runs, so cancelling this token after a newer
-			// login has started cancels the newer one.
-			cancellationToken.Register(() => currentlyAwaitingLoginProcess.TrySetCanceled());
+			// The lambda captures this login's pending process, so cancelling this token after a
+			// newer login has started cancels only this one.
+			cancellationToken.Register(() => awaitingLoginProcess.TrySetCanceled());
 
 			var codeVerifier = await ssoRemoteCalls.TriggerLogin(input.Domain).ConfigureAwait(false);
 
 			// Waits until the scheme callback delivers the code; throws if another login, a logout
 			// or the token cancels it.
-			var result = await currentlyAwaitingLoginProcess.Task.ConfigureAwait(false);
+			var result = await awaitingLoginProcess.Task.ConfigureAwait(false);
 
 			var ssoCookies = await ssoRemoteCalls.Token(result.Code, codeVerifier).ConfigureAwait(false);
 
