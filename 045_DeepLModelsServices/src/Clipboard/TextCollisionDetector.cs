@@ -78,9 +78,10 @@ namespace DeepL.Models.Services.Clipboard
                 return true;
             }
 
-            // A differing text within the window resets the count but keeps the older pair as
-            // previous.
+            // A differing text within the window resets the count and becomes the new
+            // previous pair.
             this.Count = 0;
+            previous = current;
             return false;
         }
 
