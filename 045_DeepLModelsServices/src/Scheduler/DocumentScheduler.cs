@@ -476,7 +476,7 @@ namespace DeepL.Models.Services.Scheduler
         {
             var message = exception.Message;
             // For server-reported failures and unknown exceptions the kind is taken from the
-            // document's current error, which must be non-null at this point.
+            // document's current error, or treated as a server error when none is set yet.
             var kind = exception switch
             {
                 FileTooBigForUploadException => DocumentErrorKind.FileTooBig,
@@ -488,11 +488,11 @@ namespace DeepL.Models.Services.Scheduler
                 UnsupportedTargetLanguageException => DocumentErrorKind.UnsupportedTargetLanguage,
                 InvalidTermbaseException => DocumentErrorKind.InvalidTermbase,
                 DocumentUploadException => DocumentErrorKind.UploadFailed,
-                DocumentInTranslationException => document.Status.DocumentError!.Kind,
+                DocumentInTranslationException => document.Status.DocumentError?.Kind ?? DocumentErrorKind.ServerError,
                 DocumentDownloadSaveException => DocumentErrorKind.DownloadSaveFailed,
                 DocumentDownloadRpcException => DocumentErrorKind.DownloadRpcFailed,
                 DocumentDownloadException => DocumentErrorKind.DownloadFailed,
-                _ => document.Status.DocumentError!.Kind
+                _ => document.Status.DocumentError?.Kind ?? DocumentErrorKind.ServerError
             };
             return DocumentStatuses.Failed(message, kind);
         }
@@ -510,7 +510,7 @@ namespace DeepL.Models.Services.Scheduler
                 UnsupportedTargetLanguageException => DocumentTranslationStatisticErrorKind.UnsupportedTargetLanguage,
                 InvalidTermbaseException => DocumentTranslationStatisticErrorKind.InvalidTermbase,
                 DocumentUploadException => DocumentTranslationStatisticErrorKind.UploadFailed,
-                DocumentInTranslationException => document.Status.DocumentError!.Kind switch
+                DocumentInTranslationException => document.Status.DocumentError?.Kind switch
                 {
                     DocumentErrorKind.UnsupportedTargetLanguage => DocumentTranslationStatisticErrorKind.UnsupportedTargetLanguage,
                     DocumentErrorKind.ServerError => DocumentTranslationStatisticErrorKind.ServerError,
@@ -529,12 +529,15 @@ namespace DeepL.Models.Services.Scheduler
 
         private void DisposeSubscription(Document document)
         {
-            if (pending.TryGetValue(document, out var sub))
+            lock (pending)
             {
-                // Disposing releases the token source without cancelling it; Subscription.Cancel
-                // is the path that cancels.
-                pending.Remove(document);
-                sub.Dispose();
+                if (pending.TryGetValue(document, out var sub))
+                {
+                    // Disposing releases the token source without cancelling it; Subscription.Cancel
+                    // is the path that cancels.
+                    pending.Remove(document);
+                    sub.Dispose();
+                }
             }
         }
 
@@ -582,9 +585,12 @@ namespace DeepL.Models.Services.Scheduler
         {
             // A document already being processed is not queued a second time; once processing ends
             // it may be added again.
-            if (pending.ContainsKey(document))
+            lock (pending)
             {
-                return false;
+                if (pending.ContainsKey(document))
+                {
+                    return false;
+                }
             }
 
             // Clearing the id forces a fresh upload, so an earlier server-side copy of a
@@ -598,7 +604,10 @@ namespace DeepL.Models.Services.Scheduler
 
             // The subscription is registered before work is scheduled, so CancelDocument can find
             // it as soon as this method returns.
-            pending.Add(document, new Subscription(cancellationSource));
+            lock (pending)
+            {
+                pending.Add(document, new Subscription(cancellationSource));
+            }
             // Do not await, it runs async so that this method does not block the queuing of other documents.
             WorkScheduler.ScheduleAsync(() => Process(document, cancellationSource.Token));
             return true;
@@ -631,10 +640,13 @@ namespace DeepL.Models.Services.Scheduler
         {
             // The entry is removed before cancelling, so the DisposeSubscription call made on
             // completion finds nothing and does not dispose it twice.
-            if (pending.TryGetValue(document, out var sub))
+            lock (pending)
             {
-                pending.Remove(document);
-                sub.Cancel();
+                if (pending.TryGetValue(document, out var sub))
+                {
+                    pending.Remove(document);
+                    sub.Cancel();
+                }
             }
         }
 
