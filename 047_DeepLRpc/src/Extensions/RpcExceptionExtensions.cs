@@ -17,10 +17,10 @@ namespace DeepL.Rpc.Extensions
             switch (e.StatusCode)
             {
                 case StatusCode.Cancelled:
-                    errorType = RpcExceptionStatusCode.Unavailable;
+                    errorType = RpcExceptionStatusCode.Cancelled;
                     break;
                 case StatusCode.OutOfRange:
-                    errorType = RpcExceptionStatusCode.DeadlineExceeded;
+                    errorType = RpcExceptionStatusCode.OutOfRange;
                     break;
                 case StatusCode.PermissionDenied:
                     errorType = RpcExceptionStatusCode.PermissionDenied;
