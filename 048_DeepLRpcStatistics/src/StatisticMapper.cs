@@ -312,11 +312,11 @@ namespace DeepL.Rpc.Statistics {
           },
         };
         // The page follows the tab that was switched to: the left tab maps to the translator page
-        // and the right tab to the language picker page, and any other value maps to the common
+        // and the right tab to the document translator page, and any other value maps to the common
         // page.
         item.PageId = statistic.SwitchedTab switch {
           TabSwitchStatistic.Tab.Left => PageID.Translator,
-          TabSwitchStatistic.Tab.Right => PageID.TranslatorLanguagePicker,
+          TabSwitchStatistic.Tab.Right => PageID.DocumentTranslator,
           _ => PageID.NplCommon
         };
       }
