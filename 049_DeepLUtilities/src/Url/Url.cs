@@ -70,6 +70,10 @@ namespace DeepL.Utilities.Url
             {
                 path = path.TrimStart(new[] { '/' });
             }
+            else if (!path.StartsWith("/"))
+            {
+                path = "/" + path;
+            }
             segments.Add(path);
             return new Url(new UriBuilder(baseUri){Path = string.Concat(segments)}.Uri.AbsoluteUri, Authentication, queries, IsCertificateFromStoreRequired);
         }
@@ -87,7 +91,7 @@ namespace DeepL.Utilities.Url
                     .TrimStart(new[] { '?' })
                     .Split(new[] { '&' })
                     .Select(queryParameter => queryParameter.Split(new[] { '=' }))
-                    .Select(queryParameterParts => new BrowserUrlQuery(queryParameterParts[0], queryParameterParts[1]))
+                    .Select(queryParameterParts => new BrowserUrlQuery(HttpUtility.UrlDecode(queryParameterParts[0]), queryParameterParts.Length > 1 ? HttpUtility.UrlDecode(queryParameterParts[1]) : string.Empty))
                     .ToList()
             );
 
