@@ -18,7 +18,8 @@ namespace DeepL.DI
             // touching the lock, the disposed flag or the resolution counter. That also means an
             // instance created before disposal is still handed out after it.
             if (_containerInstanceFieldWebView_1_378 is not null) return _containerInstanceFieldWebView_1_378;
-            _containerInstanceLock_1_379?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_379;
+            containerInstanceLock?.Wait();
             try
             {
                 // This is the second check of a double-checked lock. A thread that waited on the
@@ -173,7 +174,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_379?.Release();
+                containerInstanceLock?.Release();
             }
             // The lock is dropped only after a successful build. If construction throws, the
             // exception leaves the method before this line, so the lock stays and the next caller
@@ -193,7 +194,8 @@ namespace DeepL.DI
             var disposablesOfThisCall = new ConcurrentStack<object>();
 
             if (_containerInstanceFieldWriteWebView_1_380 is not null) return _containerInstanceFieldWriteWebView_1_380;
-            _containerInstanceLock_1_381?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_381;
+            containerInstanceLock?.Wait();
             try
             {
                 // This second check, made under the lock, keeps the writing view unique when
@@ -313,7 +315,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_381?.Release();
+                containerInstanceLock?.Release();
             }
             // The lock is nulled only on success. A failed build leaves it in place so the next
             // attempt is still serialised.
@@ -330,7 +332,8 @@ namespace DeepL.DI
             var disposablesOfThisCall = new ConcurrentStack<object>();
 
             if (_containerInstanceFieldDocTransWebView_1_382 is not null) return _containerInstanceFieldDocTransWebView_1_382;
-            _containerInstanceLock_1_383?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_383;
+            containerInstanceLock?.Wait();
             try
             {
                 // This re-check under the lock prevents a second DocTransWebView from being built
@@ -450,7 +453,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_383?.Release();
+                containerInstanceLock?.Release();
             }
             // After the first successful build, the lock is no longer needed, because the field
             // check at the top answers every later call.
@@ -468,7 +471,8 @@ namespace DeepL.DI
             var disposablesOfThisCall = new ConcurrentStack<object>();
 
             if (_containerInstanceFieldVoiceInstallationHandling_1_384 is not null) return _containerInstanceFieldVoiceInstallationHandling_1_384;
-            _containerInstanceLock_1_385?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_385;
+            containerInstanceLock?.Wait();
             try
             {
                 // This check under the lock keeps the handling instance unique when callers race.
@@ -510,7 +514,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_385?.Release();
+                containerInstanceLock?.Release();
             }
             // The lock is discarded only once the instance exists. A failure leaves it in place
             // for a serialised retry.
