@@ -93,7 +93,8 @@ namespace DeepL.DI
             // Fast path with no locking. Once the field is set it never changes, so reading it
             // without the lock is enough to return the cached resolver.
             if (this._containerInstanceFieldNativeTessDataPathResolver_1_530 is not null) return this._containerInstanceFieldNativeTessDataPathResolver_1_530;
-            this._containerInstanceLock_1_531?.Wait();
+            var containerInstanceLock = this._containerInstanceLock_1_531;
+            containerInstanceLock?.Wait();
             try
             {
                 // Second check under the lock: a thread that waited here while another thread
@@ -152,7 +153,7 @@ namespace DeepL.DI
             {
                 // Released in the outer finally so that an early return at the second check or a
                 // throw still frees waiting threads.
-                this._containerInstanceLock_1_531?.Release();
+                containerInstanceLock?.Release();
             }
             // Once the instance is cached the lock is dropped, so later calls return through the
             // unlocked null check above without waiting. A thread already past that check but
@@ -172,7 +173,8 @@ namespace DeepL.DI
             var transientDisposeCollector_1_6 = new System.Collections.Generic.List<object>();
             var resultDisposalStack_1_14 = new System.Collections.Concurrent.ConcurrentStack<object>();
             if (this._containerInstanceFieldTextTranslatorDeepLBrowser_1_532 is not null) return this._containerInstanceFieldTextTranslatorDeepLBrowser_1_532;
-            this._containerInstanceLock_1_533?.Wait();
+            var containerInstanceLock = this._containerInstanceLock_1_533;
+            containerInstanceLock?.Wait();
             try
             {
                 if (this._containerInstanceFieldTextTranslatorDeepLBrowser_1_532 is not null) return this._containerInstanceFieldTextTranslatorDeepLBrowser_1_532;
@@ -344,7 +346,7 @@ namespace DeepL.DI
             }
             finally
             {
-                this._containerInstanceLock_1_533?.Release();
+                containerInstanceLock?.Release();
             }
             // Drops the lock after the first completed build or return, leaving later calls to the
             // lock-free check at the top.
