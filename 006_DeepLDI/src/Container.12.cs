@@ -20,7 +20,8 @@ internal sealed partial class Container
 
         // The lock is nulled after the first successful build, so "?." skips waiting from then on.
         // Callers that reach this point still check the field again below.
-        _containerInstanceLock_1_535?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_535;
+        containerInstanceLock?.Wait();
         try
         {
             // Second check of double-checked locking: another thread may have finished the build
@@ -216,7 +217,7 @@ internal sealed partial class Container
         {
             // Released even on return or throw, so threads waiting on the lock are not blocked
             // forever.
-            this._containerInstanceLock_1_535?.Release();
+            containerInstanceLock?.Release();
         }
         // Reached only after a successful build. Later calls then take the fast path or skip the
         // lock entirely.
@@ -238,7 +239,8 @@ internal sealed partial class Container
             return _containerInstanceFieldWritePromotionBannerViewModel_1_536;
         }
 
-        _containerInstanceLock_1_537?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_537;
+        containerInstanceLock?.Wait();
         try
         {
             // Another thread may have built the instance while this one waited on the lock.
@@ -305,7 +307,7 @@ internal sealed partial class Container
         }
         finally
         {
-            this._containerInstanceLock_1_537?.Release();
+            containerInstanceLock?.Release();
         }
         // Only reached after a successful build, since the cached returns and throws leave the
         // method before this line. Later callers skip the lock.
