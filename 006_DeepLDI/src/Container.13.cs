@@ -25,7 +25,8 @@ internal sealed partial class Container
             return _containerInstanceFieldCulturesViewModel_1_558;
         }
         // The lock is null once the instance exists, so the null-conditional call skips waiting.
-        _containerInstanceLock_1_559?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_559;
+        containerInstanceLock?.Wait();
         try
         {
             // Second check under the lock. A thread that waited while another thread built the
@@ -164,7 +165,7 @@ internal sealed partial class Container
         {
             // The lock is released in a finally block, so an exception cannot leave other threads
             // blocked.
-            _containerInstanceLock_1_559?.Release();
+            containerInstanceLock?.Release();
         }
 
         // After a successful build the lock is no longer needed, because every caller from now on
@@ -184,7 +185,8 @@ internal sealed partial class Container
         {
             return _containerInstanceFieldDisplayChooseFileDialog_1_560;
         }
-        _containerInstanceLock_1_561?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_561;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldDisplayChooseFileDialog_1_560 is { })
@@ -232,7 +234,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_561?.Release();
+            containerInstanceLock?.Release();
         }
 
         this._containerInstanceLock_1_561 = null;
@@ -250,7 +252,8 @@ internal sealed partial class Container
         {
             return _containerInstanceFieldImageTextExtractor_1_562;
         }
-        _containerInstanceLock_1_563?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_563;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldImageTextExtractor_1_562 is { })
@@ -365,7 +368,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_563?.Release();
+            containerInstanceLock?.Release();
         }
 
         this._containerInstanceLock_1_563 = null;
@@ -385,7 +388,8 @@ internal sealed partial class Container
         }
         // This method shares its field and lock with the overload without parameters. Between the
         // two of them, at most one instance is ever built.
-        _containerInstanceLock_1_565?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_565;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldNativePathEnvironment_1_564 is { })
@@ -431,7 +435,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_565?.Release();
+            containerInstanceLock?.Release();
         }
 
         this._containerInstanceLock_1_565 = null;
@@ -449,7 +453,8 @@ internal sealed partial class Container
         {
             return _containerInstanceFieldNativePathEnvironment_1_564;
         }
-        _containerInstanceLock_1_565?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_565;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldNativePathEnvironment_1_564 is { })
@@ -493,7 +498,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_565?.Release();
+            containerInstanceLock?.Release();
         }
 
         this._containerInstanceLock_1_565 = null;
@@ -511,7 +516,8 @@ internal sealed partial class Container
         {
             return _containerInstanceFieldMouseHelper_1_566;
         }
-        _containerInstanceLock_1_567?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_567;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldMouseHelper_1_566 is { })
@@ -557,7 +563,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_567?.Release();
+            containerInstanceLock?.Release();
         }
 
         this._containerInstanceLock_1_567 = null;
@@ -576,7 +582,8 @@ internal sealed partial class Container
         {
             return _containerInstanceFieldBrowserExtensionStatisticEnricher_1_568;
         }
-        _containerInstanceLock_1_569?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_569;
+        containerInstanceLock?.Wait();
         try
         {
             if (_containerInstanceFieldBrowserExtensionStatisticEnricher_1_568 is { })
@@ -635,7 +642,7 @@ internal sealed partial class Container
         }
         finally
         {
-            _containerInstanceLock_1_569?.Release();
+            containerInstanceLock?.Release();
         }
 
         // The lock is dropped only once the instance exists, because early returns and failures
