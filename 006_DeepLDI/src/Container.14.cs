@@ -52,7 +52,8 @@ namespace DeepL.DI
             // The lock is nulled after the first successful creation, so later callers skip both
             // Wait and Release through the null-conditional operator. They rely on the field check
             // above having already returned.
-            _containerInstanceLock_1_639?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_639;
+            containerInstanceLock?.Wait();
             try
             {
                 // A second thread that was blocked on the lock finds the instance the first thread
@@ -121,7 +122,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_639?.Release();
+                containerInstanceLock?.Release();
             }
             // Reached only after the instance was stored. Any exception from the try block
             // propagates and skips this line, and early returns leave before it, so the lock is
@@ -143,7 +144,8 @@ namespace DeepL.DI
             }
             // The lock may already be null here if another thread finished creation. The field is
             // set by then, so the re-check below returns it.
-            _containerInstanceLock_1_639?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_639;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldUrlResolverFactory_1_638 is not null)
@@ -188,7 +190,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_639?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_639 = default;
             return _containerInstanceFieldUrlResolverFactory_1_638;
@@ -205,7 +207,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldInteractiveTextClientRequestFactory_1_640;
             }
-            _containerInstanceLock_1_641?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_641;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldInteractiveTextClientRequestFactory_1_640 is not null)
@@ -252,7 +255,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_641?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_641 = default;
             return _containerInstanceFieldInteractiveTextClientRequestFactory_1_640;
@@ -268,7 +271,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldInteractiveTextClientRequestFactory_1_640;
             }
-            _containerInstanceLock_1_641?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_641;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldInteractiveTextClientRequestFactory_1_640 is not null)
@@ -313,7 +317,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_641?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_641 = default;
             return _containerInstanceFieldInteractiveTextClientRequestFactory_1_640;
@@ -330,7 +334,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldRegionalizedServiceMapper_1_642;
             }
-            _containerInstanceLock_1_643?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_643;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldRegionalizedServiceMapper_1_642 is not null)
@@ -374,7 +379,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_643?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_643 = default;
             return _containerInstanceFieldRegionalizedServiceMapper_1_642;
@@ -391,7 +396,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldRegionalizedServiceMapper_1_642;
             }
-            _containerInstanceLock_1_643?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_643;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldRegionalizedServiceMapper_1_642 is not null)
@@ -433,7 +439,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_643?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_643 = default;
             return _containerInstanceFieldRegionalizedServiceMapper_1_642;
