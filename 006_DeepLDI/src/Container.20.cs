@@ -43,7 +43,8 @@ namespace DeepL.DI
                 // Lazy
                 if(_scopeInstanceFieldWriteStyleSelectionViewModel_208_79 is not null)
                     return _scopeInstanceFieldWriteStyleSelectionViewModel_208_79;
-                _scopeInstanceLock_208_80?.Wait();
+                var scopeInstanceLock = _scopeInstanceLock_208_80;
+                scopeInstanceLock?.Wait();
                 try
                 {
                     // This is the second check of double-checked locking. A thread that waited on
@@ -114,7 +115,7 @@ namespace DeepL.DI
                 }
                  finally 
                 {
-                    _scopeInstanceLock_208_80?.Release();
+                    scopeInstanceLock?.Release();
                 }
                 // Dropping the lock after the first success makes every later call skip both Wait
                 // and Release through the null-conditional. This line is reached only when the
@@ -136,7 +137,8 @@ namespace DeepL.DI
                 // Lazy
                 if(_scopeInstanceFieldQuickWriteCopyViewModel_208_81 is not null)
                     return _scopeInstanceFieldQuickWriteCopyViewModel_208_81;
-                _scopeInstanceLock_208_82?.Wait();
+                var scopeInstanceLock = _scopeInstanceLock_208_82;
+                scopeInstanceLock?.Wait();
                 try
                 {
                     if(_scopeInstanceFieldQuickWriteCopyViewModel_208_81 is not null)
@@ -176,7 +178,7 @@ namespace DeepL.DI
                 }
                  finally 
                 {
-                    _scopeInstanceLock_208_82?.Release();
+                    scopeInstanceLock?.Release();
                 }
                 _scopeInstanceLock_208_82 = null;
                 return _scopeInstanceFieldQuickWriteCopyViewModel_208_81;
@@ -193,7 +195,8 @@ namespace DeepL.DI
                 // Lazy
                 if(_scopeInstanceFieldQuickWriteReplaceViewModel_208_83 is not null)
                     return _scopeInstanceFieldQuickWriteReplaceViewModel_208_83;
-                _scopeInstanceLock_208_84?.Wait();
+                var scopeInstanceLock = _scopeInstanceLock_208_84;
+                scopeInstanceLock?.Wait();
                 try
                 {
                     if(_scopeInstanceFieldQuickWriteReplaceViewModel_208_83 is not null)
@@ -334,7 +337,7 @@ namespace DeepL.DI
                 }
                  finally 
                 {
-                    _scopeInstanceLock_208_84?.Release();
+                    scopeInstanceLock?.Release();
                 }
                 // As in the other getters, the lock is released for good only after a successful
                 // creation. A failed build leaves it in place for a retry.
