@@ -76,7 +76,8 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
         // This is the lock-free fast path. Once the field is set it is never reset here, so a
         // non-null read can be returned without touching the lock.
         if (_containerInstanceFieldFeatureUsageHistory_1_108 is not null) return _containerInstanceFieldFeatureUsageHistory_1_108;
-        _containerInstanceLock_1_109?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_109;
+        containerInstanceLock?.Wait();
         try {
             // The field is checked again inside the lock because another thread may have finished
             // building while this one waited. Without this second check, two instances would be
@@ -140,7 +141,7 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
         } finally {
             // The lock is released in the outer finally so that a throw from the disposal check or
             // from the build cannot leave other callers blocked.
-            _containerInstanceLock_1_109?.Release();
+            containerInstanceLock?.Release();
         }
         // Nulling the lock after the first successful build lets every later call, which returns
         // from the fast path, skip locking entirely. The null-conditional Wait and Release above
@@ -156,7 +157,8 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
         var transientDisposables_0 = new global::System.Collections.Generic.List<object>();
         var disposal_0 = new global::System.Collections.Concurrent.ConcurrentStack<object>();
         if (_containerInstanceFieldRewriteShortcutListener_1_110 is not null) return _containerInstanceFieldRewriteShortcutListener_1_110;
-        _containerInstanceLock_1_111?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_111;
+        containerInstanceLock?.Wait();
         try {
             if (_containerInstanceFieldRewriteShortcutListener_1_110 is not null) return _containerInstanceFieldRewriteShortcutListener_1_110;
             if (Disposed_1_2) throw new global::System.ObjectDisposedException(@"global::DeepL.DI.Container", @"[DIE] This scope ""global::DeepL.DI.Container"" is already disposed, so it can't create a ""global::DeepL.ViewModels.Clipboard.RewriteShortcutListener"" instance anymore.");
@@ -268,7 +270,7 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
                 DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
-            _containerInstanceLock_1_111?.Release();
+            containerInstanceLock?.Release();
         }
         _containerInstanceLock_1_111 = null;
         return _containerInstanceFieldRewriteShortcutListener_1_110;
@@ -280,7 +282,8 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
         var transientDisposables_0 = new global::System.Collections.Generic.List<object>();
         var disposal_0 = new global::System.Collections.Concurrent.ConcurrentStack<object>();
         if (_containerInstanceFieldWriteViewModel_1_112 is not null) return _containerInstanceFieldWriteViewModel_1_112;
-        _containerInstanceLock_1_113?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_113;
+        containerInstanceLock?.Wait();
         try {
             if (_containerInstanceFieldWriteViewModel_1_112 is not null) return _containerInstanceFieldWriteViewModel_1_112;
             if (Disposed_1_2) throw new global::System.ObjectDisposedException(@"global::DeepL.DI.Container", @"[DIE] This scope ""global::DeepL.DI.Container"" is already disposed, so it can't create a ""global::DeepL.ViewModels.Write.WriteViewModel"" instance anymore.");
@@ -355,7 +358,7 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
                 DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
-            _containerInstanceLock_1_113?.Release();
+            containerInstanceLock?.Release();
         }
         _containerInstanceLock_1_113 = null;
         return _containerInstanceFieldWriteViewModel_1_112;
@@ -367,7 +370,8 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
         var transientDisposables_0 = new global::System.Collections.Generic.List<object>();
         var disposal_0 = new global::System.Collections.Concurrent.ConcurrentStack<object>();
         if (_containerInstanceFieldDocTransShortcutUsageSpecification_1_114 is not null) return _containerInstanceFieldDocTransShortcutUsageSpecification_1_114;
-        _containerInstanceLock_1_115?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_115;
+        containerInstanceLock?.Wait();
         try {
             if (_containerInstanceFieldDocTransShortcutUsageSpecification_1_114 is not null) return _containerInstanceFieldDocTransShortcutUsageSpecification_1_114;
             if (Disposed_1_2) throw new global::System.ObjectDisposedException(@"global::DeepL.DI.Container", @"[DIE] This scope ""global::DeepL.DI.Container"" is already disposed, so it can't create a ""global::DeepL.ViewModels.MainWindow.DocTransShortcutUsageSpecification"" instance anymore.");
@@ -392,7 +396,7 @@ internal sealed partial class Container: global::ZalbeTec.DIE.IDisposableRange_0
                 DisposeUtility_0_0.ReleaseDisposeAsync_0_21(ref _disposed_1_0, ref resolutionCounter_1_21, releaseDisposeAsync_1_22);
             }
         } finally {
-            _containerInstanceLock_1_115?.Release();
+            containerInstanceLock?.Release();
         }
         _containerInstanceLock_1_115 = null;
         return _containerInstanceFieldDocTransShortcutUsageSpecification_1_114;
