@@ -25,7 +25,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldActiveWindowProvider_1_306;
             }
 
-            _containerInstanceLock_1_307?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_307;
+            containerInstanceLock?.Wait();
             try
             {
 
@@ -105,7 +106,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_307?.Release();
+                containerInstanceLock?.Release();
             }
             // Nulling the lock once the instance is stored lets later callers skip the semaphore.
             // A caller already waiting on it still gets a release from the finally block, and the
@@ -127,7 +128,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldPreShortcutClipboardSequence_1_308;
             }
 
-            _containerInstanceLock_1_309?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_309;
+            containerInstanceLock?.Wait();
             try
             {
 
@@ -187,7 +189,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_309?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_309 = null;
 
@@ -206,7 +208,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldPreShortcutClipboardSequence_1_308;
             }
 
-            _containerInstanceLock_1_309?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_309;
+            containerInstanceLock?.Wait();
             try
             {
 
@@ -262,7 +265,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_309?.Release();
+                containerInstanceLock?.Release();
             }
             // Clearing the shared lock here also affects the other overload. After this point
             // neither overload waits on it.
@@ -283,7 +286,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldInactiveSubscriptionWarningPresenter_1_310;
             }
 
-            _containerInstanceLock_1_311?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_311;
+            containerInstanceLock?.Wait();
             try
             {
 
@@ -343,7 +347,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_311?.Release();
+                containerInstanceLock?.Release();
             }
             // After the first successful creation the lock is dropped, and later calls return
             // through the fast path only.
