@@ -24,7 +24,8 @@ namespace DeepL.DI
             // skips waiting after that point. A caller that reaches this line after the nulling
             // also finds the instance field set, because the field is assigned before the lock is
             // released.
-            _containerInstanceLock_1_337?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_337;
+            containerInstanceLock?.Wait();
             try
             {
                 // Second check under the lock: another thread may have finished creation while
@@ -254,7 +255,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_337?.Release();
+                containerInstanceLock?.Release();
             }
 
             // Reached only after a successful creation; every early return and throw leaves before
@@ -278,7 +279,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldDocTransConfigurationHandling_1_338;
             }
 
-            _containerInstanceLock_1_339?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_339;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldDocTransConfigurationHandling_1_338 is not null)
@@ -335,7 +337,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_339?.Release();
+                containerInstanceLock?.Release();
             }
 
             _containerInstanceLock_1_339 = null;
@@ -357,7 +359,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldGlobalInputHook_1_340;
             }
 
-            _containerInstanceLock_1_341?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_341;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldGlobalInputHook_1_340 is not null)
@@ -419,7 +422,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_341?.Release();
+                containerInstanceLock?.Release();
             }
 
             _containerInstanceLock_1_341 = null;
@@ -441,7 +444,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldSupportedOcrLanguages_1_342;
             }
 
-            _containerInstanceLock_1_343?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_343;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldSupportedOcrLanguages_1_342 is not null)
@@ -500,7 +504,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_343?.Release();
+                containerInstanceLock?.Release();
             }
 
             _containerInstanceLock_1_343 = null;
@@ -522,7 +526,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldShortcutKeyLocalization_1_344;
             }
 
-            _containerInstanceLock_1_345?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_345;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldShortcutKeyLocalization_1_344 is not null)
@@ -579,7 +584,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_345?.Release();
+                containerInstanceLock?.Release();
             }
 
             _containerInstanceLock_1_345 = null;
@@ -600,7 +605,8 @@ namespace DeepL.DI
                 return _containerInstanceFieldWindowsClipboardWrapper_1_346;
             }
 
-            _containerInstanceLock_1_347?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_347;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldWindowsClipboardWrapper_1_346 is not null)
@@ -656,7 +662,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_347?.Release();
+                containerInstanceLock?.Release();
             }
 
             // Nulling the lock switches later calls to the field check alone. Dropping this line
