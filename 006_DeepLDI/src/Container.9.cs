@@ -16,7 +16,8 @@ namespace DeepL.DI
 			{
 				return _containerInstanceFieldBlockAccountViewModelFactory_1_370;
 			}
-			_containerInstanceLock_1_371?.Wait();
+			var containerInstanceLock = _containerInstanceLock_1_371;
+			containerInstanceLock?.Wait();
 			try
 			{
 				// Second check of the double-checked pattern: without it, two threads that both
@@ -208,7 +209,7 @@ namespace DeepL.DI
 			}
 			finally
 			{
-				_containerInstanceLock_1_371?.Release();
+				containerInstanceLock?.Release();
 			}
 			// Clearing the lock only after the field is set lets every later call return from the
 			// unlocked check above without waiting; the null-conditional Wait and Release tolerate
@@ -226,7 +227,8 @@ namespace DeepL.DI
 			{
 				return _containerInstanceFieldDisplayInactiveSubscriptionView_1_372;
 			}
-			_containerInstanceLock_1_373?.Wait();
+			var containerInstanceLock = _containerInstanceLock_1_373;
+			containerInstanceLock?.Wait();
 			try
 			{
 				if(_containerInstanceFieldDisplayInactiveSubscriptionView_1_372 != null)
@@ -363,7 +365,7 @@ namespace DeepL.DI
 			}
 			finally
 			{
-				_containerInstanceLock_1_373?.Release();
+				containerInstanceLock?.Release();
 			}
 			_containerInstanceLock_1_373 = null;
 			return _containerInstanceFieldDisplayInactiveSubscriptionView_1_372;
@@ -379,7 +381,8 @@ namespace DeepL.DI
 			{
 				return _containerInstanceFieldStatisticPreparer_1_374;
 			}
-			_containerInstanceLock_1_375?.Wait();
+			var containerInstanceLock = _containerInstanceLock_1_375;
+			containerInstanceLock?.Wait();
 			try
 			{
 				if(_containerInstanceFieldStatisticPreparer_1_374 != null)
@@ -427,7 +430,7 @@ namespace DeepL.DI
 			}
 			finally
 			{
-				_containerInstanceLock_1_375?.Release();
+				containerInstanceLock?.Release();
 			}
 			_containerInstanceLock_1_375 = null;
 			return _containerInstanceFieldStatisticPreparer_1_374;
@@ -441,7 +444,8 @@ namespace DeepL.DI
 			{
 				return _containerInstanceFieldCefConfigurationHandling_1_376;
 			}
-			_containerInstanceLock_1_377?.Wait();
+			var containerInstanceLock = _containerInstanceLock_1_377;
+			containerInstanceLock?.Wait();
 			try
 			{
 				if(_containerInstanceFieldCefConfigurationHandling_1_376 != null)
@@ -490,7 +494,7 @@ namespace DeepL.DI
 			}
 			finally
 			{
-				_containerInstanceLock_1_377?.Release();
+				containerInstanceLock?.Release();
 			}
 			_containerInstanceLock_1_377 = null;
 			return _containerInstanceFieldCefConfigurationHandling_1_376;
