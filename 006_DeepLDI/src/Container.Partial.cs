@@ -28,7 +28,8 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
             return localVariableFieldTranslatorShortcutListener_2_17;
         }
 
-        _containerInstanceLock_1_89?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_89;
+        containerInstanceLock?.Wait();
 
         try
         {
@@ -257,7 +258,7 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
         }
         finally
         {
-            _containerInstanceLock_1_89?.Release();
+            containerInstanceLock?.Release();
         }
 
         // Once the instance is stored, the lock is dropped, so later callers take the fast path
@@ -283,7 +284,8 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
             return localVariableFieldProcessBlacklistHandling_2_21;
         }
 
-        _containerInstanceLock_1_91?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_91;
+        containerInstanceLock?.Wait();
 
         try
         {
@@ -340,7 +342,7 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
         }
         finally
         {
-            _containerInstanceLock_1_91?.Release();
+            containerInstanceLock?.Release();
         }
 
         // This lock is dropped only after success. After a failure the field is still null and the
@@ -365,7 +367,8 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
             return localVariableFieldTranslationHistoryViewModel_2_22;
         }
 
-        _containerInstanceLock_1_93?.Wait();
+        var containerInstanceLock = _containerInstanceLock_1_93;
+        containerInstanceLock?.Wait();
 
         try
         {
@@ -568,7 +571,7 @@ sealed partial class Container : IDisposableRange_0_9, Container.ITransientScope
         }
         finally
         {
-            _containerInstanceLock_1_93?.Release();
+            containerInstanceLock?.Release();
         }
 
         _containerInstanceLock_1_93 = null;
