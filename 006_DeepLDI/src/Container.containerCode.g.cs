@@ -14,7 +14,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldImageTranslationProUserBannerViewModel_1_518 is not null) return _containerInstanceFieldImageTranslationProUserBannerViewModel_1_518;
-            _containerInstanceLock_1_519?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_519;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldImageTranslationProUserBannerViewModel_1_518 is not null) return _containerInstanceFieldImageTranslationProUserBannerViewModel_1_518;
@@ -53,7 +54,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_519?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_519 = null;
             return _containerInstanceFieldImageTranslationProUserBannerViewModel_1_518;
@@ -64,7 +65,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldTraceDataBuffer_1_520 is not null) return _containerInstanceFieldTraceDataBuffer_1_520;
-            _containerInstanceLock_1_521?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_521;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldTraceDataBuffer_1_520 is not null) return _containerInstanceFieldTraceDataBuffer_1_520;
@@ -101,7 +103,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_521?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_521 = null;
             return _containerInstanceFieldTraceDataBuffer_1_520;
@@ -112,7 +114,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldBlockAnonymousAccountViewModel_1_522 is not null) return _containerInstanceFieldBlockAnonymousAccountViewModel_1_522;
-            _containerInstanceLock_1_523?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_523;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldBlockAnonymousAccountViewModel_1_522 is not null) return _containerInstanceFieldBlockAnonymousAccountViewModel_1_522;
@@ -147,7 +150,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_523?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_523 = null;
             return _containerInstanceFieldBlockAnonymousAccountViewModel_1_522;
@@ -158,7 +161,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldBlockFreeAccountViewModel_1_524 is not null) return _containerInstanceFieldBlockFreeAccountViewModel_1_524;
-            _containerInstanceLock_1_525?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_525;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldBlockFreeAccountViewModel_1_524 is not null) return _containerInstanceFieldBlockFreeAccountViewModel_1_524;
@@ -198,7 +202,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_525?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_525 = null;
             return _containerInstanceFieldBlockFreeAccountViewModel_1_524;
@@ -209,7 +213,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldBlockSubscriptionExpiredViewModel_1_526 is not null) return _containerInstanceFieldBlockSubscriptionExpiredViewModel_1_526;
-            _containerInstanceLock_1_527?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_527;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldBlockSubscriptionExpiredViewModel_1_526 is not null) return _containerInstanceFieldBlockSubscriptionExpiredViewModel_1_526;
@@ -244,7 +249,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_527?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_527 = null;
             return _containerInstanceFieldBlockSubscriptionExpiredViewModel_1_526;
@@ -255,7 +260,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldTesseractEngineFactory_1_528 is not null) return _containerInstanceFieldTesseractEngineFactory_1_528;
-            _containerInstanceLock_1_529?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_529;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldTesseractEngineFactory_1_528 is not null) return _containerInstanceFieldTesseractEngineFactory_1_528;
@@ -289,7 +295,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_529?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_529 = null;
             return _containerInstanceFieldTesseractEngineFactory_1_528;
@@ -300,7 +306,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldTesseractEngineFactory_1_528 is not null) return _containerInstanceFieldTesseractEngineFactory_1_528;
-            _containerInstanceLock_1_529?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_529;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldTesseractEngineFactory_1_528 is not null) return _containerInstanceFieldTesseractEngineFactory_1_528;
@@ -334,7 +341,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_529?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_529 = null;
             return _containerInstanceFieldTesseractEngineFactory_1_528;
@@ -345,7 +352,8 @@ namespace DeepL.DI
             // Deferring dispose mechanism
             System.Collections.Concurrent.ConcurrentStack<object> intermediateDisposeStack = new();
             if (_containerInstanceFieldNativeTessDataPathResolver_1_530 is not null) return _containerInstanceFieldNativeTessDataPathResolver_1_530;
-            _containerInstanceLock_1_531?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_531;
+            containerInstanceLock?.Wait();
             try
             {
                 if (_containerInstanceFieldNativeTessDataPathResolver_1_530 is not null) return _containerInstanceFieldNativeTessDataPathResolver_1_530;
@@ -382,7 +390,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_531?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_531 = null;
             return _containerInstanceFieldNativeTessDataPathResolver_1_530;
