@@ -19,7 +19,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldDisplayCloseDialog_1_496;
             }
-            _containerInstanceLock_1_497?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_497;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldDisplayCloseDialog_1_496 != null)
@@ -153,7 +154,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_497?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_497 = null;
             return _containerInstanceFieldDisplayCloseDialog_1_496;
@@ -166,7 +167,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldMemorySnapshotProvider_1_498;
             }
-            _containerInstanceLock_1_499?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_499;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldMemorySnapshotProvider_1_498 != null)
@@ -213,7 +215,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_499?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_499 = null;
             return _containerInstanceFieldMemorySnapshotProvider_1_498;
@@ -226,7 +228,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldClosePromptViewModel_1_500;
             }
-            _containerInstanceLock_1_501?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_501;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldClosePromptViewModel_1_500 != null)
@@ -276,7 +279,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_501?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_501 = null;
             return _containerInstanceFieldClosePromptViewModel_1_500;
@@ -289,7 +292,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldClientEventMappings_1_502;
             }
-            _containerInstanceLock_1_503?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_503;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldClientEventMappings_1_502 != null)
@@ -336,7 +340,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_503?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_503 = null;
             return _containerInstanceFieldClientEventMappings_1_502;
@@ -349,7 +353,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldTextTranslatorPromotionBannerViewModel_1_504;
             }
-            _containerInstanceLock_1_505?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_505;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldTextTranslatorPromotionBannerViewModel_1_504 != null)
@@ -407,7 +412,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_505?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_505 = null;
             return _containerInstanceFieldTextTranslatorPromotionBannerViewModel_1_504;
@@ -420,7 +425,8 @@ namespace DeepL.DI
             {
                 return _containerInstanceFieldAboutViewModel_1_506;
             }
-            _containerInstanceLock_1_507?.Wait();
+            var containerInstanceLock = _containerInstanceLock_1_507;
+            containerInstanceLock?.Wait();
             try
             {
                 if(_containerInstanceFieldAboutViewModel_1_506 != null)
@@ -518,7 +524,7 @@ namespace DeepL.DI
             }
             finally
             {
-                _containerInstanceLock_1_507?.Release();
+                containerInstanceLock?.Release();
             }
             _containerInstanceLock_1_507 = null;
             return _containerInstanceFieldAboutViewModel_1_506;
