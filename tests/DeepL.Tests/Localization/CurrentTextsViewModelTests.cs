@@ -52,6 +52,19 @@ public class CurrentTextsViewModelTests
         }
     }
 
+    [Theory]
+    [InlineData("es-ES")]
+    [InlineData("ar")]
+    public void PlaceholderTextsTakeTheirArguments(string culture)
+    {
+        var viewModel = new CurrentTextsViewModel();
+        viewModel.CurrentOption = viewModel.AvailableOptions.Single(option => option.CultureInfo.Name == culture);
+        var texts = viewModel.CurrentTexts;
+
+        foreach (var text in new[] { texts.featuresModal_formality_description, texts.featuresModal_glossary2_promotion, texts.doctrans_plans_maxFileSizeBytes })
+            Assert.DoesNotContain("{", string.Format(text, "A", "B", "C", "D", "E"));
+    }
+
     private sealed class ForeignOption(CultureInfo cultureInfo) : ITextsOptionViewModel
     {
         public event PropertyChangedEventHandler? PropertyChanged { add { } remove { } }

@@ -43,6 +43,21 @@ public sealed class FeatureGatesPersistenceTests : IDisposable
     }
 
     [Fact]
+    public void ASingleGateUpdateIsReadBackAtOnce()
+    {
+        var user = Guid.NewGuid();
+        var persistence = CreatePersistence();
+        Assert.True(persistence.Update(user, [new FeatureGateItem(user, FeatureGate.WindowsTestGate, true, false, false)]));
+        var stored = Assert.Single(persistence.Get(user));
+
+        Assert.True(persistence.Update(new FeatureGateItem(stored.Id, stored.UserId, stored.GateName, stored.RemoteStatus, false, true)));
+
+        var gate = Assert.Single(persistence.Get(user));
+        Assert.Equal((false, true), (gate.OverwriteStatus, gate.IsOverwritten));
+        persistence.Dispose();
+    }
+
+    [Fact]
     public void DeveloperPinsAreReadFromTheFileAndKeptBySetters()
     {
         Assert.Empty(CreateDeveloperOptions().FeatureGatePins);

@@ -1,4 +1,6 @@
 using System.Reactive.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using DeepL.Models.FeatureGates;
 using DeepL.Models.Oidc;
 using DeepL.Models.Oidc.Api;
@@ -148,5 +150,31 @@ public sealed class ContainerJobTests
 
         Assert.Equal(ctrlAltL, loaded!.CustomShortcut);
         Assert.Equal(new ShortcutKey(new KeyStroke(Key.Q), true, false, false, false), ShortcutKey.DefaultCustomTextShortcutKey);
+    }
+
+    [Fact]
+    public void CallersWaitingOnAGetterAllReturnWhenItsLockIsDroppedMeanwhile()
+    {
+        using var container = TestContainer.Create();
+        const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+        var type = typeof(DeepL.DI.Container);
+        var lockField = type.GetField("_containerInstanceLock_1_205", flags)!;
+        var instanceField = type.GetField("_containerInstanceFieldInstallationDateProvider_1_204", flags)!;
+        var getter = type.GetMethod("GetContainerInstanceInstallationDateProvider_156_0", flags)!;
+        Assert.Null(instanceField.GetValue(container));
+        var semaphore = (SemaphoreSlim)lockField.GetValue(container)!;
+        RuntimeHelpers.PrepareMethod(getter.MethodHandle);
+
+        // The test holds the lock as a first caller that is building the instance; two more callers wait on it.
+        semaphore.Wait();
+        var waiters = Enumerable.Range(0, 2).Select(_ => new Thread(() => getter.Invoke(container, null)) { IsBackground = true }).ToList();
+        waiters.ForEach(waiter => waiter.Start());
+        Assert.True(SpinWait.SpinUntil(() => waiters.All(waiter => waiter.ThreadState.HasFlag(ThreadState.WaitSleepJoin)), timeout));
+        // The first caller stores its instance, drops the lock and releases it, as the getter does.
+        instanceField.SetValue(container, RuntimeHelpers.GetUninitializedObject(instanceField.FieldType));
+        lockField.SetValue(container, null);
+        semaphore.Release();
+
+        Assert.All(waiters, waiter => Assert.True(waiter.Join(timeout)));
     }
 }
