@@ -96,11 +96,13 @@ public sealed class Url : IUrl
         {
             path = path.TrimStart('/');
         }
+        else if (!path.StartsWith("/"))
+        {
+            path = "/" + path;
+        }
 
         pathSegments.Add(path);
 
-        // Segments are joined as they are, so a base without a trailing slash is joined with no
-        // separator.
         var uriBuilder = new UriBuilder(baseUri) { Path = string.Concat(pathSegments) };
         if (!string.IsNullOrWhiteSpace(fragment))
         {
