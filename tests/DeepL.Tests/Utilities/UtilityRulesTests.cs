@@ -1,6 +1,12 @@
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Subjects;
 using System.Runtime.InteropServices;
 using DeepL.Utilities;
+using DeepL.Utilities.Extensions;
+using DeepL.Utilities.FileSystem;
 using DeepL.Utilities.Program;
+using DeepL.Utilities.Url;
 using Xunit;
 using static DeepL.Utilities.Program.UnhandledExceptionClassifier;
 
@@ -62,5 +68,40 @@ public class UtilityRulesTests
         Assert.Equal(new Month(2021, 1).GetHashCode(), january2021.GetHashCode());
         Assert.NotEqual(new Month(2020, 1), new Month(2021, 1));
         Assert.Equal("2021-01", january2021.ToString("yyyy-MM", null));
+    }
+
+    [Fact]
+    public void IniKeysAreFoundWithSpacesAroundTheEqualsSign()
+    {
+        var ini = new IniFile(["[Profile0]", "Path = profiles/x.default", "IsRelative=1"]);
+
+        Assert.True(ini.ExistsKey("Profile0", "Path"));
+        Assert.Equal("profiles/x.default", ini.GetValue("Profile0", "Path")?.Trim());
+        Assert.Equal("1", ini.GetValue("Profile0", "IsRelative"));
+    }
+
+    [Fact]
+    public void AppendedQueriesAreDecodedOnce_AndSubPathsGetASeparator()
+    {
+        var root = new Url("https://www.deepl.com/api?lang=de%20en");
+
+        Assert.Equal("https://www.deepl.com/pro?lang=de+en&utm=a+b&x=1%3d2",
+            root.AppendSubPathAndQuery("/pro?utm=a%20b&flag&x=1=2").FullPathWithQuery);
+        Assert.Equal("https://www.deepl.com/api/v1", root.AppendSubPath("v1").FullPath);
+        Assert.Equal("https://www.deepl.com/api/v1", new Url("https://www.deepl.com/api/").AppendSubPath("/v1").FullPath);
+    }
+
+    [Fact]
+    public void ThrottleFirstPassesValuesAgainAfterASuppressionThatEndsAtOnce()
+    {
+        var source = new Subject<int>();
+        var passed = new List<int>();
+        using var subscription = source.ThrottleFirst(_ => Observable.Empty<Unit>()).Subscribe(passed.Add);
+
+        source.OnNext(1);
+        source.OnNext(2);
+        source.OnNext(3);
+
+        Assert.Equal([1, 2, 3], passed);
     }
 }
