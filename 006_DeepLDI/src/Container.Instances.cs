@@ -74,7 +74,7 @@ internal sealed partial class Container
         return instance;
     }
 
-    // IpcPipeConfig takes its name from the user-defined constructor parameters in container.cs.
+    // IpcPipeConfig takes its name from the user-defined constructor parameters in Container.Configuration.cs.
     private global::DeepL.Utilities.Ipc.IpcPipeConfig DIE_IpcPipeConfig()
     {
         DIE_ConstrParams_ZeroInstallInstaller(out var name, DIE_Factory_Program);
