@@ -1,5 +1,5 @@
 // Stand-in for the ZalbeTec.TranslationTools library. The code only imports its namespace
-// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.ja.cs) and uses none of its
+// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.ja.Fields.cs) and uses none of its
 // members, so it holds nothing else.
 namespace ZalbeTec.TranslationTools
 {
