@@ -77,17 +77,17 @@ internal sealed partial class Container
     // never sees the other three.
     public IEnumerable<IAppBridge> GetContainerInstanceIAppBridgeArray(ConcurrentStack<object> stack)
     {
-        var uiThemingViewModel1 = GetContainerInstanceUiThemingViewModel();
+        var uiThemingViewModel = GetContainerInstanceUiThemingViewModel();
 
-        var currentUserFeatures1 = GetContainerInstanceCurrentUserFeatures();
+        var currentUserFeatures = GetContainerInstanceCurrentUserFeatures();
 
-        var displayScreenCaptureView1 = GetContainerInstanceDisplayScreenCaptureView();
+        var displayScreenCaptureView = GetContainerInstanceDisplayScreenCaptureView();
 
-        var cultures1 = GetContainerInstanceCultures();
+        var cultures = GetContainerInstanceCultures();
 
-        var currentUser1 = GetContainerInstanceCurrentUser();
+        var currentUser = GetContainerInstanceCurrentUser();
 
-        var displayOidcLogin1 = GetContainerInstanceDisplayOidcLogin();
+        var displayOidcLogin = GetContainerInstanceDisplayOidcLogin();
 
         IEmptyBrowserConfigurationHandling emptyBrowserConfigurationHandling = new EmptyBrowserConfigurationHandling();
         var webViewConfigurationProvider = GetContainerInstanceWebViewConfigurationProvider();
@@ -110,7 +110,7 @@ internal sealed partial class Container
         var logger = GetContainerInstanceLogger();
         Utilities.Native.INativeMethods nativeMethods = new Utilities.Native.NativeMethods(programmaticKeyboardInput, logger);
         IFooterTextProvider footerTextProvider = new FooterTextProvider();
-        ITextPostProcessor textPostProcessor = new TextPostProcessor(currentUserFeatures1, footerTextProvider);
+        ITextPostProcessor textPostProcessor = new TextPostProcessor(currentUserFeatures, footerTextProvider);
         // The decorator wraps the real paster, so each call passes through the logging layer
         // first. The clipboard object is passed twice because it fills both its reader and its
         // writer parameters.
@@ -124,7 +124,7 @@ internal sealed partial class Container
 
         var manageMainWindow = GetContainerInstanceManageMainWindow();
 
-        var currentIdentity2 = GetContainerInstanceCurrentIdentity();
+        var currentIdentity = GetContainerInstanceCurrentIdentity();
 
         var installationDateProvider = GetContainerInstanceInstallationDateProvider();
 
@@ -140,19 +140,19 @@ internal sealed partial class Container
 
         // A second redactor with its own Lazy wrappers goes to the JavaScript logger. The first
         // one goes to the app bridge.
-        var lazyICurrentIdentity1 = new Lazy<Models.Oidc.Api.ICurrentIdentity>(() => GetContainerInstanceCurrentIdentity());
+        var lazyICurrentIdentityForLogger = new Lazy<Models.Oidc.Api.ICurrentIdentity>(() => GetContainerInstanceCurrentIdentity());
 
-        var lazyIAppInfo1 = new Lazy<IAppInfo>(() => GetContainerInstanceAppInfo());
-        IRedactor redactor1 = new Redactor(lazyICurrentIdentity1, lazyIAppInfo1);
+        var lazyIAppInfoForLogger = new Lazy<IAppInfo>(() => GetContainerInstanceAppInfo());
+        IRedactor javaScriptLoggerRedactor = new Redactor(lazyICurrentIdentityForLogger, lazyIAppInfoForLogger);
 
         var serverInformation = GetContainerInstanceServerInformation();
 
         var runMode = GetContainerInstanceRunMode();
-        IJavaScriptLogger javaScriptLogger = new JavaScriptLogger(logger, redactor1, serverInformation, runMode);
+        IJavaScriptLogger javaScriptLogger = new JavaScriptLogger(logger, javaScriptLoggerRedactor, serverInformation, runMode);
         IFunctionScriptFormatter functionScriptFormatter = new FunctionScriptFormatter {Logger = logger};
 
         var uiTestManager = GetContainerInstanceUiTestManager();
-        var emptyAppBridge = new EmptyAppBridge(uiThemingViewModel1, currentUserFeatures1, displayScreenCaptureView1, cultures1, currentUser1, displayOidcLogin1, emptyBrowserConfigurationHandling, webViewConfigurationProvider, eventAggregator, redactor, displayExternalSites, textPaster, displayPreferencesView, displayFeaturesModalView, featuresModalReadState, manageMainWindow, currentIdentity2, installationDateProvider, currentProCountryState, displayOidcSignUp, mainWindowActivationObserver, mainWindowMinimizedObserver)
+        var emptyAppBridge = new EmptyAppBridge(uiThemingViewModel, currentUserFeatures, displayScreenCaptureView, cultures, currentUser, displayOidcLogin, emptyBrowserConfigurationHandling, webViewConfigurationProvider, eventAggregator, redactor, displayExternalSites, textPaster, displayPreferencesView, displayFeaturesModalView, featuresModalReadState, manageMainWindow, currentIdentity, installationDateProvider, currentProCountryState, displayOidcSignUp, mainWindowActivationObserver, mainWindowMinimizedObserver)
         {
             FeatureUsageHistory = featureUsageHistory,
             JavaScriptLogger = javaScriptLogger,

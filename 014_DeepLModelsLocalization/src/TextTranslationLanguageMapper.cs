@@ -29,13 +29,13 @@ namespace DeepL.Models.Localization
         /// </summary>
         public (string SourceLanguageCode, string TargetLanguageCode) GetMapping(CultureInfo originalLanguage)
         {
-            var l2 = originalLanguage.TwoLetterISOLanguageName;
+            var sourceLanguageCode = originalLanguage.TwoLetterISOLanguageName;
             if(exceptions.ContainsKey(originalLanguage.Name))
             {
-                return (l2, exceptions[originalLanguage.Name]);
+                return (sourceLanguageCode, exceptions[originalLanguage.Name]);
             }
-            var l5 = !originalLanguage.IsNeutralCulture ? originalLanguage.Name : null;
-            return (l2, l5);
+            var targetLanguageCode = !originalLanguage.IsNeutralCulture ? originalLanguage.Name : null;
+            return (sourceLanguageCode, targetLanguageCode);
         }
     }
 }

@@ -409,42 +409,42 @@ namespace DeepL.Views.Browser.Initialization
 
         public DateTime FromBaseTimeToDateTime(long val)
         {
-            long val2 = val * 10L;
+            long fileTimeTicks = val * 10L;
             // Values above this bound map to DateTime.MaxValue and are not passed to FromFileTime.
-            if (val2 > 2650467743999999999L)
+            if (fileTimeTicks > 2650467743999999999L)
             {
                 return DateTime.MaxValue;
             }
 
-            if (val2 < 0)
+            if (fileTimeTicks < 0)
             {
                 // Adds the same constant that FromDateTimeToBaseTime subtracts, so the two
                 // conversions are inverses. Results at or below zero clamp to MinValue.
-                long num = val2 + 504911232000000000L;
-                if (num <= 0)
+                long utcTicks = fileTimeTicks + 504911232000000000L;
+                if (utcTicks <= 0)
                 {
                     return DateTime.MinValue.ToLocalTime();
                 }
 
-                return new DateTime(num, DateTimeKind.Utc).ToLocalTime();
+                return new DateTime(utcTicks, DateTimeKind.Utc).ToLocalTime();
             }
 
             // FromFileTime returns local time, as the other branches do.
-            return DateTime.FromFileTime(val2);
+            return DateTime.FromFileTime(fileTimeTicks);
         }
 
         public long FromDateTimeToBaseTime(DateTime dateTime)
         {
             // Normalized to UTC first. Dates before the file-time epoch use the offset that
             // FromBaseTimeToDateTime adds back.
-            DateTime dateTime2 = dateTime.ToUniversalTime();
-            if (dateTime2 < utcWindowsEpoch)
+            DateTime utcDateTime = dateTime.ToUniversalTime();
+            if (utcDateTime < utcWindowsEpoch)
             {
-                return (dateTime2.Ticks - 504911232000000000L) / 10;
+                return (utcDateTime.Ticks - 504911232000000000L) / 10;
             }
 
             // Integer division drops sub-microsecond ticks; for example, 15 ticks become 1.
-            return dateTime2.ToFileTimeUtc() / 10;
+            return utcDateTime.ToFileTimeUtc() / 10;
         }
     }
 }
