@@ -420,7 +420,7 @@ namespace DeepL.Views.Browser.Initialization
             {
                 // Adds the same constant that FromDateTimeToBaseTime subtracts, so the two
                 // conversions are inverses. Results at or below zero clamp to MinValue.
-                long utcTicks = fileTimeTicks + 504911232000000000L;
+                long utcTicks = fileTimeTicks + utcWindowsEpoch.Ticks;
                 if (utcTicks <= 0)
                 {
                     return DateTime.MinValue.ToLocalTime();
@@ -440,7 +440,7 @@ namespace DeepL.Views.Browser.Initialization
             DateTime utcDateTime = dateTime.ToUniversalTime();
             if (utcDateTime < utcWindowsEpoch)
             {
-                return (utcDateTime.Ticks - 504911232000000000L) / 10;
+                return (utcDateTime.Ticks - utcWindowsEpoch.Ticks) / 10;
             }
 
             // Integer division drops sub-microsecond ticks; for example, 15 ticks become 1.
