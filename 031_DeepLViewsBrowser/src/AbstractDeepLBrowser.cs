@@ -167,10 +167,10 @@ public abstract class AbstractDeepLBrowser : ChromiumWebBrowser, IDeepLBrowser
         if (backgroundColorBrush is null) return;
 
         BackColor = System.Drawing.Color.FromArgb(
-            (int)backgroundColorBrush.Color.A,
-            (int)backgroundColorBrush.Color.R,
-            (int)backgroundColorBrush.Color.G,
-            (int)backgroundColorBrush.Color.B
+            backgroundColorBrush.Color.A,
+            backgroundColorBrush.Color.R,
+            backgroundColorBrush.Color.G,
+            backgroundColorBrush.Color.B
         );
 
         if (BrowserSettings is not null)

@@ -173,7 +173,7 @@ internal static class Ambients
             targetLang: exclude.HasFlag(QuickTranslateAmbient.TargetLang) ? null : data?.TargetLanguage,
             targetCharCount: exclude.HasFlag(QuickTranslateAmbient.TargetCharCount) ?
                 null :
-                (data?.TranslatedCharacterCount is {} translatedChars ? translatedChars : (double?)null),
+                (data?.TranslatedCharacterCount is {} translatedChars ? translatedChars : null),
             sourceApplication: data?.SourceApplication);
     }
 

@@ -105,7 +105,7 @@ namespace DeepL.EventRegistry.Ambient
         /// A null input gives null rather than "INVOKING_SERVICE_UNKNOWN", which keeps "absent"
         /// separate from "unknown".
         /// </summary>
-        public static string? ToWire(this TqeAmbientContext.InvokingServiceValue? value) => value.HasValue ? value.Value.ToWire() : (string?)null;
+        public static string? ToWire(this TqeAmbientContext.InvokingServiceValue? value) => value.HasValue ? value.Value.ToWire() : null;
 
         /// <summary>
         /// Matching is exact and case sensitive: "invoking_service_mcp" fails. A null wire string

@@ -130,7 +130,7 @@ namespace DeepL.EventRegistry.Ambient
         /// <summary>
         /// A null input returns null, so an unset Style adds no key to the Struct.
         /// </summary>
-        public static string? ToWire(this WriteAmbientContext.StyleValue? value) => value.HasValue ? value.Value.ToWire() : (string?)null;
+        public static string? ToWire(this WriteAmbientContext.StyleValue? value) => value.HasValue ? value.Value.ToWire() : null;
 
         /// <summary>
         /// Exact, case-sensitive match. On failure the out value is STYLE_DEFAULT, the same as a
@@ -183,7 +183,7 @@ namespace DeepL.EventRegistry.Ambient
         /// <summary>
         /// A null input returns null, so an unset Tone adds no key.
         /// </summary>
-        public static string? ToWire(this WriteAmbientContext.ToneValue? value) => value.HasValue ? value.Value.ToWire() : (string?)null;
+        public static string? ToWire(this WriteAmbientContext.ToneValue? value) => value.HasValue ? value.Value.ToWire() : null;
 
         /// <summary>
         /// Exact, case-sensitive match. On failure the out value is TONE_DEFAULT, so callers must
@@ -234,7 +234,7 @@ namespace DeepL.EventRegistry.Ambient
         /// <summary>
         /// A null input returns null, so an unset TriggerMode adds no key.
         /// </summary>
-        public static string? ToWire(this WriteAmbientContext.TriggerModeValue? value) => value.HasValue ? value.Value.ToWire() : (string?)null;
+        public static string? ToWire(this WriteAmbientContext.TriggerModeValue? value) => value.HasValue ? value.Value.ToWire() : null;
 
         /// <summary>
         /// Exact, case-sensitive match. On failure the out value is TRIGGER_MODE_INLINE, which

@@ -33,7 +33,7 @@ internal static class FormSubmittedMappings
                     FormId = FeedbackFormId(s.FeedbackSendData?.FeedbackTopic),
                     RatingValue = s.FeedbackSendData is { Rating: > 0 } fd
                         ? fd.Rating
-                        : (double?)null,
+                        : null,
                 };
                 // Feedback submission is always reported as Success in the MainWindow area, with
                 // the statistic itself as context.

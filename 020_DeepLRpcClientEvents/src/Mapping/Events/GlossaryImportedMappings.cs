@@ -28,7 +28,7 @@ internal static class GlossaryImportedMappings
                     GlossaryId = Wire.NullIfEmpty(s.TranslatorUploadGlossaryFinishedData?.GlossaryId),
                     TermCount = s.TranslatorUploadGlossaryFinishedData?.EntriesCount is { } tc
                         ? tc
-                        : (double?)null,
+                        : null,
                 };
                 // Uses the same language-pair context as the upload start. The result is Failure, not
                 // Error, whenever the Success flag is false or the data is missing.

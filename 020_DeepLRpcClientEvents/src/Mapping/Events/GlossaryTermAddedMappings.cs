@@ -31,7 +31,7 @@ internal static class GlossaryTermAddedMappings
                     {
                         TranslatorCustomizationCreateRuleMethod.Manual => GlossaryTermAddedPayload.AddMethodValue.ADD_METHOD_MANUAL,
                         TranslatorCustomizationCreateRuleMethod.FileImport => GlossaryTermAddedPayload.AddMethodValue.ADD_METHOD_BULK,
-                        _ => (GlossaryTermAddedPayload.AddMethodValue?)null,
+                        _ => null,
                     },
                 };
                 // No ambient context and no result are attached; only the payload and the glossary

@@ -19,7 +19,7 @@ internal static class TranslationHistoryOpenedMappings
         [EventID.LoggedInUserOpenedHistory] = s => Target.Of(
             new TranslationHistoryOpenedPayload
             {
-                HistoryEntriesCount = s.SidebarData?.HistoryEntryCount is { } entries ? entries : (double?)null,
+                HistoryEntriesCount = s.SidebarData?.HistoryEntryCount is { } entries ? entries : null,
             },
             TriggerArea.QuickTranslate,
             s

@@ -19,8 +19,8 @@ internal static class TranslationHistorySnapshotMappings
         [EventID.HistoryCharacterAmountReportedAfterOpened] = s => Target.Of(
             new TranslationHistorySnapshotPayload
             {
-                HistoryEntriesCount = s.HistoryAmountData?.EntryCount is { } entries ? entries : (double?)null,
-                HistoryCharCount = s.HistoryAmountData?.CharacterCount is { } chars ? chars : (double?)null,
+                HistoryEntriesCount = s.HistoryAmountData?.EntryCount is { } entries ? entries : null,
+                HistoryCharCount = s.HistoryAmountData?.CharacterCount is { } chars ? chars : null,
             },
             TriggerArea.QuickTranslate,
             s

@@ -22,7 +22,7 @@ internal static class TranslationSavedMappings
                 SaveSource = "translator",
                 SourceLang = Wire.NullIfEmpty(s.SaveTranslationData?.LanguagePair?.SourceLang),
                 TargetLang = Wire.NullIfEmpty(s.SaveTranslationData?.LanguagePair?.TargetLang),
-                CharCount = s.SaveTranslationData?.CharactersSourceField is { } charCount ? charCount : (double?)null,
+                CharCount = s.SaveTranslationData?.CharactersSourceField is { } charCount ? charCount : null,
             },
             TriggerArea.QuickTranslate,
             s
