@@ -13,8 +13,7 @@ internal sealed class RandomSource : IRandomSource, IContainerInstance
         // Keeps the top 53 random bits, which is the full precision of a double mantissa.
         var random = BitConverter.ToUInt64(RandomNumberGenerator.GetBytes(sizeof(ulong))) >> 11;
         // Scales by 2^-53, so the result lies in [0, 1) and is never 1.0.
-        var result = random * (1.0 / (1UL << 53));
-        return result;
+        return random * (1.0 / (1UL << 53));
 
     }
 }
