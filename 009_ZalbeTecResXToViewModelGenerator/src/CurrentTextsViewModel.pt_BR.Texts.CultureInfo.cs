@@ -35,7 +35,7 @@ namespace ZalbeTec.ResXToViewModelGenerator
                         // that needs to edit it must clone it first.
                         return CultureInfo.GetCultureInfo("pt-BR");
                     }
-                    catch(System.Exception ex)
+                    catch(System.Exception)
                     {
                     }
                     // Reached only when the lookup above threw. Number and date formatting then
