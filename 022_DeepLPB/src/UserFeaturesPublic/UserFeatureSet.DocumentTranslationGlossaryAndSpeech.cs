@@ -45,7 +45,7 @@ namespace DeepL.PB.UserFeaturesPublic {
 
       }
 
-#if false // copy: 016_DeepLPB UserFeaturesPublic/UserFeatureSet.2.cs holds the fuller Glossary
+#if false // copy: 016_DeepLPB UserFeaturesPublic/UserFeatureSet.DocumentTranslationAndGlossary.cs holds the fuller Glossary
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Glossary : pb::IMessage<Glossary>
           , pb::IBufferMessage
