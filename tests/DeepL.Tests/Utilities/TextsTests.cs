@@ -3,7 +3,7 @@ using DeepL.NativeApps.Windows.Texts;
 using ZalbeTec.ResXToViewModelGenerator;
 using Xunit;
 
-namespace DeepL.Tests.Utilities2;
+namespace DeepL.Tests.Utilities;
 
 public class TextsTests
 {

@@ -15,7 +15,7 @@ using Xunit;
 using H = System.Collections.Generic.Dictionary<string, System.Func<object?[], object?>>;
 using Fake = DeepL.Tests.ViewModels.Fake;
 
-namespace DeepL.Tests.ModelsA;
+namespace DeepL.Tests.Models;
 
 public class NativeMessagingTests
 {

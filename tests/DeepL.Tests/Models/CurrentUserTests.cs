@@ -2,7 +2,7 @@ using DeepL.Models.Oidc;
 using DeepL.Models.Oidc.Api;
 using Xunit;
 
-namespace DeepL.Tests.Models2;
+namespace DeepL.Tests.Models;
 
 public class CurrentUserTests
 {

@@ -10,7 +10,7 @@ using DeepL.Utilities;
 using DeepL.Utilities.Culture;
 using Xunit;
 
-namespace DeepL.Tests.Models3;
+namespace DeepL.Tests.Models;
 
 public class StatisticEnricherTests
 {

@@ -3,7 +3,7 @@ using DeepL.Tests.Integrity;
 using DeepL.Utilities.Performance;
 using Xunit;
 
-namespace DeepL.Tests.Utilities2;
+namespace DeepL.Tests.Utilities;
 
 public class PerformanceTests
 {

@@ -8,7 +8,7 @@ using DeepL.Utilities.Data;
 using DeepL.Utilities.Native;
 using Xunit;
 
-namespace DeepL.Tests.Models3;
+namespace DeepL.Tests.Models;
 
 public sealed class ProxyAndShortcutTests : IDisposable
 {

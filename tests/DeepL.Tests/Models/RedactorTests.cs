@@ -5,7 +5,7 @@ using DeepL.Models.Redact;
 using DeepL.Tests.Models;
 using Xunit;
 
-namespace DeepL.Tests.Models3;
+namespace DeepL.Tests.Models;
 
 public class RedactorTests
 {

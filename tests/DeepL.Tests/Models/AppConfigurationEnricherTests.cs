@@ -5,7 +5,7 @@ using DeepL.Models.Statistics.Enricher;
 using DeepL.Utilities.Program;
 using Xunit;
 
-namespace DeepL.Tests.Models3;
+namespace DeepL.Tests.Models;
 
 public class AppConfigurationEnricherTests
 {

@@ -16,7 +16,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Xunit;
 
-namespace DeepL.Tests.Rpc2;
+namespace DeepL.Tests.Rpc;
 
 /// <summary>An HTTP/1.1 endpoint on 127.0.0.1 that answers each request with the next handler's reply.</summary>
 internal sealed class LoopbackHttpServer : IAsyncDisposable

@@ -15,7 +15,7 @@ using NSubstitute;
 using Xunit;
 using StandIn = SignInServer.SignInServer;
 
-namespace DeepL.Tests.Rpc2;
+namespace DeepL.Tests.Rpc;
 
 /// <summary>
 /// The program's own sign-in against the stand-in sign-in server, pointed at it by settings; the test plays the

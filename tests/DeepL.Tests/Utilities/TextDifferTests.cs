@@ -2,7 +2,7 @@ using DeepL.Utilities.Text;
 using Xunit;
 using static DeepL.Utilities.Text.TextDiffer;
 
-namespace DeepL.Tests.Utilities2;
+namespace DeepL.Tests.Utilities;
 
 public class TextDifferTests
 {

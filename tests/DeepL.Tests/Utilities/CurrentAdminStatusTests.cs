@@ -4,7 +4,7 @@ using DeepL.Utilities.Scheduling;
 using DeepL.Utilities.Shell;
 using Xunit;
 
-namespace DeepL.Tests.Utilities2;
+namespace DeepL.Tests.Utilities;
 
 public class CurrentAdminStatusTests
 {

@@ -1,7 +1,7 @@
 using DeepL.Models.Browser;
 using Xunit;
 
-namespace DeepL.Tests.Models2;
+namespace DeepL.Tests.Models;
 
 public class ClipboardContentsTests
 {
