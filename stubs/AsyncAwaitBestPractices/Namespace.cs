@@ -1,5 +1,5 @@
 // Stand-in for the AsyncAwaitBestPractices library. The code only imports its namespace
-// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.ko.Texts.preferences_filesAndTranslation_downloadLocation_title.cs) and uses none of its
+// (src/ZalbeTec/ResXToViewModelGenerator/CurrentTextsViewModel.ko.Texts.preferences_filesAndTranslation_downloadLocation_title.cs) and uses none of its
 // members, so it holds nothing else.
 namespace AsyncAwaitBestPractices
 {

@@ -1,5 +1,5 @@
 // Stand-in for the configuration attributes of the DIE container source generator. They only
-// carry the configuration; the container code generated from them lives in 006_DeepLDI.
+// carry the configuration; the container code generated from them lives in src/DI.
 namespace ZalbeTec.DIE.Configuration.Attributes
 {
     /// <summary>Names a generated entry point that creates the given type.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for the ZalbeTec.MeesUtilities library. The code only imports its namespace
-// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.it.Texts.CultureInfo.cs) and uses none of its
+// (src/ZalbeTec/ResXToViewModelGenerator/CurrentTextsViewModel.it.Texts.CultureInfo.cs) and uses none of its
 // members, so it holds nothing else.
 namespace ZalbeTec.MeesUtilities
 {

@@ -1,5 +1,5 @@
 // Stand-in for the ZalbeTec.Reactive library. The code only imports its namespace
-// ZalbeTec.Reactive.Clipboard (006_DeepLDI/src/Container.FeatureUsageAndWrite.cs) and uses none of its members, so
+// ZalbeTec.Reactive.Clipboard (src/DI/Container.FeatureUsageAndWrite.cs) and uses none of its members, so
 // it holds nothing else.
 namespace ZalbeTec.Reactive.Clipboard
 {

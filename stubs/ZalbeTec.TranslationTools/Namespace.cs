@@ -1,5 +1,5 @@
 // Stand-in for the ZalbeTec.TranslationTools library. The code only imports its namespace
-// (009_ZalbeTecResXToViewModelGenerator/src/CurrentTextsViewModel.ja.Fields.cs) and uses none of its
+// (src/ZalbeTec/ResXToViewModelGenerator/CurrentTextsViewModel.ja.Fields.cs) and uses none of its
 // members, so it holds nothing else.
 namespace ZalbeTec.TranslationTools
 {
