@@ -28,7 +28,7 @@ namespace DeepL.Utilities
 		public string DisplayName { get; private set; }
 		public string ExeName     { get; private set; }
 		public string FileName    { get; private set; }
-		public bool   IsCurrentProcess { get; private set; }
+		public bool   HasProcessAndExeName { get; private set; }
 		public string ProcessName { get; private set; }
 		public bool AppliesToShortcuts { get; private set; }
 		public bool AppliesToAssistant { get; private set; }
@@ -181,7 +181,7 @@ namespace DeepL.Utilities
 			// whatever its path casing.
 			ExeName = FileName != null ? Path.GetFileName(FileName).ToLowerInvariant() : string.Empty;
 			// True whenever both a process name and an exe name are present.
-			IsCurrentProcess = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
+			HasProcessAndExeName = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
 		}
 
 
@@ -203,7 +203,7 @@ namespace DeepL.Utilities
 			// given, null included.
 			FileName = fileName;
 			ExeName = exeName;
-			IsCurrentProcess = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
+			HasProcessAndExeName = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
 			
 		}
 
@@ -223,7 +223,7 @@ namespace DeepL.Utilities
 			DisplayName = !string.IsNullOrEmpty(displayName) ? displayName : ProcessName;
 			FileName = fileName;
 			ExeName = exeName;
-			IsCurrentProcess = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
+			HasProcessAndExeName = !string.IsNullOrEmpty(ProcessName) && !string.IsNullOrEmpty(ExeName);
 			AppliesToAssistant = appliesForAssistant;
 			AppliesToShortcuts = appliesForShortcuts;
 		}

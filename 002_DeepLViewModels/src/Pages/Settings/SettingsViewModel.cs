@@ -140,7 +140,7 @@ namespace DeepL.ViewModels.Pages.Settings
             return Process.GetProcesses()
                 .Where(proc => proc.Responding && proc.MainWindowHandle != IntPtr.Zero && proc.Id != currentProcessId)
                 .Select(proc => new ProcessInfo(proc.Id))
-                .Where(procInfo => procInfo.IsCurrentProcess && !processBlacklistHandling.IsProcessBlacklisted(procInfo))
+                .Where(procInfo => procInfo.HasProcessAndExeName && !processBlacklistHandling.IsProcessBlacklisted(procInfo))
                 .Distinct();
         }
 
