@@ -462,9 +462,12 @@ namespace DeepL.ViewModels.HiddenMenu
         {
             var deeplExeConfig = XElement.Load(this.appSpecificPaths.DeepLExeConfigFile);
             var newDeepLSettings = XElement.Load(settingsPath);
+            // An exe config brings its settings group inside applicationSettings; an environment
+            // file is the group itself.
+            newDeepLSettings = newDeepLSettings.XPathSelectElement("applicationSettings/DeepL.Properties.Settings") ?? newDeepLSettings;
             var deeplSettingsGroup = deeplExeConfig.XPathSelectElement("//DeepL.Properties.Settings");
-            // The whole settings group is swapped for the root of the chosen file; without such a
-            // group, the config is saved unchanged.
+            // The whole settings group is swapped for the chosen one; without such a group, the
+            // config is saved unchanged.
             deeplSettingsGroup?.ReplaceWith(newDeepLSettings);
             deeplExeConfig.Save(this.appSpecificPaths.DeepLExeConfigFile);
         }
