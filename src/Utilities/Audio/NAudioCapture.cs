@@ -216,9 +216,6 @@ internal sealed class NAudioCapture : IAudioCapture
         audioOutputCapture?.Dispose();
         audioOutputCapture = null;
 
-        // The subject cannot restart, so a later StartCapture would signal to a disposed subject.
-        audioDataReceivedSignalsSubject.Dispose();
-
         waveBuffer?.ClearBuffer();
         waveBuffer = null;
 
