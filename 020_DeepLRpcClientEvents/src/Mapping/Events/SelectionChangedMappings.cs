@@ -294,11 +294,11 @@ internal static class SelectionChangedMappings
         ,
 
         [EventID.DocumentTranslationViewSwitchToWebView] = new(s =>
-            Target.Of(Selection(DocumentViewControl(s.DocumentTranslationViewSwitchData?.SwitchSource), "native", "web"), TriggerArea.DocumentTranslation, s))
+            Target.Of(Selection(DocumentViewControl(s.DocumentTranslationViewSwitchData?.SwitchSource), "web", "native"), TriggerArea.DocumentTranslation, s))
         ,
 
         [EventID.DocumentTranslationViewSwitchToNativeView] = new(s =>
-            Target.Of(Selection(DocumentViewControl(s.DocumentTranslationViewSwitchData?.SwitchSource), "web", "native"), TriggerArea.DocumentTranslation, s))
+            Target.Of(Selection(DocumentViewControl(s.DocumentTranslationViewSwitchData?.SwitchSource), "native", "web"), TriggerArea.DocumentTranslation, s))
         ,
 
         [EventID.UiLanguageChange] = new(s =>
