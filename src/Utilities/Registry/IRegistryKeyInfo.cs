@@ -19,7 +19,7 @@ namespace DeepL.Utilities.Registry
         string FullName { get; }
         /// <summary>
         ///     Opens the key represented by this instance and caches it for faster subsequent access.
-        ///     If the cache contains an already open key it is returned instead.
+        ///     If the cache contains an already open key it is returned instead, unless it is read-only and a writable key is needed.
         /// </summary>
         /// <param name="readOnly">If <c>true</c> the returns a read only key; otherwise a writable key is returned.</param>
         /// <returns>The opened registry key or <c>null</c> is such a key does not (yet) exist.</returns>
@@ -29,7 +29,7 @@ namespace DeepL.Utilities.Registry
         ///     Creates a new and empty key if it does not exist yet.
         ///     <para/>
         ///     The opened key is cached for faster subsequent access.
-        ///     If the cache contains an already open key it is returned instead.
+        ///     If the cache contains an already open key it is returned instead, unless it is read-only and a writable key is needed.
         /// </summary>
         /// <returns>The opened registry key.</returns>
         IRegistryKey CreateOrOpenKey();

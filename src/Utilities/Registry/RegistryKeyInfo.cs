@@ -31,10 +31,12 @@ internal class RegistryKeyInfo : IRegistryKeyInfo
     /// <inheritdoc/>
     public IRegistryKey? OpenKey(bool readOnly)
     {
-        // The first successful open is cached and reused, so a later call with a different
-        // readOnly flag still returns the key with the access it was first opened with.
-        if (key == null)
+        // The first successful open is cached and reused; a cached read-only key is reopened when
+        // a writable one is asked for.
+        if (key == null || (!readOnly && !keyIsWritable))
         {
+            Close();
+            keyIsWritable = !readOnly;
             var registryKey = RegistryManager.SpaceRegistryKeys[RegistrySpace].OpenSubKey(Name, !readOnly);
             // A missing key is not cached, so the next call tries to open it again.
             key = registryKey is null ? null : registryKeyFactory(registryKey);
@@ -44,10 +46,12 @@ internal class RegistryKeyInfo : IRegistryKeyInfo
     /// <inheritdoc/>
     public IRegistryKey CreateOrOpenKey()
     {
-        if (key == null)
+        if (key == null || !keyIsWritable)
         {
-            // Creates the key if it is absent and opens it writable; an already cached key is
-            // returned unchanged, even if it was opened read-only.
+            // Creates the key if it is absent and opens it writable; an already cached writable key
+            // is returned unchanged, a cached read-only one is reopened.
+            Close();
+            keyIsWritable = true;
             var registryKey = RegistryManager.SpaceRegistryKeys[RegistrySpace].CreateSubKey(Name, true);
             key = registryKeyFactory(registryKey);
         }
@@ -72,6 +76,10 @@ internal class RegistryKeyInfo : IRegistryKeyInfo
     ///     Otherwise <c>null</c>.
     /// </summary>
     private IRegistryKey? key = null;
+    /// <summary>
+    ///     Whether <see cref="key"/> was opened writable.
+    /// </summary>
+    private bool keyIsWritable;
     /// <summary>
     ///     Factory used to create new <see cref="IRegistryKey"/> instances if requested by the consumer of this class.
     /// </summary>
