@@ -118,6 +118,24 @@ public class ABExperimentationTests : IDisposable
         Assert.Equal(ABVariant.B, new ABManageChoosers(new Lazy<IReadOnlyList<IABExperimentationChooser>>([chooser])).CurrentChoices["experiment"]);
     }
 
+    [Fact]
+    public async Task SavedWebExperimentIsSentToTheWebAfterLoading()
+    {
+        var factory = new ABExperimentFactory();
+        files.Paths.ABExperimentationFile.Returns(Path.Combine(files.Folder, "web.json"));
+        IABExperimentationPersistence saved = new ABExperimentationRepository(files.Paths, path => new FileStreamProvider(path), new JsonPersistenceSerializer(), files.Logger, factory);
+        saved.Save([factory.Create(2, "web", ABVariant.B, 3, ABExperimentType.Web)]);
+        var sessions = Substitute.For<ISessionManager>();
+        sessions.ObserveSessionId.Returns(System.Reactive.Linq.Observable.Never<Guid>());
+
+        _ = new ABManageExperiments(new ABManageExperimentsConfiguration(), saved, new ABExperimentationRpc(), factory,
+            choosersAndWeb, choosersAndWeb, sessions, files.Logger, new LogTimestamps(),
+            new Lazy<IABFlagSystem>(flagSystem), new Lazy<IABFlagSystemOverrideContainer>(overrides), new ImmediateSchedulers(), disposables);
+
+        var sent = await choosersAndWeb.SentToWeb.Task.WaitAsync(TimeSpan.FromSeconds(5));
+        Assert.Equal("web", Assert.Single(sent).Name);
+    }
+
     private sealed class TestChooser(IABFlagSystem flagSystem) : ABExperimentationChooserBase<string>(flagSystem, Ignore.Create<ILogger>())
     {
         public override string Name => "experiment";
@@ -130,7 +148,8 @@ public class ABExperimentationTests : IDisposable
         public IReadOnlyList<string> ImplementedNames => CurrentChoices.Keys.ToList();
         public IImmutableDictionary<string, ABVariant> CurrentChoices { get; set; } = ImmutableDictionary<string, ABVariant>.Empty;
         public IImmutableDictionary<string, ABVariant> SendVariants { get; set; } = ImmutableDictionary<string, ABVariant>.Empty;
-        public void SendToWeb(IImmutableList<IABExperiment> experiments) { }
+        public TaskCompletionSource<IImmutableList<IABExperiment>> SentToWeb { get; } = new();
+        public void SendToWeb(IImmutableList<IABExperiment> experiments) => SentToWeb.TrySetResult(experiments);
     }
 
     private sealed class TestOverridesPersistence : IABExperimentationOverridesPersistence

@@ -109,8 +109,8 @@ namespace DeepL.Models.Services.ABExperimentation
                 .Skip(1)
                 .FirstAsync()
                 .ToTask();
-            // The app and web lists are reassigned together for each rebuild. The second delegate
-            // is OnError, so the web view only hears from it when the stream fails.
+            // The app and web lists are reassigned together for each rebuild. The second Do then
+            // hands the web list to the web view, unless it is empty.
             rpcParameterExperimentsSubject.ObserveOn(haveBackgroundScheduler.BackgroundScheduler)
                 .Skip(1)
                 .Do(
@@ -124,7 +124,8 @@ namespace DeepL.Models.Services.ABExperimentation
                             experiments
                                 .Where(e => e.Type == ABExperimentType.Web)
                                 .ToArray());
-                    },
+                    })
+                .Do(
                     list =>
                     {
                         if (WebExperiments.IsNotNullOrEmpty())
