@@ -60,7 +60,16 @@ namespace DeepL.Utilities.Ipc
 
                         using (var reader = readerWriterFactory.CreateReader(serverPipe))
                         {
-                            var message = reader.Read<T>();
+                            T message;
+                            try
+                            {
+                                message = reader.Read<T>();
+                            }
+                            catch (Newtonsoft.Json.JsonException e)
+                            {
+                                subject.OnError(e);
+                                return;
+                            }
                             serverPipe.Disconnect();
 
                             subject.OnNext(message);

@@ -39,4 +39,31 @@ public class IpcFacadeTests
 
         Assert.Equal(arguments, await received);
     }
+
+    [Fact]
+    public async Task MessageOfAnotherShapeReachesTheSubscriberAsAnError()
+    {
+        var instanceId = $"DeepL-test-{Guid.NewGuid():N}";
+
+        var received = CreateFacade(instanceId)
+            .GetExternalMessagesAs<string[]>(NewThreadScheduler.Default)
+            .FirstAsync()
+            .Timeout(TimeSpan.FromSeconds(10))
+            .ToTask();
+
+        var sender = CreateFacade(instanceId);
+        for (var attempt = 0; ; attempt++)
+        {
+            try
+            {
+                sender.WriteMessage("not a list");
+                break;
+            }
+            catch (TimeoutException) when (attempt < 50)
+            {
+            }
+        }
+
+        await Assert.ThrowsAnyAsync<Newtonsoft.Json.JsonException>(() => received);
+    }
 }
