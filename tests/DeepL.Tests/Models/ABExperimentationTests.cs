@@ -26,23 +26,28 @@ public class ABExperimentationTests : IDisposable
     private readonly TestChoosersAndWeb choosersAndWeb = new();
     private readonly IABFlagSystem flagSystem;
 
-    // The experiments come as the program keeps them: saved to their file, then loaded by ABManageExperiments.
     public ABExperimentationTests()
     {
-        var factory = new ABExperimentFactory();
-        files.Paths.ABExperimentationFile.Returns(Path.Combine(files.Folder, "ab.json"));
-        IABExperimentationPersistence saved = new ABExperimentationRepository(files.Paths, path => new FileStreamProvider(path), new JsonPersistenceSerializer(), files.Logger, factory);
-        saved.Save([factory.Create(1, "experiment", ABVariant.B, 3, ABExperimentType.App)]);
-        var sessions = Substitute.For<ISessionManager>();
-        sessions.ObserveSessionId.Returns(System.Reactive.Linq.Observable.Never<Guid>());
         overrides = new ABFlagSystemOverrideContainer(persistence, new ImmediateSchedulers(), disposables);
-        var experiments = new ABManageExperiments(new ABManageExperimentsConfiguration(), saved, new ABExperimentationRpc(), factory,
-            choosersAndWeb, choosersAndWeb, sessions, files.Logger, new LogTimestamps(),
-            new Lazy<IABFlagSystem>(() => flagSystem!), new Lazy<IABFlagSystemOverrideContainer>(overrides), new ImmediateSchedulers(), disposables);
+        var experiments = SaveAndLoad("ab.json", 1, "experiment", ABExperimentType.App, new Lazy<IABFlagSystem>(() => flagSystem!));
         Assert.True(experiments.RpcReady.Wait(TimeSpan.FromSeconds(5)));
         flagSystem = new ABFlagSystemInUseDecorator(
             new ABFlagSystemOverrideDecorator(new ABFlagSystem(experiments, choice), overrides, choice),
             choosersAndWeb, choosersAndWeb, choice);
+    }
+
+    // The experiments come as the program keeps them: saved to their file, then loaded by ABManageExperiments.
+    private ABManageExperiments SaveAndLoad(string fileName, int id, string name, ABExperimentType type, Lazy<IABFlagSystem> flagSystems)
+    {
+        var factory = new ABExperimentFactory();
+        files.Paths.ABExperimentationFile.Returns(Path.Combine(files.Folder, fileName));
+        IABExperimentationPersistence saved = new ABExperimentationRepository(files.Paths, path => new FileStreamProvider(path), new JsonPersistenceSerializer(), files.Logger, factory);
+        saved.Save([factory.Create(id, name, ABVariant.B, 3, type)]);
+        var sessions = Substitute.For<ISessionManager>();
+        sessions.ObserveSessionId.Returns(System.Reactive.Linq.Observable.Never<Guid>());
+        return new ABManageExperiments(new ABManageExperimentsConfiguration(), saved, new ABExperimentationRpc(), factory,
+            choosersAndWeb, choosersAndWeb, sessions, files.Logger, new LogTimestamps(),
+            flagSystems, new Lazy<IABFlagSystemOverrideContainer>(overrides), new ImmediateSchedulers(), disposables);
     }
 
     public void Dispose()
@@ -121,16 +126,7 @@ public class ABExperimentationTests : IDisposable
     [Fact]
     public async Task SavedWebExperimentIsSentToTheWebAfterLoading()
     {
-        var factory = new ABExperimentFactory();
-        files.Paths.ABExperimentationFile.Returns(Path.Combine(files.Folder, "web.json"));
-        IABExperimentationPersistence saved = new ABExperimentationRepository(files.Paths, path => new FileStreamProvider(path), new JsonPersistenceSerializer(), files.Logger, factory);
-        saved.Save([factory.Create(2, "web", ABVariant.B, 3, ABExperimentType.Web)]);
-        var sessions = Substitute.For<ISessionManager>();
-        sessions.ObserveSessionId.Returns(System.Reactive.Linq.Observable.Never<Guid>());
-
-        _ = new ABManageExperiments(new ABManageExperimentsConfiguration(), saved, new ABExperimentationRpc(), factory,
-            choosersAndWeb, choosersAndWeb, sessions, files.Logger, new LogTimestamps(),
-            new Lazy<IABFlagSystem>(flagSystem), new Lazy<IABFlagSystemOverrideContainer>(overrides), new ImmediateSchedulers(), disposables);
+        SaveAndLoad("web.json", 2, "web", ABExperimentType.Web, new Lazy<IABFlagSystem>(flagSystem));
 
         var sent = await choosersAndWeb.SentToWeb.Task.WaitAsync(TimeSpan.FromSeconds(5));
         Assert.Equal("web", Assert.Single(sent).Name);

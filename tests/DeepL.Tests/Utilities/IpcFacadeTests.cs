@@ -11,11 +11,10 @@ public class IpcFacadeTests
     private static IpcFacade CreateFacade(string instanceId) =>
         new(new IpcPipeFactory(new IpcPipeConfig(instanceId)), new IpcReaderWriterFactory());
 
-    [Fact]
-    public async Task MessageWrittenForAnInstanceArrivesWholeAtThatInstance()
+    /// <summary>Sends the message from one facade to another that reads string arrays, and returns what it reads.</summary>
+    private static Task<string[]> SendToAnInstanceReadingArguments<T>(T message)
     {
         var instanceId = $"DeepL-test-{Guid.NewGuid():N}";
-        string[] arguments = [@"C:\docs\a file.docx", "--message=ümlaut \"quoted\"", "--minimized"];
 
         var received = CreateFacade(instanceId)
             .GetExternalMessagesAs<string[]>(NewThreadScheduler.Default)
@@ -29,7 +28,7 @@ public class IpcFacadeTests
         {
             try
             {
-                sender.WriteMessage(arguments);
+                sender.WriteMessage(message);
                 break;
             }
             catch (TimeoutException) when (attempt < 50)
@@ -37,33 +36,20 @@ public class IpcFacadeTests
             }
         }
 
-        Assert.Equal(arguments, await received);
+        return received;
+    }
+
+    [Fact]
+    public async Task MessageWrittenForAnInstanceArrivesWholeAtThatInstance()
+    {
+        string[] arguments = [@"C:\docs\a file.docx", "--message=ümlaut \"quoted\"", "--minimized"];
+
+        Assert.Equal(arguments, await SendToAnInstanceReadingArguments(arguments));
     }
 
     [Fact]
     public async Task MessageOfAnotherShapeReachesTheSubscriberAsAnError()
     {
-        var instanceId = $"DeepL-test-{Guid.NewGuid():N}";
-
-        var received = CreateFacade(instanceId)
-            .GetExternalMessagesAs<string[]>(NewThreadScheduler.Default)
-            .FirstAsync()
-            .Timeout(TimeSpan.FromSeconds(10))
-            .ToTask();
-
-        var sender = CreateFacade(instanceId);
-        for (var attempt = 0; ; attempt++)
-        {
-            try
-            {
-                sender.WriteMessage("not a list");
-                break;
-            }
-            catch (TimeoutException) when (attempt < 50)
-            {
-            }
-        }
-
-        await Assert.ThrowsAnyAsync<Newtonsoft.Json.JsonException>(() => received);
+        await Assert.ThrowsAnyAsync<Newtonsoft.Json.JsonException>(() => SendToAnInstanceReadingArguments("not a list"));
     }
 }
